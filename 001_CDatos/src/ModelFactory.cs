@@ -1,0 +1,31 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity;
+
+using System.Data.Entity.Infrastructure; // para IDbContextFactory
+
+namespace CDatos
+{
+    /// <summary>
+    /// Entity Framework design-time tools and migrations use this factory to build Model, so they
+    /// reach the database chosen at runtime.
+    /// </summary>
+    public class ModelFactory : IDbContextFactory<Model>
+    {
+        /// <summary>
+        /// Reads Conexion.ConexionActual on every call, so each context follows the current server
+        /// and database selection.
+        /// </summary>
+        public Model Create()
+        {
+            // Construir string de conexión con los valores de Conexion.ConexionActual
+            string connectionString = $"Data Source={Conexion.ConexionActual.Servidor};" +
+                                      $"Initial Catalog={Conexion.ConexionActual.BaseSeleccionada};" +
+                                      $"Integrated Security=True;";
+
+            return new Model(connectionString);
+        }
+    }
+
+
+}

@@ -1,0 +1,8 @@
+using CDatos.DataModel;
+
+namespace CDatos
+{
+    static partial class SeedContainer
+    {
+    }
+}

@@ -1,0 +1,1136 @@
+namespace DXApp.Forms.GestionCargas
+{
+    partial class FrmCargaCaravanaCambioEstablecimiento
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmCargaCaravanaCambioEstablecimiento));
+            DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip2 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem2 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip3 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem3 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.XtraEditors.TileItemElement tileItemElement1 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement2 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement3 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement4 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement5 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement6 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions2 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions3 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject9 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject10 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject11 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject12 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions4 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject13 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions5 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject17 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject19 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject20 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions6 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject21 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject22 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject23 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject24 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions7 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject25 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject26 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject27 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject28 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions8 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject29 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject30 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject31 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject32 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions9 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject33 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject34 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject35 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject36 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.bsFichaReducida = new DevExpress.XtraEditors.LabelControl();
+            this.tileNavPane1 = new DevExpress.XtraBars.Navigation.TileNavPane();
+            this.bbiFichaAnimal = new DevExpress.XtraBars.Navigation.NavButton();
+            this.sbAgregar = new DevExpress.XtraBars.Navigation.NavButton();
+            this.bbiNuevoSalir = new DevExpress.XtraBars.Navigation.NavButton();
+            this.tileNavCategory3 = new DevExpress.XtraBars.Navigation.TileNavCategory();
+            this.tileNavItem1 = new DevExpress.XtraBars.Navigation.TileNavItem();
+            this.tileNavItem2 = new DevExpress.XtraBars.Navigation.TileNavItem();
+            this.tileNavItem3 = new DevExpress.XtraBars.Navigation.TileNavItem();
+            this.tileNavItem4 = new DevExpress.XtraBars.Navigation.TileNavItem();
+            this.tileNavItem5 = new DevExpress.XtraBars.Navigation.TileNavItem();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
+            this.sbCargar = new DevExpress.XtraEditors.SimpleButton();
+            this.meNotas = new DevExpress.XtraEditors.MemoEdit();
+            this.sleAccion = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.sleRechazo = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.sleResponsable = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.deFecha = new DevExpress.XtraEditors.DateEdit();
+            this.teNuevoRP = new DevExpress.XtraEditors.TextEdit();
+            this.sePeso = new DevExpress.XtraEditors.SpinEdit();
+            this.sleEstablecimiento = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.gridView21 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciPesada = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroupÚnico = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciAccion = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciRechazo = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciNotas = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciResponsable = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciFecha = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciPeso = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciEstablecimiento = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciNuevoRP = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.teRP = new DevExpress.XtraEditors.TextEdit();
+            this.sleCriterio = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.gridView12 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciRP = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
+            this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
+            this.tabFormControl1 = new DevExpress.XtraBars.TabFormControl();
+            this.tabFormPage1 = new DevExpress.XtraBars.TabFormPage();
+            this.tabFormContentContainer1 = new DevExpress.XtraBars.TabFormContentContainer();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.flowLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            this.panelControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).BeginInit();
+            this.dataLayoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.meNotas.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleAccion.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleRechazo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleResponsable.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deFecha.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deFecha.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teNuevoRP.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sePeso.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleEstablecimiento.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPesada)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupÚnico)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciAccion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRechazo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciNotas)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciResponsable)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFecha)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPeso)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciEstablecimiento)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciNuevoRP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.teRP.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleCriterio.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabFormControl1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.ColumnCount = 1;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.statusStrip1, 0, 4);
+            this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel2, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.tileNavPane1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.panelControl3, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.layoutControl1, 0, 2);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(5, 46);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 5;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 45F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(471, 498);
+            this.tableLayoutPanel1.TabIndex = 109;
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel1});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 476);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(471, 22);
+            this.statusStrip1.TabIndex = 59;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // toolStripStatusLabel1
+            // 
+            this.toolStripStatusLabel1.Font = new System.Drawing.Font("Roboto", 9F);
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            this.toolStripStatusLabel1.Size = new System.Drawing.Size(86, 17);
+            this.toolStripStatusLabel1.Text = "* para guardar";
+            // 
+            // flowLayoutPanel2
+            // 
+            this.flowLayoutPanel2.Controls.Add(this.pictureBox1);
+            this.flowLayoutPanel2.Controls.Add(this.bsFichaReducida);
+            this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel2.Location = new System.Drawing.Point(0, 45);
+            this.flowLayoutPanel2.Margin = new System.Windows.Forms.Padding(0);
+            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
+            this.flowLayoutPanel2.Size = new System.Drawing.Size(471, 40);
+            this.flowLayoutPanel2.TabIndex = 58;
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.pictureBox1.Location = new System.Drawing.Point(3, 3);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(37, 34);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 110;
+            this.pictureBox1.TabStop = false;
+            // 
+            // bsFichaReducida
+            // 
+            this.bsFichaReducida.Appearance.Font = new System.Drawing.Font("Roboto", 10F);
+            this.bsFichaReducida.Appearance.Options.UseFont = true;
+            this.bsFichaReducida.Appearance.Options.UseTextOptions = true;
+            this.bsFichaReducida.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.bsFichaReducida.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bsFichaReducida.Location = new System.Drawing.Point(46, 3);
+            this.bsFichaReducida.Name = "bsFichaReducida";
+            this.bsFichaReducida.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.bsFichaReducida.Size = new System.Drawing.Size(0, 34);
+            this.bsFichaReducida.TabIndex = 111;
+            // 
+            // tileNavPane1
+            // 
+            this.tileNavPane1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(199)))), ((int)(((byte)(207)))), ((int)(((byte)(217)))));
+            this.tileNavPane1.Appearance.BorderColor = System.Drawing.Color.Transparent;
+            this.tileNavPane1.Appearance.Options.UseBackColor = true;
+            this.tileNavPane1.Appearance.Options.UseBorderColor = true;
+            this.tileNavPane1.Buttons.Add(this.bbiFichaAnimal);
+            this.tileNavPane1.Buttons.Add(this.sbAgregar);
+            this.tileNavPane1.Buttons.Add(this.bbiNuevoSalir);
+            this.tileNavPane1.Categories.AddRange(new DevExpress.XtraBars.Navigation.TileNavCategory[] {
+            this.tileNavCategory3});
+            // 
+            // 
+            // 
+            this.tileNavPane1.DefaultCategory.Name = "tileNavCategory1";
+            // 
+            // 
+            // 
+            this.tileNavPane1.DefaultCategory.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            this.tileNavPane1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tileNavPane1.Location = new System.Drawing.Point(0, 0);
+            this.tileNavPane1.Margin = new System.Windows.Forms.Padding(0);
+            this.tileNavPane1.Name = "tileNavPane1";
+            this.tileNavPane1.Size = new System.Drawing.Size(471, 45);
+            this.tileNavPane1.TabIndex = 57;
+            // 
+            // bbiFichaAnimal
+            // 
+            this.bbiFichaAnimal.Alignment = DevExpress.XtraBars.Navigation.NavButtonAlignment.Left;
+            this.bbiFichaAnimal.Caption = null;
+            this.bbiFichaAnimal.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbiFichaAnimal.ImageOptions.SvgImage")));
+            this.bbiFichaAnimal.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
+            this.bbiFichaAnimal.Name = "bbiFichaAnimal";
+            toolTipItem1.Text = "Abrir Ficha del Animal\r\n";
+            superToolTip1.Items.Add(toolTipItem1);
+            this.bbiFichaAnimal.SuperTip = superToolTip1;
+            this.bbiFichaAnimal.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.bbiFicha_ElementClick);
+            // 
+            // sbAgregar
+            // 
+            this.sbAgregar.Alignment = DevExpress.XtraBars.Navigation.NavButtonAlignment.Left;
+            this.sbAgregar.Caption = null;
+            this.sbAgregar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("sbAgregar.ImageOptions.SvgImage")));
+            this.sbAgregar.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
+            this.sbAgregar.Name = "sbAgregar";
+            toolTipItem2.Text = "Cargar";
+            superToolTip2.Items.Add(toolTipItem2);
+            this.sbAgregar.SuperTip = superToolTip2;
+            this.sbAgregar.Visible = false;
+            this.sbAgregar.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.sbAgregar_ElementClick);
+            // 
+            // bbiNuevoSalir
+            // 
+            this.bbiNuevoSalir.Alignment = DevExpress.XtraBars.Navigation.NavButtonAlignment.Right;
+            this.bbiNuevoSalir.Caption = null;
+            this.bbiNuevoSalir.ImageOptions.SvgImage = global::DXApp.Properties.Resources.CalculatorMultiply;
+            this.bbiNuevoSalir.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
+            this.bbiNuevoSalir.Name = "bbiNuevoSalir";
+            toolTipItem3.Text = "Cerrar";
+            superToolTip3.Items.Add(toolTipItem3);
+            this.bbiNuevoSalir.SuperTip = superToolTip3;
+            this.bbiNuevoSalir.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.sbNuevoSalir_ElementClick);
+            // 
+            // tileNavCategory3
+            // 
+            this.tileNavCategory3.Caption = "tileNavCategory3";
+            this.tileNavCategory3.Items.AddRange(new DevExpress.XtraBars.Navigation.TileNavItem[] {
+            this.tileNavItem1,
+            this.tileNavItem2,
+            this.tileNavItem3,
+            this.tileNavItem4,
+            this.tileNavItem5});
+            this.tileNavCategory3.Name = "tileNavCategory3";
+            // 
+            // 
+            // 
+            this.tileNavCategory3.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            tileItemElement1.Text = "tileNavCategory3";
+            this.tileNavCategory3.Tile.Elements.Add(tileItemElement1);
+            this.tileNavCategory3.Tile.Name = "tileBarItem2";
+            // 
+            // tileNavItem1
+            // 
+            this.tileNavItem1.Caption = "tileNavItem1";
+            this.tileNavItem1.Name = "tileNavItem1";
+            // 
+            // 
+            // 
+            this.tileNavItem1.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            tileItemElement2.Text = "tileNavItem1";
+            this.tileNavItem1.Tile.Elements.Add(tileItemElement2);
+            this.tileNavItem1.Tile.Name = "tileBarItem1";
+            // 
+            // tileNavItem2
+            // 
+            this.tileNavItem2.Caption = "tileNavItem2";
+            this.tileNavItem2.Name = "tileNavItem2";
+            // 
+            // 
+            // 
+            this.tileNavItem2.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            tileItemElement3.Text = "tileNavItem2";
+            this.tileNavItem2.Tile.Elements.Add(tileItemElement3);
+            this.tileNavItem2.Tile.Name = "tileBarItem3";
+            // 
+            // tileNavItem3
+            // 
+            this.tileNavItem3.Caption = "tileNavItem3";
+            this.tileNavItem3.Name = "tileNavItem3";
+            // 
+            // 
+            // 
+            this.tileNavItem3.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            tileItemElement4.Text = "tileNavItem3";
+            this.tileNavItem3.Tile.Elements.Add(tileItemElement4);
+            this.tileNavItem3.Tile.Name = "tileBarItem4";
+            // 
+            // tileNavItem4
+            // 
+            this.tileNavItem4.Caption = "tileNavItem4";
+            this.tileNavItem4.Name = "tileNavItem4";
+            // 
+            // 
+            // 
+            this.tileNavItem4.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            tileItemElement5.Text = "tileNavItem4";
+            this.tileNavItem4.Tile.Elements.Add(tileItemElement5);
+            this.tileNavItem4.Tile.Name = "tileBarItem5";
+            // 
+            // tileNavItem5
+            // 
+            this.tileNavItem5.Caption = "tileNavItem5";
+            this.tileNavItem5.Name = "tileNavItem5";
+            // 
+            // 
+            // 
+            this.tileNavItem5.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
+            tileItemElement6.Text = "tileNavItem5";
+            this.tileNavItem5.Tile.Elements.Add(tileItemElement6);
+            this.tileNavItem5.Tile.Name = "tileBarItem6";
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Controls.Add(this.dataLayoutControl1);
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl3.Location = new System.Drawing.Point(0, 125);
+            this.panelControl3.Margin = new System.Windows.Forms.Padding(0);
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Size = new System.Drawing.Size(471, 346);
+            this.panelControl3.TabIndex = 55;
+            // 
+            // dataLayoutControl1
+            // 
+            this.dataLayoutControl1.Controls.Add(this.sbCargar);
+            this.dataLayoutControl1.Controls.Add(this.meNotas);
+            this.dataLayoutControl1.Controls.Add(this.sleAccion);
+            this.dataLayoutControl1.Controls.Add(this.sleRechazo);
+            this.dataLayoutControl1.Controls.Add(this.sleResponsable);
+            this.dataLayoutControl1.Controls.Add(this.deFecha);
+            this.dataLayoutControl1.Controls.Add(this.teNuevoRP);
+            this.dataLayoutControl1.Controls.Add(this.sePeso);
+            this.dataLayoutControl1.Controls.Add(this.sleEstablecimiento);
+            this.dataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataLayoutControl1.Location = new System.Drawing.Point(2, 2);
+            this.dataLayoutControl1.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.dataLayoutControl1.Name = "dataLayoutControl1";
+            this.dataLayoutControl1.Root = this.Root;
+            this.dataLayoutControl1.Size = new System.Drawing.Size(467, 342);
+            this.dataLayoutControl1.TabIndex = 0;
+            this.dataLayoutControl1.Text = "dataLayoutControl1";
+            // 
+            // sbCargar
+            // 
+            this.sbCargar.Appearance.Font = new System.Drawing.Font("Roboto", 10F);
+            this.sbCargar.Appearance.Options.UseFont = true;
+            this.sbCargar.Enabled = false;
+            this.sbCargar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("sbCargar.ImageOptions.SvgImage")));
+            this.sbCargar.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
+            this.sbCargar.Location = new System.Drawing.Point(435, 312);
+            this.sbCargar.Name = "sbCargar";
+            this.sbCargar.PaintStyle = DevExpress.XtraEditors.Controls.PaintStyles.Light;
+            this.sbCargar.Size = new System.Drawing.Size(30, 28);
+            this.sbCargar.StyleController = this.dataLayoutControl1;
+            this.sbCargar.TabIndex = 30;
+            this.sbCargar.Click += new System.EventHandler(this.sbCargar_Click);
+            // 
+            // meNotas
+            // 
+            this.meNotas.Location = new System.Drawing.Point(160, 184);
+            this.meNotas.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.meNotas.Name = "meNotas";
+            this.meNotas.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.meNotas.Properties.Appearance.Options.UseFont = true;
+            this.meNotas.Properties.MaxLength = 150;
+            this.meNotas.Size = new System.Drawing.Size(305, 124);
+            this.meNotas.StyleController = this.dataLayoutControl1;
+            this.meNotas.TabIndex = 28;
+            this.meNotas.KeyDown += new System.Windows.Forms.KeyEventHandler(this.meNotas_KeyDown);
+            // 
+            // sleAccion
+            // 
+            this.sleAccion.EnterMoveNextControl = true;
+            this.sleAccion.Location = new System.Drawing.Point(160, 132);
+            this.sleAccion.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.sleAccion.Name = "sleAccion";
+            this.sleAccion.Properties.AllowMouseWheel = false;
+            this.sleAccion.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.sleAccion.Properties.Appearance.Options.UseFont = true;
+            this.sleAccion.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", "MAS", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", "DELETE", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.sleAccion.Properties.NullText = "";
+            this.sleAccion.Properties.PopupView = this.gridView1;
+            this.sleAccion.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.sleAccion_Properties_ButtonClick);
+            this.sleAccion.Size = new System.Drawing.Size(305, 22);
+            this.sleAccion.StyleController = this.dataLayoutControl1;
+            this.sleAccion.TabIndex = 17;
+            this.sleAccion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            this.sleAccion.KeyUp += new System.Windows.Forms.KeyEventHandler(this.sleAccion_KeyUp);
+            // 
+            // gridView1
+            // 
+            this.gridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            // 
+            // sleRechazo
+            // 
+            this.sleRechazo.EnterMoveNextControl = true;
+            this.sleRechazo.Location = new System.Drawing.Point(160, 158);
+            this.sleRechazo.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.sleRechazo.Name = "sleRechazo";
+            this.sleRechazo.Properties.AllowMouseWheel = false;
+            this.sleRechazo.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.sleRechazo.Properties.Appearance.Options.UseFont = true;
+            this.sleRechazo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject9, serializableAppearanceObject10, serializableAppearanceObject11, serializableAppearanceObject12, "", "MAS", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", "DELETE", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.sleRechazo.Properties.NullText = "";
+            this.sleRechazo.Properties.PopupView = this.gridView3;
+            this.sleRechazo.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.sleRechazo_Properties_ButtonClick);
+            this.sleRechazo.Size = new System.Drawing.Size(305, 22);
+            this.sleRechazo.StyleController = this.dataLayoutControl1;
+            this.sleRechazo.TabIndex = 29;
+            this.sleRechazo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            this.sleRechazo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.sleRechazo_KeyUp);
+            // 
+            // gridView3
+            // 
+            this.gridView3.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView3.Name = "gridView3";
+            this.gridView3.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView3.OptionsView.ShowGroupPanel = false;
+            // 
+            // sleResponsable
+            // 
+            this.sleResponsable.EnterMoveNextControl = true;
+            this.sleResponsable.Location = new System.Drawing.Point(160, 106);
+            this.sleResponsable.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.sleResponsable.Name = "sleResponsable";
+            this.sleResponsable.Properties.AllowMouseWheel = false;
+            this.sleResponsable.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.sleResponsable.Properties.Appearance.Options.UseFont = true;
+            this.sleResponsable.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions5, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, "", "MAS", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, editorButtonImageOptions6, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject21, serializableAppearanceObject22, serializableAppearanceObject23, serializableAppearanceObject24, "", "DELETE", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.sleResponsable.Properties.NullText = "";
+            this.sleResponsable.Properties.PopupView = this.gridView5;
+            this.sleResponsable.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.sleResponsable_Properties_ButtonClick);
+            this.sleResponsable.Size = new System.Drawing.Size(305, 22);
+            this.sleResponsable.StyleController = this.dataLayoutControl1;
+            this.sleResponsable.TabIndex = 16;
+            this.sleResponsable.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            this.sleResponsable.KeyUp += new System.Windows.Forms.KeyEventHandler(this.sleResponsable_KeyUp);
+            // 
+            // gridView5
+            // 
+            this.gridView5.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView5.Name = "gridView5";
+            this.gridView5.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView5.OptionsView.ShowGroupPanel = false;
+            // 
+            // deFecha
+            // 
+            this.deFecha.EditValue = null;
+            this.deFecha.EnterMoveNextControl = true;
+            this.deFecha.Location = new System.Drawing.Point(160, 2);
+            this.deFecha.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.deFecha.Name = "deFecha";
+            this.deFecha.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.deFecha.Properties.Appearance.Options.UseFont = true;
+            this.deFecha.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deFecha.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deFecha.Properties.DisplayFormat.FormatString = "";
+            this.deFecha.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.deFecha.Properties.EditFormat.FormatString = "";
+            this.deFecha.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.deFecha.Properties.MaskSettings.Set("mask", "dd/MM/yyyy");
+            this.deFecha.Properties.UseMaskAsDisplayFormat = true;
+            this.deFecha.Size = new System.Drawing.Size(305, 22);
+            this.deFecha.StyleController = this.dataLayoutControl1;
+            this.deFecha.TabIndex = 1;
+            this.deFecha.EditValueChanged += new System.EventHandler(this.deFecha_EditValueChanged);
+            this.deFecha.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            // 
+            // teNuevoRP
+            // 
+            this.teNuevoRP.EnterMoveNextControl = true;
+            this.teNuevoRP.Location = new System.Drawing.Point(160, 54);
+            this.teNuevoRP.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.teNuevoRP.Name = "teNuevoRP";
+            this.teNuevoRP.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.teNuevoRP.Properties.Appearance.Options.UseFont = true;
+            this.teNuevoRP.Size = new System.Drawing.Size(305, 22);
+            this.teNuevoRP.StyleController = this.dataLayoutControl1;
+            this.teNuevoRP.TabIndex = 29;
+            this.teNuevoRP.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            // 
+            // sePeso
+            // 
+            this.sePeso.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.sePeso.EnterMoveNextControl = true;
+            this.sePeso.Location = new System.Drawing.Point(160, 80);
+            this.sePeso.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.sePeso.Name = "sePeso";
+            this.sePeso.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.sePeso.Properties.Appearance.Options.UseFont = true;
+            this.sePeso.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.sePeso.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
+            this.sePeso.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.NumericMaskManager));
+            this.sePeso.Properties.MaskSettings.Set("MaskManagerSignature", "allowNull=False");
+            this.sePeso.Properties.MaskSettings.Set("mask", "f");
+            this.sePeso.Size = new System.Drawing.Size(305, 22);
+            this.sePeso.StyleController = this.dataLayoutControl1;
+            this.sePeso.TabIndex = 29;
+            this.sePeso.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            // 
+            // sleEstablecimiento
+            // 
+            this.sleEstablecimiento.EnterMoveNextControl = true;
+            this.sleEstablecimiento.Location = new System.Drawing.Point(160, 28);
+            this.sleEstablecimiento.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.sleEstablecimiento.Name = "sleEstablecimiento";
+            this.sleEstablecimiento.Properties.AllowMouseWheel = false;
+            this.sleEstablecimiento.Properties.Appearance.Font = new System.Drawing.Font("Lato", 10F);
+            this.sleEstablecimiento.Properties.Appearance.Options.UseFont = true;
+            this.sleEstablecimiento.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions7, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject25, serializableAppearanceObject26, serializableAppearanceObject27, serializableAppearanceObject28, "", "MAS", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, editorButtonImageOptions8, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject29, serializableAppearanceObject30, serializableAppearanceObject31, serializableAppearanceObject32, "", "DELETE", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.sleEstablecimiento.Properties.CloseUpKey = new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.F6);
+            this.sleEstablecimiento.Properties.NullText = "";
+            this.sleEstablecimiento.Properties.PopupView = this.gridView21;
+            this.sleEstablecimiento.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.sleEstablecimiento_Properties_ButtonClick);
+            this.sleEstablecimiento.Size = new System.Drawing.Size(305, 22);
+            this.sleEstablecimiento.StyleController = this.dataLayoutControl1;
+            this.sleEstablecimiento.TabIndex = 18;
+            this.sleEstablecimiento.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
+            this.sleEstablecimiento.KeyUp += new System.Windows.Forms.KeyEventHandler(this.sleEstablecimiento_KeyUp);
+            // 
+            // gridView21
+            // 
+            this.gridView21.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView21.Name = "gridView21";
+            this.gridView21.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView21.OptionsView.ShowGroupPanel = false;
+            // 
+            // Root
+            // 
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciPesada,
+            this.layoutControlItem2,
+            this.emptySpaceItem1});
+            this.Root.Name = "Root";
+            this.Root.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.Root.Size = new System.Drawing.Size(467, 342);
+            this.Root.TextVisible = false;
+            // 
+            // lciPesada
+            // 
+            this.lciPesada.GroupBordersVisible = false;
+            this.lciPesada.GroupStyle = DevExpress.Utils.GroupStyle.Card;
+            this.lciPesada.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroupÚnico,
+            this.lciFecha,
+            this.lciPeso,
+            this.lciEstablecimiento,
+            this.lciNuevoRP});
+            this.lciPesada.Location = new System.Drawing.Point(0, 0);
+            this.lciPesada.Name = "lciPesada";
+            this.lciPesada.Padding = new DevExpress.XtraLayout.Utils.Padding(6, 6, 6, 6);
+            this.lciPesada.Size = new System.Drawing.Size(467, 310);
+            this.lciPesada.Text = "Pesada Actual";
+            // 
+            // layoutControlGroupÚnico
+            // 
+            this.layoutControlGroupÚnico.AppearanceGroup.Font = new System.Drawing.Font("Lato", 10F, System.Drawing.FontStyle.Bold);
+            this.layoutControlGroupÚnico.AppearanceGroup.Options.UseFont = true;
+            this.layoutControlGroupÚnico.GroupBordersVisible = false;
+            this.layoutControlGroupÚnico.GroupStyle = DevExpress.Utils.GroupStyle.Title;
+            this.layoutControlGroupÚnico.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciAccion,
+            this.lciRechazo,
+            this.lciNotas,
+            this.lciResponsable});
+            this.layoutControlGroupÚnico.Location = new System.Drawing.Point(0, 104);
+            this.layoutControlGroupÚnico.Name = "layoutControlGroupÚnico";
+            this.layoutControlGroupÚnico.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlGroupÚnico.Size = new System.Drawing.Size(467, 206);
+            this.layoutControlGroupÚnico.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroupÚnico.Text = "Campos Adicionales...";
+            // 
+            // lciAccion
+            // 
+            this.lciAccion.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.lciAccion.AppearanceItemCaption.Options.UseFont = true;
+            this.lciAccion.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciAccion.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciAccion.Control = this.sleAccion;
+            this.lciAccion.Location = new System.Drawing.Point(0, 26);
+            this.lciAccion.Name = "lciAccion";
+            this.lciAccion.Size = new System.Drawing.Size(467, 26);
+            this.lciAccion.Text = "Acción:";
+            this.lciAccion.TextSize = new System.Drawing.Size(146, 16);
+            this.lciAccion.Click += new System.EventHandler(this.lciAccion_DoubleClick);
+            // 
+            // lciRechazo
+            // 
+            this.lciRechazo.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.lciRechazo.AppearanceItemCaption.Options.UseFont = true;
+            this.lciRechazo.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciRechazo.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciRechazo.Control = this.sleRechazo;
+            this.lciRechazo.Location = new System.Drawing.Point(0, 52);
+            this.lciRechazo.Name = "lciRechazo";
+            this.lciRechazo.Size = new System.Drawing.Size(467, 26);
+            this.lciRechazo.Text = "Rechazo/CUT:";
+            this.lciRechazo.TextSize = new System.Drawing.Size(146, 16);
+            this.lciRechazo.Click += new System.EventHandler(this.lciRechazo_DoubleClick);
+            // 
+            // lciNotas
+            // 
+            this.lciNotas.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.lciNotas.AppearanceItemCaption.Options.UseFont = true;
+            this.lciNotas.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciNotas.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciNotas.Control = this.meNotas;
+            this.lciNotas.Location = new System.Drawing.Point(0, 78);
+            this.lciNotas.Name = "lciNotas";
+            this.lciNotas.Size = new System.Drawing.Size(467, 128);
+            this.lciNotas.Text = "Notas:";
+            this.lciNotas.TextLocation = DevExpress.Utils.Locations.Top;
+            this.lciNotas.TextSize = new System.Drawing.Size(146, 16);
+            this.lciNotas.Click += new System.EventHandler(this.lciNotas_DoubleClick);
+            // 
+            // lciResponsable
+            // 
+            this.lciResponsable.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.lciResponsable.AppearanceItemCaption.Options.UseFont = true;
+            this.lciResponsable.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciResponsable.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciResponsable.Control = this.sleResponsable;
+            this.lciResponsable.Location = new System.Drawing.Point(0, 0);
+            this.lciResponsable.Name = "lciResponsable";
+            this.lciResponsable.Size = new System.Drawing.Size(467, 26);
+            this.lciResponsable.Text = "Responsable:";
+            this.lciResponsable.TextSize = new System.Drawing.Size(146, 16);
+            this.lciResponsable.Click += new System.EventHandler(this.lciResponsable_DoubleClick);
+            // 
+            // lciFecha
+            // 
+            this.lciFecha.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F, System.Drawing.FontStyle.Bold);
+            this.lciFecha.AppearanceItemCaption.Options.UseFont = true;
+            this.lciFecha.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciFecha.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciFecha.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciFecha.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.lciFecha.Control = this.deFecha;
+            this.lciFecha.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciFecha.CustomizationFormText = "Fecha *";
+            this.lciFecha.Location = new System.Drawing.Point(0, 0);
+            this.lciFecha.Name = "lciFecha";
+            this.lciFecha.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciFecha.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.lciFecha.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciFecha.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.lciFecha.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciFecha.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.lciFecha.Size = new System.Drawing.Size(467, 26);
+            this.lciFecha.Text = "Fecha *:";
+            this.lciFecha.TextSize = new System.Drawing.Size(146, 16);
+            this.lciFecha.Click += new System.EventHandler(this.lciFecha_DoubleClick);
+            // 
+            // lciPeso
+            // 
+            this.lciPeso.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.lciPeso.AppearanceItemCaption.Options.UseFont = true;
+            this.lciPeso.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciPeso.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciPeso.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciPeso.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.lciPeso.Control = this.sePeso;
+            this.lciPeso.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciPeso.CustomizationFormText = "Rechazo";
+            this.lciPeso.Location = new System.Drawing.Point(0, 78);
+            this.lciPeso.Name = "lciPeso";
+            this.lciPeso.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciPeso.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.lciPeso.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciPeso.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.lciPeso.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciPeso.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.lciPeso.Size = new System.Drawing.Size(467, 26);
+            this.lciPeso.Text = "Peso:";
+            this.lciPeso.TextSize = new System.Drawing.Size(146, 16);
+            this.lciPeso.Click += new System.EventHandler(this.lciPeso_DoubleClick);
+            // 
+            // lciEstablecimiento
+            // 
+            this.lciEstablecimiento.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F, System.Drawing.FontStyle.Bold);
+            this.lciEstablecimiento.AppearanceItemCaption.Options.UseFont = true;
+            this.lciEstablecimiento.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciEstablecimiento.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciEstablecimiento.Control = this.sleEstablecimiento;
+            this.lciEstablecimiento.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciEstablecimiento.CustomizationFormText = "Nuevo Establecimiento";
+            this.lciEstablecimiento.Location = new System.Drawing.Point(0, 26);
+            this.lciEstablecimiento.Name = "lciEstablecimiento";
+            this.lciEstablecimiento.Size = new System.Drawing.Size(467, 26);
+            this.lciEstablecimiento.Text = "Nuevo Establecimiento *:";
+            this.lciEstablecimiento.TextSize = new System.Drawing.Size(146, 16);
+            this.lciEstablecimiento.Click += new System.EventHandler(this.lciEstablecimiento_DoubleClick);
+            // 
+            // lciNuevoRP
+            // 
+            this.lciNuevoRP.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.lciNuevoRP.AppearanceItemCaption.Options.UseFont = true;
+            this.lciNuevoRP.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciNuevoRP.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciNuevoRP.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciNuevoRP.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.lciNuevoRP.Control = this.teNuevoRP;
+            this.lciNuevoRP.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciNuevoRP.CustomizationFormText = "Rechazo";
+            this.lciNuevoRP.Location = new System.Drawing.Point(0, 52);
+            this.lciNuevoRP.Name = "lciNuevoRP";
+            this.lciNuevoRP.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciNuevoRP.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.lciNuevoRP.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciNuevoRP.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.lciNuevoRP.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciNuevoRP.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.lciNuevoRP.Size = new System.Drawing.Size(467, 26);
+            this.lciNuevoRP.Text = "Nueva Caravana:";
+            this.lciNuevoRP.TextSize = new System.Drawing.Size(146, 16);
+            this.lciNuevoRP.Click += new System.EventHandler(this.lciNuevoRP_Click);
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.sbCargar;
+            this.layoutControlItem2.Location = new System.Drawing.Point(433, 310);
+            this.layoutControlItem2.MaxSize = new System.Drawing.Size(34, 32);
+            this.layoutControlItem2.MinSize = new System.Drawing.Size(34, 32);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(34, 32);
+            this.layoutControlItem2.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem2.TextVisible = false;
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 310);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(433, 32);
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.teRP);
+            this.layoutControl1.Controls.Add(this.sleCriterio);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(3, 88);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(465, 34);
+            this.layoutControl1.TabIndex = 54;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // teRP
+            // 
+            this.teRP.EditValue = "";
+            this.teRP.Location = new System.Drawing.Point(105, 2);
+            this.teRP.Name = "teRP";
+            this.teRP.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.teRP.Properties.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.teRP.Properties.Appearance.Options.UseBackColor = true;
+            this.teRP.Properties.Appearance.Options.UseFont = true;
+            this.teRP.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.teRP.Properties.AppearanceReadOnly.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.teRP.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.teRP.Properties.AppearanceReadOnly.Options.UseFont = true;
+            this.teRP.Size = new System.Drawing.Size(167, 26);
+            this.teRP.StyleController = this.layoutControl1;
+            this.teRP.TabIndex = 0;
+            this.teRP.EditValueChanged += new System.EventHandler(this.teRP_EditValueChanged);
+            this.teRP.KeyDown += new System.Windows.Forms.KeyEventHandler(this.teRP_KeyDown);
+            this.teRP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.teRP_KeyPress);
+            this.teRP.KeyUp += new System.Windows.Forms.KeyEventHandler(this.teRP_KeyUp);
+            this.teRP.Leave += new System.EventHandler(this.teRP_Leave);
+            // 
+            // sleCriterio
+            // 
+            this.sleCriterio.EnterMoveNextControl = true;
+            this.sleCriterio.Location = new System.Drawing.Point(348, 2);
+            this.sleCriterio.Name = "sleCriterio";
+            this.sleCriterio.Properties.AllowMouseWheel = false;
+            this.sleCriterio.Properties.Appearance.Font = new System.Drawing.Font("Roboto", 12F);
+            this.sleCriterio.Properties.Appearance.Options.UseFont = true;
+            this.sleCriterio.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "", -1, true, true, false, editorButtonImageOptions9, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject33, serializableAppearanceObject34, serializableAppearanceObject35, serializableAppearanceObject36, "", "DELETE", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.sleCriterio.Properties.NullText = "";
+            this.sleCriterio.Properties.PopupView = this.gridView12;
+            this.sleCriterio.Size = new System.Drawing.Size(115, 26);
+            this.sleCriterio.StyleController = this.layoutControl1;
+            this.sleCriterio.TabIndex = 6;
+            // 
+            // gridView12
+            // 
+            this.gridView12.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView12.Name = "gridView12";
+            this.gridView12.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView12.OptionsView.ShowGroupPanel = false;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciRP,
+            this.layoutControlItem1});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(465, 34);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // lciRP
+            // 
+            this.lciRP.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F, System.Drawing.FontStyle.Bold);
+            this.lciRP.AppearanceItemCaption.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.lciRP.AppearanceItemCaption.Options.UseFont = true;
+            this.lciRP.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciRP.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciRP.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lciRP.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciRP.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.lciRP.Control = this.teRP;
+            this.lciRP.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciRP.CustomizationFormText = "Caravana ";
+            this.lciRP.Location = new System.Drawing.Point(0, 0);
+            this.lciRP.MaxSize = new System.Drawing.Size(0, 28);
+            this.lciRP.MinSize = new System.Drawing.Size(199, 28);
+            this.lciRP.Name = "lciRP";
+            this.lciRP.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciRP.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.lciRP.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciRP.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.lciRP.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.lciRP.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.lciRP.Size = new System.Drawing.Size(274, 34);
+            this.lciRP.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.lciRP.Text = "Identificación *:";
+            this.lciRP.TextSize = new System.Drawing.Size(91, 16);
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.AppearanceItemCaption.Font = new System.Drawing.Font("Lato", 10F);
+            this.layoutControlItem1.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem1.Control = this.sleCriterio;
+            this.layoutControlItem1.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem1.CustomizationFormText = "Buscar por: ";
+            this.layoutControlItem1.Location = new System.Drawing.Point(274, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(191, 34);
+            this.layoutControlItem1.Text = "Buscar por: ";
+            this.layoutControlItem1.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(67, 16);
+            this.layoutControlItem1.TextToControlDistance = 5;
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(5, 46);
+            this.barDockControlLeft.Manager = null;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 498);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(476, 46);
+            this.barDockControlRight.Manager = null;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 498);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(5, 544);
+            this.barDockControlBottom.Manager = null;
+            this.barDockControlBottom.Size = new System.Drawing.Size(471, 0);
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(5, 46);
+            this.barDockControlTop.Manager = null;
+            this.barDockControlTop.Size = new System.Drawing.Size(471, 0);
+            // 
+            // errorProvider
+            // 
+            this.errorProvider.ContainerControl = this;
+            // 
+            // dxErrorProvider
+            // 
+            this.dxErrorProvider.ContainerControl = this;
+            // 
+            // imageCollection1
+            // 
+            this.imageCollection1.ImageSize = new System.Drawing.Size(35, 35);
+            this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
+            this.imageCollection1.Images.SetKeyName(0, "CRIAR-iconos_ternera.png");
+            this.imageCollection1.Images.SetKeyName(1, "CRIAR-iconos_vaquillona.png");
+            this.imageCollection1.Images.SetKeyName(2, "CRIAR-iconos_vaquillona pre.png");
+            this.imageCollection1.Images.SetKeyName(3, "CRIAR-iconos_vaquillona serv.png");
+            this.imageCollection1.Images.SetKeyName(4, "CRIAR-iconos_vaca1parto.png");
+            this.imageCollection1.Images.SetKeyName(5, "CRIAR-iconos_vaca1parto pre.png");
+            this.imageCollection1.Images.SetKeyName(6, "CRIAR-iconos_vaca1parto pre +1.png");
+            this.imageCollection1.Images.SetKeyName(7, "CRIAR-iconos_vaca1parto serv.png");
+            this.imageCollection1.Images.SetKeyName(8, "CRIAR-iconos_vaca1parto serv +1.png");
+            this.imageCollection1.Images.SetKeyName(9, "CRIAR-iconos_vaca2partos.png");
+            this.imageCollection1.Images.SetKeyName(10, "CRIAR-iconos_vaca2partos pre.png");
+            this.imageCollection1.Images.SetKeyName(11, "CRIAR-iconos_vaca2partos pre +1.png");
+            this.imageCollection1.Images.SetKeyName(12, "CRIAR-iconos_vaca2partos serv.png");
+            this.imageCollection1.Images.SetKeyName(13, "CRIAR-iconos_vaca2partos serv +1.png");
+            this.imageCollection1.Images.SetKeyName(14, "CRIAR-iconos_mej.png");
+            this.imageCollection1.Images.SetKeyName(15, "CRIAR-iconos_novillo.png");
+            this.imageCollection1.Images.SetKeyName(16, "CRIAR-iconos_ternero.png");
+            this.imageCollection1.Images.SetKeyName(17, "CRIAR-iconos_toro.png");
+            this.imageCollection1.Images.SetKeyName(18, "CRIAR-iconos_ternera s-destete.png");
+            this.imageCollection1.Images.SetKeyName(19, "CRIAR-iconos_vaca1partovacia con ternero.png");
+            this.imageCollection1.Images.SetKeyName(20, "CRIAR-iconos_vaca2partos vaciaconternero +1.png");
+            // 
+            // tabFormControl1
+            // 
+            this.tabFormControl1.Location = new System.Drawing.Point(5, 15);
+            this.tabFormControl1.MaxTabWidth = 300;
+            this.tabFormControl1.Name = "tabFormControl1";
+            this.tabFormControl1.Pages.Add(this.tabFormPage1);
+            this.tabFormControl1.SelectedPage = this.tabFormPage1;
+            this.tabFormControl1.ShowAddPageButton = false;
+            this.tabFormControl1.ShowTabCloseButtons = false;
+            this.tabFormControl1.ShowTabsInTitleBar = DevExpress.XtraBars.ShowTabsInTitleBar.Default;
+            this.tabFormControl1.Size = new System.Drawing.Size(471, 31);
+            this.tabFormControl1.TabForm = this;
+            this.tabFormControl1.TabIndex = 116;
+            this.tabFormControl1.TabStop = false;
+            this.tabFormControl1.Visible = false;
+            // 
+            // tabFormPage1
+            // 
+            this.tabFormPage1.ContentContainer = this.tabFormContentContainer1;
+            this.tabFormPage1.Name = "tabFormPage1";
+            this.tabFormPage1.Text = "Carga Cambio Establecimiento - Carga por Caravana";
+            // 
+            // tabFormContentContainer1
+            // 
+            this.tabFormContentContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabFormContentContainer1.Location = new System.Drawing.Point(5, 46);
+            this.tabFormContentContainer1.Name = "tabFormContentContainer1";
+            this.tabFormContentContainer1.Size = new System.Drawing.Size(471, 498);
+            this.tabFormContentContainer1.TabIndex = 117;
+            // 
+            // FrmCargaCaravanaCambioEstablecimiento
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(481, 549);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Controls.Add(this.tabFormContentContainer1);
+            this.Controls.Add(this.tabFormControl1);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmCargaCaravanaCambioEstablecimiento";
+            this.Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.TabFormControl = this.tabFormControl1;
+            this.Activated += new System.EventHandler(this.FrmCargaCaravanaAborto_Activated);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.flowLayoutPanel2.ResumeLayout(false);
+            this.flowLayoutPanel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            this.panelControl3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).EndInit();
+            this.dataLayoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.meNotas.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleAccion.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleRechazo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleResponsable.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deFecha.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deFecha.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teNuevoRP.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sePeso.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleEstablecimiento.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPesada)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupÚnico)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciAccion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRechazo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciNotas)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciResponsable)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFecha)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPeso)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciEstablecimiento)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciNuevoRP)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.teRP.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sleCriterio.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRP)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabFormControl1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+
+namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
+{
+    partial class UCFiltrosSoloMachos
+    {
+    }
+}

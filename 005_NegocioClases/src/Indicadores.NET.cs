@@ -1,0 +1,6 @@
+namespace Negocio.Clases
+{
+    public static partial class Indicadores
+    {
+    }
+}
