@@ -23,7 +23,6 @@ using System.Data;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using SpreadsheetLight.Drawing;
 using static DXApp.EntidadesCriar;
 using Button = System.Windows.Forms.Button;
 using Control = System.Windows.Forms.Control;

@@ -34,7 +34,6 @@ using CDatos.Entity;
 using Negocio.Common;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using SpreadsheetLight.Charts;
 using DevExpress.XtraBars.Navigation;
 
 namespace DXApp.Forms.GestionCargas

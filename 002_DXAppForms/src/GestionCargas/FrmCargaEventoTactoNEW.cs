@@ -17,7 +17,6 @@ using Newtonsoft.Json;
 using Negocio;
 using Negocio.Clases;
 using SpreadsheetLight;
-using SpreadsheetLight.Drawing;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Map;
 using DevExpress.Dashboard.Model;
-using SpreadsheetLight.Charts;
 using DevExpress.Dashboard.Data;
 using DevExpress.Services.Implementation;
 using DevExpress.Data.Filtering;
