@@ -12,24 +12,8 @@ using System.Security.Policy;
 using System.Windows;
 using System.Windows.Forms;
 using CDatos.DataModel;
-using CDatos.DataModel.AP;
-using CDatos.DataModel.AP.VM;
-using CDatos.DataModel.BA;
-using CDatos.DataModel.BA.VM;
-using CDatos.DataModel.General;
-using CDatos.DataModel.Reproductivos;
 using CDatos.Migrations;
-using CEntidades;
-using CEntidades.ClasesNoMapeadas;
-using CEntidades.ClasesNoMapeadas.AP;
-using CEntidades.ClasesNoMapeadas.BA;
-using CEntidades.ClasesNoMapeadas.General;
-using CPorts.Tablas.Naturaleza;
-using CPorts.Tablas.Naturaleza.Desparasitados;
-using CPorts.Tablas.Naturaleza.EvSanitarios;
-using CPorts.Tablas.Naturaleza.Profilaxis;
 using Newtonsoft.Json;
-using NodaTime;
 using SP = CDatos.DataModel.SP;
 
 public class EFCommandInterceptor : DbCommandInterceptor

@@ -259,6 +259,8 @@ namespace CDatos
         public virtual DbSet<ConfiguraColumnasListado> ConfiguraColumnasListados { get; set; }
 
         public virtual DbSet<VMEventoAnimal> VMEventoAnimales { get; set; }
+        public virtual DbSet<VM_ListadosDisponiblesEstablecimiento> ListadosDisponiblesEstablecimiento { get; set; }
+        public virtual DbSet<VM_CamposListados> CamposListados { get; set; }
 
         /// <summary>
         /// Creates the database only if it does not exist, and does nothing to an existing one.

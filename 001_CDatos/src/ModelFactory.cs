@@ -13,14 +13,14 @@ namespace CDatos
     public class ModelFactory : IDbContextFactory<Model>
     {
         /// <summary>
-        /// Reads Conexion.ConexionActual on every call, so each context follows the current server
+        /// Reads ConexionActual on every call, so each context follows the current server
         /// and database selection.
         /// </summary>
         public Model Create()
         {
-            // Construir string de conexión con los valores de Conexion.ConexionActual
-            string connectionString = $"Data Source={Conexion.ConexionActual.Servidor};" +
-                                      $"Initial Catalog={Conexion.ConexionActual.BaseSeleccionada};" +
+            // Construir string de conexión con los valores de ConexionActual
+            string connectionString = $"Data Source={ConexionActual.Servidor};" +
+                                      $"Initial Catalog={ConexionActual.BaseSeleccionada};" +
                                       $"Integrated Security=True;";
 
             return new Model(connectionString);

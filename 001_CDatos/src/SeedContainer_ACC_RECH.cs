@@ -1,5 +1,4 @@
 using CDatos.DataModel;
-using Helpers;
 using System.Collections.Generic;
 using System.Data.Entity.Migrations;
 using System.Linq;

@@ -1,3 +1,4 @@
+using CDatos.Auxiliares;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,7 @@
 namespace CDatos.DataModel
 {
     using CDatos;
+    using CDatos.Auxiliares;
     using CDatos.DataModel;
     using System;
     using System.ComponentModel.DataAnnotations;

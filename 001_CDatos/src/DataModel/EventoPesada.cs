@@ -1,4 +1,5 @@
 #region --- Directivas ---
+using CDatos.Auxiliares;
 using CDatos.Interfaces;
 using System;
 using System.Collections.Generic;   //Para haber usado el SystemCollectionIenumerable

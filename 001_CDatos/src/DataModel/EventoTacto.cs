@@ -1,3 +1,4 @@
+using CDatos.Auxiliares;
 using CDatos.Interfaces;
 using System;
 using System.ComponentModel;

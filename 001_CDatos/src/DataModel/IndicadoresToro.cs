@@ -97,10 +97,9 @@ namespace CDatos.DataModel
         public string RazaPredominante { get; set; }
         public string IR { get; set; }
         /// <summary>
-        /// Holds a WPF Image control rather than raw image data. Instances are therefore tied to
-        /// the UI layer and should be created on the UI thread.
+        /// Holds an image rather than raw image data.
         /// </summary>
-        public System.Windows.Controls.Image Icono { get; set; }
+        public System.Drawing.Image Icono { get; set; }
         public string OrigenBiologico { get; set; }
         public string Origen { get; set; }
         /// <summary>
@@ -135,14 +134,14 @@ namespace CDatos.DataModel
         public string FechaNacimiento { get; set; }
         public string RazaPredominante { get; set; }
         public string IR { get; set; }
-        public System.Windows.Controls.Image Icono { get; set; }
+        public System.Drawing.Image Icono { get; set; }
         public string OrigenBiologico { get; set; }
         public string Origen { get; set; }
         public object EntidadOrigen { get; set; }
         /// <summary>
-        /// This is a second WPF Image, separate from Icono, and holds the animal's own picture.
+        /// This is a second image, separate from Icono, and holds the animal's own picture.
         /// </summary>
-        public System.Windows.Controls.Image AnimalImagen { get; set; }
+        public System.Drawing.Image AnimalImagen { get; set; }
 
         // INDICADORES DE MENUTORO
         public string CantHijos { get; set; }

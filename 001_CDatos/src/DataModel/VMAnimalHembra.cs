@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Windows.Controls;
+using System.Drawing;
 
 namespace CDatos.DataModel
 {
@@ -40,7 +40,7 @@ namespace CDatos.DataModel
         public string UltParto { get; set; }
         public string IR { get; set; }
         /// <summary>
-        /// Holds a WPF Image control, which ties this model to the UI thread that created it.
+        /// Holds an image rather than raw image data.
         /// </summary>
         public Image Icono { get; set; }
         public string OrigenBiologico { get; set; }

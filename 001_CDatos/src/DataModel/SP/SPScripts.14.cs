@@ -4,7 +4,7 @@ namespace CDatos.DataModel.SP
     /// Holds the SQL text for database routines, kept as C# strings so the code can create them on
     /// the database.
     /// </summary>
-    public static class SPScripts
+    public static partial class SPScripts
     {
         /// <summary>
         /// Script that creates dbo.ContadorListadoEventos. It returns one row with one column,

@@ -5,7 +5,7 @@ namespace CDatos.DataModel.SP
     /// text uses CREATE rather than ALTER, running it against a database that already has that
     /// procedure fails.
     /// </summary>
-    public static class SPScripts
+    public static partial class SPScripts
     {
         public static string CalcularEstadoReproductivoAFechaSP
         {

@@ -5,7 +5,7 @@ namespace CDatos.DataModel.SP
 	/// so the database must not already contain one named CargarVMAnimal, and the table type
 	/// dbo.AnimalIdTableType must already exist.
 	/// </summary>
-	public static class SPScripts
+	public static partial class SPScripts
 	{
 		/// <summary>
 		/// Earlier text of the CargarVMAnimal procedure. Its final select joins PesadasPivot, but

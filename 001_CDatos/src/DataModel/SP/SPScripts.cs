@@ -5,7 +5,7 @@ namespace CDatos.DataModel.SP
     /// procedure with that name already exists, so it has to be dropped before the script runs
     /// again.
     /// </summary>
-    public static class SPScripts
+    public static partial class SPScripts
     {
         /* Procedure CalcularEstadoServicio */
         /* ********************************************************************************/

@@ -1,0 +1,80 @@
+using CDatos.Auxiliares;
+using CDatos.Interfaces;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CDatos.DataModel
+{
+    /// <summary>
+    /// Supplement given to an animal, with a drug from the Suplemento group; stored in
+    /// dbo.Br_Suplementos.
+    /// </summary>
+    [Table("Br_Suplementos", Schema = "dbo")]
+    public class EventoSuplemento : IEvento, IEventoConCondicionCorporal, IEventoConMedicamento, IEventoConLoteo, IEventoConAccionASeguir, IEventoConRechazo
+    {
+        [Key, Index(IsUnique = true)]
+        public int SuplementoId { get; set; }
+
+        [Required]
+        public DateTime Fecha { get; set; }
+
+        #region Related Entities
+        [ForeignKey("Carga")]
+        public int? CargaId { get; set; }
+        public virtual Carga Carga { get; set; }
+        public int? NroSecuencia { get; set; }
+        [ForeignKey("Establecimiento")]
+        public int? EstablecimientoId { get; set; }
+        public virtual Establecimiento Establecimiento { get; set; }
+        [ForeignKey("Responsable")]
+        public int? ResponsableId { get; set; }
+        public virtual Responsable Responsable { get; set; }
+        [MaxLength(150)]
+        public string Observaciones { get; set; }
+        [ForeignKey("Usuario")]
+        public int? UsuarioId { get; set; }
+        public virtual Usuario Usuario { get; set; }
+        public DateTime FechaActualizacion { get; set; }
+        public double? Peso { get; set; }
+        public double? Talla { get; set; }
+        [ForeignKey("Lactancia")]
+        [Index]
+        public int? LactanciaId { get; set; }
+        public virtual Lactancia Lactancia { get; set; }
+        [ForeignKey("OrigenEntradaEvento")]
+        public int? OrigenEntradaEventoId { get; set; }
+        public virtual OrigenEntradaEvento OrigenEntradaEvento { get; set; }
+        [ForeignKey("Animal")]
+        [Index]
+        public int? AnimalId { get; set; }
+        public virtual Animal Animal { get; set; }
+        #endregion
+
+        #region Related attributes
+        public double? CondicionCorporal { get; set; }
+        [ForeignKey("Medicamento")]
+        public int? MedicamentoId { get; set; }
+        public virtual Medicamento Medicamento { get; set; }
+        [ForeignKey("CambioLote")]
+        public int? CambioLoteId { get; set; }
+        public virtual EventoCambioLote CambioLote { get; set; }
+        #endregion
+
+        #region Acciones
+        [ForeignKey("AccionASeguir")]
+        [CascadeDelete]
+        public int? AccionASeguirId { get; set; }
+        public virtual EventoAccionASeguir AccionASeguir { get; set; }
+        [ForeignKey("AccionRechazo")]
+        [CascadeDelete]
+        public int? AccionRechazoId { get; set; }
+        public virtual EventoAccionRechazo AccionRechazo { get; set; }
+        #endregion
+
+        public int? CodigoValidacion { get; set; }
+        public string ErrorValidacion { get; set; }
+
+        public int? OrdenCarga { get; set; }
+    }
+}
