@@ -6,14 +6,9 @@ using DevExpress.XtraReports.UI;
 using DXApp.Forms;
 using DevExpress.XtraEditors;
 using Negocio.Clases;
-using CDatos.Queries;
-using DXApp.Forms.ABM;
-using CDatos.Helpers;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraSplashScreen;
-using CDatos.FuncionalidadDatos.Leche;
-using DXApp.Funcionalidad.Propietarios.Estado;
 using SpreadsheetLight;
 
 namespace DXApp
@@ -750,7 +745,7 @@ namespace DXApp
         {
             // The wait form is shown before the backup starts because BackUpBase blocks the UI
             // thread until it finishes.
-            SplashScreenManager.ShowForm(this, typeof(Forms.WFProceso), true, true, false);
+            SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
             // The caption is set after ShowForm, because SplashScreenManager.Default refers to the
             // form that ShowForm just opened.
             SplashScreenManager.Default.SetWaitFormCaption("Realizando Copia de Seguridad...");

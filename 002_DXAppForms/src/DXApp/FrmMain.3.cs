@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Repositories;
 using CriarUpdater;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -20,33 +19,19 @@ using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionCampanias;
 using DXApp.Forms.GestionCargas;
-using DXApp.Forms.GestionFormatosDeCargaInformes;
-using DXApp.Forms.GestionGenerica;
-using DXApp.Forms.GestionInformes;
-using DXApp.Forms.GestionParteDiario;
-using DXApp.Forms.GestionPeso;
 using DXApp.Forms.GestionPoblaciones;
-using DXApp.Forms.GestionPreferenciaUsuario;
-using DXApp.Forms.GestionSanitaria;
 using DXApp.Forms.GestionUsuarios;
 using DXApp.Forms.Movil.Configurar;
 using DXApp.Forms.Movil.Enviar;
-using DXApp.Forms.Proformas;
-using DXApp.Forms.Reporte;
 using DXApp.Forms.Tableros;
 using DXApp.Helpers;
-using DXApp.KanbanBoard;
-using DXApp.Views.Animales;
-using DXApp.Views.Partos;
 using Newtonsoft.Json;
 using Negocio.Clases;
-using Negocio.Entorno;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Negocio;
-using CDatos.Helpers;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid.Views.Base;
@@ -144,7 +129,7 @@ namespace DXApp {
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 global::DXApp.Forms.GestionPoblaciones.FrmGestionPoblaciones f = new global::DXApp.Forms.GestionPoblaciones.FrmGestionPoblaciones();
                 f.PrepararFormulario(global::DXApp.Forms.GestionPoblaciones.FrmGestionPoblaciones.TipoDeBusqueda.ParaABMC);
-                f.MdiParent = (Form)Negocio.Entorno.CPrimario.MainForm;
+                f.MdiParent = (Form)CPrimario.MainForm;
                 f.Show();
                 // The side menu is returned to its normal, unminimized state whenever a new child
                 // screen is opened from it.
@@ -295,9 +280,9 @@ namespace DXApp {
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0) {
                 
                 // The default search criterion is read from the establishment parameter
-                // param_Animal_DatosATomar; First throws if that parameter is absent even when the
-                // list is not empty.
-                int taz = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametro.param_Animal_DatosATomar).Valor;
+                // "Criterio Busqueda Animal" (Referencia 18); First throws if that parameter is
+                // absent even when the list is not empty.
+                int taz = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                
                 List<af<int, string>> car = new List<af<int, string>> {
             new af<int, string>((int)CN.tipoCritBusqueda.caravana, "Caravana"),
@@ -431,7 +416,7 @@ namespace DXApp {
                     .AsNoTracking().FirstOrDefault(x => x.AnimalId == idAni);
                     FrmFichaAnimalNEW f = new FrmFichaAnimalNEW(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                     f.PrepararFormulario(FrmFichaAnimalNEW.Verbo.Consultar, ref entidad);
-                    f.Owner = (Form) Negocio.Entorno.CPrimario.MainForm;
+                    f.Owner = (Form) CPrimario.MainForm;
                     f.Show();
                     
                 }
@@ -449,7 +434,7 @@ namespace DXApp {
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 FrmFichaToroNEW f = new FrmFichaToroNEW();
                 f.PrepararFormulario(FrmFichaToroNEW.Verbo.Consultar, ref entidad);
-                f.Owner = (Form) Negocio.Entorno.CPrimario.MainForm;
+                f.Owner = (Form) CPrimario.MainForm;
                 f.Show();
             }
         }
@@ -495,7 +480,7 @@ namespace DXApp {
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 FrmCargaEventosPartesDiarios f = new FrmCargaEventosPartesDiarios();
                 f.PrepararParaNuevo();
-                f.MdiParent = (Form)Negocio.Entorno.CPrimario.MainForm;
+                f.MdiParent = (Form)CPrimario.MainForm;
                 f.Show();
                 this.accordionControl1.OptionsMinimizing.State = DevExpress.XtraBars.Navigation.AccordionControlState.Normal;
             }
@@ -644,7 +629,7 @@ namespace DXApp {
             Form frmParaDesactivar = this.MdiChildren.FirstOrDefault(x => x is global::DXApp.Forms.GestionCargas.FrmLeeCargaMovil);
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 global::DXApp.Forms.GestionCargas.FrmLeeCargaMovil f = new global::DXApp.Forms.GestionCargas.FrmLeeCargaMovil();
-                f.MdiParent = (Form)Negocio.Entorno.CPrimario.MainForm;
+                f.MdiParent = (Form)CPrimario.MainForm;
                 f.Show();
 
             }

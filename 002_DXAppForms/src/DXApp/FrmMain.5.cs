@@ -472,7 +472,7 @@ namespace DXApp
                     // Management and report screens are prepared in ParaABMC mode and only built
                     // here. The final block attaches them to the main form and shows them.
                     frm = new FrmGestionAnimales();
-                    ((FrmGestionAnimales)frm).PrepararFormulario(FrmGestionAnimales.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionAnimales)frm).PrepararFormulario(Forms.GestionAnimalesAnimales.FrmGestionAnimales.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionToros")
@@ -480,20 +480,20 @@ namespace DXApp
                     // Bulls are not in the farm-required list, so this screen can open with no
                     // working farm.
                     frm = new FrmGestionToros();
-                    ((FrmGestionToros)frm).PrepararFormulario(FrmGestionToros.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionToros)frm).PrepararFormulario(Forms.GestionAnimalesToros.FrmGestionToros.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionPoblaciones")
                 {
 
                     frm = new FrmGestionPoblaciones();
-                    ((FrmGestionPoblaciones)frm).PrepararFormulario(FrmGestionPoblaciones.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionPoblaciones)frm).PrepararFormulario(Forms.GestionPoblaciones.FrmGestionPoblaciones.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionEstablecimientos")
                 {
                     frm = new FrmGestionEstablecimientos();
-                    ((FrmGestionEstablecimientos)frm).PrepararFormulario(FrmGestionEstablecimientos.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionEstablecimientos)frm).PrepararFormulario(Forms.GestionEstablecimientos.FrmGestionEstablecimientos.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmElegirEstablecimiento")
@@ -532,26 +532,26 @@ namespace DXApp
                 {
                     // Owner management does not require a working farm.
                     frm = new FrmGestionPropietarios();
-                    ((FrmGestionPropietarios)frm).PrepararFormulario(FrmGestionPropietarios.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionPropietarios)frm).PrepararFormulario(Forms.GestionPropietarios.FrmGestionPropietarios.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionPropietariosExterno")
                 {
                     frm = new FrmGestionPropietariosExterno();
-                    ((FrmGestionPropietariosExterno)frm).PrepararFormulario(FrmGestionPropietariosExterno.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionPropietariosExterno)frm).PrepararFormulario(Forms.GestionPropietariosExternos.FrmGestionPropietariosExterno.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionResponsables")
                 {
                     frm = new FrmGestionResponsables();
-                    ((FrmGestionResponsables)frm).PrepararFormulario(FrmGestionResponsables.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionResponsables)frm).PrepararFormulario(Forms.GestionResponsables.FrmGestionResponsables.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionUsuarios")
                 {
                     // User management opens with no working farm as well.
                     frm = new FrmGestionUsuarios();
-                    ((FrmGestionUsuarios)frm).PrepararFormulario(FrmGestionUsuarios.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionUsuarios)frm).PrepararFormulario(Forms.GestionUsuarios.FrmGestionUsuarios.TipoDeBusqueda.ParaABMC);
 
 
                 }
@@ -559,25 +559,25 @@ namespace DXApp
                 else if (nombreModulo == "FrmGestionCargas")
                 {
                     frm = new FrmGestionCargas();
-                    ((FrmGestionCargas)frm).PrepararFormulario(FrmGestionCargas.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionCargas)frm).PrepararFormulario(Forms.GestionCargas.FrmGestionCargas.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmListadoPesadas")
                 {
                     frm = new FrmListadoPesadas();
-                    ((FrmListadoPesadas)frm).PrepararFormulario(FrmListadoPesadas.TipoDeBusqueda.ParaABMC);
+                    ((FrmListadoPesadas)frm).PrepararFormulario(Forms.Reportes.ListadosPredefinidos.FrmListadoPesadas.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmListadoServiciosEnUnPeriodo")
                 {
                     frm = new FrmListadoServiciosEnUnPeriodo();
-                    ((FrmListadoServiciosEnUnPeriodo)frm).PrepararFormulario(FrmListadoServiciosEnUnPeriodo.TipoDeBusqueda.ParaABMC);
+                    ((FrmListadoServiciosEnUnPeriodo)frm).PrepararFormulario(Forms.Reportes.ListadosPredefinidos.FrmListadoServiciosEnUnPeriodo.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmListadoPartosEnUnPeriodo")
                 {
                     frm = new FrmListadoPartosEnUnPeriodo();
-                    ((FrmListadoPartosEnUnPeriodo)frm).PrepararFormulario(FrmListadoPartosEnUnPeriodo.TipoDeBusqueda.ParaABMC);
+                    ((FrmListadoPartosEnUnPeriodo)frm).PrepararFormulario(Forms.Reportes.ListadosPredefinidos.FrmListadoPartosEnUnPeriodo.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmListadoPartosProyectado")
@@ -591,25 +591,25 @@ namespace DXApp
                 else if (nombreModulo == "FrmGestionAcciones")
                 {
                     frm = new FrmGestionAcciones();
-                    ((FrmGestionAcciones)frm).PrepararFormulario(FrmGestionAcciones.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionAcciones)frm).PrepararFormulario(Forms.GestionAcciones.FrmGestionAcciones.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionDiagnosticos")
                 {
                     frm = new FrmGestionDiagnosticos();
-                    ((FrmGestionDiagnosticos)frm).PrepararFormulario(FrmGestionDiagnosticos.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionDiagnosticos)frm).PrepararFormulario(Forms.GestionDiagnosticos.FrmGestionDiagnosticos.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionLotes")
                 {
                     frm = new FrmGestionLotes();
-                    ((FrmGestionLotes)frm).PrepararFormulario(FrmGestionLotes.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionLotes)frm).PrepararFormulario(Forms.GestionLotes.FrmGestionLotes.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionMedicamentos")
                 {
                     frm = new FrmGestionMedicamentos();
-                    ((FrmGestionMedicamentos)frm).PrepararFormulario(FrmGestionMedicamentos.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionMedicamentos)frm).PrepararFormulario(Forms.GestionMedicamentos.FrmGestionMedicamentos.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionMotivosDescarte")
@@ -618,13 +618,13 @@ namespace DXApp
                     // the class is singular. The tab lookup at the top compares class names, so it
                     // uses the singular form.
                     frm = new FrmGestionMotivoDescarte();
-                    ((FrmGestionMotivoDescarte)frm).PrepararFormulario(FrmGestionMotivoDescarte.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionMotivoDescarte)frm).PrepararFormulario(Forms.GestionMotivosDescartes.FrmGestionMotivoDescarte.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGestionRechazos")
                 {
                     frm = new FrmGestionRechazos();
-                    ((FrmGestionRechazos)frm).PrepararFormulario(FrmGestionRechazos.TipoDeBusqueda.ParaABMC);
+                    ((FrmGestionRechazos)frm).PrepararFormulario(Forms.GestionRechazos.FrmGestionRechazos.TipoDeBusqueda.ParaABMC);
                 }
 
                 else if (nombreModulo == "FrmGrupoMovil")

@@ -4,33 +4,6 @@ namespace DXApp
 {
     public partial class FrmMain
     {
-        private System.Windows.Forms.FlowLayoutPanel panelDockInferior;
-        private DevExpress.XtraBars.Navigation.AccordionControl accordionControl1;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionToros;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionEstablecimientos;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmElegirEstablecimiento;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionPropietarios;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionPropietariosExterno;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionResponsables;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionUsuarios;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmListadoPesadas;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionAcciones;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionDiagnosticos;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionLotes;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionMedicamentos;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionRechazos;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionPoblaciones;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGrupoMovil;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmParametrizarMovil;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmEnviarMovil;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmLeeCargaMovil;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmIDBase;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmListadoServiciosEnUnPeriodo;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionAnimales;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmGestionCargas;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement FrmListadoPartosEnUnPeriodo;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement ListadoPartosProyectado;
-
         /// <summary>
         /// This maps a module's internal name to the title shown to the user. The comparison is
         /// exact and case-sensitive. Any name not listed is returned unchanged, so a null argument

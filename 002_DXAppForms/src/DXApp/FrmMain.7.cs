@@ -4,19 +4,10 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DXApp.Clasificaciones;
 using DXApp.Forms;
-using DXApp.Forms.Animales;
 using DXApp.Movil;
-using DXApp.Pajuela;
-using DXApp.Partos;
-using DXApp.Sanidad;
-using DXApp.Toros;
-using DXApp.TransferenciaDB;
-using DXApp.Visuales;
 using Negocio;
 using Negocio.Clases;
 using System;
@@ -35,7 +26,7 @@ namespace DXApp
         /// async void, so exceptions escape only through the catch below, which shows the message
         /// and leaves the form open.
         /// </summary>
-        async void Main()
+        async void CargarConfiguracion()
         {
             try
             {

@@ -274,7 +274,7 @@ namespace DXApp
 
                 bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: Ninguno Elegido";
 
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(Forms.WFProceso), true, true, false);
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Cambiando base de trabajo...");
 
                 if (CDatos.InicializadorDeBase.InicializarBaseSeleccionada(Repositorio.BaseAUtilizar, crearBase, Repositorio.ServerName, out error))

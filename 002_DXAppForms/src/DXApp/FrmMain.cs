@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList.Nodes;
 using DXApp.Forms;
-using DXApp.Forms.DashboardsClass;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionAnimalesAnimales;
 using DXApp.Forms.GestionAnimalesToros;
@@ -19,23 +18,15 @@ using DXApp.Forms.GestionEstablecimientos;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionMotivosDescartes;
-using DXApp.Forms.GestionMovil;
 using DXApp.Forms.GestionPoblaciones;
 using DXApp.Forms.GestionPropietarios;
 using DXApp.Forms.GestionRechazos;
 using DXApp.Forms.GestionResponsables;
-using DXApp.Forms.GestionServicios;
 using DXApp.Forms.GestionUsuarios;
-using DXApp.Forms.ListadoPartos;
-using DXApp.Forms.ListadoPesadas;
-using DXApp.Forms.ListadoServicios;
-using DXApp.Forms.Mantenimiento;
 using DXApp.Forms.Reportes;
 using DXApp.Interfaces;
-using DXApp.Reportes;
 using DXApp.ResxFiles;
 using DXApp.TareasDeIncio;
-using DXApp.Utilidades;
 using Microsoft.Win32;
 using Negocio.Clases;
 using System;
@@ -292,7 +283,7 @@ namespace DXApp
                 // UsuarioNivelAcceso is loaded eagerly because the context is disposed before
                 // Descripcion is read below. Lazy loading would fail once the context is gone.
                 RepositorioParametros.UsuarioActual = (from p in context.Usuarios.Include(u => u.UsuarioNivelAcceso)
-                                                       where p.UsuarioId == Cache.UsuarioActual.UsuarioId
+                                                       where p.UsuarioId == Conexion.Cache.UsuarioActual.UsuarioId
                                                        select p).FirstOrDefault();
 
             }

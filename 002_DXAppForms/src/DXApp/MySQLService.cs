@@ -11,7 +11,7 @@ namespace DXApp
     public static class MySQLService
     {
 
-        private static string connectionString = "Server=db.servidor.example;Database=parametros_db;Uid=parametros_user;Pwd=YOUR_PASSWORD;";
+        private static string connectionString = "Server=" + Properties.Settings.Default.ServidorMySQL + ";Database=parametros_db;Uid=parametros_user;Pwd=YOUR_PASSWORD;";
 
         public static List<VMToroWEB> BuscarToros(string textoBusqueda, string centro, int criterio)
         {

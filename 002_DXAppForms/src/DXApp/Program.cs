@@ -70,6 +70,9 @@ namespace DXApp
 
                     if (mutex.WaitOne(TimeSpan.Zero, true))
                     {
+                        Application.ThreadException += Application_ThreadException;
+                        AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
+
                         var anchoPantalla = Screen.PrimaryScreen.Bounds.Width;
                         if (anchoPantalla >= 1920)
                         {
@@ -187,7 +190,7 @@ namespace DXApp
                             if (RepositorioParametros.BaseAUtilizar != null)
                             {
                                 string mensajeError = "";
-                                if (!InicializadorDeBase.InicializarBaseSeleccionada(RepositorioParametros.BaseAUtilizar, CrearBase, RepositorioParametros.ServerName, ref mensajeError))
+                                if (!InicializadorDeBase.InicializarBaseSeleccionada(RepositorioParametros.BaseAUtilizar, CrearBase, RepositorioParametros.ServerName, out mensajeError))
                                 {
                                     MessageBox.Show(mensajeError, "Error al iniciar la base", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     return;
@@ -334,6 +337,15 @@ namespace DXApp
         }
 
 
+
+        /// <summary>
+        /// Keeps the login of Criar.ini as the session's login, before any user is read from the
+        /// chosen database.
+        /// </summary>
+        static void TomarPropiedadesUsuario(string login)
+        {
+            Conexion.Cache.UsuarioActual.Login = login;
+        }
 
         internal static void VerificarActualizacion()
         {

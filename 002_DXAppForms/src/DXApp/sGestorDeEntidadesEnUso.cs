@@ -1,7 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.Skins;
-using DevExpress.Skins.XtraForm;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using System;

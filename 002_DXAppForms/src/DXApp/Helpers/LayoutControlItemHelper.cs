@@ -45,7 +45,7 @@ namespace DXApp.Helpers
         /// </summary>
         internal static void HacerOrdenable(LayoutControlGroup layoutControlGroup)
         {
-            var tipoDeDatoDelFormulario = (((layoutControlGroup.Owner as LayoutControl) as Control).ParentForm.GetType()).Name;
+            var tipoDeDatoDelFormulario = (((layoutControlGroup.Owner as LayoutControl) as Control).FindForm().GetType()).Name;
             var nombreDelLayoutControlGroup = layoutControlGroup.Name;
 
             using (var fc = CDatos.ConexionActual.CrearDbContext())
@@ -124,7 +124,7 @@ namespace DXApp.Helpers
             LayoutControlGroup layoutControlGroup = sender as LayoutControlGroup;
             var owner = layoutControlGroup;
             LayoutControl parentLayoutControl = (owner.Owner as LayoutControl);
-            Form original = (parentLayoutControl as Control).ParentForm;
+            Form original = (parentLayoutControl as Control).FindForm();
             Forms.Configuracion.FrmConfigurarOrdenDeLayoutControItem frmConfigurarOrden = new Forms.Configuracion.FrmConfigurarOrdenDeLayoutControItem(layoutControlGroup);
             frmConfigurarOrden.StartPosition = FormStartPosition.CenterScreen;
             frmConfigurarOrden.ShowInTaskbar = false;

@@ -13,7 +13,6 @@ using System.Security.AccessControl;
 using System.Windows.Forms;
 using MySql.Data.Common;
 using Negocio;
-using Negocio.Exceptions;
 using DevExpress.Data.Filtering;
 
 namespace DXApp.Movil

@@ -7,23 +7,17 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraSplashScreen;
 using Negocio.Clases;
-using Negocio.Modelo;
-using Crypt = Conexion.Encriptacion;
 using System.Data;
 using Conexion;
 using Newtonsoft.Json;
 using MySql.Data.MySqlClient;
-using Entidades;
 using CriarUpdater;
 using DevExpress.XtraReports.UI;
 using System.Net.NetworkInformation;
 using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
-using Negocio.Reportes;
 using System.Data.Entity.Core.Common.EntitySql;
-using Repositorios;
 using DevExpress.XtraCharts.Native;
-using DXApp.Operaciones;
 
 
 namespace DXApp.Movil

@@ -103,7 +103,7 @@ namespace DXApp.Movil
 				if (parametrosInternos != null)
 				{
 					// Obtener el IDMovil
-					if (parametrosInternos.IDMovil is int nullableIdMovil)
+					if (int.TryParse(parametrosInternos.IDMovil, out int nullableIdMovil))
 					{
 						// Pads the id to seven digits, for example 42 becomes "0000042".
 						RutinasMovil.BDMovil = string.Format("{0:D7}", nullableIdMovil);

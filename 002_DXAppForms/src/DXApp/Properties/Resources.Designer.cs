@@ -949,5 +949,187 @@ namespace DXApp.Properties {
                 return ((DevExpress.Utils.Svg.SvgImage)(obj));
             }
         }
+        
+        public static DevExpress.Utils.Svg.SvgImage MILEREL__personas {
+            get {
+                object obj = ResourceManager.GetObject("MILEREL__personas", resourceCulture);
+                return ((DevExpress.Utils.Svg.SvgImage)(obj));
+            }
+        }
+        
+        public static DevExpress.Utils.Svg.SvgImage OpenInNewWindow {
+            get {
+                object obj = ResourceManager.GetObject("OpenInNewWindow", resourceCulture);
+                return ((DevExpress.Utils.Svg.SvgImage)(obj));
+            }
+        }
+        
+        public static DevExpress.Utils.Svg.SvgImage actions_zoom5 {
+            get {
+                object obj = ResourceManager.GetObject("actions_zoom5", resourceCulture);
+                return ((DevExpress.Utils.Svg.SvgImage)(obj));
+            }
+        }
+        
+        public static DevExpress.Utils.Svg.SvgImage actions_zoom6 {
+            get {
+                object obj = ResourceManager.GetObject("actions_zoom6", resourceCulture);
+                return ((DevExpress.Utils.Svg.SvgImage)(obj));
+            }
+        }
+        
+        public static DevExpress.Utils.Svg.SvgImage actions_zoom7 {
+            get {
+                object obj = ResourceManager.GetObject("actions_zoom7", resourceCulture);
+                return ((DevExpress.Utils.Svg.SvgImage)(obj));
+            }
+        }
+        
+        public static DevExpress.Utils.Svg.SvgImage changeview2 {
+            get {
+                object obj = ResourceManager.GetObject("changeview2", resourceCulture);
+                return ((DevExpress.Utils.Svg.SvgImage)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap FOOTER {
+            get {
+                object obj = ResourceManager.GetObject("FOOTER", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap HEADER_LISTADO {
+            get {
+                object obj = ResourceManager.GetObject("HEADER_LISTADO", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap delete_16x161 {
+            get {
+                object obj = ResourceManager.GetObject("delete_16x161", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap delete_32x321 {
+            get {
+                object obj = ResourceManager.GetObject("delete_32x321", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap insertrangefilter_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("insertrangefilter_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap insertrangefilter_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("insertrangefilter_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_16x161 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_16x161", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_16x165 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_16x165", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_16x166 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_16x166", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_32x321 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_32x321", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_32x325 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_32x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap inserttablecaption_32x326 {
+            get {
+                object obj = ResourceManager.GetObject("inserttablecaption_32x326", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap percentstyle__copy_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("percentstyle__copy_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap walking_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("walking_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap walking_16x162 {
+            get {
+                object obj = ResourceManager.GetObject("walking_16x162", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap walking_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("walking_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap walking_32x322 {
+            get {
+                object obj = ResourceManager.GetObject("walking_32x322", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap weightedpies {
+            get {
+                object obj = ResourceManager.GetObject("weightedpies", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -1,5 +1,4 @@
 using CDatos;
-using CDatos.ClasesNoPersistentes;
 using CDatos.DataModel;
 using DXApp.Forms.GestionFiltros.FiltrosAcciones;
 using DXApp.Forms.GestionFiltros.FiltrosAnimales;
