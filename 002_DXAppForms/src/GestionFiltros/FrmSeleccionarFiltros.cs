@@ -1,6 +1,3 @@
-using DXApp.ClasesComplementarias;
-using DXApp.Enumeradores;
-using DXApp.ViewModels;
 using Negocio;
 using System;
 using System.Collections.Generic;

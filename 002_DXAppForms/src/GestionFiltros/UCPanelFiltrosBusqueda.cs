@@ -1,11 +1,9 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionFiltros.FiltrosAnimales;
 using DXApp.Forms.GestionFiltros.Interfaces;
 using DXApp.Forms.GestionFiltros.ResxFiles;
-using DXApp.Recursos;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -148,6 +146,14 @@ namespace DXApp.Forms.GestionFiltros
             {
                 estadoAnimalId = value;
             }
+        }
+
+        /// <summary>
+        /// Valores con nombre para Origen.
+        /// </summary>
+        public static class Origenes
+        {
+            public const int VMAnimales = 0;
         }
 
         public int Origen

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using System.Runtime.Serialization;
 using DXApp.Helpers;
 using System.Runtime.CompilerServices;
-using CriarWinApp.Helpers;
 using CDatos.DataModel;
 using DXApp.Forms.GestionFiltros.Interfaces;
 

@@ -3,10 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DXApp.Forms.GestionFiltros.Interfaces;
 using Negocio.Clases;
-using Negocio.Clases.Export;
-using Negocio.Clases.Export.DTOs;
-using Negocio.Controlador;
-using Negocio.Logger;
 using System;
 using System.Windows.Forms;
 

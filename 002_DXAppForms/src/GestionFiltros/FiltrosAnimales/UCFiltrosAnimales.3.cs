@@ -1,9 +1,7 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DTOs;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.Utils.CommonDialogs.Internal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
@@ -21,7 +19,7 @@ using System.Windows.Forms;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {
-    public partial class UCFiltrosAnimales : DevExpress.XtraEditors.XtraUserControl, Interfaces.IFiltroBusqueda<Animal>,INonGenericFiltroFrmBusqueda
+    public partial class UCFiltrosAnimales : DevExpress.XtraEditors.XtraUserControl, Interfaces.IFiltroBusqueda<Animal>,Interfaces.INonGenericFiltroFrmBusqueda
     {
         /// <summary>
         /// Fills every pick list of the filter panel and binds it to its editor. Sires and dams are

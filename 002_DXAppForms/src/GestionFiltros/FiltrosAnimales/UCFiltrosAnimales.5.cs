@@ -1,25 +1,23 @@
-using CDatos.CommonDTO.AnimalDTOS;
 using CDatos.DataModel;
-using Negocio.Common.Emuns;
-using Negocio.Common.Services;
-using Negocio.Modules.GestionAnimal.Services;
-using Negocio.Modules.Otros.Services;
-using Negocio.Modules.SucursalY_Usuarios.Services;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using DXApp.Forms.GestionFiltros.Interfaces;
-using Negocio.Common.Helpers;
 using DevExpress.XtraEditors;
-using CDatos.BDLocal;
-using CDatos.BDDto;
 using System.Threading;
-using static CDatos.CommonDTO.GlobalesDTOs;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {
     public partial class UCFiltrosAnimales : XtraUserControl, IFiltroBusqueda<Animal>, INonGenericFiltroFrmBusqueda
     {
+        /// <summary>
+        /// Valores de referencia de los tipos de evento, grupos de medicamento y grupos de
+        /// diagnóstico que se usan abajo (los mismos números que usa UCFiltrosSoloHembras).
+        /// </summary>
+        private enum enumEventos { Vacunacion = 5, Desparacitacion = 6, OtraAplicacion = 7, Pesaje = 8, Diagnostico = 9, Itv = 11, ProtocoloReproductivo = 12, ItvAnuncio = 13, AplicacionHormonal = 14, Tratamiento = 16, Medicacion = 17, Vitaminacion = 18 }
+        private enum enumGruposMedicamento { Hormonal = 5, Tratamiento = 6, Vitamina = 7, ProductosReproductivo = 8 }
+        private enum enumGruposDiagnostico { DiagnosticoReproductivo = 1, DiagnosticoSanitario = 2, DiagnosticoE = 4 }
+
         private void sleEvento_EditValueChanged(object sender, EventArgs e)
         {
             // Hide every optional field first, so a previous event's fields never remain visible;

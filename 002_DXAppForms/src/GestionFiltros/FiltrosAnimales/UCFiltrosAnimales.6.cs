@@ -1,9 +1,6 @@
 using System;
 using DXApp.Forms.GestionFiltros.Interfaces;
 using CDatos.DataModel;
-using CDatos.Aplicacion;
-using Negocio.Aplicacion.ManejoDeAnimal;
-using Negocio.Aplicacion.Economico.EntidadesEconomicas;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

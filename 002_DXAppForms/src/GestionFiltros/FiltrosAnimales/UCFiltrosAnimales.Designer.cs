@@ -4,11 +4,7 @@ using System.Collections.Generic;
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {
     partial class UCFiltrosAnimales
-    {        /// <summary>
-             /// Required designer variable.
-             /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
+    {
         /// <summary>
         /// Inicializa la lista de entidades necesaria para el llenado de los combos.
         /// </summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionFiltros.Interfaces;
-using DXApp.Forms.GestionarEventosMedicamentos;
 using Negocio;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales

@@ -1,5 +1,5 @@
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales {
-    public partial class UCFiltrosSoloHembras : DevExpress.XtraEditors.XtraUserControl, DXApp.Forms.GestionFiltros.Interfaces.IFiltroBusqueda<CDatos.DataModel.Animal>, INonGenericFiltroFrmBusqueda {
+    public partial class UCFiltrosSoloHembras : DevExpress.XtraEditors.XtraUserControl, DXApp.Forms.GestionFiltros.Interfaces.IFiltroBusqueda<CDatos.DataModel.Animal>, DXApp.Forms.GestionFiltros.Interfaces.INonGenericFiltroFrmBusqueda {
         private void InitializeComponentPart3() {
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions imageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject19 = new DevExpress.Utils.SerializableAppearanceObject();

@@ -1,4 +1,3 @@
-using CDatos.DataModel.Tools;
 using CDatos;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,22 +7,21 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos.DataModel;
 using DevExpress.Data;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using CDatos.CriarEntities.Parametros;
-using CDatos.DataModel.Criar2024Model;
 using Negocio.Clases;
-using Negocio.Parametros.Medicamentos;
-using Negocio.Parametros.Diagnosticos;
-using Negocio.DAOs;
-using DevExpress.XtraLayout.Customization.Controls;
 using DXApp.Forms.GestionFiltros.Interfaces;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {
     public partial class UCFiltrosSoloHembras : XtraUserControl, IFiltroBusqueda<Animal>, INonGenericFiltroFrmBusqueda
     {
+        /// <summary>
+        /// Tipo de animal Toro y sexo de animal, como están en las tablas TiposAnimal y Animales.
+        /// </summary>
+        private enum enumTipoAnimal { Toro = 6 }
+        private enum enumSexoAnimal { Macho = 1, Hembra = 2 }
+
         /// <summary>
         /// Rebuilds every lookup in this panel. Each query runs in its own short-lived context and
         /// is fully materialized before the context is disposed, so the bound lists hold detached

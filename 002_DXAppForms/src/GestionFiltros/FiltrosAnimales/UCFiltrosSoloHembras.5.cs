@@ -1,5 +1,5 @@
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales {
-    public partial class UCFiltrosSoloHembras : DevExpress.XtraEditors.XtraUserControl, DXApp.Forms.GestionFiltros.Interfaces.IFiltroBusqueda<CDatos.DataModel.Animal>, INonGenericFiltroFrmBusqueda {
+    public partial class UCFiltrosSoloHembras : DevExpress.XtraEditors.XtraUserControl, DXApp.Forms.GestionFiltros.Interfaces.IFiltroBusqueda<CDatos.DataModel.Animal>, DXApp.Forms.GestionFiltros.Interfaces.INonGenericFiltroFrmBusqueda {
         /// <summary>
         /// Holds the values of the filter screen so they can be saved and reloaded through
         /// DataContractSerializer and bound to editors through INotifyPropertyChanged. Only members

@@ -1,16 +1,13 @@
 #pragma warning disable IDE1006
 #nullable enable
-using CDatos.DAL;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DXApp.Forms.GestionFiltros.Interfaces;
-using PI_CRIAR.Servicios.ServiciosPersonal;
 using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using CDatos.Servicios;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {

@@ -1,17 +1,11 @@
 using CDatos;
-using CDatos.Clases;
 using CDatos.DataModel;
-using CDatos.Novedades;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DXApp.Clases.CustomGrid;
-using DXApp.Forms.GestionFiltros.Clases;
-using DXApp.Forms.GestionFiltros.Clases.QueryExtendido;
 using DXApp.Forms.GestionFiltros.Interfaces;
 using Negocio;
-using Negocio.FiltroBusqueda2;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Entity;
@@ -22,6 +16,12 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {
     public partial class UCFiltrosSoloMachos : DevExpress.XtraEditors.XtraUserControl, IFiltroBusqueda<CDatos.DataModel.Animal>, INonGenericFiltroFrmBusqueda
     {
+        /// <summary>
+        /// Tipo de animal Toro y sexo de animal, como están en las tablas TiposAnimal y Animales.
+        /// </summary>
+        private enum CategoriaAnimalEnum { Toro = 6 }
+        private enum SexoEnum { Macho = 1, Hembra = 2 }
+
         #region Carga de combobox
         /// <summary>
         /// Fills every lookup editor except lots and populations. Each editor's columns are cleared

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using CDatos;
 using System.Data.Entity;
 using Negocio;
-using DXApp.Widgets;
 using DXApp.Forms.GestionFiltros.Interfaces;
 
 

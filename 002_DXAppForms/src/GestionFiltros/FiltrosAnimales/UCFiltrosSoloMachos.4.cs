@@ -10,16 +10,11 @@ using DXApp.Helpers;
 using Negocio.Clases;
 using CDatos.DataModel;
 using System.Data.Entity;
-using Negocio.Entidades.Cache;
 using System.Threading;
 using Conexion;
-using CDatos.Repository;
-using Negocio.Entidades.Lists;
 using System.Data.Entity.Infrastructure;
 using System.Threading.Tasks;
-using Negocio.Utils;
 using System.ComponentModel.Design;
-using Negocio.Delegados;
 using Newtonsoft.Json;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales

@@ -7,13 +7,8 @@ using CDatos.DataModel;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Cria_R.DXApp.Negocio;
-using DxCR.Funciones.Conexion;
 using System.Runtime.Serialization;
 using System.Runtime.ConstrainedExecution;
-using Cria_R._3_Apli.CDatos.DataModel;
-using Cria_R.DXApp.Negocio.AnimalBLL;
-using Cria_R.DXApp.Negocio.ConfigsBLL;
 #pragma warning disable CS0762 // Es posible que el método no sea conforme con CLS al reemplazar un método virtual de la base
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales

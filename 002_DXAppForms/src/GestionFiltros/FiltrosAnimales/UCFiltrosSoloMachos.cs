@@ -2,7 +2,6 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors.Controls;
 using DXApp.Forms.GestionFiltros.Interfaces;
-using DXApp.Forms.GestionVarias.Entidades;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -20,7 +19,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         public event EventHandler? StateChanged;
         private System.Windows.Forms.Timer temporizadorConsulta;
 
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup lcUnico;
         private DevExpress.XtraEditors.DateEdit deNacidoDesde;

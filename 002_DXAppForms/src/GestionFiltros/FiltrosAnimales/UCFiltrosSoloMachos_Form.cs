@@ -8,12 +8,6 @@ using DXApp.Forms.GestionFiltros.Interfaces;
 using Negocio;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
-using DXApp.Forms.Filtros;
-using Modelos;
-using DXApp.Forms.FiltrosRetirados;
-using Agroindustria.Filtros.Forms.GestionFiltros.FiltrosAnimales;
-using Agroindustria.Filtros;
-using Agroindustria.App.Formularios.GestionFiltros.Filtros.genericos;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 {
@@ -59,6 +53,34 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         {
             if (deSinEventoHasta.DateTime == CTrabajo.FECHA_NULA)
                 deSinEventoHasta.EditValue = null;
+        }
+
+        void deNacidoDesde_EditValueChanged(object sender, EventArgs e)
+        {
+            if (deNacidoDesde.DateTime == CTrabajo.FECHA_NULA)
+                deNacidoDesde.EditValue = null;
+        }
+
+        void deNacidoHasta_EditValueChanged(object sender, EventArgs e)
+        {
+            if (deNacidoHasta.DateTime == CTrabajo.FECHA_NULA)
+                deNacidoHasta.EditValue = null;
+        }
+        #endregion
+
+        #region NIVEL DE FILTRO
+        /// <summary>
+        /// Nivel del panel (1 Inicial, 2 Intermedio, 3 Avanzado): cada nivel muestra sus grupos.
+        /// </summary>
+        void sleFiltro_EditValueChanged(object sender, EventArgs e)
+        {
+            int nivel = FiltroDeEventos.Clave(sleFiltro.EditValue);
+            var intermedio = nivel >= 2 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            var avanzado = nivel >= 3 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            lcgIntermedio.Visibility = intermedio;
+            lcgEventos.Visibility = avanzado;
+            lcgEventos2.Visibility = avanzado;
+            lcgSinEvento.Visibility = avanzado;
         }
         #endregion
 

@@ -55,6 +55,224 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         }
 
         /// <summary>
+        /// Aplica los criterios visibles del panel: estado, sexo, tipos, lote, población,
+        /// condición NN y estado reproductivo siempre; nacimiento, padres y orígenes en el nivel
+        /// Intermedio; los dos eventos y "sin evento" en el Avanzado. Deja en FiltrosAplicados
+        /// una línea que resume lo aplicado.
+        /// </summary>
+        public IQueryable<Animal> GetQuery(IQueryable<Animal> query)
+        {
+            string estadoAux = "Estado: Todos";
+            filtrosAplicados.Clear();
+            if (rbActivos.Checked && !rbInactivos.Checked)
+            {
+                query = query.Where(p => p.EstadoAnimalId == 1);
+                estadoAux = "Estado: Activo";
+            }
+            if (rbInactivos.Checked && !rbActivos.Checked)
+            {
+                query = query.Where(p => p.EstadoAnimalId == 2);
+                estadoAux = "Estado: Descartado";
+            }
+            if (cheHembras.Checked && !cheMacho.Checked)
+            {
+                query = query.Where(p => p.Sexo == 2);
+                estadoAux += " / Sexo: Hembras";
+            }
+            if (cheMacho.Checked && !cheHembras.Checked)
+            {
+                query = query.Where(p => p.Sexo == 1);
+                estadoAux += " / Sexo: Machos";
+            }
+
+            // che1 a che10 son los tipos de animal 1 a 10.
+            CheckEdit[] tipos = { che1, che2, che3, che4, che5, che6, che7, che8, che9, che10 };
+            List<int> idsTipos = Enumerable.Range(1, tipos.Length).Where(i => tipos[i - 1].Checked).ToList();
+            if (idsTipos.Count > 0)
+            {
+                estadoAux += " / Tipos de Animal: " + string.Join(" - ", idsTipos.Select(i => tipos[i - 1].Text));
+                query = query.Where(p => idsTipos.Contains((int)p.TipoAnimalId));
+            }
+
+            int idLote = FiltroDeEventos.Clave(sleLotes.EditValue);
+            if (idLote > 0)
+            {
+                estadoAux += " / " + lciLote.Text + " " + sleLotes.Text;
+                query = query.Where(p => p.LoteActualId == idLote);
+            }
+            int idPoblacion = FiltroDeEventos.Clave(slePoblacion.EditValue);
+            if (idPoblacion > 0)
+            {
+                estadoAux += " / " + lciPoblacion.Text + " " + slePoblacion.Text;
+                query = query.Where(p => p.Poblaciones.Any(s => s.PoblacionId == idPoblacion));
+            }
+            int idCondicionNN = FiltroDeEventos.Clave(sleCondicionNN.EditValue);
+            if (idCondicionNN > 0)
+            {
+                estadoAux += " / " + lciCondicionNN.Text + " " + sleCondicionNN.Text;
+                query = query.Where(p => p.CondicionNNId == idCondicionNN);
+            }
+            int idEstadoReproductivo = FiltroDeEventos.Clave(sleEstadoReproductivo.EditValue);
+            if (idEstadoReproductivo > 0)
+            {
+                estadoAux += " / " + lciEstadoReproductivo.Text + " " + sleEstadoReproductivo.Text;
+                query = query.Where(p => p.EstadoReproductivoId == idEstadoReproductivo);
+                // Vacía: último tacto hasta la fecha de referencia; Preñada: fecha probable de parto en el rango.
+                if (idEstadoReproductivo == 1 && deVaciaFecha.EditValue != null)
+                {
+                    DateTime referencia = deVaciaFecha.DateTime.Date.AddDays(1);
+                    estadoAux += " " + lciVaciaAl.Text + " " + deVaciaFecha.Text;
+                    query = query.Where(p => p.UTacto < referencia);
+                }
+                if (idEstadoReproductivo == 2 && deAParirDesde.EditValue != null)
+                {
+                    DateTime desde = deAParirDesde.DateTime.Date;
+                    estadoAux += " / " + lciAParirDesde.Text + " " + deAParirDesde.Text;
+                    query = query.Where(p => p.FechaPP >= desde);
+                }
+                if (idEstadoReproductivo == 2 && deAParirHasta.EditValue != null)
+                {
+                    DateTime hasta = deAParirHasta.DateTime.Date.AddDays(1);
+                    estadoAux += " " + lciAParirHasta.Text + " " + deAParirHasta.Text;
+                    query = query.Where(p => p.FechaPP < hasta);
+                }
+            }
+
+            if (lcgIntermedio.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
+            {
+                if (deNacidoDesde.EditValue != null)
+                {
+                    DateTime desde = deNacidoDesde.DateTime.Date;
+                    estadoAux += " / Nacidas Desde: " + deNacidoDesde.Text;
+                    query = query.Where(p => p.FechaNacimiento >= desde);
+                }
+                if (deNacidoHasta.EditValue != null)
+                {
+                    DateTime hasta = deNacidoHasta.DateTime.Date.AddDays(1);
+                    estadoAux += " / Nacidas Hasta: " + deNacidoHasta.Text;
+                    query = query.Where(p => p.FechaNacimiento < hasta);
+                }
+                int idMadre = FiltroDeEventos.Clave(sleMadre.EditValue);
+                if (idMadre > 0)
+                {
+                    estadoAux += " / " + lciMadre.Text + " " + sleMadre.Text;
+                    query = query.Where(p => p.MadreId == idMadre);
+                }
+                int idPadre = FiltroDeEventos.Clave(slePadre.EditValue);
+                if (idPadre > 0)
+                {
+                    estadoAux += " / " + lciPadre.Text + " " + slePadre.Text;
+                    query = query.Where(p => p.PadreId == idPadre);
+                }
+                int idOrigen = FiltroDeEventos.Clave(sleOrigen.EditValue);
+                if (idOrigen > 0)
+                {
+                    estadoAux += " / " + lciOrigen.Text + " " + sleOrigen.Text;
+                    query = query.Where(p => p.OrigenId == idOrigen);
+                }
+                int idOrigenBiologico = FiltroDeEventos.Clave(sleOrigenBiologico.EditValue);
+                if (idOrigenBiologico > 0)
+                {
+                    estadoAux += " / " + lciOrigenBiologico.Text + " " + sleOrigenBiologico.Text;
+                    query = query.Where(p => p.OrigenBiologicoId == idOrigenBiologico);
+                }
+            }
+
+            if (lcgEventos.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
+            {
+                int idEvento = FiltroDeEventos.Clave(sleEvento.EditValue);
+                if (idEvento > 0)
+                {
+                    estadoAux += " / Con Evento: " + sleEvento.Text;
+                    query = FiltroDeEventos.Aplicar(query, idEvento, false, deEventoDesde.EditValue as DateTime?, deEventoHasta.EditValue as DateTime?,
+                        FiltroDeEventos.Clave(sleMedicamento.EditValue), FiltroDeEventos.Clave(sleDiagnostico.EditValue), FiltroDeEventos.Clave(sleToro.EditValue),
+                        FiltroDeEventos.Clave(sleAtributo.EditValue), (double)sePesoDesde.Value, (double)sePesoHasta.Value);
+                }
+            }
+            if (lcgEventos2.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
+            {
+                int idEvento2 = FiltroDeEventos.Clave(sleEvento2.EditValue);
+                if (idEvento2 > 0)
+                {
+                    estadoAux += " / Con Evento 2: " + sleEvento2.Text;
+                    query = FiltroDeEventos.Aplicar(query, idEvento2, false, deEvento2Desde.EditValue as DateTime?, deEvento2Hasta.EditValue as DateTime?,
+                        FiltroDeEventos.Clave(sleMedicamento2.EditValue), FiltroDeEventos.Clave(sleDiagnostico2.EditValue), FiltroDeEventos.Clave(sleToro2.EditValue),
+                        FiltroDeEventos.Clave(sleAtributo2.EditValue), (double)sePeso2Desde.Value, (double)sePeso2Hasta.Value);
+                }
+            }
+            if (lcgSinEvento.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always && cheSinEvento.Checked)
+            {
+                int idSinEvento = FiltroDeEventos.Clave(sleSinEvento.EditValue);
+                if (idSinEvento > 0)
+                {
+                    estadoAux += " / Sin Evento: " + sleSinEvento.Text;
+                    query = FiltroDeEventos.Aplicar(query, idSinEvento, true, deSinEventoDesde.EditValue as DateTime?, deSinEventoHasta.EditValue as DateTime?);
+                }
+            }
+
+            filtrosAplicados.Add(estadoAux);
+            return query;
+        }
+
+        /// <summary>
+        /// Nivel del panel (1 Inicial, 2 Intermedio, 3 Avanzado): cada nivel muestra sus grupos.
+        /// </summary>
+        private void sleFiltro_EditValueChanged(object sender, EventArgs e)
+        {
+            int nivel = FiltroDeEventos.Clave(sleFiltro.EditValue);
+            var intermedio = nivel >= 2 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            var avanzado = nivel >= 3 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            lcgIntermedio.Visibility = intermedio;
+            lcgEventos.Visibility = avanzado;
+            lcgEventos2.Visibility = avanzado;
+            lcgSinEvento.Visibility = avanzado;
+        }
+
+        /// <summary>
+        /// Vacía muestra la fecha de referencia; Preñada, el rango de fechas a parir.
+        /// </summary>
+        private void sleEstadoReproductivo_EditValueChanged(object sender, EventArgs e)
+        {
+            int estado = FiltroDeEventos.Clave(sleEstadoReproductivo.EditValue);
+            lciVaciaAl.Visibility = estado == 1 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            lciAParirDesde.Visibility = estado == 2 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            lciAParirHasta.Visibility = lciAParirDesde.Visibility;
+        }
+
+        /// <summary>
+        /// Al quitar el segundo evento se quitan también sus fechas.
+        /// </summary>
+        private void sleEvento2_EditValueChanged(object sender, EventArgs e)
+        {
+            if (sleEvento2.EditValue == null)
+            {
+                deEvento2Desde.EditValue = null;
+                deEvento2Hasta.EditValue = null;
+            }
+        }
+
+        /// <summary>
+        /// Los editores de fecha usan DateTime(0) como fecha vacía: se guarda como null.
+        /// </summary>
+        private void FechaVacia(DateEdit fecha)
+        {
+            if (fecha.EditValue != null && fecha.DateTime == CTrabajo.FECHA_NULA)
+                fecha.EditValue = null;
+        }
+
+        private void deNacidoDesde_EditValueChanged(object sender, EventArgs e) { FechaVacia(deNacidoDesde); }
+        private void deNacidoHasta_EditValueChanged(object sender, EventArgs e) { FechaVacia(deNacidoHasta); }
+        private void deEventoDesde_EditValueChanged(object sender, EventArgs e) { FechaVacia(deEventoDesde); }
+        private void deEventoHasta_EditValueChanged(object sender, EventArgs e) { FechaVacia(deEventoHasta); }
+        private void deEvento2Desde_EditValueChanged(object sender, EventArgs e) { FechaVacia(deEvento2Desde); }
+        private void deEvento2Hasta_EditValueChanged(object sender, EventArgs e) { FechaVacia(deEvento2Hasta); }
+        private void deSinEventoDesde_EditValueChanged(object sender, EventArgs e) { FechaVacia(deSinEventoDesde); }
+        private void deSinEventoHasta_EditValueChanged(object sender, EventArgs e) { FechaVacia(deSinEventoHasta); }
+        private void deAParirDesde_EditValueChanged(object sender, EventArgs e) { FechaVacia(deAParirDesde); }
+        private void deAParirHasta_EditValueChanged(object sender, EventArgs e) { FechaVacia(deAParirHasta); }
+        private void deVaciaFecha_EditValueChanged(object sender, EventArgs e) { FechaVacia(deVaciaFecha); }
+
+        /// <summary>
         /// Serializes the whole StateModel, not the live editors. The saved bytes reflect only what
         /// has already been copied into stateModel.
         /// </summary>

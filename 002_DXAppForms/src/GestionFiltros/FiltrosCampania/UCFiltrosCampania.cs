@@ -18,7 +18,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosCampania
 {
-    public partial class UCFiltrosCampania : DevExpress.XtraEditors.XtraUserControl, Interfaces.IFiltroBusqueda<Campania>, INonGenericFiltroFrmBusqueda
+    public partial class UCFiltrosCampania : DevExpress.XtraEditors.XtraUserControl, Interfaces.IFiltroBusqueda<Campania>, Interfaces.INonGenericFiltroFrmBusqueda
     {
         private CancellationTokenSource tokenCancelacion;
         private Timer temporizadorConsulta;

@@ -11,6 +11,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosCargas
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Data.Entity;
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Threading;

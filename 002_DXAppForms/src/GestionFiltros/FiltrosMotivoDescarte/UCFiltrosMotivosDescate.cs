@@ -8,8 +8,6 @@ using CDatos;
 using System.Data.Entity.Validation;
 using System.ComponentModel;
 using CDatos.DataModel;
-using DevExpress.Data.Linq;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DXApp.Helpers;
 using System.Runtime.Serialization;

@@ -3,7 +3,6 @@ using CDatos.DataModel;
 using DevExpress.XtraEditors.Controls;
 using DXApp.Forms.GestionFiltros;
 using DXApp.Forms.GestionFiltros.Interfaces;
-using DXApp.Forms.GestionFiltros.LaboresCampania;
 using DXApp.Helpers;
 using Negocio;
 using Negocio.Clases;

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using DXApp.Forms.Common;
 using DXApp.Forms.GestionFiltros.Interfaces;
 using Negocio.Clases;
 using DevExpress.XtraEditors;
@@ -16,7 +15,6 @@ using System.Data.Entity;
 using System.Threading.Tasks;
 using CDatos;
 using CDatos.DataModel;
-using DXApp.Forms.LookUpForms;
 using Negocio;
 
 namespace DXApp.Forms.GestionFiltros.FiltrosPropietario
