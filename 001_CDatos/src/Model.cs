@@ -16,6 +16,13 @@ namespace CDatos
         /// connectionString is passed to DbContext as is. It may be a full connection string or a
         /// "name=..." entry from the configuration file.
         /// </summary>
+        /// <summary>
+        /// Reads the "Model" connection string of the configuration file.
+        /// </summary>
+        public Model() : this("name=Model")
+        {
+        }
+
         public Model(string connectionString) : base(connectionString)
         {
             // This sets the initializer for the Model type for the whole AppDomain. On the first

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using System.Data.Entity;
-using Negocio.Repositorios;
 using Negocio.Clases;
 #endregion
 

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.UserControl;
 using Negocio.Clases;
-using Negocio.DataTransferObject;
 using System;
 using System.Collections.Generic;
 using System.Data;

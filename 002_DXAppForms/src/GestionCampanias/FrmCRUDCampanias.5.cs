@@ -1,19 +1,15 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DXApp.Forms.Producto;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.Reporting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Entity;
 using System.Linq;
-using static DXApp.Forms.Producto.FrmBusquedaBase<CDatos.DataModel.VM_GrupoCampanias>;
 
 namespace DXApp.Forms.GestionCampanias
 {

@@ -1,13 +1,11 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.AdministrarEmpleados;
 using DXApp.Forms.Eventos;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.UserControl;

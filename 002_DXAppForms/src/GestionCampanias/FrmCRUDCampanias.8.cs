@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Negocio;
-using Negocio.Dtos.Campanias;
 using System;
 using System.Windows.Forms;
 

@@ -1,10 +1,8 @@
 using CDatos.DataModel;
-using CDatos.DTO;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -19,8 +17,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using XtraReports;
-using XtraReports.ReportsModels;
 
 namespace DXApp.Forms.GestionCampanias
 {

@@ -3,10 +3,8 @@ using CDatos.DataModel;
 using Negocio;
 using Negocio.Clases;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraReports.Templates;
 using FluentFTP;
 using Negocio.Clases;
-using Negocio.Utils;
 using System;
 using System.Data.Entity;
 using System.Linq;
@@ -16,10 +14,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Negocio.DAL;
 
 namespace DXApp.Forms.GestionCampanias
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionCargas;
-using DXApp.Forms.GestionPreseleccion;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Negocio.Clases;
@@ -270,7 +269,7 @@ namespace DXApp.Forms.GestionDiagnosticos
         {
 
             bool retorno = false;
-            foreach (var item in listaEntidades)
+            foreach (VM_Diagnosticos item in listaEntidades)
             {
                 if (nombre != "")
                 {

@@ -1,16 +1,12 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DXApp.Forms.GestionPropietarios;
 using DXApp.Forms.GestionLotes;
-using DXApp.Forms.GestionTratamientosLote;
 using Negocio;
-using Negocio.Geo;
-using SkinCriar;
 using System;
 using System.Data.Entity;
 using System.Linq;
@@ -18,12 +14,9 @@ using System.Windows.Forms;
 using Negocio.Clases;
 using DevExpress.XtraReports.UI;
 using static System.Net.WebRequestMethods;
-using Globals = Negocio.Clases.Globals;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors.Controls;
 using System.Data.Entity.Infrastructure;
-using Negocio.Managers;
 
 namespace DXApp.Forms.GestionEstablecimientos
 {

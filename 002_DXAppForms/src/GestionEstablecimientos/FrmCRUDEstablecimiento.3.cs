@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using Negocio.Clases;
 using CDatos.DataModel;
-using Negocio.ModelosParaCombos;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using DevExpress.XtraBars;
@@ -553,11 +552,11 @@ namespace DXApp.Forms.GestionEstablecimientos
                                                 // nothing from the previous farm stays loaded.
                                                 RepositorioParametros.CargarParametrosEstablecimientoActual();
                                                 AnimalCache.ClearCacheAnimalesActivos();
-                                                ((FrmSeguro)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
+                                                ((FrmMain)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
                                             }
                                         }
                                     }
-                                    else ((FrmSeguro)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + entidadPrincipal.Nombre;
+                                    else ((FrmMain)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + entidadPrincipal.Nombre;
                                 }
                                 else
                                 {
@@ -571,7 +570,7 @@ namespace DXApp.Forms.GestionEstablecimientos
 
                                         if (RepositorioParametros.EstablecimientoActual != null)
                                         {
-                                            ((FrmSeguro)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
+                                            ((FrmMain)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
                                             RepositorioParametros.CargarParametrosEstablecimientoActual();
                                         }
                                     }

@@ -11,13 +11,11 @@ using DXApp.Forms.Movil.Configurar;
 using DXApp.Forms.Reportes;
 using DXApp.Forms.UserControl;
 using Negocio.Clases;
-using Negocio.Validaciones;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Entity;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 
 namespace DXApp.Forms.GestionEstablecimientos
@@ -26,89 +24,6 @@ namespace DXApp.Forms.GestionEstablecimientos
     {
         #region Constructores
 
-        #endregion
-
-        #region VM Unico
-        /// <summary>
-        /// Snapshot of the editable form fields, filled by ObtenerVM and copied onto the entity by
-        /// TransferirDatosDeVMAEntidad. The DataMode attribute marks the key as read-only (Leer)
-        /// and every other member as editable (Editar).
-        /// </summary>
-        [DataContract]
-        private sealed class VMUnico
-        {
-            [DataMode(DataModo.Leer)]
-            [DataMember]
-            public int EstablecimientoId { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Nombre { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Numero { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public Nullable<int> PropietarioId { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string CUIG { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string CUIT { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string RENSPA { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Web { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public Nullable<int> OficinaElladexId { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Direccion { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public Nullable<int> CiudadId { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public Nullable<int> ProvinciaId { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public double haPropias { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public double haAlquiladas { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Telefono { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Email { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string CP { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public string Notas { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public bool EsGuachera { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public System.DateTime FechaUltimaActualizacion { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public Nullable<System.DateTime> UltimaExportacion { get; set; }
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public bool Activo { get; set; }
-
-            [DataMode(DataModo.Editar)]
-            [DataMember]
-            public Nullable<int> NroMovil { get; set; }
-
-        }
         #endregion
 
         #region Operaciones

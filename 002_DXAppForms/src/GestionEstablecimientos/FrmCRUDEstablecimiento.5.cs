@@ -1,21 +1,16 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraLayout.Converter;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Forms.Authentification;
 using Negocio;
-using Negocio.Repos;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using CDatos.DTO;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Http;
-using DevExpress.Data.Svg;
 using System.Data.Entity.ModelConfiguration.Configuration;
 using DXApp.Forms.Movil.Configurar;
 using DXApp.Movil;
@@ -51,7 +46,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                  GrupoMovil gm = new GrupoMovil();                 
                  // Links whose group is not in the in-memory mobile group list are skipped, not
                  // deleted, so they stay in the database but never show.
-                 gm = Movil.RutinasMovil.gruposMovil.Where(x => x.GrupoId == grupo.grupo).FirstOrDefault();
+                 gm = DXApp.Movil.RutinasMovil.gruposMovil.Where(x => x.GrupoId == grupo.grupo).FirstOrDefault();
                 if (gm != null)
                 {
                     VMGruposMovil nuevaPlantillaLista = new VMGruposMovil();

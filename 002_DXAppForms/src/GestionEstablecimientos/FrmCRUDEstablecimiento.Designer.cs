@@ -1700,8 +1700,6 @@ namespace DXApp.Forms.GestionEstablecimientos
             this.ucIndicadoresEstablecimiento.Establecimiento = null;
             this.ucIndicadoresEstablecimiento.Location = new System.Drawing.Point(3, 3);
             this.ucIndicadoresEstablecimiento.Name = "ucIndicadoresEstablecimiento";
-            this.ucIndicadoresEstablecimiento.Origen = CriarUpdater.ORIGEN.FORMULARIO;
-            this.ucIndicadoresEstablecimiento.OrigenLoteo = DXApp.Forms.UserControl.UCIndicadoresEstablecimiento.ORIGEN_EJE_Y.HEMBRA;
             this.ucIndicadoresEstablecimiento.Size = new System.Drawing.Size(830, 691);
             this.ucIndicadoresEstablecimiento.TabIndex = 0;
             // 

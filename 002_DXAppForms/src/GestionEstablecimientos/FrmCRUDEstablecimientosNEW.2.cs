@@ -5,8 +5,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using Componentes.Forms;
-using Componentes.Places;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;

@@ -13,16 +13,12 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraMap;
 using System.Diagnostics;
 using System.Data.Entity;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.IO;
-using DevExpress.CodeParser;
 using DevExpress.LookAndFeel;
 using DXApp.Forms.Movil.Configurar;
 using DXApp.Forms.GestionPropietarios;
-using DXApp.Forms.IServiceSRA;
 
 namespace DXApp.Forms.GestionEstablecimientos
 {

@@ -199,7 +199,7 @@ namespace DXApp.Forms.GestionEstablecimientos
             this.sbConsultarLote = new DevExpress.XtraEditors.SimpleButton();
             this.sbNuevoLote = new DevExpress.XtraEditors.SimpleButton();
             this.xtpIndicadores = new DevExpress.XtraTab.XtraTabPage();
-            this.ucIndicadoresEstablecimientoNEW = new DXApp.Forms.UserControl.UCIndicadoresEstablecimientoNEW();
+            this.ucIndicadoresEstablecimientoNEW = new DXApp.Forms.UserControl.UCIndicadoresEstablecimiento();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);

@@ -68,7 +68,7 @@ namespace DXApp.Forms.GestionEstablecimientos
             this.tileNavItem4 = new DevExpress.XtraBars.Navigation.TileNavItem();
             this.tileNavItem5 = new DevExpress.XtraBars.Navigation.TileNavItem();
             this.lcFiltros = new DevExpress.XtraEditors.LabelControl();
-            this.ucEstablecimientos1 = new DXApp.Forms.UserControl.UCEstablecimientos();
+            this.ucEstablecimientos1 = new DXApp.Forms.UserControl.UCIndicadoresEstablecimiento();
             this.panelFiltrosDeBusqueda = new DXApp.Forms.GestionFiltros.UCPanelFiltrosBusqueda();
             this.gcResultadosDeBusqueda = new DevExpress.XtraGrid.GridControl();
             this.gvResultadosDeBusqueda = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -608,7 +608,7 @@ namespace DXApp.Forms.GestionEstablecimientos
         private DevExpress.XtraBars.TabFormControl tabFormControl1;
         private DevExpress.XtraBars.TabFormPage tabFormPage1;
         private DevExpress.XtraBars.TabFormContentContainer tabFormContentContainer1;
-        private DXApp.Forms.UserControl.UCEstablecimientos ucEstablecimientos1;
+        private DXApp.Forms.UserControl.UCIndicadoresEstablecimiento ucEstablecimientos1;
         public DevExpress.XtraEditors.LabelControl lcFiltros;
         private DevExpress.XtraBars.Navigation.TileNavPane tileNavPane1;
         private DevExpress.XtraBars.Navigation.NavButton bbiNuevo;

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 
-using DXApp.Forms.Editar;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionFiltros;
 using DXApp.Forms.GestionFiltros.FiltrosLote;
@@ -26,6 +25,7 @@ using DXApp.Forms.Plantillas;
 using DXApp.ResxFiles;
 
 using Negocio.Clases;
+using DXApp.Forms.GestionAcciones;
 
 namespace DXApp.Forms.GestionLotes
 {
@@ -951,7 +951,7 @@ namespace DXApp.Forms.GestionLotes
 
             var frmLote = new FrmCRUDLote(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
             this.EntidadOrigen = null;
-            frmLote.PrepararFormulario(DXApp.Forms.Editar.FrmCRUDLote.Verbo.Crear, ref this.EntidadOrigen, null);
+            frmLote.PrepararFormulario(DXApp.Forms.GestionLotes.FrmCRUDLote.Verbo.Crear, ref this.EntidadOrigen, null);
             frmLote.ShowDialog();
             CambiarEstado(EstadoBusqueda.ConResultados);
             string[] columnasACargar = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -967,7 +967,7 @@ namespace DXApp.Forms.GestionLotes
             }
 
             var frmLote = new FrmCRUDLote(entidad.EstablecimientoId);
-            frmLote.PrepararFormulario(DXApp.Forms.Editar.FrmCRUDLote.Verbo.Consultar, ref entidad, null);
+            frmLote.PrepararFormulario(DXApp.Forms.GestionLotes.FrmCRUDLote.Verbo.Consultar, ref entidad, null);
             frmLote.ShowDialog();
             string[] columnasACargar = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
         }
@@ -982,7 +982,7 @@ namespace DXApp.Forms.GestionLotes
             }
 
             var frmLote = new FrmCRUDLote(entidad.EstablecimientoId);
-            frmLote.PrepararFormulario(DXApp.Forms.Editar.FrmCRUDLote.Verbo.Modificar, ref entidad, null);
+            frmLote.PrepararFormulario(DXApp.Forms.GestionLotes.FrmCRUDLote.Verbo.Modificar, ref entidad, null);
             frmLote.ShowDialog();
             string[] columnasACargar = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
         }

@@ -1201,7 +1201,7 @@ namespace DXApp.Forms.GestionMedicamentos
                     filtroListado = modelContext.FiltrosDeBusqueda.Where(x => x.FiltroId == filtroListado.FiltroId).FirstOrDefault();
                     panelFiltrosDeBusqueda.Filtro = filtroListado;
 
-                    var query = modelContext.Medicamentos.OrderBy(x => x.Descripcion);
+                    IQueryable<Medicamento> query = modelContext.Medicamentos.OrderBy(x => x.Descripcion);
                     query = panelFiltrosDeBusqueda.GetQuery<Medicamento>(query);
                     query = query.Include(b => b.GruposMedicamentos);
                     // Execute the query and fill the collection
@@ -1406,7 +1406,7 @@ namespace DXApp.Forms.GestionMedicamentos
                         filtroListado = modelContext.FiltrosDeBusqueda.Where(x => x.FiltroId == filtroListado.FiltroId).FirstOrDefault();
                         panelFiltrosDeBusqueda.Filtro = filtroListado;
 
-                        var query = modelContext.Medicamentos.OrderBy(x => x.Descripcion);
+                        IQueryable<Medicamento> query = modelContext.Medicamentos.OrderBy(x => x.Descripcion);
                         query = panelFiltrosDeBusqueda.GetQuery<Medicamento>(query);
                         query = query.Include(b => b.GruposMedicamentos);
                         this.meFiltros.Text = panelFiltrosDeBusqueda.FiltrosAplicados.First().ToString();

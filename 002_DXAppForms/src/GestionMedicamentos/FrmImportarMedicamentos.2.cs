@@ -15,15 +15,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionCargas;
-using Entidades.Clases;
 using Negocio.Clases;
 using System.Linq;
 using CDatos.DataModel;
-using Negocio.Decoradores;
 using System.IO;
 using System.Text;
 using DevExpress.XtraPrinting;
-using DevExpress.Xpo;
 
 namespace DXApp.Forms.GestionMedicamentos
 {

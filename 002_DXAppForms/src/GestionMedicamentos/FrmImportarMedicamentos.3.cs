@@ -28,7 +28,7 @@ namespace DXApp.Forms.GestionMedicamentos
             // Each branch below changes SelectedPage, so this chain has to stay else-if. With
             // separate ifs, one click would run every later branch and jump through all the
             // remaining pages at once.
-            if (tabPane1.SelectedPage == tpReproductivo)
+            else if (tabPane1.SelectedPage == tpReproductivo)
             {
 
                 tabPane1.SelectedPage = tpUbre;

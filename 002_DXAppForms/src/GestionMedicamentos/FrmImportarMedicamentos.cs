@@ -1,38 +1,22 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraRichEdit;
 using DXApp.ResxFiles;
 using Negocio.Clases;
-using Negocio.FachadaDelegada;
-using Negocio.FachadaNegocio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Entidades.Clases;
-using Entidades.Clases.Listados;
-using Negocio.Clases.Listados;
 using DevExpress.XtraGrid.Columns;
 using SpreadsheetLight;
 using Negocio;
 using DevExpress.XtraBars;
 
-using Medical.Utils;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using Negocio.FachadaDatos;
-using Medical.FachadaNegocio;
-using DXApp.FachadaDelegadaCitas;
-using Microsoft.Win32;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.FluentDesignSystem;
 
 namespace DXApp.Forms.GestionMedicamentos
 {

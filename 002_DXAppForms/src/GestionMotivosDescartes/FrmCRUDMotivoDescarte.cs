@@ -7,23 +7,13 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Map.Kml.Model;
-using DevExpress.Utils.Commands;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DXApp.Forms.ControlesDeUsuario;
-using DXApp.Forms.GestionArticulos;
 using DXApp.Forms.GestionMotivosDescartes.ResxFiles;
 using DXApp.ResxFiles;
 using CDatos.DataModel;
 using CDatos;
-using DXApp.Forms.GestionArticulos.ResxFiles;
-using DXApp.Forms.GestionMarcas;
-using DXApp.Forms.GestionMarcas.ResxFiles;
-using DXApp.Forms.GestionRubros;
-using DXApp.Forms.GestionRubros.RexsFiles;
-using DXApp.Forms.GestionSubRubros.RexsFiles;
 using Negocio.Clases;
 #endregion
 

@@ -1,7 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

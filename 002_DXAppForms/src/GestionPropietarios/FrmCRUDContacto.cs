@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Negocio.Clases;
-using Negocio.Clases.Auxiliares;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 

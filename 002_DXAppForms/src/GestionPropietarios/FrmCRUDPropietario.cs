@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 using CDatos.DataModel;
 using CDatos;
 using Negocio.Clases;
-using DXApp.Forms.Navegacion;
 using Negocio;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

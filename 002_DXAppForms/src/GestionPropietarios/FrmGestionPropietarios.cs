@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionFiltros.FiltrosPropietario;
-using DXApp.Forms.Inicio;
 using DXApp.Forms.Plantillas;
 using DXApp.Forms.GestionPropietarios.ResxFiles;
 using DXApp.ResxFiles;

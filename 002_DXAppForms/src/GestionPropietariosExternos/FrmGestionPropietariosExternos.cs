@@ -13,25 +13,20 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using System.Data.Entity;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using CDatos.DataModel.IModuleAuditable;
 using System.Linq.Expressions;
 using DevExpress.Data;
 using System.Data;
 using DXApp.Forms.GestionFiltros;
-using static Negocio.Traduccion.CamposTraduccion;
 using DXApp.Forms.GestionAcciones;
 using DevExpress.XtraGrid.Views.Card;
 using System.Drawing;
 using DXApp.Forms.GestionPlantillas;
-using CDatos.DataModel.Models;
-using DXApp.Funcionario;
 using DXApp.Forms;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraCharts;
-using DXApp.Forms.GestionFiltros.FiltrosPesada;
 using DXApp.Forms.GestionPropietarios;
 
 namespace DXApp.Forms.GestionPropietariosExternos

@@ -21,7 +21,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Categorias;
 using Negocio.Clases;
 
 using DXApp;

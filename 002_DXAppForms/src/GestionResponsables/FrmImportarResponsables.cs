@@ -18,15 +18,10 @@ using DevExpress.Utils;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
-using Negocio.Controladores;
-using Funciones = CriarUpdater.Funciones;
 using System.Collections.Concurrent;
 using DevExpress.XtraSplashScreen;
 using CDatos.DataModel;
-using VM_Responsables = Negocio.Vistamodelos.VM_ResponsablesV2;
 using DevExpress.XtraPrinting;
-using Impresion = Negocio.Clases.Impresion;
-using DXApp.Models.Dtos.Cargas;
 using DXApp.Forms.GestionCargas;
 
 namespace DXApp.Forms.GestionResponsables

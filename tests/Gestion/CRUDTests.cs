@@ -1,0 +1,159 @@
+using System.Collections.Generic;
+using CDatos.DataModel;
+using DXApp.Forms.GestionAcciones;
+using DXApp.Forms.GestionEstablecimientos;
+using DXApp.Forms.GestionMotivosDescartes;
+using DXApp.Forms.GestionPropietarios;
+using DXApp.Forms.GestionPropietariosExternos;
+using DXApp.Forms.GestionUsuarios;
+using Negocio.Clases;
+using Xunit;
+using AccionResx = DXApp.Forms.GestionAcciones.ResxFiles.FrmCRUDAccionResx;
+using RechazoResx = DXApp.Forms.GestionAcciones.ResxFiles.FrmCRUDRechazoResx;
+
+namespace Tests.Gestion
+{
+    /// <summary>
+    /// A new record on each management screen that opens without the database: its own check of
+    /// the required fields refuses an empty one with that field's message and accepts a good one.
+    /// </summary>
+    public class CRUDTests
+    {
+        [Fact]
+        public void Accion_NuevaSinDetalleNiSexo_SeRechazaYConAmbosSeAcepta()
+        {
+            using (var frm = new FrmCRUDAccion())
+            {
+                Accion accion = null;
+                frm.PrepararFormulario(FrmCRUDAccion.Verbo.Crear, ref accion, null);
+                Pantalla.Texto(frm, "teDescripcion", "   ");
+                Pantalla.Campo<DevExpress.XtraEditors.CheckEdit>(frm, "cheHembra").Checked = false;
+                Pantalla.Campo<DevExpress.XtraEditors.CheckEdit>(frm, "cheMacho").Checked = false;
+
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(AccionResx.RequeridoNombre, Pantalla.Error(frm, "teDescripcion"));
+                Assert.Equal(AccionResx.Aplicable, Pantalla.Error(frm, "cheHembra"));
+
+                Pantalla.Texto(frm, "teDescripcion", "Revisar ubre");
+                Pantalla.Campo<DevExpress.XtraEditors.CheckEdit>(frm, "cheMacho").Checked = true;
+                Assert.True(Pantalla.Requeridos(frm));
+                Assert.Equal("", Pantalla.Error(frm, "teDescripcion"));
+                Assert.Equal("", Pantalla.Error(frm, "cheHembra"));
+            }
+        }
+
+        [Fact]
+        public void Rechazo_NuevoDesdeLaLista_PideDetalleYUnSexo()
+        {
+            using (var frm = new FrmCRUDRechazo())
+            {
+                Rechazo rechazo = null;
+                frm.PrepararFormulario(FrmCRUDRechazo.Verbo.Crear, ref rechazo, null);
+                Assert.Equal(RechazoResx.TituloEnCrear, Pantalla.Campo<System.Windows.Forms.Control>(frm, "lcTitulo").Text);
+                Pantalla.Texto(frm, "teDescripcion", "");
+                Pantalla.Campo<DevExpress.XtraEditors.CheckEdit>(frm, "cheHembra").Checked = false;
+                Pantalla.Campo<DevExpress.XtraEditors.CheckEdit>(frm, "cheMacho").Checked = false;
+
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(RechazoResx.RequeridoNombre, Pantalla.Error(frm, "teDescripcion"));
+                Assert.Equal(RechazoResx.Aplicable, Pantalla.Error(frm, "cheHembra"));
+
+                Pantalla.Texto(frm, "teDescripcion", "Mastitis crónica");
+                Pantalla.Campo<DevExpress.XtraEditors.CheckEdit>(frm, "cheHembra").Checked = true;
+                Assert.True(Pantalla.Requeridos(frm));
+            }
+        }
+
+        [Fact]
+        public void MotivoDescarte_NuevoSinDescripcion_SeRechazaYConElla_SeAcepta()
+        {
+            using (var frm = new FrmCRUDMotivoDescarte())
+            {
+                MotivoDescarte motivo = null;
+                frm.PrepararFormulario(FrmCRUDMotivoDescarte.Verbo.Crear, ref motivo, null);
+                Pantalla.Texto(frm, "teDescripcion", " ");
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(DXApp.Forms.GestionMotivosDescartes.ResxFiles.FrmCRUDMotivoDescarteResx.RequeridoNombre, Pantalla.Error(frm, "teDescripcion"));
+
+                Pantalla.Texto(frm, "teDescripcion", "Edad");
+                Assert.True(Pantalla.Requeridos(frm));
+                Assert.Equal("", Pantalla.Error(frm, "teDescripcion"));
+            }
+        }
+
+        [Fact]
+        public void PropietarioExterno_NuevoSinNombre_SeRechazaYConNombre_SeAcepta()
+        {
+            using (var frm = new FrmCRUDPropietarioExterno())
+            {
+                PropietarioExterno propietario = null;
+                frm.PrepararFormulario(FrmCRUDPropietarioExterno.Verbo.Crear, ref propietario, null);
+                Pantalla.Texto(frm, "teNombre", "");
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(DXApp.Forms.GestionPropietariosExternos.ResxFiles.FrmCRUDPropietarioExternoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+
+                Pantalla.Texto(frm, "teNombre", "La Esperanza S.A.");
+                Assert.True(Pantalla.Requeridos(frm));
+            }
+        }
+
+        [Fact]
+        public void Usuario_NuevoPideLoginClaveYNivelDeAcceso()
+        {
+            RepositorioParametros.NivelAcceso = new List<UsuarioNivelAcceso>
+            {
+                new UsuarioNivelAcceso { UsuarioNivelAccesoId = 1, Descripcion = "Administrador" }
+            };
+            using (var frm = new FrmCRUDUsuarios())
+            {
+                Usuario usuario = null;
+                frm.PrepararFormulario(FrmCRUDUsuarios.Verbo.Crear, ref usuario, null);
+                Pantalla.Texto(frm, "teLogin", "");
+                Pantalla.Texto(frm, "tePWD", "");
+                Pantalla.Campo<DevExpress.XtraEditors.BaseEdit>(frm, "sleNivelAcceso").EditValue = null;
+
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+                Assert.Equal(DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoPWD, Pantalla.Error(frm, "tePWD"));
+                Assert.Equal(DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoAcceso, Pantalla.Error(frm, "sleNivelAcceso"));
+
+                Pantalla.Texto(frm, "teLogin", "jperez");
+                Pantalla.Texto(frm, "tePWD", "clave");
+                Pantalla.Campo<DevExpress.XtraEditors.BaseEdit>(frm, "sleNivelAcceso").EditValue = 1;
+                Assert.True(Pantalla.Requeridos(frm));
+            }
+        }
+
+        [Fact]
+        public void ContactoDePropietario_NuevoSinNombre_SeRechazaYConNombre_SeAcepta()
+        {
+            using (var frm = new FrmCRUDContacto(new Propietario { PropietarioId = 3, Nombre = "Los Álamos" }))
+            {
+                Contacto contacto = null;
+                frm.PrepararFormulario(FrmCRUDContacto.Verbo.Crear, ref contacto, null);
+                Pantalla.Texto(frm, "teNombre", "");
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(DXApp.Forms.GestionPropietarios.ResxFiles.FrmCRUDContactoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+
+                Pantalla.Texto(frm, "teNombre", "Ana Gómez");
+                Assert.True(Pantalla.Requeridos(frm));
+            }
+        }
+
+        [Fact]
+        public void ContactoDeEstablecimiento_NuevoSinNombre_SeRechazaYConNombre_SeAcepta()
+        {
+            using (var frm = new FrmCRUDContactoEstablecimiento(new Establecimiento { EstablecimientoId = 7, Nombre = "El Ombú" }))
+            {
+                ContactoEstablecimiento contacto = null;
+                frm.PrepararFormulario(FrmCRUDContactoEstablecimiento.Verbo.Crear, ref contacto, null);
+                Pantalla.Texto(frm, "teNombre", "");
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(DXApp.Forms.GestionEstablecimientos.ResxFiles.FrmCRUDContactoEstablecimientoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+
+                Pantalla.Texto(frm, "teNombre", "Capataz");
+                Assert.True(Pantalla.Requeridos(frm));
+            }
+        }
+    }
+}
