@@ -15,7 +15,6 @@ using System.Drawing;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraBars;
 using DXApp.Properties;
-using DevExpress.XtraBars.Customization;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DXApp.Helpers;
 

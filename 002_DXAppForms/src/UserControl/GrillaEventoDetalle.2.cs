@@ -1,10 +1,8 @@
-using ClasesCore;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.ViewModels;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -12,13 +10,11 @@ using System.Data.Entity;
 using DevExpress.XtraPrinting;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using CDatos.Interfaces;
 
 namespace DXApp.Forms.UserControl

@@ -1,4 +1,5 @@
 using CDatos;
+using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;

@@ -1,12 +1,10 @@
 using CDatos.Interfaces;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Localization;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using Negocio;
 using Negocio.Clases;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

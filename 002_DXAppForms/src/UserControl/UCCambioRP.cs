@@ -2,7 +2,6 @@ using CDatos;
 using CDatos.DataModel;
 using DXApp.Forms.Eventos;
 using DXApp.Forms.Eventos.DTOs;
-using DXApp.Forms.IServices;
 using DXApp.ResxFiles;
 using Negocio.Clases;
 using System;

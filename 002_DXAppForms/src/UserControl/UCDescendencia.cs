@@ -17,6 +17,8 @@ namespace DXApp.Forms.UserControl
 {
     public class UCDescendencia : DevExpress.XtraEditors.XtraUserControl
     {
+        private enum Sexo { Macho = 1, Hembra = 2 }
+
         #region propiedades
         Animal bovino;
         /// <summary>

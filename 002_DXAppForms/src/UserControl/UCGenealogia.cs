@@ -1,4 +1,4 @@
-using CDatos.Interfaces;using DevExpress.Utils.MVVM.Services;using DevExpress.Xpo.DB.Helpers;using DXApp.Forms.GestionAnimales;using DXApp.Forms.GestionAnimalesToros;using Negocio.Clases;using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Data.Entity;using System.Drawing;using System.Linq;using System.Text;using System.Threading.Tasks;using System.Windows.Forms;
+using CDatos.Interfaces;using DXApp.Forms.GestionAnimales;using DXApp.Forms.GestionAnimalesToros;using Negocio.Clases;using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Data.Entity;using System.Drawing;using System.Linq;using System.Text;using System.Threading.Tasks;using System.Windows.Forms;
 namespace DXApp.Forms.UserControl {
 	/// <summary>
 	/// Descripción breve de UCGenealogia.

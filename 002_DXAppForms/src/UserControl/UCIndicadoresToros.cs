@@ -5,6 +5,7 @@ using Negocio.Clases;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using ChartVM = DXApp.Forms.UserControl.UCIndicadoresEstablecimiento.ChartVM;
 
 namespace DXApp.Forms.UserControl
 {

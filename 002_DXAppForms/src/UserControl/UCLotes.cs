@@ -7,6 +7,13 @@ namespace DXApp.Forms.UserControl
 {
     public partial class UCLotes : DevExpress.XtraEditors.XtraUserControl
     {
+        // Ids of the seeded lookup rows the counts below compare with (SeedContainer).
+        private enum EstadoAnimal { Activo = 1 }
+        private enum Genero { Macho = 1, Hembra = 2 }
+        private enum TipoAnimal { Novilla = 3, Toro = 6 }
+        private enum EstadoReproductivo { Vacia = 1, Preñada = 2 }
+        private enum TipoRecria { Lactante = 2 }
+
         public class ChartVM
         {
             public ChartVM(string argument, int value)

@@ -1,13 +1,11 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
-using Negocio.Base_de_Negocio;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using static Negocio.Base_de_Negocio.SAppManager;
 
 
 namespace DXApp.Forms.UserControl

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DXApp.Controladores;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using static DXApp.Forms.Reportes.ListadosPredefinidos.FrmListadoPartosEnUnPeriodo;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio;
-using Negocio.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

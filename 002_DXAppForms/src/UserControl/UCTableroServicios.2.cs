@@ -1,6 +1,5 @@
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using Utilidades;
 
 namespace DXApp.Forms.UserControl
 {

@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Conexion;
-using Conexion.Modelo;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using DXApp.Forms.BuscarVarios.ResultadosBusquedas;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio.Clases;
 

@@ -1,4 +1,3 @@
-using DevExpress.Xpo;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using System;
 using System.Collections.Generic;
@@ -43,7 +42,7 @@ namespace DXApp.Forms.UserControl
         public UCTarjetaProyectadoToro()
         {
             InitializeComponent();
-            Helper.UI.AdaptadorUI.AplicarEscaladoAUserControl(this); //Dimensiones
+            AdaptadorUI.AplicarEscaladoAUserControl(this); //Dimensiones
             this.MouseEnter += TarjetaControl_MouseEnter;
             this.MouseLeave += TarjetaControl_MouseLeave;
         }

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio;
-using Negocio.Reportes;
 using System.Windows.Forms;
 
 namespace DXApp.Forms.UserControl

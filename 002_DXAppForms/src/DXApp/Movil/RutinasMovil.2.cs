@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Xpo.DB.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -441,6 +441,192 @@ namespace DXApp.Movil
       }
     }
 
+    /// <summary>
+    /// Writes one reference file: the header, then one row per item, each field quoted and
+    /// separated by ";", in Windows-1252 like the other parameter files.
+    /// </summary>
+    private static void EscribirArchivoMovil(string genericaPath, string prefijo, string encabezado, IEnumerable<string[]> filas)
+    {
+      string pathFinal = System.IO.Path.Combine(genericaPath, prefijo + "-" + BDMovil + ".TXT");
+      if (System.IO.File.Exists(pathFinal))
+      {
+        System.IO.File.Delete(pathFinal);
+      }
+      using (System.IO.StreamWriter file = new System.IO.StreamWriter(pathFinal, false, Encoding.GetEncoding("Windows-1252")))
+      {
+        file.WriteLine(string.Join(";", encabezado.Split(';').Select(c => "\"" + c + "\"")));
+        foreach (var fila in filas)
+        {
+          file.WriteLine(string.Join(";", fila.Select(c => "\"" + c + "\"")));
+        }
+      }
+    }
+
+    private static string NombreConCodigo(string descripcion, int? codigo)
+    {
+      return codigo.HasValue ? descripcion + "(" + codigo.ToString() + ")" : descripcion;
+    }
+
+    /// <summary>
+    /// The items chosen for the device in the order set for it (FrmParametrizarMovil).
+    /// </summary>
+    private static IEnumerable<string[]> FilasMedicamentos(IEnumerable<int> ids)
+    {
+      foreach (int id in ids)
+      {
+        Medicamento m = RepositorioParametros.Medicamentos.FirstOrDefault(x => x.MedicamentoId == id);
+        if (m != null) yield return new[] { m.MedicamentoId.ToString(), BDMovil, NombreConCodigo(m.Descripcion, m.Codigo) };
+      }
+    }
+
+    private static IEnumerable<string[]> FilasDiagnosticos(IEnumerable<int> ids)
+    {
+      foreach (int id in ids)
+      {
+        Diagnostico d = RepositorioParametros.Diagnosticos.FirstOrDefault(x => x.DiagnosticoId == id);
+        if (d != null) yield return new[] { d.DiagnosticoId.ToString(), BDMovil, NombreConCodigo(d.Descripcion, d.Codigo) };
+      }
+    }
+
+    public static void GeneraArchivoMotivosDescarteMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.MotivoDescarteMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MotivoDescarteId).ToList();
+      EscribirArchivoMovil(genericaPath, "MOTIVOSDESCARTE", "idmotivo;iddb;nombre",
+        ids.Select(id => RepositorioParametros.MotivoDescarte.FirstOrDefault(x => x.MotivoDescarteId == id)).Where(m => m != null)
+          .Select(m => new[] { m.MotivoDescarteId.ToString(), BDMovil, NombreConCodigo(m.Descripcion, m.Codigo) }).ToList());
+    }
+
+    public static void GeneraArchivoTratamientosUbreMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.MedicamentosUbreMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MedicamentoId).ToList();
+      EscribirArchivoMovil(genericaPath, "TRATUBRE", "idmedicamento;iddb;nombre", FilasMedicamentos(ids).ToList());
+    }
+
+    public static void GeneraArchivoTratamientosPataMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.MedicamentosPataMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MedicamentoId).ToList();
+      EscribirArchivoMovil(genericaPath, "TRATPATA", "idmedicamento;iddb;nombre", FilasMedicamentos(ids).ToList());
+    }
+
+    public static void GeneraArchivoTratamientosVariosMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.MedicamentosVarioMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MedicamentoId).ToList();
+      EscribirArchivoMovil(genericaPath, "TRATVARIOS", "idmedicamento;iddb;nombre", FilasMedicamentos(ids).ToList());
+    }
+
+    public static void GeneraArchivoDiagnosticosUbreMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.DiagnosticosUbreMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.DiagnosticoId).ToList();
+      EscribirArchivoMovil(genericaPath, "DIAGUBRE", "iddiagnostico;iddb;nombre", FilasDiagnosticos(ids).ToList());
+    }
+
+    public static void GeneraArchivoDiagnosticosPataMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.DiagnosticosPataMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.DiagnosticoId).ToList();
+      EscribirArchivoMovil(genericaPath, "DIAGPATA", "iddiagnostico;iddb;nombre", FilasDiagnosticos(ids).ToList());
+    }
+
+    public static void GeneraArchivoDiagnosticosVariosMovil(string genericaPath)
+    {
+      List<int> ids;
+      using (var db = ConexionActual.CrearDbContext())
+        ids = db.DiagnosticosVarioMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.DiagnosticoId).ToList();
+      EscribirArchivoMovil(genericaPath, "DIAGVARIOS", "iddiagnostico;iddb;nombre", FilasDiagnosticos(ids).ToList());
+    }
+
+    /// <summary>
+    /// Same two-pass order as the medicines file: positive NroOrdenMovil first, then those
+    /// without one by description.
+    /// </summary>
+    public static void GeneraArchivoMotivosNoServiciosMovil(string genericaPath)
+    {
+      var motivos = RepositorioParametros.MotivosNoServicio.Where(x => x.NroOrdenMovil > 0).OrderBy(x => x.NroOrdenMovil)
+        .Concat(RepositorioParametros.MotivosNoServicio.Where(x => x.NroOrdenMovil == null).OrderBy(x => x.Descripcion));
+      EscribirArchivoMovil(genericaPath, "MOTIVOSNOSERVICIO", "idmotivo;iddb;nombre",
+        motivos.Select(m => new[] { m.MotivoNoServicioId.ToString(), BDMovil, m.Descripcion }).ToList());
+    }
+
+    /// <summary>
+    /// Actions and rejections in the device order, under the IdMovil numbers they were given.
+    /// </summary>
+    public static void GeneraArchivoAccionesMovil(string genericaPath)
+    {
+      List<AccionMovil> lista;
+      using (var db = ConexionActual.CrearDbContext())
+        lista = db.AccionesMovil.Include(x => x.Accion).Include(x => x.Rechazo).OrderBy(x => x.NroOrdenMovil).ToList();
+      EscribirArchivoMovil(genericaPath, "ACCIONES", "idaccion;iddb;nombre;grupo",
+        lista.Where(a => a.Accion != null || a.Rechazo != null).Select(a => a.Accion != null
+          ? new[] { a.Accion.IdMovil.ToString(), BDMovil, NombreConCodigo(a.Accion.Detalle, a.Accion.Codigo), a.Grupo.ToString() }
+          : new[] { a.Rechazo.IdMovil.ToString(), BDMovil, NombreConCodigo(a.Rechazo.Detalle, a.Rechazo.Codigo), a.Grupo.ToString() }).ToList());
+    }
+
+    public static void GeneraArchivoMetodosMovil(string genericaPath)
+    {
+      EscribirArchivoMovil(genericaPath, "METODOS", "idmetodo;iddb;nombre",
+        RepositorioParametros.MetodoDeExamenGenital.Select(m => new[] { m.MetodoExamenGenitalId.ToString(), BDMovil, m.Descripcion }).ToList());
+    }
+
+    public static void GeneraArchivoAtributosMovil(string genericaPath)
+    {
+      EscribirArchivoMovil(genericaPath, "ATRIBUTOS", "idatributo;iddb;nombre",
+        RepositorioParametros.AtributosServicio.Where(x => x.Activo).Select(a => new[] { a.AtributoId.ToString(), BDMovil, NombreConCodigo(a.Descripcion, a.Codigo) }).ToList());
+    }
+
+    /// <summary>
+    /// No list of these reasons is kept in the database, so the file carries only its header
+    /// and the device offers none.
+    /// </summary>
+    public static void GeneraArchivoMotivosNoControlMovil(string genericaPath)
+    {
+      EscribirArchivoMovil(genericaPath, "MOTIVOSNOCONTROL", "idmotivo;iddb;nombre", new List<string[]>());
+    }
+
+    public static void GeneraArchivoBacteriasMovil(string genericaPath)
+    {
+      EscribirArchivoMovil(genericaPath, "BACTERIAS", "idbacteria;iddb;nombre",
+        RepositorioParametros.Bacterias.Select(b => new[] { b.BacteriaId.ToString(), BDMovil, b.Descripcion }).ToList());
+    }
+
+    public static void GeneraArchivoGruposDiagnosticosMovil(string genericaPath)
+    {
+      EscribirArchivoMovil(genericaPath, "GRUPOSDIAGNOSTICOS", "idgrupo;iddb;nombre",
+        RepositorioParametros.GruposDiagnosticos.Select(g => new[] { g.GrupoDiagnosticoId.ToString(), BDMovil, g.Descripcion }).ToList());
+    }
+
+    /// <summary>
+    /// The bulls (T) and staff (R) each establishment shows on the device, in the order set for
+    /// it; idestab is the establishment's IdMovil as in ESTAB.TXT.
+    /// </summary>
+    public static void GeneraArchivoParticipantesMovil(string genericaPath)
+    {
+      List<string[]> filas = new List<string[]>();
+      using (var db = ConexionActual.CrearDbContext())
+      {
+        var establecimientos = db.Establecimientos.Where(x => x.IdMovil != null).ToList();
+        foreach (var est in establecimientos)
+        {
+          string idEstab = string.Format("{0:D3}", est.IdMovil);
+          foreach (var t in db.TorosMovil.Include(x => x.Toro).Where(x => x.EstablecimientoId == est.EstablecimientoId).OrderBy(x => x.NroOrdenMovil).ToList())
+            filas.Add(new[] { idEstab, t.AnimalId.ToString(), BDMovil, t.Toro.RP, "T" });
+          foreach (var r in db.ResponsablesMovil.Include(x => x.Responsable).Where(x => x.EstablecimientoId == est.EstablecimientoId).OrderBy(x => x.NroOrdenMovil).ToList())
+            filas.Add(new[] { idEstab, r.ResponsableId.ToString(), BDMovil, r.Responsable.Nombre, "R" });
+        }
+      }
+      EscribirArchivoMovil(genericaPath, "PARTICIPANTES", "idestab;idparticipante;iddb;nombre;tipo", filas);
+    }
+
     #endregion
 
   }

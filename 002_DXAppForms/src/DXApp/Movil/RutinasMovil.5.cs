@@ -17,7 +17,6 @@ using System.Net.NetworkInformation;
 using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
 using System.Data.Entity.Core.Common.EntitySql;
-using DevExpress.XtraCharts.Native;
 
 
 namespace DXApp.Movil

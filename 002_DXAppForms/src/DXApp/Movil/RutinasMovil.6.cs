@@ -214,9 +214,7 @@ namespace DXApp.Movil
 
                 idgrupo = grupo.GrupoId.ToString();
                 DirTemp = Path.Combine(DirMovil, idgrupo);
-                // Built as "TempTXT" while the copy used "tempTXT"; this works because Windows
-                // paths are case-insensitive.
-                var TempDirGrup = Path.Combine(DirTemp, "TempTXT");
+                var TempDirGrup = Path.Combine(DirTemp, "tempTXT");
 
                 var NombrePest = Path.Combine(DirTemp, NOMBRE);
 

@@ -5,13 +5,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Clases;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
 using DXApp.Forms.GestionToros;
 using Negocio.Clases;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data.Entity;
 using System.Linq;
 
@@ -57,6 +57,109 @@ namespace DXApp.Forms.Movil.Configurar
 
                 listaMed.Add(medicamento);
 
+            }
+        }
+
+        private VM_Diagnosticos NuevoVMDiagnostico(Diagnostico diag)
+        {
+            VM_Diagnosticos dia = new VM_Diagnosticos();
+            dia.DiagnosticoId = diag.DiagnosticoId;
+            dia.Descripcion = diag.Descripcion;
+            if (diag.TipoDiagnosticoId > 0)
+                dia.TipoDiagnostico = RepositorioParametros.TiposDiagnostico.FirstOrDefault(x => x.TipoDiagnosticoId == diag.TipoDiagnosticoId)?.Descripcion;
+            if (diag.SubTipoDiagnosticoId > 0)
+                dia.SubTipoDiagnostico = RepositorioParametros.SubtiposDiagnosticos.FirstOrDefault(x => x.SubTipoDiagnosticoId == diag.SubTipoDiagnosticoId)?.Descripcion;
+            return dia;
+        }
+
+        private VM_Medicamentos NuevoVMMedicamento(Medicamento item)
+        {
+            VM_Medicamentos medicamento = new VM_Medicamentos();
+            medicamento.MedicamentoId = item.MedicamentoId;
+            medicamento.Descripcion = item.Descripcion;
+            if (item.TipoMedicamentoId > 0) medicamento.TipoMedicamento = RepositorioParametros.TiposMedicamento.FirstOrDefault(x => x.TipoMedicamentoId == item.TipoMedicamentoId)?.Descripcion;
+            return medicamento;
+        }
+
+        /// <summary>
+        /// The diagnoses the device offers for one event (ids in the order stored for it) go to the
+        /// right list; the other active diagnoses, by description, to the left one.
+        /// </summary>
+        private void CargarDiagnosticosMovil(List<int> elegidos, BindingList<VM_Diagnosticos> disponibles, BindingList<VM_Diagnosticos> enMovil)
+        {
+            disponibles.Clear();
+            enMovil.Clear();
+            foreach (var diag in RepositorioParametros.Diagnosticos.Where(x => x.Activo == true && !elegidos.Contains(x.DiagnosticoId)).OrderBy(x => x.Descripcion))
+                disponibles.Add(NuevoVMDiagnostico(diag));
+            foreach (int id in elegidos)
+            {
+                var diag = RepositorioParametros.Diagnosticos.FirstOrDefault(x => x.DiagnosticoId == id);
+                if (diag != null) enMovil.Add(NuevoVMDiagnostico(diag));
+            }
+        }
+
+        private void CargarMedicamentosMovil(List<int> elegidos, BindingList<VM_Medicamentos> disponibles, BindingList<VM_Medicamentos> enMovil)
+        {
+            disponibles.Clear();
+            enMovil.Clear();
+            foreach (var med in RepositorioParametros.Medicamentos.Where(x => x.Activo && !elegidos.Contains(x.MedicamentoId)).OrderBy(x => x.Descripcion))
+                disponibles.Add(NuevoVMMedicamento(med));
+            foreach (int id in elegidos)
+            {
+                var med = RepositorioParametros.Medicamentos.FirstOrDefault(x => x.MedicamentoId == id);
+                if (med != null) enMovil.Add(NuevoVMMedicamento(med));
+            }
+        }
+
+        private void CargarDiagnosticosUbre()
+        {
+            using (var context = ConexionActual.CrearDbContext())
+                CargarDiagnosticosMovil(context.DiagnosticosUbreMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.DiagnosticoId).ToList(), listaDiagnosticosTUbre, listaDiagTUbre);
+        }
+
+        private void CargarDiagnosticosPata()
+        {
+            using (var context = ConexionActual.CrearDbContext())
+                CargarDiagnosticosMovil(context.DiagnosticosPataMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.DiagnosticoId).ToList(), listaDiagnosticosTPata, listaDiagTPata);
+        }
+
+        private void CargarDiagnosticosClinica()
+        {
+            using (var context = ConexionActual.CrearDbContext())
+                CargarDiagnosticosMovil(context.DiagnosticosVarioMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.DiagnosticoId).ToList(), listaDiagnosticosTClinica, listaDiagTClinica);
+        }
+
+        private void CargarTratamientosUbre()
+        {
+            using (var context = ConexionActual.CrearDbContext())
+                CargarMedicamentosMovil(context.MedicamentosUbreMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MedicamentoId).ToList(), listaMedicamentosTUbre, listaMedTUbre);
+        }
+
+        private void CargarTratamientosPata()
+        {
+            using (var context = ConexionActual.CrearDbContext())
+                CargarMedicamentosMovil(context.MedicamentosPataMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MedicamentoId).ToList(), listaMedicamentosTPata, listaMedTPata);
+        }
+
+        private void CargarTratamientosClinica()
+        {
+            using (var context = ConexionActual.CrearDbContext())
+                CargarMedicamentosMovil(context.MedicamentosVarioMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MedicamentoId).ToList(), listaMedicamentosTClinica, listaMedTClinica);
+        }
+
+        private void CargarMotivosDescarte()
+        {
+            List<int> elegidos;
+            using (var context = ConexionActual.CrearDbContext())
+                elegidos = context.MotivoDescarteMovil.OrderBy(x => x.NroOrdenMovil).Select(x => x.MotivoDescarteId).ToList();
+            listaMotivoDescarte.Clear();
+            listaMotDescarte.Clear();
+            foreach (var motivo in RepositorioParametros.MotivoDescarte.Where(x => x.Activo && !elegidos.Contains(x.MotivoDescarteId)).OrderBy(x => x.Descripcion))
+                listaMotivoDescarte.Add(new VM_MotivosDescarte { MotivoDescarteId = motivo.MotivoDescarteId, Descripcion = motivo.Descripcion });
+            foreach (int id in elegidos)
+            {
+                var motivo = RepositorioParametros.MotivoDescarte.FirstOrDefault(x => x.MotivoDescarteId == id);
+                if (motivo != null) listaMotDescarte.Add(new VM_MotivosDescarte { MotivoDescarteId = motivo.MotivoDescarteId, Descripcion = motivo.Descripcion });
             }
         }
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using DevExpress.XtraLayout;
 using Negocio;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;

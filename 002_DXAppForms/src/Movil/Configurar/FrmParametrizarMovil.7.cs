@@ -11,11 +11,8 @@ using System.ComponentModel;
 using System.Data.Entity;
 using System.Data.SqlTypes;
 using System.Linq;
-using Negocio.Movil;
 using Newtonsoft.Json;
 using DevExpress.Utils;
-using CDatos.Busquedas;
-using DXApp.Modulos.Datos;
 
 namespace DXApp.Forms.Movil.Configurar
 {

@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.CodeParser;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionResponsables;
 using System;

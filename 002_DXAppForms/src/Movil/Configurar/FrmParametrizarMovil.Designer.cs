@@ -830,5 +830,306 @@ public partial class FrmParametrizarMovil : DevExpress.XtraBars.TabForm
             InitializeComponentPart8();
     }
 
+    private System.ComponentModel.IContainer components = null;
+
+    /// <summary>
+    /// The parameter and establishment lookups, the two top tabs and the actions and diagnoses
+    /// pages of the pregnancy-check tab.
+    /// </summary>
+    private void InitializeComponentPart2()
+    {
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.sleParametros);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.Root;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1});
+            this.Root.Name = "Root";
+            this.layoutControlItem1.Control = this.sleParametros;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Text = "Parámetro";
+            this.sleParametros.Name = "sleParametros";
+            this.sleParametros.EditValueChanged += new System.EventHandler(this.cboParametro_EditValueChanged);
+            // 
+            // layoutControl2
+            // 
+            this.layoutControl2.Controls.Add(this.sleEstablecimientos);
+            this.layoutControl2.Name = "layoutControl2";
+            this.layoutControl2.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciEstablecimiento});
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.lciEstablecimiento.Control = this.sleEstablecimientos;
+            this.lciEstablecimiento.Name = "lciEstablecimiento";
+            this.lciEstablecimiento.Text = "Establecimiento";
+            this.sleEstablecimientos.Name = "sleEstablecimientos";
+            this.sleEstablecimientos.EditValueChanged += new System.EventHandler(this.sleEstablecimientos_EditValueChanged);
+            // 
+            // tabPane1
+            // 
+            this.tabPane1.Controls.Add(this.tnpTactos);
+            this.tabPane1.Controls.Add(this.tnpPartesDiarios);
+            this.tabPane1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabPane1.Name = "tabPane1";
+            this.tabPane1.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] {
+            this.tnpTactos,
+            this.tnpPartesDiarios});
+            this.tabPane1.SelectedPage = this.tnpTactos;
+            this.tabPane1.SelectedPageChanged += new DevExpress.XtraBars.Navigation.SelectedPageChangedEventHandler(this.tabPane1_SelectedPageChanged);
+            // 
+            // tnpTactos
+            // 
+            this.tnpTactos.Caption = "Tactos";
+            this.tnpTactos.Controls.Add(this.tlpTactos);
+            this.tnpTactos.Name = "tnpTactos";
+            this.tlpTactos.ColumnCount = 1;
+            this.tlpTactos.Controls.Add(this.tabPane2, 0, 0);
+            this.tlpTactos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpTactos.Name = "tlpTactos";
+            this.tlpTactos.RowCount = 1;
+            // 
+            // tabPane2
+            // 
+            this.tabPane2.Controls.Add(this.tnpAcciones);
+            this.tabPane2.Controls.Add(this.tnpDiagnosticos);
+            this.tabPane2.Controls.Add(this.tnpMedicamentos);
+            this.tabPane2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabPane2.Name = "tabPane2";
+            this.tabPane2.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] {
+            this.tnpAcciones,
+            this.tnpDiagnosticos,
+            this.tnpMedicamentos});
+            this.tabPane2.SelectedPage = this.tnpAcciones;
+            // 
+            // tnpAcciones
+            // 
+            this.tnpAcciones.Caption = "Acciones";
+            this.tnpAcciones.Controls.Add(this.tableLayoutPanel4);
+            this.tnpAcciones.Name = "tnpAcciones";
+            // 
+            // tableLayoutPanel4
+            // 
+            this.tableLayoutPanel4.ColumnCount = 1;
+            this.tableLayoutPanel4.Controls.Add(this.labelControl1, 0, 0);
+            this.tableLayoutPanel4.Controls.Add(this.tlpExterior, 0, 1);
+            this.tableLayoutPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel4.Name = "tableLayoutPanel4";
+            this.tableLayoutPanel4.RowCount = 2;
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 23F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.labelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "ACCIONES";
+            // 
+            // tlpExterior
+            // 
+            this.tlpExterior.ColumnCount = 3;
+            this.tlpExterior.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlpExterior.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.tlpExterior.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlpExterior.Controls.Add(this.groupControlDiagnosticos, 0, 0);
+            this.tlpExterior.Controls.Add(this.flowLayoutPanel1, 1, 0);
+            this.tlpExterior.Controls.Add(this.tlpInterior, 2, 0);
+            this.tlpExterior.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpExterior.Name = "tlpExterior";
+            this.tlpExterior.RowCount = 1;
+            this.tlpInterior.ColumnCount = 1;
+            this.tlpInterior.Controls.Add(this.groupControlDiag, 0, 0);
+            this.tlpInterior.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpInterior.Name = "tlpInterior";
+            this.tlpInterior.RowCount = 1;
+            // 
+            // groupControlDiagnosticos
+            // 
+            this.groupControlDiagnosticos.Controls.Add(this.gcAcciones);
+            this.groupControlDiagnosticos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControlDiagnosticos.Name = "groupControlDiagnosticos";
+            this.groupControlDiagnosticos.Text = "Ordenados Alfabéticamente";
+            // 
+            // gcAcciones
+            // 
+            this.gcAcciones.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcAcciones.MainView = this.gvAcciones;
+            this.gcAcciones.Name = "gcAcciones";
+            this.gcAcciones.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvAcciones,
+            this.gridView1});
+            // 
+            // gvAcciones
+            // 
+            this.gvAcciones.GridControl = this.gcAcciones;
+            this.gvAcciones.Name = "gvAcciones";
+            this.gvAcciones.OptionsSelection.MultiSelect = true;
+            this.gvAcciones.OptionsBehavior.Editable = false;
+            this.gridView1.GridControl = this.gcAcciones;
+            this.gridView1.Name = "gridView1";
+            // 
+            // groupControlDiag
+            // 
+            this.groupControlDiag.Controls.Add(this.gcAcc);
+            this.groupControlDiag.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControlDiag.Name = "groupControlDiag";
+            this.groupControlDiag.Text = "Con Prioridad...";
+            // 
+            // gcAcc
+            // 
+            this.gcAcc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcAcc.MainView = this.gvAcc;
+            this.gcAcc.Name = "gcAcc";
+            this.gcAcc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvAcc,
+            this.gridView2});
+            // 
+            // gvAcc
+            // 
+            this.gvAcc.GridControl = this.gcAcc;
+            this.gvAcc.Name = "gvAcc";
+            this.gvAcc.OptionsSelection.MultiSelect = true;
+            this.gvAcc.OptionsBehavior.Editable = false;
+            this.gridView2.GridControl = this.gcAcc;
+            this.gridView2.Name = "gridView2";
+            // 
+            // flowLayoutPanel1
+            // 
+            this.flowLayoutPanel1.Controls.Add(this.sbAPrioridad);
+            this.flowLayoutPanel1.Controls.Add(this.sbAAlfabetica);
+            this.flowLayoutPanel1.Controls.Add(this.sbAUp);
+            this.flowLayoutPanel1.Controls.Add(this.sbADown);
+            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
+            this.sbAPrioridad.Name = "sbAPrioridad";
+            this.sbAPrioridad.Size = new System.Drawing.Size(30, 30);
+            this.sbAPrioridad.Text = ">";
+            this.sbAPrioridad.Click += new System.EventHandler(this.sbAPrioridad_Click);
+            this.sbAAlfabetica.Name = "sbAAlfabetica";
+            this.sbAAlfabetica.Size = new System.Drawing.Size(30, 30);
+            this.sbAAlfabetica.Text = "<";
+            this.sbAAlfabetica.Click += new System.EventHandler(this.sbAAlfabetica_Click);
+            this.sbAUp.Name = "sbAUp";
+            this.sbAUp.Size = new System.Drawing.Size(30, 30);
+            this.sbAUp.Text = "↑";
+            this.sbAUp.Click += new System.EventHandler(this.sbAUp_Click);
+            this.sbADown.Name = "sbADown";
+            this.sbADown.Size = new System.Drawing.Size(30, 30);
+            this.sbADown.Text = "↓";
+            this.sbADown.Click += new System.EventHandler(this.sbADown_Click);
+            // 
+            // tnpDiagnosticos
+            // 
+            this.tnpDiagnosticos.Caption = "Diagnósticos";
+            this.tnpDiagnosticos.Controls.Add(this.tableLayoutPanel2);
+            this.tnpDiagnosticos.Name = "tnpDiagnosticos";
+            // 
+            // tableLayoutPanel2
+            // 
+            this.tableLayoutPanel2.ColumnCount = 1;
+            this.tableLayoutPanel2.Controls.Add(this.lcTitulo, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.tableLayoutPanel3, 0, 1);
+            this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+            this.tableLayoutPanel2.RowCount = 2;
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 23F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.lcTitulo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lcTitulo.Name = "lcTitulo";
+            this.lcTitulo.Text = "DIAGNÓSTICOS";
+            // 
+            // tableLayoutPanel3
+            // 
+            this.tableLayoutPanel3.ColumnCount = 3;
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel3.Controls.Add(this.groupControl1, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.flowLayoutPanel2, 1, 0);
+            this.tableLayoutPanel3.Controls.Add(this.tableLayoutPanel5, 2, 0);
+            this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.RowCount = 1;
+            this.tableLayoutPanel5.ColumnCount = 1;
+            this.tableLayoutPanel5.Controls.Add(this.groupControl2, 0, 0);
+            this.tableLayoutPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel5.Name = "tableLayoutPanel5";
+            this.tableLayoutPanel5.RowCount = 1;
+            // 
+            // groupControl1
+            // 
+            this.groupControl1.Controls.Add(this.gcDiagnosticos);
+            this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Text = "Ordenados Alfabéticamente";
+            // 
+            // gcDiagnosticos
+            // 
+            this.gcDiagnosticos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDiagnosticos.MainView = this.gvDiagnosticos;
+            this.gcDiagnosticos.Name = "gcDiagnosticos";
+            this.gcDiagnosticos.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDiagnosticos,
+            this.gridView3});
+            // 
+            // gvDiagnosticos
+            // 
+            this.gvDiagnosticos.GridControl = this.gcDiagnosticos;
+            this.gvDiagnosticos.Name = "gvDiagnosticos";
+            this.gvDiagnosticos.OptionsSelection.MultiSelect = true;
+            this.gvDiagnosticos.OptionsBehavior.Editable = false;
+            this.gridView3.GridControl = this.gcDiagnosticos;
+            this.gridView3.Name = "gridView3";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.Controls.Add(this.gcDiag);
+            this.groupControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Text = "Con Prioridad...";
+            this.gcDiag.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDiag.MainView = this.gvDiag;
+            this.gcDiag.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDiag,
+            this.gridView4});
+            this.gvDiag.GridControl = this.gcDiag;
+            this.gvDiag.Name = "gvDiag";
+            this.gvDiag.OptionsSelection.MultiSelect = true;
+            this.gvDiag.OptionsBehavior.Editable = false;
+            // 
+            // flowLayoutPanel2
+            // 
+            this.flowLayoutPanel2.Controls.Add(this.sbDPrioridad);
+            this.flowLayoutPanel2.Controls.Add(this.sbDAlfabeticamente);
+            this.flowLayoutPanel2.Controls.Add(this.sbDUp);
+            this.flowLayoutPanel2.Controls.Add(this.sbDDown);
+            this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel2.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
+            this.sbDPrioridad.Name = "sbDPrioridad";
+            this.sbDPrioridad.Size = new System.Drawing.Size(30, 30);
+            this.sbDPrioridad.Text = ">";
+            this.sbDPrioridad.Click += new System.EventHandler(this.sbDPrioridad_Click);
+            this.sbDAlfabeticamente.Name = "sbDAlfabeticamente";
+            this.sbDAlfabeticamente.Size = new System.Drawing.Size(30, 30);
+            this.sbDAlfabeticamente.Text = "<";
+            this.sbDAlfabeticamente.Click += new System.EventHandler(this.sbDAlfabeticamente_Click);
+            this.sbDUp.Name = "sbDUp";
+            this.sbDUp.Size = new System.Drawing.Size(30, 30);
+            this.sbDUp.Text = "↑";
+            this.sbDUp.Click += new System.EventHandler(this.sbDUp_Click);
+            this.sbDDown.Name = "sbDDown";
+            this.sbDDown.Size = new System.Drawing.Size(30, 30);
+            this.sbDDown.Text = "↓";
+            this.sbDDown.Click += new System.EventHandler(this.sbDDown_Click);
+    }
+
+    /// <summary>
+    /// The button that lists the items used in the recent events.
+    /// </summary>
+    private void InitializeComponentPart8()
+    {
+            this.sbUsados.Click += new System.EventHandler(this.sbUsados_Click);
+    }
+
     #endregion
 }

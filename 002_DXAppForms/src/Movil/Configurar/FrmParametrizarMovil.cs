@@ -1,14 +1,8 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.LookAndFeel;
-using DevExpress.LookAndFeel.Design;
-using DevExpress.LookAndFeel.Frames;
 using DevExpress.Utils;
-using DevExpress.Utils.CodedUISupport;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Forms;
-using DevExpress.XtraBars.Helpers;
-using DevExpress.XtraBars.Localization;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -19,8 +13,6 @@ using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
 using DXApp.Forms.GestionToros;
-using DXApp.Forms.Movil.DTOs;
-using DXApp.Forms.Movil.HttpClients;
 using DXApp.Properties;
 using Negocio;
 using Newtonsoft.Json;
@@ -70,18 +62,8 @@ public partial class FrmParametrizarMovil : TabForm
     private BindingList<VM_Medicamentos> listaMed;
     private BindingList<VM_Acc> listaAcciones;
     private BindingList<VM_Acc> listaAcc;
-    private BindingList<VM_Diagnosticos> listaDiagnosticosTUbre;
-    private BindingList<VM_Diagnosticos> listaDiagTUbre;
-    private BindingList<VM_Diagnosticos> listaDiagnosticosTClinica;
-    private BindingList<VM_Diagnosticos> listaDiagTClinica;
-    private BindingList<VM_Diagnosticos> listaDiagnosticosTPata;
-    private BindingList<VM_Diagnosticos> listaDiagTPata;
-    private BindingList<VM_Medicamentos> listaMedicamentosTUbre;
-    private BindingList<VM_Medicamentos> listaMedTUbre;
     private BindingList<VM_Medicamentos> listaMedicamentosTClinica;
     private BindingList<VM_Medicamentos> listaMedTClinica;
-    private BindingList<VM_Medicamentos> listaMedicamentosTPata;
-    private BindingList<VM_Medicamentos> listaMedTPata;
     private BindingList<VM_MotivosDescarte> listaMotivoDescarte;
     private BindingList<VM_MotivosDescarte> listaMotDescarte;
     /// <summary>
@@ -452,15 +434,6 @@ public partial class FrmParametrizarMovil : TabForm
     private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem5;
     private DevExpress.XtraEditors.LabelControl labelControl14;
     private DevExpress.XtraEditors.PictureEdit pictureEdit1;
-
-
-    public FrmParametrizarMovil()
-    {
-        // This call creates and assigns every control declared in this class. Any code that
-        // touches a grid, editor, button or tab page must come after it, or it will find those
-        // fields null.
-        InitializeComponent();
-    }
 }
 
 }

@@ -1,0 +1,15 @@
+namespace DXApp.Forms.Reportes.ListadosPredefinidos
+{
+    /// <summary>
+    /// The births dashboard of second-calf cows; its header carries only their counts.
+    /// </summary>
+    public class TableroPartosV2 : TableroPartosTodos
+    {
+        public void CargarEncabezado(string Partos, string Animales, string filtro, string filtro1)
+        {
+            xlEncabezado.Text = "VACAS 2° PARTO: " + Partos + " partos / " + Animales + " animales";
+            xlFiltro.Text = "FILTRO: " + filtro.ToUpper();
+            xlSubtitulo.Text = filtro1.ToUpper();
+        }
+    }
+}
