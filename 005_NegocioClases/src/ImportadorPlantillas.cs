@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Windows;
+using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
 using Newtonsoft.Json;
@@ -125,7 +125,7 @@ namespace Negocio.Clases
                     else
                     {
                         // Operación cancelada por el usuario
-                        System.Windows.MessageBox.Show("Operación cancelada por el usuario.", "Importar Plantilla", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                        System.Windows.Forms.MessageBox.Show("Operación cancelada por el usuario.", "Importar Plantilla", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
@@ -133,12 +133,12 @@ namespace Negocio.Clases
                     transaction.Complete();
                     // This is shown after Complete, but the commit itself happens when the using
                     // block disposes the scope.
-                    System.Windows.MessageBox.Show("Plantilla " +nombrePlantilla+" Importada Exitosamente. Ya puede acceder a la misma con la Opcion Seleccionar Plantilla. ", "Importar Plantilla", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Information);
+                    System.Windows.Forms.MessageBox.Show("Plantilla " +nombrePlantilla+" Importada Exitosamente. Ya puede acceder a la misma con la Opcion Seleccionar Plantilla. ", "Importar Plantilla", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 }
             catch (System.Exception ex)
                 {
                     // Mostrar un mensaje al usuario con información sobre el error
-                    System.Windows.MessageBox.Show("Error al importar la plantilla: " + ex.Message, "Importar Plantilla", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                    System.Windows.Forms.MessageBox.Show("Error al importar la plantilla: " + ex.Message, "Importar Plantilla", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
             }
         }

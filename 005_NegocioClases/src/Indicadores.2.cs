@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace Negocio.Clases
 {
-    public static class Indicadores
+    public static partial class Indicadores
     {
 
         /// <summary>

@@ -168,8 +168,8 @@ namespace Negocio.Clases
                 // they pass silently and the method still returns 0.
                 if (e.InnerException != null)
                 {
-                    System.Windows.MessageBox.Show(e.InnerException.Message);
-                    System.Windows.MessageBox.Show(e.InnerException.StackTrace);
+                    System.Windows.Forms.MessageBox.Show(e.InnerException.Message);
+                    System.Windows.Forms.MessageBox.Show(e.InnerException.StackTrace);
                 }
                 return 0;
             }
@@ -247,8 +247,8 @@ namespace Negocio.Clases
                         transaction.Rollback();
                         if (e.InnerException != null)
                         {
-                            System.Windows.MessageBox.Show(e.InnerException.Message);
-                            System.Windows.MessageBox.Show(e.InnerException.StackTrace);
+                            System.Windows.Forms.MessageBox.Show(e.InnerException.Message);
+                            System.Windows.Forms.MessageBox.Show(e.InnerException.StackTrace);
                         }
                         throw;
                     }
@@ -262,8 +262,8 @@ namespace Negocio.Clases
                 // it reaches this point.
                 if (e.InnerException != null)
                 {
-                    System.Windows.MessageBox.Show(e.InnerException.Message);
-                    System.Windows.MessageBox.Show(e.InnerException.StackTrace);
+                    System.Windows.Forms.MessageBox.Show(e.InnerException.Message);
+                    System.Windows.Forms.MessageBox.Show(e.InnerException.StackTrace);
                 }
             }
         }

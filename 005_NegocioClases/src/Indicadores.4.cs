@@ -4,14 +4,14 @@ using System.Linq;
 
 using CDatos.DataModel;
 
-using System.Windows;
+using System.Windows.Forms;
 using Negocio.Clases;
 using System.Reflection;
 using System.Data.Entity;
 
 namespace Negocio.Clases
 {
-    public static class Indicadores
+    public static partial class Indicadores
     {
         /// <summary>
         /// Matches calves by RP, traceability number or electronic ID, ignoring case, and only when

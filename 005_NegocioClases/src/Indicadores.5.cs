@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace Negocio.Clases
 {

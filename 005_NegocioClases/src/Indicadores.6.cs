@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +9,7 @@ using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Policy;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace Negocio.Clases
 {

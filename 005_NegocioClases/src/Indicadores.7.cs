@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Windows;
+using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
 
@@ -199,8 +199,8 @@ namespace Negocio.Clases
                             trans.Rollback();
                             if (ex.InnerException != null)
                             {
-                                System.Windows.MessageBox.Show(ex.InnerException.Message);
-                                System.Windows.MessageBox.Show(ex.InnerException.StackTrace);
+                                System.Windows.Forms.MessageBox.Show(ex.InnerException.Message);
+                                System.Windows.Forms.MessageBox.Show(ex.InnerException.StackTrace);
                             }
                             throw;
                         }
@@ -214,8 +214,8 @@ namespace Negocio.Clases
                 // not passed on to the caller.
                 if (ex.InnerException != null)
                 {
-                    System.Windows.MessageBox.Show(ex.InnerException.Message);
-                    System.Windows.MessageBox.Show(ex.InnerException.StackTrace);
+                    System.Windows.Forms.MessageBox.Show(ex.InnerException.Message);
+                    System.Windows.Forms.MessageBox.Show(ex.InnerException.StackTrace);
                 }
             }
         }
@@ -307,8 +307,8 @@ namespace Negocio.Clases
             {
                 if (ex.InnerException != null)
                 {
-                    System.Windows.MessageBox.Show(ex.InnerException.Message);
-                    System.Windows.MessageBox.Show(ex.InnerException.StackTrace);
+                    System.Windows.Forms.MessageBox.Show(ex.InnerException.Message);
+                    System.Windows.Forms.MessageBox.Show(ex.InnerException.StackTrace);
                 }
             }
         }

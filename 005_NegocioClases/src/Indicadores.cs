@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace Negocio.Clases
 {

@@ -1,8 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DTO;
-using CSL;
-using Negocio.DTO;
 using System;
 using System.Data.Entity;
 using System.Linq;

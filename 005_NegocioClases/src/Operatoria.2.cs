@@ -8,9 +8,7 @@ using Negocios.Clases;
 using CDatos;
 using CDatos.DataModel;
 using System.Net.Http;
-using OfficeOpenXml;
 using System.Data.SqlClient;
-using OfficeOpenXml.Style;
 using System.Transactions;
 
 namespace Negocio.Clases

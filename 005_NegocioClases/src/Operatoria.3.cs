@@ -5,16 +5,11 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using Negocio.ABMGeneral;
-using Negocio.ABMGeneral.FiltrosReportes;
-using Negocio.Reportes.ReportesGestion.Animales;
-using Negocio.Reportes.ReportesGestion.Bovinos;
-using Negocio.Reportes.ReportesGestion.GeneralesGestion;
 using Newtonsoft.Json;
 
 namespace Negocio.Clases
 {
-    public static class Operatoria
+    public static partial class Operatoria
     {
         #region Toro 
 

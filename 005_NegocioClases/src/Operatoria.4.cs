@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.HaciendaAPI.Movimientos;
 using System;
 using System.Data.Entity;
 using System.Data.SqlClient;

@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Utils;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace Negocio.Clases
 {
@@ -83,7 +83,7 @@ namespace Negocio.Clases
             bool resultado = true;
             double valorMinimoPeso;
             if (RepositorioParametros.ParametrosEstablecimiento != null)
-                valorMinimoPeso = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.pesoMinimo).Valor;
+                valorMinimoPeso = (double)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.pesoMinimo).Valor;
             else
                 valorMinimoPeso = RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == (int)Parametros.pesoMinimo).Valor;
             if (peso < valorMinimoPeso)
@@ -100,7 +100,7 @@ namespace Negocio.Clases
             bool resultado = true;
             double valorMaximoPeso;
             if (RepositorioParametros.ParametrosEstablecimiento != null)
-                valorMaximoPeso = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.pesoMaximo).Valor;
+                valorMaximoPeso = (double)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.pesoMaximo).Valor;
             else
                 valorMaximoPeso = RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == (int)Parametros.pesoMaximo).Valor;
             if (peso > valorMaximoPeso)
@@ -614,7 +614,7 @@ namespace Negocio.Clases
             double valorMinimoCC;
 
             if (RepositorioParametros.ParametrosEstablecimiento != null)
-                valorMinimoCC = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.valorMinimoCC).Valor;
+                valorMinimoCC = (double)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.valorMinimoCC).Valor;
             else
                 valorMinimoCC = RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == (int)Parametros.valorMinimoCC).Valor;
             if (cc < valorMinimoCC)
@@ -631,7 +631,7 @@ namespace Negocio.Clases
             bool resultado = true;
             double valorMaximocC;
             if (RepositorioParametros.ParametrosEstablecimiento != null)
-                valorMaximocC = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.valorMaximoCC).Valor;
+                valorMaximocC = (double)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.valorMaximoCC).Valor;
             else
                 valorMaximocC = RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == (int)Parametros.valorMaximoCC).Valor;
             if (cc > valorMaximocC)
