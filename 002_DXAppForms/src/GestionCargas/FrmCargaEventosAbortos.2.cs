@@ -14,8 +14,6 @@ namespace DXApp.Forms.GestionCargas
     using DevExpress.XtraPrinting;
     using DevExpress.XtraSplashScreen;
     using DXApp.Forms.Eventos.UC;
-    using DXApp.QueriesStoreProcedure;
-    using DXApp.QueriesStoreProcedure.Models;
     using Negocio.Clases;
     using System;
     using System.Collections.Generic;
@@ -55,7 +53,7 @@ namespace DXApp.Forms.GestionCargas
                         Cursor.Current = Cursors.WaitCursor;
                         Enabled = false;
 
-                        listaImportada_Aborto = new List<QueriesStoreProcedure.Models.VM_CargasAborto>();
+                        listaImportada_Aborto = new List<DXApp.Forms.GestionCargas.VM_CargasAborto>();
                         listaImportada_Aborto.Clear();
                         gcResultadosDeBusqueda_Aborto.BeginUpdate();
                         gvResultadosDeBusqueda_Aborto.FocusedRowChanged -= gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
@@ -168,7 +166,7 @@ namespace DXApp.Forms.GestionCargas
                             // Database validation runs after the whole file is read so all
                             // identifiers are resolved in a single query.
                             await ValidaCargaAbortoAsync(listaImportada_Aborto);
-                            var listVM = (BindingList<QueriesStoreProcedure.Models.VM_CargasAborto>)listaEntidades_Aborto;
+                            var listVM = (BindingList<DXApp.Forms.GestionCargas.VM_CargasAborto>)listaEntidades_Aborto;
                             foreach (var entidadOrigen in listaImportada_Aborto)
                             {
                                 if (entidadOrigen.EntidadOrigen == null)
@@ -281,7 +279,7 @@ namespace DXApp.Forms.GestionCargas
         {
             bool enc = false;
             // busco en lo que ya cargue
-            foreach (QueriesStoreProcedure.Models.VM_CargasAborto anim in listaEntidades_Aborto)
+            foreach (DXApp.Forms.GestionCargas.VM_CargasAborto anim in listaEntidades_Aborto)
             {
                 if (rp != "")
                 {
@@ -292,7 +290,7 @@ namespace DXApp.Forms.GestionCargas
                 }
             }
             // busco en lo que estoy cargando
-            foreach (QueriesStoreProcedure.Models.VM_CargasAborto an in listaImportada_Aborto)
+            foreach (DXApp.Forms.GestionCargas.VM_CargasAborto an in listaImportada_Aborto)
             {
                 if (rp != "")
                 {

@@ -49,7 +49,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i))
                     {
-                        var fila = ((VM_AnimalesCargas) gridView1.GetRow(i)).EntidadOrigen;
+                        var fila = ((GestionAnimales.VM_Animal) gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             var entidad = new VM_CargasAborto();

@@ -15,17 +15,17 @@ namespace DXApp.Forms.GestionCargas
         {
             try
             {
-                System.Collections.Generic.List<DXApp.VM_CargasAborto> listEntidades = new System.Collections.Generic.List<DXApp.VM_CargasAborto> { };
-                System.ComponentModel.BindingList<DXApp.VM_CargasAborto> listVM = (System.ComponentModel.BindingList<DXApp.VM_CargasAborto>)listaDeEntidadesGenerica;
+                System.Collections.Generic.List<DXApp.Forms.GestionCargas.VM_CargasAborto> listEntidades = new System.Collections.Generic.List<DXApp.Forms.GestionCargas.VM_CargasAborto> { };
+                System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasAborto> listVM = (System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasAborto>)listaDeEntidadesGenerica;
                 for (int i = 0; i < this.gvParcial_Aborto.DataRowCount; i++)
                 {
                     // A row whose EntidadOrigen is null is skipped. A non-null one must be a
                     // VM_CargasAborto, or the cast on the next lines fails.
-                    var fila = ((DXApp.VM_CargasAborto)this.gvParcial_Aborto.GetRow(i)).EntidadOrigen;
+                    var fila = ((DXApp.Forms.GestionCargas.VM_CargasAborto)this.gvParcial_Aborto.GetRow(i)).EntidadOrigen;
                     if (fila != null)
                     {
-                        var entidad = new DXApp.VM_CargasAborto { };
-                        DXApp.VM_CargasAborto filaSeleccionada = (DXApp.VM_CargasAborto)fila;
+                        var entidad = new DXApp.Forms.GestionCargas.VM_CargasAborto { };
+                        DXApp.Forms.GestionCargas.VM_CargasAborto filaSeleccionada = (DXApp.Forms.GestionCargas.VM_CargasAborto)fila;
                         entidad.AnimalId = filaSeleccionada.AnimalId;
                         entidad.RP = filaSeleccionada.RP;
                         entidad.TipoId = filaSeleccionada.TipoId;
@@ -186,7 +186,7 @@ namespace DXApp.Forms.GestionCargas
         /// none. Lookups that are null leave the editor as it was, but DG always overwrites its
         /// editor, null included.
         /// </summary>
-        private void TransferirDatosDeEntidadAEntidadPrincipal_Aborto(DXApp.VM_CargasAborto vm)
+        private void TransferirDatosDeEntidadAEntidadPrincipal_Aborto(DXApp.Forms.GestionCargas.VM_CargasAborto vm)
         {
             rp = vm.RP;
             entidadPrincipal_Aborto.Fecha = vm.Fecha;
@@ -227,7 +227,7 @@ namespace DXApp.Forms.GestionCargas
         /// This fills a grid view model from the current editors through ObtenerVM_Aborto. AnimalId
         /// comes from the last animal looked up, and is left unchanged when there is none.
         /// </summary>
-        private void TransferirDatosVM_Alta_Aborto(DXApp.VM_CargasAborto entidadPrincipal)
+        private void TransferirDatosVM_Alta_Aborto(DXApp.Forms.GestionCargas.VM_CargasAborto entidadPrincipal)
         {
             FrmCargaEventosAbortos.VMUnico_Aborto vm = this.ObtenerVM_Aborto();
             entidadPrincipal.RP = vm.RP;
@@ -288,7 +288,7 @@ namespace DXApp.Forms.GestionCargas
         /// values. Any failure, for example a lookup Id missing from the cached lists, is
         /// swallowed, and EntidadOrigen is then left unset.
         /// </summary>
-        private void LlenarVM_Aborto(DXApp.VM_CargasAborto vm, CDatos.DataModel.EventoAborto entidadOrigen, string[] columnasACargar)
+        private void LlenarVM_Aborto(DXApp.Forms.GestionCargas.VM_CargasAborto vm, CDatos.DataModel.EventoAborto entidadOrigen, string[] columnasACargar)
         {
             try
             {
@@ -399,7 +399,7 @@ namespace DXApp.Forms.GestionCargas
                 var fila = this.gvResultadosDeBusqueda_Aborto.GetFocusedRow();
                 if (fila != null)
                 {
-                    fila = ((DXApp.VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
+                    fila = ((DXApp.Forms.GestionCargas.VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
                 }
             }
         }
@@ -409,10 +409,10 @@ namespace DXApp.Forms.GestionCargas
             object fila = null;
             // A focused row is assumed. With none, the cast of null succeeds and reading
             // EntidadOrigen throws.
-            fila = ((DXApp.VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
+            fila = ((DXApp.Forms.GestionCargas.VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
             if (fila != null)
             {
-                DXApp.VM_CargasAborto entidad = (DXApp.VM_CargasAborto)fila;
+                DXApp.Forms.GestionCargas.VM_CargasAborto entidad = (DXApp.Forms.GestionCargas.VM_CargasAborto)fila;
                 teRP.Text = entidad.RP;
                 // The animal is searched by the RP put into teRP, and the lookup result is stored
                 // in the form-level bovino that is passed on next. If nothing is found, the

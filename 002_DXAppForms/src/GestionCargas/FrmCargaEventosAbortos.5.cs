@@ -370,8 +370,8 @@ namespace DXApp.Forms.GestionCargas
         {
             object entidad = null;
 
-            if (gridView1.GetFocusedRow() is VM_AnimalesCargas)
-                entidad = ((VM_AnimalesCargas)gridView1.GetFocusedRow()).EntidadOrigen;
+            if (gridView1.GetFocusedRow() is VM_Animal)
+                entidad = ((VM_Animal)gridView1.GetFocusedRow()).EntidadOrigen;
 
             if (entidad != null)
             {

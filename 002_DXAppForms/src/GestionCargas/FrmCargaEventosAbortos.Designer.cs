@@ -487,7 +487,7 @@ namespace DXApp.Forms.GestionCargas
                     Origen = 1,
                 };
                 frm.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(CDatos.DataModel.AnimalHembra);
-                TipoDeDatoDelVM = typeof(DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas);
+                TipoDeDatoDelVM = typeof(DXApp.Forms.GestionAnimales.VM_Animal);
                 frm.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosSoloHembras";
                 frm.panelFiltrosDeBusqueda.Filtro = filtro;
                 frm.EsHembra = true;
@@ -496,10 +496,10 @@ namespace DXApp.Forms.GestionCargas
                 listEntidadesM.Clear();
                 if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
                 {
-                    BindingList<DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas> list = new BindingList<DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas>();
+                    BindingList<DXApp.Forms.GestionAnimales.VM_Animal> list = new BindingList<DXApp.Forms.GestionAnimales.VM_Animal>();
                     list = FrmFiltros.RespuestaFiltroAnimalesCargas;
 
-                    foreach (DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas an in list)
+                    foreach (DXApp.Forms.GestionAnimales.VM_Animal an in list)
                     {
                         listaAnimales.Add(an);
                     }
@@ -552,7 +552,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 foreach (int number in arr)
                 {
-                    DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas dato = (DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas)gridView1.GetRow(number);
+                    DXApp.Forms.GestionAnimales.VM_Animal dato = (DXApp.Forms.GestionAnimales.VM_Animal)gridView1.GetRow(number);
                     if (dato.AnimalId > 0) animalesSeleccionados.Add(dato.AnimalId);
                     else animalesSeleccionados.Add(dato.AnimalId);
                 }
@@ -563,7 +563,7 @@ namespace DXApp.Forms.GestionCargas
         {
             try
             {
-                BindingList<DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas> entidad = (BindingList<DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas>)listaDeEntidadesGenerica;
+                BindingList<DXApp.Forms.GestionAnimales.VM_Animal> entidad = (BindingList<DXApp.Forms.GestionAnimales.VM_Animal>)listaDeEntidadesGenerica;
             }
             catch (Exception)
             {

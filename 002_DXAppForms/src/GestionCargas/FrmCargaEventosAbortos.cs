@@ -267,9 +267,9 @@ namespace DXApp.Forms.GestionCargas
         {
             this.listaEventos = new List<TipoDeEntidadDeDatosEventoBovino>();
 
-            // The field is typed IBindingList but holds VM_AnimalesCargas. Code that casts it must
+            // The field is typed IBindingList but holds VM_Animal. Code that casts it must
             // use that type.
-            this.listaAnimales = new BindingList<VM_AnimalesCargas>();
+            this.listaAnimales = new BindingList<GestionAnimales.VM_Animal>();
             this.gridControl.DataSource = listaAnimales;
 
             this.listaResponsables = new List<Responsable>();

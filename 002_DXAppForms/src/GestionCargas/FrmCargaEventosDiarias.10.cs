@@ -49,8 +49,8 @@ namespace DXApp.Forms.GestionCargas
 
                         // Only selected rows of gridView1 whose EntidadOrigen is set are used.
                         // That value is cast to Animal, so this grid has to be bound to
-                        // VM_AnimalesCargas rows that wrap Animal entities.
-                        Object fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        // VM_Animal rows that wrap Animal entities.
+                        Object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             VM_CargasDescarte entidad = new VM_CargasDescarte();

@@ -597,7 +597,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i))
                     {
-                        dynamic fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        dynamic fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
 

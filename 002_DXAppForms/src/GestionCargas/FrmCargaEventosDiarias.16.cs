@@ -162,7 +162,7 @@ namespace DXApp.Forms.GestionCargas
                 if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14) //castracion
                 {
                     frmGestion.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(AnimalMacho);
-                    TipoDeDatoDelVM = typeof(FiltrosCargas.VM_AnimalesCargas);
+                    TipoDeDatoDelVM = typeof(GestionAnimales.VM_Animal);
                     frmGestion.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosSoloMachos";
                     frmGestion.EsMacho = true;
                 }
@@ -170,7 +170,7 @@ namespace DXApp.Forms.GestionCargas
                 {
 
                     frmGestion.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(Animal);
-                    TipoDeDatoDelVM = typeof(FiltrosCargas.VM_AnimalesCargas);
+                    TipoDeDatoDelVM = typeof(GestionAnimales.VM_Animal);
                     frmGestion.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosAnimales";
                     frmGestion.EsHembra = false;
                     frmGestion.EsMacho = false;
@@ -190,9 +190,9 @@ namespace DXApp.Forms.GestionCargas
                 {
                     //Ya puedo dejar el binding list como está. Ahora le agregamos los registros q vienen de la busqueda...
                     // listaanimales -> binding list, es siempre el mismo
-                    BindingList<FiltrosCargas.VM_AnimalesCargas> animales = new BindingList<FiltrosCargas.VM_AnimalesCargas>();
+                    BindingList<GestionAnimales.VM_Animal> animales = new BindingList<GestionAnimales.VM_Animal>();
                     animales = FrmFiltros.RespuestaFiltroAnimalesCargas;
-                    foreach (FiltrosCargas.VM_AnimalesCargas animal in animales)
+                    foreach (GestionAnimales.VM_Animal animal in animales)
                     {
                         // Results are added to listaAnimales without clearing it first. Several
                         // searches therefore accumulate in the same list, so the same animal can

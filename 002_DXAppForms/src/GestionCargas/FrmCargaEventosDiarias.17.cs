@@ -366,14 +366,14 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Expects the list to really be a BindingList&lt;VM_AnimalesCargas&gt;. Any other type
+        /// Expects the list to really be a BindingList&lt;VM_Animal&gt;. Any other type
         /// throws on the cast, and the exception is swallowed here.
         /// </summary>
         private void BuscarAnimalesCoincidentes(IBindingList listaDeEntidadesGenerica,string[] columnasACargar)
         {
             try
             {
-                var listaAnimalesCoincidentes = (BindingList<VM_AnimalesCargas>)listaDeEntidadesGenerica;
+                var listaAnimalesCoincidentes = (BindingList<GestionAnimales.VM_Animal>)listaDeEntidadesGenerica;
 
 
 
@@ -652,7 +652,7 @@ namespace DXApp.Forms.GestionCargas
         }
         /// <summary>
         /// Rebuilds animalesSeleccionados from the selected row handles. Throws if a handle maps to
-        /// a row that is not a VM_AnimalesCargas, such as a group row.
+        /// a row that is not a VM_Animal, such as a group row.
         /// </summary>
         public void ArrayToString(Int32[] arr)
         {
@@ -663,7 +663,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 foreach (int val in arr)
                 {
-                    var entidad = (VM_AnimalesCargas)gridView1.GetRow(val);
+                    var entidad = (GestionAnimales.VM_Animal)gridView1.GetRow(val);
                     // Both branches add the id, so ids of 0 or below are added too.
                     if (entidad.AnimalId > 0)
                         animalesSeleccionados.Add(entidad.AnimalId);

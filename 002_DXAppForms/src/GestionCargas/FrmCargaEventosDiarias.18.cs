@@ -52,14 +52,14 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Opens the animal behind the focused grid row in read-only mode. The grid rows are
-        /// VM_AnimalesCargas wrappers, so the entity to open is taken from EntidadOrigen.
+        /// VM_Animal wrappers, so the entity to open is taken from EntidadOrigen.
         /// </summary>
         private void gridControl_DoubleClick(object sender, EventArgs e)
         {
             object entidad = null;
 
             // Obtiene la fila seleccionada del grid
-            entidad = ((GestionFiltros.FiltrosCargas.VM_AnimalesCargas)gridView1.GetFocusedRow()).EntidadOrigen;
+            entidad = ((GestionAnimales.VM_Animal)gridView1.GetFocusedRow()).EntidadOrigen;
 
             // Rows with no source entity are ignored.
             if (entidad != null)

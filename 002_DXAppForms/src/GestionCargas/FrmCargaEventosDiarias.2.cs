@@ -296,7 +296,7 @@ namespace DXApp.Forms.GestionCargas
         {
             // The animal list is a BindingList so the main grid updates as animals are added or
             // removed. The partial lists are plain Lists and need an explicit rebind.
-            listaAnimales = new BindingList<VM_AnimalesCargas>();
+            listaAnimales = new BindingList<GestionAnimales.VM_Animal>();
             gridControl.DataSource = listaAnimales;
 
             listaResponsables = new List<Responsable>();

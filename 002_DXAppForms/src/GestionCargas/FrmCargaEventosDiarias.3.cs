@@ -51,10 +51,10 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i))
                     {
-                        // The cast to VM_AnimalesCargas throws if the grid holds another row type.
+                        // The cast to VM_Animal throws if the grid holds another row type.
                         // The outer catch would then end the whole operation silently, and the
                         // rows gathered so far would be lost.
-                        var fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        var fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
 
                         if (fila != null)
                         {

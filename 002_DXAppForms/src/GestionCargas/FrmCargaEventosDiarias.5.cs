@@ -275,7 +275,7 @@ namespace DXApp.Forms.GestionCargas
 
                     if (gridView1.IsRowSelected(i))
                     {
-                        dynamic fila = (VM_AnimalesCargas)gridView1.GetRow(i);
+                        dynamic fila = (GestionAnimales.VM_Animal)gridView1.GetRow(i);
                         fila = fila.EntidadOrigen;
 
                         if (fila != null)

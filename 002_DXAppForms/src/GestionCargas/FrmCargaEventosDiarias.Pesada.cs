@@ -79,7 +79,7 @@ namespace DXApp.Forms.GestionCargas
                     {
                         // The picker row wraps the entity, and its EntidadOrigen must be an
                         // Animal. Rows without one are skipped.
-                        var fila = ((DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        var fila = ((DXApp.Forms.GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila is null)
                             continue;
 

@@ -596,7 +596,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 var uc = new FrmFiltros();
                 uc.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(CDatos.DataModel.Animal);
-                TipoDeDatoDelVM = typeof(VM_AnimalesCargas);
+                TipoDeDatoDelVM = typeof(GestionAnimales.VM_Animal);
                 uc.panelFiltrosDeBusqueda.Filtro = this.filtro;
                 uc.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosAnimales";
                 uc.Origen = 1;
@@ -609,8 +609,8 @@ namespace DXApp.Forms.GestionCargas
                 // the current animal list unchanged.
                 if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
                 {
-                    BindingList<VM_AnimalesCargas> responde = FrmFiltros.RespuestaFiltroAnimalesCargas;
-                    foreach (VM_AnimalesCargas rta in responde)
+                    BindingList<GestionAnimales.VM_Animal> responde = FrmFiltros.RespuestaFiltroAnimalesCargas;
+                    foreach (GestionAnimales.VM_Animal rta in responde)
                     {
                         listaAnimales.Add(rta);
                     }

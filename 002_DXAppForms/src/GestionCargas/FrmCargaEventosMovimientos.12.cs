@@ -204,7 +204,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 foreach (var item in arr)
                 {
-                    var animalActual = (gridView1.GetRow(item) as DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas);
+                    var animalActual = (gridView1.GetRow(item) as DXApp.Forms.GestionAnimales.VM_Animal);
 
                     if (animalActual.AnimalId > 0)
                         animalesSeleccionados.Add(animalActual.AnimalId);
@@ -305,7 +305,7 @@ namespace DXApp.Forms.GestionCargas
         {
 
             object animalAEditar = null;
-            animalAEditar = (gridView1.GetFocusedRow() as DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas).EntidadOrigen;
+            animalAEditar = (gridView1.GetFocusedRow() as DXApp.Forms.GestionAnimales.VM_Animal).EntidadOrigen;
             if (animalAEditar != null)
             {
 

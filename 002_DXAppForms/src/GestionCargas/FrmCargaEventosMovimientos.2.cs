@@ -259,7 +259,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public void InicializarListaDeEntidades()
         {
-            listaAnimales = new BindingList<VM_AnimalesCargas>();
+            listaAnimales = new BindingList<GestionAnimales.VM_Animal>();
             gridControl.DataSource = listaAnimales;
             //inicializar lista responsables
             listaResponsables = new List<Responsable>();
@@ -386,7 +386,7 @@ namespace DXApp.Forms.GestionCargas
                     if (gridView1.IsRowSelected(i))
                     {
                         // Rows without a source animal are skipped.
-                        object fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             VM_CargasCambioRP entidad = new VM_CargasCambioRP();

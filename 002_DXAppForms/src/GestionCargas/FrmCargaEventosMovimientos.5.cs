@@ -366,7 +366,7 @@ namespace DXApp.Forms.GestionCargas
                     if (gridView1.IsRowSelected(i))
                     {
                         // Obtener la fila seleccionada
-                        object fila = (gridView1.GetRow(i) as VM_AnimalesCargas).EntidadOrigen;
+                        object fila = (gridView1.GetRow(i) as GestionAnimales.VM_Animal).EntidadOrigen;
 
 
                         if (fila != null)

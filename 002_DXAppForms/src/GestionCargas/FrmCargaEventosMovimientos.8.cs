@@ -12,7 +12,6 @@ using DXApp.Forms.GestionCargas.UserControlers;
 using DXApp.Forms.GestionFiltros.FiltrosVenta;
 using Negocio.Buscadores;
 using Negocio.Clases;
-using Negocio.DTO;
 using SpreadsheetLight;
 using System;
 using System.Collections.Generic;
@@ -219,8 +218,8 @@ namespace DXApp.Forms.GestionCargas
                         // The field is cast through object to BindingList. If it holds any other
                         // type, the cast throws and the empty catch below swallows it, leaving the
                         // grid in BeginUpdate with the splash screen still open.
-                        System.ComponentModel.BindingList<Negocio.DTO.VM_CargasCambioLote> listVM = (System.ComponentModel.BindingList<Negocio.DTO.VM_CargasCambioLote>)(object)listaEntidades_CambioLote;
-                        foreach (Negocio.DTO.VM_CargasCambioLote entidadOrigen in listaImportada_CambioLote)
+                        System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasCambioLote> listVM = (System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasCambioLote>)(object)listaEntidades_CambioLote;
+                        foreach (DXApp.Forms.GestionCargas.VM_CargasCambioLote entidadOrigen in listaImportada_CambioLote)
                         {
                             if (entidadOrigen.EntidadOrigen == null)
                             {
@@ -341,8 +340,8 @@ namespace DXApp.Forms.GestionCargas
 
                         await ValidaCargaCambioLoteAsync(listaImportada_CambioLote);
 
-                        System.ComponentModel.BindingList<Negocio.DTO.VM_CargasCambioLote> listVM = (System.ComponentModel.BindingList<Negocio.DTO.VM_CargasCambioLote>)(object)listaEntidades_CambioLote;
-                        foreach (Negocio.DTO.VM_CargasCambioLote entidadOrigen in listaImportada_CambioLote)
+                        System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasCambioLote> listVM = (System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasCambioLote>)(object)listaEntidades_CambioLote;
+                        foreach (DXApp.Forms.GestionCargas.VM_CargasCambioLote entidadOrigen in listaImportada_CambioLote)
                         {
                             if (entidadOrigen.EntidadOrigen == null)
                             {
@@ -533,7 +532,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 string rp = null;
                 List<VM_CargasCambioEstablecimiento> listEntidades = new List<VM_CargasCambioEstablecimiento>();
-                System.ComponentModel.BindingList<Negocio.DTO.VM_CargasCambioEstablecimiento> listVM = (System.ComponentModel.BindingList<Negocio.DTO.VM_CargasCambioEstablecimiento>)listaDeEntidadesGenerica;
+                System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasCambioEstablecimiento> listVM = (System.ComponentModel.BindingList<DXApp.Forms.GestionCargas.VM_CargasCambioEstablecimiento>)listaDeEntidadesGenerica;
 
                 // Only the selected data rows of gridView1 are turned into transfer entries. A row
                 // whose origin animal is null is skipped.
@@ -541,7 +540,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (this.gridView1.IsRowSelected(i))
                     {
-                        object fila = ((DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas)this.gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((DXApp.Forms.GestionAnimales.VM_Animal)this.gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             VM_CargasCambioEstablecimiento entidad = new VM_CargasCambioEstablecimiento();

@@ -11,7 +11,6 @@ using CDatos.DataModel;
 using Negocio.Clases;
 using RutinasCargas = CDatos.Utilities.RutinasCargas;
 using System.Data.Entity;
-using Negocio.DTO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;

@@ -118,7 +118,7 @@ namespace DXApp.Forms.GestionCargas
                 FrmFiltros _frmCRUDInseminacion = new FrmFiltros();
                 _frmCRUDInseminacion.Origen = 1;
                 _frmCRUDInseminacion.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(AnimalHembra);
-                TipoDeDatoDelVM = typeof(VM_AnimalesCargas);
+                TipoDeDatoDelVM = typeof(GestionAnimales.VM_Animal);
                 _frmCRUDInseminacion.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosSoloHembras";
                 _frmCRUDInseminacion.panelFiltrosDeBusqueda.Filtro = filtro;
                 _frmCRUDInseminacion.EsHembra = true;
@@ -132,9 +132,9 @@ namespace DXApp.Forms.GestionCargas
                 if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
                 {
 
-                    BindingList<VM_AnimalesCargas> listDetalles = new BindingList<VM_AnimalesCargas>();
+                    BindingList<GestionAnimales.VM_Animal> listDetalles = new BindingList<GestionAnimales.VM_Animal>();
                     listDetalles = FrmFiltros.RespuestaFiltroAnimalesCargas;
-                    foreach (VM_AnimalesCargas detalle in listDetalles)
+                    foreach (GestionAnimales.VM_Animal detalle in listDetalles)
                     {
                         listaAnimales.Add(detalle);
                     }
@@ -196,7 +196,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 foreach (Int32 valor in arr)
                 {
-                    VM_AnimalesCargas _VM_AnimalesCargas = (VM_AnimalesCargas)this.gridView1.GetRow(valor);
+                    GestionAnimales.VM_Animal _VM_AnimalesCargas = (GestionAnimales.VM_Animal)this.gridView1.GetRow(valor);
                     if (_VM_AnimalesCargas.AnimalId > 0)
                         animalesSeleccionados.Add(_VM_AnimalesCargas.AnimalId);
                     else animalesSeleccionados.Add(_VM_AnimalesCargas.AnimalId);
@@ -228,7 +228,7 @@ namespace DXApp.Forms.GestionCargas
         {
             try
             {
-                var listaAnimalesCargas = (BindingList<VM_AnimalesCargas>)listaDeEntidadesGenerica;
+                var listaAnimalesCargas = (BindingList<GestionAnimales.VM_Animal>)listaDeEntidadesGenerica;
 
             }
             catch (Exception)
@@ -593,7 +593,7 @@ namespace DXApp.Forms.GestionCargas
 
 
             Object FilaEntidad = null;
-            FilaEntidad = ((VM_AnimalesCargas)this.gridView1.GetFocusedRow()).EntidadOrigen;
+            FilaEntidad = ((GestionAnimales.VM_Animal)this.gridView1.GetFocusedRow()).EntidadOrigen;
             if (FilaEntidad != null)
             {
                 // Both branches test the same type, so only ConsultarAnimalHembra is ever reached

@@ -42,9 +42,9 @@ namespace DXApp.Forms.GestionCargas
                     if (gridView1.IsRowSelected(i))
                     {
 
-                        // The grid row is cast to VM_AnimalesCargas and its source to Animal. A
+                        // The grid row is cast to VM_Animal and its source to Animal. A
                         // row of any other type throws, and the catch below swallows it.
-                        object fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
 
                         // Selected rows that carry no source entity are skipped.
                         if (fila != null)

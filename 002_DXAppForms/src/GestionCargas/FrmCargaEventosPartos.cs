@@ -260,7 +260,7 @@ namespace DXApp.Forms.GestionCargas
 
 
             //NUEVO VM
-            listaAnimales = new BindingList<VM_AnimalesCargas>();
+            listaAnimales = new BindingList<GestionAnimales.VM_Animal>();
             gridControl.DataSource = listaAnimales;
 
 

@@ -248,7 +248,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i))
                     {
-                        var fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        var fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             VM_CargasServicio entidad = new VM_CargasServicio();

@@ -232,7 +232,7 @@ namespace DXApp.Forms.GestionCargas
                 //Animal Hembra
                 frm.Origen = 1;
                 frm.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(AnimalHembra);
-                TipoDeDatoDelVM = typeof(VM_AnimalesCargas);
+                TipoDeDatoDelVM = typeof(VM_Animal);
                 frm.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosSoloHembras";
                 frm.panelFiltrosDeBusqueda.Filtro = filtro;
                 frm.EsHembra = true;
@@ -245,9 +245,9 @@ namespace DXApp.Forms.GestionCargas
                 // nothing was chosen, and listaAnimales is left as it was.
                 if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
                 {
-                    BindingList<VM_AnimalesCargas> bindingingAnimales = new BindingList<VM_AnimalesCargas>();
+                    BindingList<VM_Animal> bindingingAnimales = new BindingList<VM_Animal>();
                     bindingingAnimales = FrmFiltros.RespuestaFiltroAnimalesCargas;
-                    foreach (VM_AnimalesCargas elemento in bindingingAnimales)
+                    foreach (VM_Animal elemento in bindingingAnimales)
                     {
                         // Results are added to the existing listaAnimales rather than replacing
                         // it, so running the filter several times builds up the list.
@@ -320,7 +320,7 @@ namespace DXApp.Forms.GestionCargas
 
                     foreach (int index in arr)
                     {
-                        VM_AnimalesCargas entidadGenerico = (VM_AnimalesCargas)gridView1.GetRow(index);
+                        VM_Animal entidadGenerico = (VM_Animal)gridView1.GetRow(index);
                         if (entidadGenerico.AnimalId > 0) animalesSeleccionados.Add(entidadGenerico.AnimalId);
                         else animalesSeleccionados.Add(entidadGenerico.AnimalId);
                     }
@@ -349,7 +349,7 @@ namespace DXApp.Forms.GestionCargas
         {
             try
             {
-                BindingList<VM_AnimalesCargas> listaAnimales = (BindingList<VM_AnimalesCargas>)listaDeEntidadesGenerica;
+                BindingList<VM_Animal> listaAnimales = (BindingList<VM_Animal>)listaDeEntidadesGenerica;
             }
             catch (System.Exception)
             {

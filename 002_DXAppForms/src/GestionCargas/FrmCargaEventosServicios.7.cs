@@ -39,8 +39,8 @@ namespace DXApp.Forms.GestionCargas
         private void gridControl_DoubleClick(object sender, EventArgs e)
         {
             object objeto = null;
-            // The focused row must be a VM_AnimalesCargas, and EntidadOrigen may be null.
-            objeto = ((VM_AnimalesCargas)gridView1.GetFocusedRow()).EntidadOrigen;
+            // The focused row must be a VM_Animal, and EntidadOrigen may be null.
+            objeto = ((GestionAnimales.VM_Animal)gridView1.GetFocusedRow()).EntidadOrigen;
 
             if (objeto != null)
             {

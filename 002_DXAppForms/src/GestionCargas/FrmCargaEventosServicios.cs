@@ -203,7 +203,7 @@ namespace DXApp.Forms.GestionCargas
         List<TipoDeEntidadDeDatosEventoBovino> listaEventos { get; set; }
 
         /// <summary>
-        /// Lista de VM_AnimalesCargas a usar.
+        /// Lista de VM_Animal a usar.
         /// </summary>
         protected IBindingList listaAnimales { get; set; }
 
@@ -436,7 +436,7 @@ namespace DXApp.Forms.GestionCargas
         public void InicializarListaDeEntidades()
         {
             listaEventos = new List<TipoDeEntidadDeDatosEventoBovino>();
-            listaAnimales = new BindingList<global::DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas>();
+            listaAnimales = new BindingList<global::DXApp.Forms.GestionAnimales.VM_Animal>();
             gridControl.DataSource = listaAnimales;
             listaResponsables = new List<Responsable>();
             sleResponsable.Properties.DataSource = listaResponsables;

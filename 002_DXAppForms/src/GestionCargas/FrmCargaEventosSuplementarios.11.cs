@@ -447,7 +447,7 @@ namespace DXApp.Forms.GestionCargas
                     if (this.gridView1.IsRowSelected(i))
                     {
 
-                        object fila = ((VM_AnimalesCargas)this.gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((GestionAnimales.VM_Animal)this.gridView1.GetRow(i)).EntidadOrigen;
 
                         // Rows with no backing Animal are skipped.
                         if (fila != null)

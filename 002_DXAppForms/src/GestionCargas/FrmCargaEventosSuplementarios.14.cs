@@ -471,9 +471,9 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i))
                     {
-                        // Every row in gridView1 must be a VM_AnimalesCargas whose origin is an
+                        // Every row in gridView1 must be a VM_Animal whose origin is an
                         // Animal, or the casts throw and the catch drops the whole batch.
-                        object fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             VM_CargasPodal entidad = new VM_CargasPodal();

@@ -575,7 +575,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // The cast checks that the list holds animal view models, and any exception is
                 // swallowed, so a list of the wrong type does nothing here.
-                BindingList<VM_AnimalesCargas> entidad = (BindingList<VM_AnimalesCargas>)listaDeEntidadesGenerica;
+                BindingList<VM_Animal> entidad = (BindingList<VM_Animal>)listaDeEntidadesGenerica;
             }
             catch (Exception)
             {

@@ -294,7 +294,7 @@ namespace DXApp.Forms.GestionCargas
 
                 foreach (int i in arr)
                 {
-                    VM_AnimalesCargas animal = (VM_AnimalesCargas)gridView1.GetRow(i);
+                    VM_Animal animal = (VM_Animal)gridView1.GetRow(i);
 
                     if (animal.AnimalId > 0)
                         animalesSeleccionados.Add(animal.AnimalId);
@@ -380,7 +380,7 @@ namespace DXApp.Forms.GestionCargas
 
 
 
-            VM_AnimalesCargas animalSeleccionado = (VM_AnimalesCargas)gridView1.GetFocusedRow();
+            VM_Animal animalSeleccionado = (VM_Animal)gridView1.GetFocusedRow();
 
             entidad = animalSeleccionado.EntidadOrigen;
             if (entidad != null)

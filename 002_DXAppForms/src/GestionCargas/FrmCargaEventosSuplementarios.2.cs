@@ -83,7 +83,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i) == true)
                     {
-                        object fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
 
                         if (fila != null)
                         {

@@ -120,7 +120,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (this.gridView1.IsRowSelected(i))
                     {
-                        object fila = ((VM_AnimalesCargas)this.gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((VM_Animal)this.gridView1.GetRow(i)).EntidadOrigen;
 
                         if (fila != null)
                         {

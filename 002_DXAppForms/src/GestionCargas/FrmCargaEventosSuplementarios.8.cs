@@ -22,7 +22,6 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using VM_AnimalesCargas = DXApp.Forms.GestionFiltros.FiltrosCargas.VM_AnimalesCargas;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -365,7 +364,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (gridView1.IsRowSelected(i))
                     {
-                        object fila = ((VM_AnimalesCargas)gridView1.GetRow(i)).EntidadOrigen;
+                        object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
                         if (fila != null)
                         {
                             VM_CargasProfilaxis entidad = new VM_CargasProfilaxis();

@@ -357,7 +357,7 @@ namespace DXApp.Forms.GestionCargas
         public void InicializarListaDeEntidades()
         {
             // BindingList, so rows added later show in the grid without rebinding.
-            listaAnimales = new BindingList<VM_AnimalesCargas>();
+            listaAnimales = new BindingList<GestionAnimales.VM_Animal>();
             gridControl.DataSource = listaAnimales;
 
             listaResponsables = new List<Responsable>();

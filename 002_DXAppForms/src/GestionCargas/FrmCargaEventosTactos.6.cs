@@ -304,7 +304,7 @@ namespace DXApp.Forms.GestionCargas
                 FrmFiltros frmFiltros = new FrmFiltros();
                 frmFiltros.Origen = 1;
                 frmFiltros.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(AnimalHembra);
-                TipoDeDatoDelVM = typeof(VM_AnimalesCargas);
+                TipoDeDatoDelVM = typeof(VM_Animal);
                 frmFiltros.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosSoloHembras";
 
                 frmFiltros.panelFiltrosDeBusqueda.Filtro = filtro;
@@ -317,11 +317,11 @@ namespace DXApp.Forms.GestionCargas
                 listEntidadesM.Clear();
                 if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
                 {
-                    BindingList<VM_AnimalesCargas> l = new BindingList<VM_AnimalesCargas>();
+                    BindingList<VM_Animal> l = new BindingList<VM_Animal>();
                     l = FrmFiltros.RespuestaFiltroAnimalesCargas;
                     // Filtered animals are appended to listaAnimales without clearing it first, so
                     // repeated searches add to the list rather than replace it.
-                    foreach (VM_AnimalesCargas a in l)
+                    foreach (VM_Animal a in l)
                     {
                         listaAnimales.Add(a);
                     }
@@ -396,7 +396,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 foreach (int rowId in arr)
                 {
-                    VM_AnimalesCargas entidad = (VM_AnimalesCargas)gridView1.GetRow(rowId);
+                    VM_Animal entidad = (VM_Animal)gridView1.GetRow(rowId);
                     if (entidad.AnimalId > 0)
                          animalesSeleccionados.Add(entidad.AnimalId);
 
@@ -431,7 +431,7 @@ namespace DXApp.Forms.GestionCargas
         {
             try
             {
-                BindingList<VM_AnimalesCargas> lb = (BindingList<VM_AnimalesCargas>)listaDeEntidadesGenerica;
+                BindingList<VM_Animal> lb = (BindingList<VM_Animal>)listaDeEntidadesGenerica;
             }
             catch (Exception)
             {

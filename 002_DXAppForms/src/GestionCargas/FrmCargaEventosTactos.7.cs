@@ -41,7 +41,7 @@ namespace DXApp.Forms.GestionCargas
             object entidad = null;
 
             // With no focused row or no source entity, the double-click does nothing.
-            entidad = ((VM_AnimalesCargas)gridView1.GetFocusedRow())?.EntidadOrigen;
+            entidad = ((GestionAnimales.VM_Animal)gridView1.GetFocusedRow())?.EntidadOrigen;
 
             if (entidad != null)
             {

@@ -212,7 +212,7 @@ namespace DXApp.Forms.GestionCargas
         {
             listaEventos = new List<TipoDeEntidadDeDatosEventoBovino>();
 
-            listaAnimales = new BindingList<VM_AnimalesCargas>();
+            listaAnimales = new BindingList<GestionAnimales.VM_Animal>();
             gridControl.DataSource = listaAnimales;
 
             listaResponsables = new List<Responsable>();

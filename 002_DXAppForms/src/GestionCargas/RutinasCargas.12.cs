@@ -21,7 +21,7 @@ namespace DXApp.Forms.GestionCargas
     /// Validation routines run over imported weighing records before they are loaded; each routine
     /// marks the record in place with a result code and message.
     /// </summary>
-    public static class RutinasCargas
+    public static partial class RutinasCargas
     {
         #region Variables
         private static ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DescartesForm));

@@ -595,6 +595,18 @@ namespace DXApp.Forms.GestionCargas
             }
             return returnValue;
         }
+
+        /// <summary>
+        /// The load the entry goes into: idCarga when one is already set, else the load of that
+        /// type and establishment on the same day as fecha. With neither, idCarga comes back
+        /// unchanged (0 or less) and the save creates a new load.
+        /// </summary>
+        public static int BuscarCarga(DateTime fecha, int tipoCarga, int idCarga, int establecimientoId)
+        {
+            if (idCarga > 0) return idCarga;
+            Carga carga = Operatoria.BuscarCargaExistente(fecha, tipoCarga, establecimientoId);
+            return carga != null ? carga.CargaId : idCarga;
+        }
         #endregion Helpers
     }
 }

@@ -26,7 +26,7 @@ using DevExpress.Utils.Text.Internal;
 using static DXApp.Forms.GestionTactos.FrmCRUDTactoLinpiezaXCaravana;
 using DXApp.Forms.Eventos.RexsFiles;
 using System.Resources;
-using static DXApp.Forms.GestionCargas.CargaXCaravana.VM_CargasUbre;
+using static DXApp.Forms.GestionCargas.VM_CargasUbre;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraRichEdit;
 

@@ -1,0 +1,44 @@
+using System;
+
+namespace DXApp.Forms.GestionCargas
+{
+    /// <summary>
+    /// Row of a service load in the entry grid: the animal, the event's fields as entered or imported
+    /// with their lookup ids, and the outcome of validation (CodigoValidacion 0 valid, 1 error, 2
+    /// warning). Estado 1 marks a row already saved; OrigenCargaId tells where it came from (1 manual,
+    /// 2 bulk selection, 3 mobile, 4 spreadsheet, 5 reader file).
+    /// </summary>
+    public class VM_CargasServicio
+    {
+        public int? AnimalId { get; set; }
+        public string ErrorValidacion { get; set; }
+        public int Orden { get; set; }
+        public string RP { get; set; }
+        public DateTime Fecha { get; set; }
+        public string Accion { get; set; }
+        public int? AccionId { get; set; }
+        public string Atributo { get; set; }
+        public int? AtributoId { get; set; }
+        public double? CC { get; set; }
+        public double? CondicionCorporal { get; set; }
+        public string Medicamento { get; set; }
+        public int? MedicamentoId { get; set; }
+        public string Rechazo { get; set; }
+        public int? RechazoId { get; set; }
+        public string Tipo { get; set; }
+        public int? TipoId { get; set; }
+        public string TipoSemen { get; set; }
+        public int? TipoSemenId { get; set; }
+        public string Toro { get; set; }
+        public int? ToroId { get; set; }
+        public string Observaciones { get; set; }
+        public string Responsable { get; set; }
+        public int? ResponsableId { get; set; }
+        public string Validacion { get; set; }
+        public int CodigoValidacion { get; set; }
+        public int? OrigenCargaId { get; set; }
+        public int? Estado { get; set; }
+        public string Linea { get; set; }
+        public object EntidadOrigen { get; set; }
+    }
+}
