@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.XtraPrinting;
 using Negocio.Clases;
-using static DXApp.Forms.Reportes.ReportFichaAnimal;
 using DevExpress.XtraReports.UI;
 using DevExpress.Drawing.Printing;
 namespace DXApp.Forms.Reportes

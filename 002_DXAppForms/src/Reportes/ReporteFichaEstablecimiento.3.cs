@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using NegocioEmpresasEmbarque;
 
 namespace DXApp.Forms.Reportes
 {

@@ -3,6 +3,7 @@ using CDatos.DataModel;
 using Conexion;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
@@ -23,7 +24,6 @@ using DXApp.Properties;
 using DXApp.Forms.GestionPlantillas;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio.Clases;
-using Negocio.Mapper;
 
 namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {

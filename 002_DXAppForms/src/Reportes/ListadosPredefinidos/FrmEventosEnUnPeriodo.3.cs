@@ -4,45 +4,33 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Text;
 using Negocio;
-using DXApp.Forms.Listados;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.Data.Filtering;
-using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Customization.Native;
 using DevExpress.XtraTab;
 using System.Reflection.Emit;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Data;
 using System.ComponentModel;
-using DevExpress.Office.Crypto;
 using System.Data.Entity;
-using DevExpress.DashboardCommon;
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraSplashScreen;
-using WinExcel = Microsoft.Office.Interop.Excel;
 using System.IO;
 using SpreadsheetLight;
 using DevExpress.XtraReports;
-using DXApp.Forms.ReporteBuilder;
 using System.Configuration.Internal;
-using DXApp.Studies.CurvasCrecimiento;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Negocio.Clases;
 using DXApp.Forms.GestionFiltros;
 using DevExpress.XtraReports.UI;
-using DevExpress.Pdf.Native;
-using DevExpress.XtraGrid.Views.Tile.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
-using DevExpress.XtraRichEdit.Layout;
 
 namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {
@@ -222,7 +210,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                         // Actualizar el control que muestra los filtros en uso.
                         this.meFiltros.Text = this.panelFiltrosBusqueda.FiltrosAplicados.First().ToString();
 
-                        List<int> idsAnimales = busqueda.Select(a => a.AnimalId).ToList();
+                        List<int> idsAnimales = animales.Select(a => a.AnimalId).ToList();
                          var lista = LlenarVMAsync(idsAnimales);
                          foreach (var item in lista)
                          {
@@ -242,7 +230,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     this.gvResultadosDeBusqueda.FocusedRowHandle = 0;
                     this.CambiarEstado(EstadoBusqueda.ConResultados);
                     this.gvResultadosDeBusqueda.FocusedRowHandle = 0;
-                    var entidadSeleccionada = ((VM_ListadoTactos)this.gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+                    var entidadSeleccionada = (VM_ListadoEventos)this.gvResultadosDeBusqueda.GetFocusedRow();
                     this.CambiarEstado(EstadoBusqueda.ItemSeleccionado);
                     // Actualizar Uc
                     ActualizarUserControl(); 

@@ -124,7 +124,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     InicializarEstadoDeColumnas();
                     gvResultadosDeBusqueda.Columns["RP"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
 
-                    CambiarEstado((listaEntidadesAux.Count() > 0) ? EstadoBusqueda.MostrandoDatos : EstadoBusqueda.SinDatosEncontrados);
+                    CambiarEstado((listaEntidadesAux.Count() > 0) ? EstadoBusqueda.ConResultados : EstadoBusqueda.SinResultados);
                     gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                     PonerTotales();
                     xtpResumen.PageEnabled = true;

@@ -1,7 +1,4 @@
 using DevExpress.Skins;
-using DXApp.Forms.DatosGenerales;
-using DXApp.Siscam.ListadosFijos;
-using DXApp.Siscam.Varios;
 using Negocio;
 using System;
 using System.Collections.Generic;

@@ -11,14 +11,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DXApp.Forms.Plantillas;
-using Negocio.TablasBasicas;
 using DXApp.Forms.GestionAnimales;
 using System.Drawing;
 using CDatos.DataModel;
 using Negocio.Clases;
-using Negocio.Clases.Listados;
 using DevExpress.XtraGrid;
 using DXApp.Helpers;
 
@@ -126,7 +123,6 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         private GridColumn gcToro;
         private GridColumn gcTotal;
 
-        private IContainer components = null;
         public FrmEventosEnUnPeriodo()
         {
             InitializeComponent();

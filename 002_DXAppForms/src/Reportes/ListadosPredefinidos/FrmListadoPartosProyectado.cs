@@ -19,25 +19,18 @@ using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionFiltros;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Diagnostics;
 using System.IO;
-using DevExpress.XtraPrintingLinks;
 using System.Linq.Expressions;
 using DevExpress.Drawing;
 using DevExpress.XtraGrid.Columns;
-using DXApp.Forms.Reportes.Dashboard.Control;
 using DevExpress.XtraCharts;
-using ChartsSample.DataObjects;
 using DXApp.Forms.Plantillas;
 using DXApp.Forms.GestionPlantillas;
-using DevExpress.XtraGrid.Menu;
-using static DXApp.Forms.Reportes.ListadosPredefinidos.FrmListadoTactos;
 
 namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {

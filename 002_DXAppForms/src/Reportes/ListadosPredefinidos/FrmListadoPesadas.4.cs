@@ -1,15 +1,11 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Pesadas;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;

@@ -20,17 +20,16 @@ using DXApp.Forms.GestionAcciones;
 using DevExpress.XtraEditors.Controls;
 using DXApp.Forms.GestionFiltros;
 using DevExpress.XtraReports.UI;
-using CDatos.DataModel.Reportes.Listados.Predefinidos;
-using static DXApp.Forms.Reportes.ListadosPredefinidos.FrmListadoAcciones;
 using DXApp.Helpers;
-using DevExpress.Charts.Model;
-using static DXApp.Forms.Reportes.ListadosPredefinidos.FrmCartasSanitarias;
 
 
 namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {
     public partial class FrmListadoPesadas : DevExpress.XtraBars.TabForm
     {
+        public enum EstadoBusqueda { Oculto, Inicial, Buscando, SinResultados, ConResultados, ItemSeleccionado };
+        public enum TipoDeBusqueda { ParaABMC, ParaSeleccion };
+
         private System.ComponentModel.ComponentResourceManager resxOwn;
         private System.ComponentModel.ComponentResourceManager resxOwnD;
 
@@ -560,12 +559,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             lcTitulo.Text = "Pesadas - Plantilla:  " + nombreDePlantillaSeleccionada.NombreDePlantilla;
         }
 
-        private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
         protected System.Windows.Forms.TableLayoutPanel tlpContenido;
-        private DevExpress.XtraBars.BarButtonItem bbiOcultarPanel;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
         private DevExpress.XtraTab.XtraTabControl xtcListado;
         private DevExpress.XtraTab.XtraTabPage xtpListado;
         protected DevExpress.XtraGrid.GridControl gcResultadosDeBusqueda;

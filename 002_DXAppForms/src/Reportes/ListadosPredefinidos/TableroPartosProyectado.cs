@@ -1,5 +1,4 @@
 using DevExpress.XtraPrinting;
-using Datos;
 using MySqlX.XDevAPI.Relational;
 using Negocio.Clases;
 using System;

@@ -51,7 +51,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             xlFiltro.Text = "FILTRO: " + filtro.ToUpper();
             xlSubtitulo.Text = filtro1.ToUpper();
         }
-        public void GraficarEficiencia(List<ChartVM> listEfectivos, List<ChartVM> listNoEfectivos)
+        public void GraficarEficiencia(List<DXApp.Forms.UserControl.UCTableroServicios.ChartVM> listEfectivos, List<DXApp.Forms.UserControl.UCTableroServicios.ChartVM> listNoEfectivos)
         {
             // Clearing first lets the method run again without piling up series.
             graficoEficiencia.DataSource = null;

@@ -9,7 +9,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
     using Negocio.Clases;
     using DevExpress.Utils;
     using DevExpress.XtraPrinting;
-    using DXApp.Forms.UserControl.UCTableroServicios;
+    using static DXApp.Forms.UserControl.UCTableroServicios;
 
     /// <summary>
     /// Tablero de servicios
@@ -87,7 +87,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         /// <summary>
         /// Grafica de Efectivos y No Efectivos
         /// </summary>
-        public void GraficarEficiencia(List<ChartVM> listEfectivos, List<ChartVM> listNoEfectivos)
+        public void GraficarEficiencia(List<DXApp.Forms.UserControl.UCTableroServicios.ChartVM> listEfectivos, List<DXApp.Forms.UserControl.UCTableroServicios.ChartVM> listNoEfectivos)
         {
             // Data source, titles and series are cleared first so a repeated call replaces the
             // series instead of adding to them.

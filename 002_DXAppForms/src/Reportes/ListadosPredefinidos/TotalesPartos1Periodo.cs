@@ -1,6 +1,4 @@
-using DevExpress.Data.Utils;
 using DevExpress.Drawing;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DXApp.Properties;
