@@ -1,0 +1,938 @@
+// Stand-in for DevExpress XtraEditors (not served by any registry): the editors, each a Windows Forms control hosting the
+// Windows Forms control that does the editing (TextBox, ComboBox, DateTimePicker, NumericUpDown, CheckBox, PictureBox),
+// so that they share one BaseEdit with its EditValue as the callers need.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum PopupFilterMode { Default, StartsWith, Contains }
+
+    /// <summary>An editor: its value is EditValue; each change raises EditValueChanged.</summary>
+    public class BaseEdit : BaseControl
+    {
+        private readonly RepositoryItem properties;
+        private object editValue;
+        private Control inner;
+        private int updating;
+
+        public BaseEdit()
+        {
+            properties = CreateRepositoryItem();
+            properties.OwnerEdit = this;
+            LookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel(this);
+            SetStyle(ControlStyles.Selectable, true);
+            Size = new Size(100, 20);
+            DataBindings.CollectionChanged += OnDataBindingsChanged;
+        }
+
+        /// <summary>Bindings start with the handle, as the editors' values are read by handlers that the constructor wires first.</summary>
+        public override BindingContext BindingContext
+        {
+            get { return IsHandleCreated ? base.BindingContext : null; }
+            set { base.BindingContext = value; }
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnBindingContextChanged(EventArgs.Empty);
+        }
+
+        private readonly Dictionary<Binding, PropertyChangedEventHandler> watchers = new Dictionary<Binding, PropertyChangedEventHandler>();
+
+        /// <summary>A change of the bound object's property (INotifyPropertyChanged) is read into the editor.</summary>
+        private void OnDataBindingsChanged(object sender, CollectionChangeEventArgs e)
+        {
+            var binding = e.Element as Binding;
+            var source = binding == null ? null : binding.DataSource as INotifyPropertyChanged;
+            if (source == null)
+                return;
+            PropertyChangedEventHandler watcher;
+            if (e.Action == CollectionChangeAction.Add && !watchers.ContainsKey(binding))
+            {
+                watcher = (s, a) =>
+                {
+                    if (binding.IsBinding && (string.IsNullOrEmpty(a.PropertyName) || a.PropertyName == binding.BindingMemberInfo.BindingField))
+                        binding.ReadValue();
+                };
+                watchers[binding] = watcher;
+                source.PropertyChanged += watcher;
+            }
+            else if (e.Action == CollectionChangeAction.Remove && watchers.TryGetValue(binding, out watcher))
+            {
+                source.PropertyChanged -= watcher;
+                watchers.Remove(binding);
+            }
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItem();
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties
+        {
+            get { return properties; }
+        }
+
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; private set; }
+        public bool EnterMoveNextControl { get; set; }
+        public object MenuManager { get; set; }
+
+        public bool ReadOnly
+        {
+            get { return properties.ReadOnly; }
+            set { properties.ReadOnly = value; }
+        }
+
+        protected void Host(Control control)
+        {
+            inner = control;
+            control.Dock = DockStyle.Fill;
+            control.KeyDown += (s, e) =>
+            {
+                OnKeyDown(e);
+                if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl && Parent != null)
+                    Parent.SelectNextControl(this, true, true, true, true);
+            };
+            control.KeyUp += (s, e) => OnKeyUp(e);
+            control.KeyPress += (s, e) => OnKeyPress(e);
+            control.Click += (s, e) => OnClick(e);
+            control.DoubleClick += (s, e) => OnDoubleClick(e);
+            control.MouseDown += (s, e) => OnMouseDown(e);
+            control.MouseUp += (s, e) => OnMouseUp(e);
+            Controls.Add(control);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            properties.RaiseKeyDown(this, e);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (inner != null && inner.CanFocus)
+                inner.Focus();
+        }
+
+        public event EventHandler EditValueChanged;
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+
+        /// <summary>Sets the value; updateEditor is false when the hosted control already shows it.</summary>
+        internal void SetEditValue(object value, bool updateEditor)
+        {
+            if (!Equals(editValue, value))
+            {
+                editValue = value;
+                if (updateEditor)
+                    RefreshEditor();
+                OnEditValueChanged();
+            }
+            else if (updateEditor)
+            {
+                RefreshEditor();
+            }
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            base.OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>Shows EditValue in the hosted control.</summary>
+        protected void RefreshEditor()
+        {
+            updating++;
+            try { UpdateEditor(); }
+            finally { updating--; }
+        }
+
+        /// <summary>True while the hosted control is being set from EditValue.</summary>
+        protected bool Updating
+        {
+            get { return updating > 0; }
+        }
+
+        protected virtual void UpdateEditor() { }
+
+        /// <summary>Called when Properties change (read-only state, data source, buttons, items).</summary>
+        internal virtual void OnPropertiesChanged()
+        {
+            RefreshEditor();
+        }
+
+        public override string Text
+        {
+            get { return properties.GetDisplayText(editValue); }
+            set { EditValue = value; }
+        }
+
+        public void RefreshEditValue()
+        {
+            RefreshEditor();
+        }
+
+        public virtual void SelectAll() { }
+    }
+
+    /// <summary>A text editor on a TextBox; numeric and date masks make EditValue a decimal or DateTime.</summary>
+    public class TextEdit : BaseEdit
+    {
+        private readonly TextBox textBox;
+
+        public TextEdit()
+        {
+            textBox = CreateTextBox();
+            Host(textBox);
+            textBox.TextChanged += (s, e) =>
+            {
+                if (!Updating)
+                    SetEditValue(Properties.ParseText(textBox.Text), false);
+            };
+        }
+
+        protected virtual TextBox CreateTextBox()
+        {
+            return new TextBox();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemTextEdit();
+        }
+
+        public new RepositoryItemTextEdit Properties
+        {
+            get { return (RepositoryItemTextEdit)base.Properties; }
+        }
+
+        protected TextBox TextBox
+        {
+            get { return textBox; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            textBox.ReadOnly = Properties.ReadOnly;
+            textBox.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+            textBox.CharacterCasing = Properties.CharacterCasing;
+            textBox.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
+            string text = Focused || textBox.Focused ? Convert.ToString(EditValue) : Properties.GetDisplayText(EditValue);
+            if (textBox.Text != text)
+                textBox.Text = text;
+        }
+
+        public override string Text
+        {
+            get { return textBox.Text; }
+            set { textBox.Text = value ?? ""; }
+        }
+
+        public override void SelectAll()
+        {
+            textBox.SelectAll();
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        protected override TextBox CreateTextBox()
+        {
+            return new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true };
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemMemoEdit();
+        }
+
+        public new RepositoryItemMemoEdit Properties
+        {
+            get { return (RepositoryItemMemoEdit)base.Properties; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            TextBox.ScrollBars = Properties.ScrollBars;
+            TextBox.WordWrap = Properties.WordWrap;
+            base.UpdateEditor();
+        }
+    }
+
+    /// <summary>A text editor with buttons beside it; pressing one raises Properties.ButtonClick.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        private readonly FlowLayoutPanel buttonPanel;
+
+        public ButtonEdit()
+        {
+            buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            Controls.Add(buttonPanel);
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemButtonEdit();
+        }
+
+        public new RepositoryItemButtonEdit Properties
+        {
+            get { return (RepositoryItemButtonEdit)base.Properties; }
+        }
+
+        /// <summary>Presses a button as a click on it does.</summary>
+        public void PerformClick(EditorButton button)
+        {
+            if (button != null && button.Enabled && button.Visible)
+                OnButtonPressed(button);
+        }
+
+        protected virtual void OnButtonPressed(EditorButton button)
+        {
+            Properties.RaiseButtonClick(this, button);
+        }
+
+        internal override void OnPropertiesChanged()
+        {
+            if (buttonPanel != null)
+            {
+                buttonPanel.Controls.Clear();
+                foreach (EditorButton button in Properties.Buttons)
+                {
+                    if (!button.Visible || !ShowsButton(button.Kind))
+                        continue;
+                    var shown = new Button
+                    {
+                        Text = string.IsNullOrEmpty(button.Caption) ? ButtonText(button.Kind) : button.Caption,
+                        Width = button.Width > 0 ? button.Width : 22,
+                        Height = 20,
+                        Margin = Padding.Empty,
+                        Enabled = button.Enabled,
+                        TabStop = false,
+                        Tag = button
+                    };
+                    shown.Click += (s, e) => PerformClick((EditorButton)((Control)s).Tag);
+                    buttonPanel.Controls.Add(shown);
+                }
+            }
+            base.OnPropertiesChanged();
+        }
+
+        /// <summary>False for the buttons the hosted control already shows (its own drop-down or spin arrows).</summary>
+        protected virtual bool ShowsButton(ButtonPredefines kind)
+        {
+            return true;
+        }
+
+        private static string ButtonText(ButtonPredefines kind)
+        {
+            switch (kind)
+            {
+                case ButtonPredefines.Combo:
+                case ButtonPredefines.DropDown:
+                case ButtonPredefines.Down: return "v";
+                case ButtonPredefines.Up: return "^";
+                case ButtonPredefines.Left: return "<";
+                case ButtonPredefines.Right: return ">";
+                case ButtonPredefines.Plus:
+                case ButtonPredefines.PlusFull: return "+";
+                case ButtonPredefines.Minus:
+                case ButtonPredefines.MinusFull: return "-";
+                case ButtonPredefines.Delete:
+                case ButtonPredefines.Close:
+                case ButtonPredefines.Clear:
+                case ButtonPredefines.ClearFilter: return "x";
+                case ButtonPredefines.OK: return "ok";
+                default: return "...";
+            }
+        }
+    }
+
+    /// <summary>An editor with a drop-down: its Combo (or DropDown) button opens the popup.</summary>
+    public class PopupBaseEdit : ButtonEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemPopupBase();
+        }
+
+        public new RepositoryItemPopupBase Properties
+        {
+            get { return (RepositoryItemPopupBase)base.Properties; }
+        }
+
+        protected bool IsPopupOpen { get; private set; }
+
+        /// <summary>The hosted control shows its own drop-down arrow, so Combo and DropDown buttons are not added beside it.</summary>
+        protected override bool ShowsButton(ButtonPredefines kind)
+        {
+            return kind != ButtonPredefines.Combo && kind != ButtonPredefines.DropDown;
+        }
+
+        protected override void OnButtonPressed(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown)
+                ShowPopup();
+            base.OnButtonPressed(button);
+        }
+
+        public virtual void ShowPopup()
+        {
+            if (IsPopupOpen || Properties.ReadOnly)
+                return;
+            IsPopupOpen = true;
+            Properties.RaisePopup(this);
+            OpenDropDown();
+        }
+
+        protected virtual void OpenDropDown() { }
+
+        public virtual void ClosePopup()
+        {
+            if (!IsPopupOpen)
+                return;
+            IsPopupOpen = false;
+            CloseDropDown();
+        }
+
+        protected virtual void CloseDropDown() { }
+    }
+
+    /// <summary>A lookup: a ComboBox listing the rows of Properties.DataSource by DisplayMember; EditValue is the ValueMember of the chosen row.</summary>
+    public class LookUpEditBase : PopupBaseEdit
+    {
+        private readonly ComboBox combo;
+        private List<object> rows = new List<object>();
+
+        public LookUpEditBase()
+        {
+            TextBox.Visible = false;
+            combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill, FormattingEnabled = false };
+            Host(combo);
+            combo.BringToFront();
+            combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (!Updating && combo.SelectedIndex >= 0 && combo.SelectedIndex < rows.Count)
+                    SetEditValue(Properties.GetKeyValue(rows[combo.SelectedIndex]), false);
+            };
+            combo.DropDown += (s, e) => { FillList(); ShowPopup(); };
+            combo.DropDownClosed += (s, e) => ClosePopup();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemLookUpEditBase();
+        }
+
+        public new RepositoryItemLookUpEditBase Properties
+        {
+            get { return (RepositoryItemLookUpEditBase)base.Properties; }
+        }
+
+        private void FillList()
+        {
+            int wanted = -1;
+            rows = Properties.GetRows().ToList();
+            combo.BeginUpdate();
+            combo.Items.Clear();
+            for (int i = 0; i < rows.Count; i++)
+            {
+                combo.Items.Add(Properties.FormatText(RepositoryItemLookUpEditBase.GetMemberValue(rows[i], Properties.DisplayMember)));
+                if (wanted < 0 && EditValue != null && RepositoryItemLookUpEditBase.SameKey(Properties.GetKeyValue(rows[i]), EditValue))
+                    wanted = i;
+            }
+            combo.EndUpdate();
+            combo.SelectedIndex = wanted;
+        }
+
+        protected override void UpdateEditor()
+        {
+            if (combo == null)
+                return;
+            combo.Enabled = !Properties.ReadOnly;
+            FillList();
+        }
+
+        public override string Text
+        {
+            get { return Properties.GetDisplayText(EditValue); }
+            set { EditValue = Properties.GetKeyValueByDisplayText(value); }
+        }
+
+        protected override void OpenDropDown()
+        {
+            if (!combo.DroppedDown && combo.IsHandleCreated)
+                combo.DroppedDown = true;
+        }
+
+        protected override void CloseDropDown()
+        {
+            if (combo.DroppedDown)
+                combo.DroppedDown = false;
+        }
+    }
+
+    public class LookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemLookUpEdit();
+        }
+
+        public new RepositoryItemLookUpEdit Properties
+        {
+            get { return (RepositoryItemLookUpEdit)base.Properties; }
+        }
+    }
+
+    public class GridLookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemGridLookUpEdit();
+        }
+
+        public new RepositoryItemGridLookUpEdit Properties
+        {
+            get { return (RepositoryItemGridLookUpEdit)base.Properties; }
+        }
+    }
+
+    public class SearchLookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemSearchLookUpEdit();
+        }
+
+        public new RepositoryItemSearchLookUpEdit Properties
+        {
+            get { return (RepositoryItemSearchLookUpEdit)base.Properties; }
+        }
+    }
+
+    /// <summary>A combo box: EditValue is the chosen item of Properties.Items, or the text typed.</summary>
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        private readonly ComboBox combo;
+
+        public ComboBoxEdit()
+        {
+            TextBox.Visible = false;
+            combo = new ComboBox { Dock = DockStyle.Fill };
+            Host(combo);
+            combo.BringToFront();
+            combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (!Updating && combo.SelectedIndex >= 0)
+                    SetEditValue(combo.SelectedItem, false);
+            };
+            combo.TextUpdate += (s, e) =>
+            {
+                if (!Updating)
+                    SetEditValue(combo.Text, false);
+            };
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemComboBox();
+        }
+
+        public new RepositoryItemComboBox Properties
+        {
+            get { return (RepositoryItemComboBox)base.Properties; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            if (combo == null)
+                return;
+            combo.Enabled = !Properties.ReadOnly;
+            combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            combo.BeginUpdate();
+            combo.Items.Clear();
+            combo.Items.AddRange(Properties.Items.ToArray());
+            combo.EndUpdate();
+            int index = Properties.Items.IndexOf(EditValue);
+            combo.SelectedIndex = index;
+            if (index < 0 && combo.DropDownStyle == ComboBoxStyle.DropDown)
+                combo.Text = Properties.GetDisplayText(EditValue);
+        }
+
+        public override string Text
+        {
+            get { return Properties.GetDisplayText(EditValue); }
+            set { EditValue = value; }
+        }
+
+        protected override void OpenDropDown()
+        {
+            if (combo.IsHandleCreated)
+                combo.DroppedDown = true;
+        }
+
+        protected override void CloseDropDown()
+        {
+            if (combo.DroppedDown)
+                combo.DroppedDown = false;
+        }
+    }
+
+    /// <summary>A date editor on a DateTimePicker; an empty value shows the picker unchecked.</summary>
+    public class DateEdit : PopupBaseEdit
+    {
+        private readonly DateTimePicker picker;
+
+        public DateEdit()
+        {
+            TextBox.Visible = false;
+            picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false, Dock = DockStyle.Fill };
+            Host(picker);
+            picker.BringToFront();
+            picker.ValueChanged += (s, e) =>
+            {
+                if (!Updating)
+                    SetEditValue(picker.Checked ? (object)picker.Value.Date : null, false);
+            };
+            picker.DropDown += (s, e) => ShowPopup();
+            picker.CloseUp += (s, e) => ClosePopup();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemDateEdit();
+        }
+
+        public new RepositoryItemDateEdit Properties
+        {
+            get { return (RepositoryItemDateEdit)base.Properties; }
+        }
+
+        public event EventHandler DateTimeChanged;
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            DateTimeChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>The date of EditValue; Properties.NullDate (DateTime.MinValue) when empty.</summary>
+        public DateTime DateTime
+        {
+            get
+            {
+                if (EditValue is DateTime)
+                    return (DateTime)EditValue;
+                DateTime parsed;
+                if (EditValue is string && DateTime.TryParse((string)EditValue, out parsed))
+                    return parsed;
+                return Properties.NullDate is DateTime ? (DateTime)Properties.NullDate : DateTime.MinValue;
+            }
+            set { EditValue = value; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            if (picker == null)
+                return;
+            picker.Enabled = !Properties.ReadOnly;
+            picker.MaxDate = DateTimePicker.MaximumDateTime;
+            picker.MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
+            if (Properties.MaxValue >= picker.MinDate)
+                picker.MaxDate = Properties.MaxValue;
+            if (!string.IsNullOrEmpty(Properties.DisplayFormat.FormatString))
+            {
+                picker.Format = DateTimePickerFormat.Custom;
+                picker.CustomFormat = Properties.DisplayFormat.FormatString;
+            }
+            object value = EditValue;
+            bool empty = value == null || value == DBNull.Value || Equals(value, Properties.NullDate) || !(value is DateTime) && !(value is string);
+            if (empty)
+            {
+                picker.Checked = false;
+                return;
+            }
+            DateTime date = DateTime;
+            if (date >= picker.MinDate && date <= picker.MaxDate)
+                picker.Value = date;
+            picker.Checked = true;
+        }
+
+        public override string Text
+        {
+            get
+            {
+                object value = EditValue;
+                if (value == null || value == DBNull.Value || Equals(value, Properties.NullDate))
+                    return "";
+                if (value is DateTime && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString))
+                    return ((DateTime)value).ToShortDateString();
+                return Properties.GetDisplayText(value);
+            }
+            set
+            {
+                DateTime date;
+                EditValue = DateTime.TryParse(value, out date) ? (object)date : null;
+            }
+        }
+    }
+
+    /// <summary>A number editor on a NumericUpDown; EditValue and Value are decimal.</summary>
+    public class SpinEdit : ButtonEdit
+    {
+        private readonly NumericUpDown spinner;
+
+        public SpinEdit()
+        {
+            TextBox.Visible = false;
+            spinner = new NumericUpDown { Dock = DockStyle.Fill, Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2 };
+            Host(spinner);
+            spinner.BringToFront();
+            spinner.ValueChanged += (s, e) =>
+            {
+                if (!Updating)
+                    SetEditValue(spinner.Value, false);
+            };
+            EditValue = 0m;
+        }
+
+        /// <summary>The NumericUpDown shows its own arrows: the designer's Combo button is not added beside it.</summary>
+        protected override bool ShowsButton(ButtonPredefines kind)
+        {
+            return kind != ButtonPredefines.Combo;
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemSpinEdit();
+        }
+
+        public new RepositoryItemSpinEdit Properties
+        {
+            get { return (RepositoryItemSpinEdit)base.Properties; }
+        }
+
+        public decimal Value
+        {
+            get
+            {
+                if (EditValue == null || EditValue == DBNull.Value)
+                    return 0m;
+                decimal value;
+                return decimal.TryParse(Convert.ToString(EditValue), out value) ? value : 0m;
+            }
+            set { EditValue = value; }
+        }
+
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set
+            {
+                if (value != null && value != DBNull.Value && !(value is decimal))
+                {
+                    decimal number;
+                    if (decimal.TryParse(Convert.ToString(value), out number))
+                        value = number;
+                }
+                base.EditValue = value;
+            }
+        }
+
+        protected override void UpdateEditor()
+        {
+            if (spinner == null)
+                return;
+            spinner.ReadOnly = Properties.ReadOnly;
+            spinner.Increment = Properties.Increment;
+            spinner.DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
+            bool limited = Properties.MinValue != 0m || Properties.MaxValue != 0m;
+            spinner.Minimum = limited ? Properties.MinValue : decimal.MinValue;
+            spinner.Maximum = limited ? Properties.MaxValue : decimal.MaxValue;
+            decimal value = Value;
+            spinner.Value = Math.Min(spinner.Maximum, Math.Max(spinner.Minimum, value));
+        }
+
+        public override string Text
+        {
+            get { return Properties.GetDisplayText(EditValue); }
+            set { EditValue = value; }
+        }
+    }
+
+    /// <summary>A check box: EditValue is true or false.</summary>
+    public class CheckEdit : BaseEdit
+    {
+        private readonly CheckBox box;
+
+        public CheckEdit()
+        {
+            box = new CheckBox();
+            Host(box);
+            box.CheckedChanged += (s, e) =>
+            {
+                if (!Updating)
+                    SetEditValue(box.Checked, false);
+            };
+            EditValue = false;
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemCheckEdit();
+        }
+
+        public new RepositoryItemCheckEdit Properties
+        {
+            get { return (RepositoryItemCheckEdit)base.Properties; }
+        }
+
+        public bool Checked
+        {
+            get { return EditValue is bool && (bool)EditValue; }
+            set { EditValue = value; }
+        }
+
+        public event EventHandler CheckedChanged
+        {
+            add { EditValueChanged += value; }
+            remove { EditValueChanged -= value; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            if (box == null)
+                return;
+            box.AutoCheck = !Properties.ReadOnly;
+            box.Text = Properties.Caption;
+            box.Checked = Checked;
+        }
+
+        public override string Text
+        {
+            get { return Properties.Caption; }
+            set { Properties.Caption = value; }
+        }
+    }
+
+    /// <summary>An on/off switch on a CheckBox; IsOn is its value.</summary>
+    public class ToggleSwitch : BaseEdit
+    {
+        private readonly CheckBox box;
+
+        public ToggleSwitch()
+        {
+            box = new CheckBox { Appearance = Appearance.Button };
+            Host(box);
+            box.CheckedChanged += (s, e) =>
+            {
+                if (!Updating)
+                    SetEditValue(box.Checked, false);
+            };
+            EditValue = false;
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemToggleSwitch();
+        }
+
+        public new RepositoryItemToggleSwitch Properties
+        {
+            get { return (RepositoryItemToggleSwitch)base.Properties; }
+        }
+
+        public bool IsOn
+        {
+            get { return EditValue is bool && (bool)EditValue; }
+            set { EditValue = value; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            if (box == null)
+                return;
+            box.AutoCheck = !Properties.ReadOnly;
+            box.Checked = IsOn;
+            box.Text = IsOn ? Properties.OnText : Properties.OffText;
+        }
+    }
+
+    /// <summary>A picture editor on a PictureBox; EditValue is an Image or its bytes.</summary>
+    public class PictureEdit : BaseEdit
+    {
+        private readonly PictureBox box;
+
+        public PictureEdit()
+        {
+            box = new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
+            Host(box);
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemPictureEdit();
+        }
+
+        public new RepositoryItemPictureEdit Properties
+        {
+            get { return (RepositoryItemPictureEdit)base.Properties; }
+        }
+
+        public Image Image
+        {
+            get { return box.Image; }
+            set { EditValue = value; }
+        }
+
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+
+        protected override void UpdateEditor()
+        {
+            if (box == null)
+                return;
+            object value = EditValue;
+            var bytes = value as byte[];
+            if (bytes != null && bytes.Length > 0)
+            {
+                try
+                {
+                    using (var stream = new System.IO.MemoryStream(bytes))
+                        box.Image = new Bitmap(Image.FromStream(stream));
+                }
+                catch (ArgumentException)
+                {
+                    box.Image = null;
+                }
+            }
+            else
+            {
+                box.Image = value as Image;
+            }
+        }
+
+        public override string Text
+        {
+            get { return ""; }
+            set { }
+        }
+    }
+}
