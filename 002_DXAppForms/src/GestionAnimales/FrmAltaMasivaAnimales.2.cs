@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Data.Linq;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Negocio.Clases;
-using Negocio.DesignPatterns;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -82,9 +80,9 @@ namespace DXApp.Forms.GestionAnimales
 			teTrazabilidad.Text = string.IsNullOrEmpty(entidadPrincipal.Trazabilidad) ? string.Empty : entidadPrincipal.Trazabilidad;
 			teIdentificadorElectronico.Text = string.IsNullOrEmpty(entidadPrincipal.IdentificadorElectronico) ? string.Empty : entidadPrincipal.IdentificadorElectronico;
 			// A sex other than Macho or Hembra leaves both checkboxes as they were.
-			if (entidadPrincipal.Sexo == (int)DataModel.Animal.tipoSexo.Macho)
+			if (entidadPrincipal.Sexo == (int)CN.tipoSexo.macho)
 				cheMacho.Checked = true;
-			else if (entidadPrincipal.Sexo == (int)DataModel.Animal.tipoSexo.Hembra)
+			else if (entidadPrincipal.Sexo == (int)CN.tipoSexo.hembra)
 				cheHembra.Checked = true;
 			
 			if(entidadPrincipal.Peso != null)
@@ -387,7 +385,7 @@ namespace DXApp.Forms.GestionAnimales
 		/// Opens a saved batch as read-only detail. The general tab and the individual and range
 		/// choices are hidden, and saving and importing are disabled.
 		/// </summary>
-		public void EjecutarBusquedaConsulta(DataModel.Carga carga)
+		public void EjecutarBusquedaConsulta(CDatos.DataModel.Carga carga)
 		{
 			// The batch id is kept so the screen can go back to it. A null batch leaves the
 			// previous id in place.

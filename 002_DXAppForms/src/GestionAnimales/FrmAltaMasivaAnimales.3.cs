@@ -9,23 +9,18 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Regions;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DXApp.Funciones;
-using Negocio.Entidades;
 using Negocio.Clases;
 using System.Data;
 using DXApp.Forms;
 using CDatos;
 using CDatos.DataModel;
 using System.Data.Entity;
-using Negocio.Entidades.RelacionesPorAnimal;
 using SpreadsheetLight;
 using System.IO.Compression;
 using Image = System.Drawing.Image;
-using Negocio.DTO;
 
 namespace DXApp.Forms.GestionAnimales
 {
@@ -449,5 +444,43 @@ namespace DXApp.Forms.GestionAnimales
             entidadPrincipal.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
         }
 
+
+        /// <summary>
+        /// Values read from the entry controls for one new animal, with the text shown for each
+        /// lookup beside its id.
+        /// </summary>
+        public class VMUnico
+        {
+            public string RP { get; set; }
+            public int? Sexo { get; set; }
+            public string Trazabilidad { get; set; }
+            public string IdentificadorElectronico { get; set; }
+            public DateTime FechaNacimiento { get; set; }
+            public DateTime FechaIngreso { get; set; }
+            public int EstablecimientoId { get; set; }
+            public bool EsAproximada { get; set; }
+            public int? Raza1Id { get; set; }
+            public string Raza1 { get; set; }
+            public int? Raza2Id { get; set; }
+            public string Raza2 { get; set; }
+            public int? Raza3Id { get; set; }
+            public string Raza3 { get; set; }
+            public int? PorcentajeRaza1 { get; set; }
+            public string PRaza1 { get; set; }
+            public int? PorcentajeRaza2 { get; set; }
+            public string PRaza2 { get; set; }
+            public int? PorcentajeRaza3 { get; set; }
+            public string PRaza3 { get; set; }
+            public double? Peso { get; set; }
+            public int? PartosHistoricos { get; set; }
+            public int? OrigenId { get; set; }
+            public string Origen { get; set; }
+            public int? OrigenBiologicoId { get; set; }
+            public string OrigenBiologico { get; set; }
+            public int? PropietarioExternoId { get; set; }
+            public string Capitalizacion { get; set; }
+            public int? LoteId { get; set; }
+            public string Lote { get; set; }
+        }
     }
 }

@@ -8,15 +8,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Negocio.Clases;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraCharts;
-using DevExpress.CodeParser;
-using DevExpress.XtraEditors.XtraMessageBox.Args;
-using DevExpress.Internal;
 using System.Data.Entity;
 
 namespace DXApp.Forms.GestionAnimales

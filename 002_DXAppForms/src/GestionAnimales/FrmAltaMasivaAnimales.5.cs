@@ -1,7 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
 using Conexion;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -9,46 +8,26 @@ using DevExpress.XtraGrid.Views.Base;
 using DXApp.Razas;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.SincronizarGestor;
-using Negocio.Controller;
-using Negocio.Controller.DTO;
-using Negocio.Controller.DTO.Reportes;
-using Negocio.Dominio.Fabrica;
-using Negocio.Dominio.Servicios.Interfaz;
-using Negocio.Dominio.Servicios.Interfaz.Mediciones;
-using Negocio.Dominio.Servicios.Interfaz.Parametrizaciones;
-using Negocio.Dominio.Servicios.Tablas;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 
 using System.Windows.Forms;
-using static DevExpress.Utils.Helpers.ParsReplacer;
 using Entity = CDatos.DataModel;
 
 using DXApp.Forms.GestionPropietariosExternos;
 using DXApp.Forms.GestionLotes;
-using DXApp.Forms.GestionEventos;
 using System.Data.Entity;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraWaitForm;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGauges.Win.Gauges.State;
 using System.Net.Http;
 using DevExpress.XtraEditors.Repository;
-using Negocio.Dominio.Excepciones;
-using Negocio.Clases.Compartidos;
-using Negocio.Controller.Interfaces;
-using Negocio.Dominio.EntidadesDominio.Enum;
 using DXApp.Forms.GestionResponsables;
-using Entities = Negocio.Dominio.EntidadesDominio;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraRichEdit.Internal;
-using Negocio.Dominio.Excepciones.Servicios.Datos.SecuenciaLogica;
 using System.Data;
-using DevExpress.Pdf.Xmp;
 
 namespace DXApp.Forms.GestionAnimales
 {

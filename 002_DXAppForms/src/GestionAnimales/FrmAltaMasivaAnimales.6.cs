@@ -1,5 +1,4 @@
 using CDatos.DataModel;
-using Inicializador;
 using System;
 using DevExpress.Data.Mask;
 using System.Data;
@@ -15,15 +14,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using Negocio.Clases;
-using Negocio.Reportes;
 using CDatos;
 using System.Data.Entity.Infrastructure;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Razas;
-using Crypt;
 using DevExpress.XtraLayout;
-using DevExpress.Printing;
-using Negocio.Reportes.DTO;
 using System.Reflection.Emit;
 
 

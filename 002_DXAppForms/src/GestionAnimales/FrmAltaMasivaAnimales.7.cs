@@ -16,28 +16,14 @@ using CDatos.DataModel;
 using DevExpress.XtraEditors.Repository;
 using System.Data.Entity.Infrastructure;
 using Negocio.Clases;
-using AltaAnimales;
-using DXApp.Tools;
-using Negocio.Clases.GestionDeEventos;
-using DXApp.Forms.Listados;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using Negocio.Clases.GestionDeGrillas;
-using Negocio.Clases.Utilidades;
 using DXApp.Forms.GestionCargas;
-using Negocio.Clases.GestionDeRazas;
 using System.Data.Entity;
-using DXApp.Forms.Busquedas;
 using DevExpress.XtraGrid.Views.Base;
-using DXApp.Forms.Utilidades;
 using DevExpress.XtraTreeList;
-using Negocio.Constants;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using Conexion;
-using CDatos.Modelo;
-using CriarUpdater.Models;
-using static DXApp.Forms.Busquedas.BusquedaAnimalGenerica;
 
 namespace DXApp.Forms.GestionAnimales
 {
@@ -409,6 +395,13 @@ namespace DXApp.Forms.GestionAnimales
                 sbGuardar.Enabled = false;
             }
             sbGuardar.Enabled = false;
+        }
+        /// <summary>
+        /// True when a non-empty RP is already used by a row of the grid.
+        /// </summary>
+        private bool ExisteRP(string rp)
+        {
+            return !string.IsNullOrEmpty(rp) && listaEntidades.Cast<VM_AltaMasiva>().Any(p => p.RP == rp);
         }
         private bool BuscarEnGrilla(string rp, string trazabilidad, string identificador)
         {

@@ -2,18 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DXApp.ClasesAuxiliares;
 using DXApp.Forms.GestionAnimales;
 using Negocio;
 using Negocio.Clases;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Forms.GestionEventos;
 using DevExpress.XtraGrid.Columns;
 using SpreadsheetLight;
 using CDatos;
@@ -47,7 +44,7 @@ namespace DXApp.Forms.GestionAnimales
                 {
                     if (!openfile1.FileName.Equals(""))
                     {
-                        SplashScreenManager.ShowForm(this, typeof(global::DXApp.Forms.WFProceso), true, true, false);
+                        SplashScreenManager.ShowForm(this, typeof(global::DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
 
                         ruta = openfile1.FileName;
@@ -245,7 +242,7 @@ namespace DXApp.Forms.GestionAnimales
                     {
                         ruta = openfile1.FileName;
 
-                        SplashScreenManager.ShowForm(this, typeof(global::DXApp.Forms.WFProceso), true, true, false);
+                        SplashScreenManager.ShowForm(this, typeof(global::DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
 
 

@@ -42,7 +42,7 @@ namespace DXApp.Forms.GestionAnimales
                     {
                     // The wait form must be open before EliminarCarga runs, because EliminarCarga
                     // writes captions to SplashScreenManager.Default.
-                    SplashScreenManager.ShowForm(this, typeof(DXApp.Forms.WFProceso), true, true);
+                    SplashScreenManager.ShowForm(this, typeof(DXApp.WFProceso), true, true);
                     SplashScreenManager.Default.SetWaitFormCaption("Borrando Animales...");
 
                     if (!await EliminarCarga())
@@ -599,7 +599,7 @@ namespace DXApp.Forms.GestionAnimales
                     VM_AltaMasiva EntidadOrigenVMAux = new VM_AltaMasiva();
                     TransferirDatosVM_Alta(EntidadOrigenVMAux);
                     if (!listaEntidadesParciales.Contains(EntidadOrigenVMAux))
-                        if (!blq(teRP.Text))
+                        if (!ExisteRP(teRP.Text))
                             listaEntidadesParciales.Add(EntidadOrigenVMAux);
                 }
 

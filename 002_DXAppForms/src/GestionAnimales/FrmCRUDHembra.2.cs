@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using CDatos.DataModel;
 using CDatos;
 using Negocio.Clases;
-using BaseForm = DXApp.Forms.GestionGeneral.FrmBase;
-using Negocio.Enums;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -20,14 +18,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraBars.Ribbon;
 using DXApp.Razas;
-using DXApp.Forms.Analisis;
-using Negocio.Clases.Extensors;
 using DevExpress.XtraReports.UI;
-using NegocioReportes.Forms;
-using DXApp.Forms.Auxiliares;
-using NegocioReportes.Reportes.ReportesPlantillas;
-using Negocio.Clases.Integradores;
-using DXApp.Clases.Activaciones;
 
 namespace DXApp.Forms.GestionAnimales
 {

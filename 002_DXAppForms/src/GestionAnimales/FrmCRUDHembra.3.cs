@@ -6,11 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.ExtensionMethods;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DXApp.Forms.Administration;
-using DXApp.Forms.Yurutus;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace DXApp.Forms.GestionAnimales

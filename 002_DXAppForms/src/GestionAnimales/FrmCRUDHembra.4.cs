@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Negocio.Clases;
 using System.Data.Entity;
-using Utiles.SQL;
-using DXApp.Lotes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DXApp.Reportes;
-using DXApp.Animales;
 using DXApp.Razas;
 
 namespace DXApp.Forms.GestionAnimales {
@@ -156,7 +152,7 @@ namespace DXApp.Forms.GestionAnimales {
                 if (!Negocio.Clases.Validaciones.ValidarPesoMinimoEnPesada((double)vm.Peso)) {
                     dxErrorProvider.SetError(sePeso, "Valor de peso mínimo incorrecto, el peso no puede ser inferior a "
                         + RepositorioParametros.ParametrosEstablecimiento
-                        .First(p => p.Referencia == CDatos.DataModel.Parametro.ParametroPesoReferencia.PesoMinimo).Valor + ".");
+                        .First(p => p.Referencia == Negocio.Parametros.pesoMinimo).Valor + ".");
                     TodoCorrecto = false;
 
                 }
@@ -164,7 +160,7 @@ namespace DXApp.Forms.GestionAnimales {
                 if (!Negocio.Clases.Validaciones.ValidarPesoMaximoEnPesada((double)vm.Peso)) {
                     dxErrorProvider.SetError(sePeso, "Valor de peso máximo incorrecto, el peso no puede ser superior a "
                         + RepositorioParametros.ParametrosEstablecimiento
-                        .First(p => p.Referencia == CDatos.DataModel.Parametro.ParametroPesoReferencia.PesoMaximo).Valor + ".");
+                        .First(p => p.Referencia == Negocio.Parametros.pesoMaximo).Valor + ".");
                     TodoCorrecto = false;
 
                 }

@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using CPrimario;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -488,7 +487,7 @@ namespace DXApp.Forms.GestionAnimales
             if (this.entidadPrincipal != null)
             {
                 DataBases.CargarIndicadoresAnimalIndividual(this.entidadPrincipal.AnimalId);
-                MainForm.RecargarListaAnimales();
+                CPrimario.MainForm.RecargarListaAnimales();
             }
             this.Dispose();
         }

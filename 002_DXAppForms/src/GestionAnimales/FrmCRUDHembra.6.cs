@@ -1,5 +1,4 @@
 using Negocio;
-using Negocio.Tools;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -16,11 +15,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
-using Transitions;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms.VisualStyles;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.ListaDatos;
 using DXApp.Razas;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using Negocio.Clases;

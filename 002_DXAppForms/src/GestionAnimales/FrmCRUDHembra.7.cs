@@ -5,9 +5,7 @@ using CDatos.DataModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DXApp.Forms.UserControl;
 using DXApp.Helpers;
-using Modelo.Repositorios;
 using Negocio.Clases;
-using ReproSys.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -16,11 +14,9 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using FormValidationHelper;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using Opciones.Helpers;
 using DXApp.Razas;
 
 #endregion

@@ -1,11 +1,9 @@
-using DevExpress.Utils.Frames;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Navigation;
 using System;
 using System.Windows.Forms;
 using System.Data.Entity;
-using Negocio.ToolsForms;
 using Negocio;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
@@ -15,11 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using CDatos;
 using System.ComponentModel.DataAnnotations.Schema;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using Negocio.Properties;
 using DevExpress.XtraPrinting;
-using DXApp.Forms.GestionAnimales.GestionReproduccion;
-using DXApp.Forms.Simbologia;
 
 namespace DXApp.Forms.GestionAnimales
 {  

@@ -1,6 +1,5 @@
 using System.Data;
 using DevExpress.XtraEditors.Controls;
-using DXApp.Forms.DXFileManager;
 using DXApp.Forms.UserControl;
 using FluentFTP;
 using System.Data.Entity;
@@ -236,7 +235,7 @@ namespace DXApp.Forms.GestionAnimales
                 case Verbo.Consultar:
                     CargarEntidadEnPropiedad(entidad);
                     CargarEntidadEnControles();
-                    EstablecerControlesEnSoloLectura(BloqueadoParaLectura: true);
+                    EstablecerControlesEnSoloLectura(value: true);
                     CambiarEstado(Verbo.Consultar);
                     break;
                 case Verbo.ConsultarGenealogia:
@@ -245,12 +244,12 @@ namespace DXApp.Forms.GestionAnimales
                     // Asigna los valores de las propiedades en los controles.
                     CargarEntidadEnControles();
                     // Mientras que el formulario no está listo, dejamos los controles en sólo lectura
-                    EstablecerControlesEnSoloLectura(BloqueadoParaLectura: true);
+                    EstablecerControlesEnSoloLectura(value: true);
                     // Se cambia el estado del formulario:
                     CambiarEstado(Verbo.ConsultarGenealogia);
                     // Genealogy view is the read-only view with the action buttons disabled as
                     // well.
-                    HabilitarBotones(habilitar: false);
+                    HabilitarBotones(value: false);
                     break;
                 case Verbo.Crear:
                     // Create mode loads no existing entity and does not fill the controls.

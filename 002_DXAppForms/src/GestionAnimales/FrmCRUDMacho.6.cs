@@ -12,17 +12,12 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using Negocio.Clases;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.GestionEstablecimientoExplotacion;
-using DevExpress.Map.Dashboard;
-using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using Negocio;
 using DXApp.Razas;
-using Negocio.Actualizador;
 
 namespace DXApp.Forms.GestionAnimales
 {

@@ -1,21 +1,16 @@
 using CDatos;
 using CDatos.DataModel;
-using CPrimario;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using DXApp.Forms.GestionEstablecimientos;
-using DXApp.Forms.GestionGenetica;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionPropietariosExternos;
-using DXApp.Forms.GestionRPs;
 using DXApp.Forms.UserControl;
 using DXApp.Helpers;
 using DXApp.Razas;
@@ -672,7 +667,7 @@ namespace DXApp.Forms.GestionAnimales
             if (entidadPrincipal != null)
             {
                 DataBases.CargarIndicadoresAnimalIndividual(entidadPrincipal.AnimalId);
-                MainForm.RecargarListaAnimales();
+                CPrimario.MainForm.RecargarListaAnimales();
             }
         }
     }

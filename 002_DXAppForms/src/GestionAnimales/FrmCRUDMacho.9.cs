@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Datos;
-using DXApp.Forms.Produccion;
 using DevExpress.XtraReports.UI;
-using DXApp.Tools;
 using DXApp.Forms.UserControl;
-using DevExpress.Xpo;
 
 namespace DXApp.Forms.GestionAnimales {
     public partial class FrmCRUDMacho : DevExpress.XtraBars.Ribbon.RibbonForm {

@@ -1,8 +1,6 @@
 using CDatos.DataModel;
-using DevExpress.Utils.GesturesUI;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DXApp.Forms.AuxiliaresSelectores;
 using DXApp.Helpers;
 using Negocio.Clases;
 using System;
@@ -11,13 +9,11 @@ using System.Data.Entity;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static DevExpress.Utils.Drawing.Helpers.NativeMethods;
 
 using DevExpress.XtraSplashScreen;
 using Microsoft.SqlServer.Server;
 using CDatos;
 using Negocio;
-using DXApp.Helpers.InteractClass;
 
 namespace DXApp.Forms.GestionAnimales
 {
@@ -27,14 +23,6 @@ namespace DXApp.Forms.GestionAnimales
         // TIPOS PARA EL MODO ABMC DEL FORM ///////
         // --------------------------------------------------------------------------------------------------------------
         #region ESTADOS Y MODOS PARA FORMULARIOS ABMC
-        public enum Verbo
-        {
-            /// <summary>
-            /// Modes the form can run in; ConsultarGenealogia is a read-only view opened from the
-            /// pedigree and hides every action except exit.
-            /// </summary>
-            Consultar, Crear, Modificar, ConsultarGenealogia
-        }
 
         #endregion
 

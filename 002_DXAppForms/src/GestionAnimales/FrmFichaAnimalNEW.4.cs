@@ -1,31 +1,19 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Editors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using DXApp.Reportes;
-using DXApp.Reportes.Consultas;
-using DXApp.Reportes.Ugels;
-using DXApp.Reportes.Ugels.Formularios;
 using FluentFTP;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.Entidades;
-using Negocio.Clases.Operatoria;
-using Negocio.Clases.Reportes;
-using Negocio.Clases.ValidacionesGenericas;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using RepoReportes = Negocio.Repositorios.Reportes;
 
 namespace DXApp.Forms.GestionAnimales
 {
@@ -171,24 +159,24 @@ namespace DXApp.Forms.GestionAnimales
 
             bool retorno = true;
 
-            if (Clases.Validaciones.ValidarFecha(vm.FechaNacimiento) == false)
+            if (Negocio.Clases.Validaciones.ValidarFecha(vm.FechaNacimiento) == false)
             {
                 dxErrorProvider.SetError(deNacimiento, "La fecha de nacimiento no puede ser superior a hoy.");
                 retorno = false;
             }
             //Fecha Ingreso debe ser mayor o igual a Nacimiento
-            if (Clases.Validaciones.ValidarFechaNacimiento(vm.FechaNacimiento, vm.FechaIngreso) == false)
+            if (Negocio.Clases.Validaciones.ValidarFechaNacimiento(vm.FechaNacimiento, vm.FechaIngreso) == false)
             {
                 dxErrorProvider.SetError(deIngreso, "La fecha de ingreso no puede ser anterior al nacimiento.");
                 retorno = false;
             }
             //Fecha Ingreso No puede ser superior a hoy
-            if (Clases.Validaciones.ValidarFecha(vm.FechaIngreso) == false)
+            if (Negocio.Clases.Validaciones.ValidarFecha(vm.FechaIngreso) == false)
             {
                 dxErrorProvider.SetError(deIngreso, "La fecha de ingreso no puede ser superior a hoy.");
                 retorno = false;
             }
-            if (Clases.Validaciones.ValidaEventosAnteriores(entidadPrincipal, vm.FechaNacimiento) == false)
+            if (Negocio.Clases.Validaciones.ValidaEventosAnteriores(entidadPrincipal, vm.FechaNacimiento) == false)
             {
                 dxErrorProvider.SetError(deNacimiento, "Hay Eventos ingresados anterior a la fecha de Nacimiento.");
                 retorno = false;
@@ -310,14 +298,14 @@ namespace DXApp.Forms.GestionAnimales
             // First throws if either parameter is absent.
             if (vm.Peso > 0)
             {
-                if (Clases.Validaciones.ValidarPesoMinimoEnPesada((double)(vm.Peso)) == false)
+                if (Negocio.Clases.Validaciones.ValidarPesoMinimoEnPesada((double)(vm.Peso)) == false)
                 {
                     // Both limit checks can fail together. The maximum message then replaces the
                     // minimum one on sePeso.
                     dxErrorProvider.SetError(sePeso, @"Valor de peso mínimo incorrecto, el peso no puede ser inferior a " + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 7).Valor.ToString() + ".");
                     retorno = false;
                 }
-                if (Clases.Validaciones.ValidarPesoMaximoEnPesada((double)(vm.Peso)) == false)
+                if (Negocio.Clases.Validaciones.ValidarPesoMaximoEnPesada((double)(vm.Peso)) == false)
                 {
                     dxErrorProvider.SetError(sePeso, @"Valor de peso máximo incorrecto, el peso no puede ser superior a " + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 8).Valor.ToString() + ".");
                     retorno = false;

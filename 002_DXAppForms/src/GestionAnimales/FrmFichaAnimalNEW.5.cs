@@ -16,23 +16,6 @@ namespace DXApp.Forms.GestionAnimales
 {
     public partial class FrmFichaAnimalNEW : DevExpress.XtraBars.TabForm
     {
-        private ComponentResourceManager resxOwnD;
-
-        private Animal entidadPrincipal = null;
-        private Verbo verboActualDelFormulario;
-        public Verbo VerboActualDelFormulario
-        {
-            get
-            {
-                return verboActualDelFormulario;
-            }
-        }
-        private UCGenealogia ucGenealogia;
-        private SearchLookUpEdit sleMadre;
-        List<VMMadre> listaMadres { get; set; }
-
-	    private bool puedeCerrarFormulario = false;
-
         private bool EliminarEntidad()
         {
             bool isOk = true;

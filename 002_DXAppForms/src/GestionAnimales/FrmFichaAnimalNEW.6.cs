@@ -9,14 +9,12 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using CPrimario;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.UserControl;
 using Negocio;
 using Negocio.Clases;
-using Negocio.ReportesAnimales;
 using EstadoReproductivo = CDatos.DataModel.EstadoReproductivo;
 
 namespace DXApp.Forms.GestionAnimales

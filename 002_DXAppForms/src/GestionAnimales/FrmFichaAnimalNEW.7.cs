@@ -1,5 +1,4 @@
 using CDatos.DataModel;
-using CDatos.Util;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DXApp.Forms.UserControl;
 using Negocio.Clases;
-using Negocio.Extensions;
 using System;
 using System.Linq;
 using System.Windows.Forms;

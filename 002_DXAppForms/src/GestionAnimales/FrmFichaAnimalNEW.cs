@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -9,11 +8,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionAnimales.ResxFiles;
-using DXApp.Forms.Repositorios.Razas;
 using DXApp.Forms.UserControl;
 using DXApp.Razas;
-using DXApp.Tables;
-using DXApp.Tables.AnimalCRUD.Razas;
 using Negocio.Clases;
 using Newtonsoft.Json;
 using System;
@@ -22,7 +18,6 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using static Negocio.Clases.RepoModelos;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 
@@ -60,7 +55,6 @@ namespace DXApp.Forms.GestionAnimales
         #endregion Variables 
 
         #region Controles
-        private System.ComponentModel.IContainer components = null;
         protected System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraEditors.DateEdit deNacimiento;

@@ -9,7 +9,17 @@ namespace DXApp.Forms.GestionAnimales
     {
         private Animal bovino = null;
         private List<VMEventoReporte> list = null;
-        private System.ComponentModel.IContainer components = null;
+        private Negocios.Clases.VMFichaReducidaAnimal vmAnimal = null;
+        private Animal madre = null;
+        private Animal padre = null;
+        private Animal AbuelaPorMadre = null;
+        private Animal AbueloPorMadre = null;
+        private Animal AbuelaPorPadre = null;
+        private Animal AbueloPorPadre = null;
+        private Animal BisAbuelaPorPadre = null;
+        private Animal BisAbueloPorPadre = null;
+        private Animal BisAbuelaPorMadre = null;
+        private Animal BisAbueloPorMadre = null;
         public ReporteFichaAnimalHembra()
         {
             InitializeComponent();

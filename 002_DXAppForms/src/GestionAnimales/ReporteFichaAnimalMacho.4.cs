@@ -1,17 +1,11 @@
 using CDatos;
 using CDatos.DataModel;
 using CDatos.Interfaces;
-using DevExpress.Data.WinForms;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraDataLayout.Engine;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraPrinting.Native.LayoutAdjustment;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Keyboard;
 using Negocio;
 using Negocio.Clases;
 using System;
@@ -196,7 +190,7 @@ namespace DXApp.Forms.GestionAnimales
                         // First() throws InvalidOperationException when no entry in
                         // TiposDeEntidadDeDatosEventoBovino has this ClassName. Any new event type
                         // added to the queries above needs a matching entry there.
-                        vm.Evento = Clases.RepositorioParametros.TiposDeEntidadDeDatosEventoBovino// Obtenemos la descripción del evento (Ej: Profilaxis)
+                        vm.Evento = Negocio.Clases.RepositorioParametros.TiposDeEntidadDeDatosEventoBovino// Obtenemos la descripción del evento (Ej: Profilaxis)
                             .Where(t => t.ClassName == tipoDeDatoDeLaEntidadOrigen).First().Descripción;
                         // "-" is the default reference text. Every branch that handles a loaded
                         // type sets its own starting value ("" or "-") before it adds anything.

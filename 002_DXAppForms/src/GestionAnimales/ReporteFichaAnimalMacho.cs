@@ -6,12 +6,6 @@ namespace DXApp.Forms.GestionAnimales
 {
     public partial class ReporteFichaAnimalMacho : DevExpress.XtraReports.UI.XtraReport
     {
-        public ReporteFichaAnimalMacho()
-        {
-            // This must run before any band, table, label, chart or binding source below is
-            // touched, because every one of them stays null until it is called.
-            InitializeComponent();
-        }
         /// <summary>
         /// The main animal and all ten ancestor slots start as null. Anything that fills or prints
         /// them has to treat each one as possibly absent.

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
 using CDatos.Interfaces;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraCharts;
 using Negocio.Clases;
 

@@ -2,7 +2,6 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.Drawing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using Negocio.Clases;
 using System.Drawing;

@@ -2,7 +2,6 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Filtering.Templates;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;

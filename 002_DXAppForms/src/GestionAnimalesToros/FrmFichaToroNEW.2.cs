@@ -1,11 +1,8 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.QueryModel;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DXApp.Forms.GestionSistema;
-using DXApp.Funciones.Varias;
 using Negocio;
 using Negocio.Clases;
 using System;
@@ -287,7 +284,6 @@ namespace DXApp.Forms.GestionAnimalesToros
 
         }
 
-        bool puedeCerrarFormulario = false;
 
         /// <summary>
         /// Returns whether closing may go ahead. Unsaved changes are only checked in create or

@@ -3,8 +3,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSplashScreen;
-using DXApp.Classes;
-using DXApp.Forms.Consolidada;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.UserControl;
 using Newtonsoft.Json;

@@ -5,16 +5,6 @@ namespace DXApp.Forms.GestionAnimalesToros {
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Limpiar los recursos que se estén usando.
-        /// </summary>
-        /// <param name="disposing">true si los recursos administrados se deben eliminar; false en caso contrario.</param>
-        protected override void Dispose(bool disposing) {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #region Código generado por el Diseñador de Windows Forms
 
@@ -207,7 +197,7 @@ namespace DXApp.Forms.GestionAnimalesToros {
             ucDescendencia = new DXApp.Forms.UserControl.UCDescendencia();
             xtpIndicadores = new DevExpress.XtraTab.XtraTabPage();
             xtraScrollableControl4 = new DevExpress.XtraEditors.XtraScrollableControl();
-            ucIndicadoresToroNEW1 = new DXApp.Forms.UserControl.UCIndicadoresToroNEW();
+            ucIndicadoresToroNEW1 = new DXApp.Forms.UserControl.UCIndicadoresToros();
             ((System.ComponentModel.ISupportInitialize)(dxErrorProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(errorProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(imageCollection1)).BeginInit();

@@ -435,7 +435,6 @@ namespace DXApp.Forms.GestionAnimalesToros
 
         #region Codigo generado por el diseñador de Windows Forms
 
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider;
         private System.Windows.Forms.ErrorProvider errorProvider;
         private DevExpress.Utils.ImageCollection imageCollection1;
@@ -558,7 +557,7 @@ namespace DXApp.Forms.GestionAnimalesToros
         private DXApp.Forms.UserControl.UCPesadas ucPesadas;
         private DXApp.Forms.UserControl.UCDescendencia ucDescendencia;
         private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl4;
-        private DXApp.Forms.UserControl.UCIndicadoresToroNEW ucIndicadoresToroNEW1;
+        private DXApp.Forms.UserControl.UCIndicadoresToros ucIndicadoresToroNEW1;
         private DevExpress.XtraBars.Navigation.TileNavPane tileNavPane2;
         private DevExpress.XtraBars.Navigation.NavButton bbiMinimizar;
         private DevExpress.XtraBars.Navigation.NavButton bbiMaximizar;

@@ -9,7 +9,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using VMUtilidades.Clases;
 
 namespace DXApp.Forms.GestionToros
 {

@@ -9,16 +9,10 @@ using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DXApp.Repositorios;
-using Negocio.Animales;
 using Negocio.Clases;
-using static DXApp.Tools.ConstantesGenerales;
 using System.Data.Entity;
-using DevExpress.XtraCharts.Native;
 using System.ComponentModel;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 
 namespace DXApp.Forms.GestionToros
 {

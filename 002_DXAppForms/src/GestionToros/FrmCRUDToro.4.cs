@@ -4,7 +4,6 @@ using Datos.Enumeradores;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.Tablas;
 using DXApp.Forms.UserControl;
 using DXApp.Helpers;
 using Negocio.Clases;
@@ -141,7 +140,7 @@ namespace DXApp.Forms.GestionToros
                 // Indicators are recalculated for this one bull every time the page is opened.
                 // They are not built once like the other pages.
                 List<Animal> listaBovinos = new(); listaBovinos.Add(entidadPrincipal);
-                Indicadores.ActualizarIndicadoresToros(listaBovinos);
+                System.Threading.Tasks.Task.Run(() => Indicadores.ActualizarIndicadoresTorosAsync(listaBovinos)).Wait();
                 ucIndicadoresToros.Toro = entidadPrincipal;
             }
             else if (navigationPane1.SelectedPage.Caption == "Descendencia")
@@ -438,7 +437,7 @@ namespace DXApp.Forms.GestionToros
                             else if (navigationPane1.SelectedPage.Caption == "Indicadores")
                             {
                                 List<Animal> listaBovinos = new(); listaBovinos.Add(entidadPrincipal);
-                                Indicadores.ActualizarIndicadoresToros(listaBovinos);
+                                System.Threading.Tasks.Task.Run(() => Indicadores.ActualizarIndicadoresTorosAsync(listaBovinos)).Wait();
                                 ucIndicadoresToros.Toro = entidadPrincipal;
                             }
                             else if (navigationPane1.SelectedPage.Caption == "Descendencia")

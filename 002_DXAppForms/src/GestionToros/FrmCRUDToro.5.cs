@@ -4,9 +4,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.Utils.Svg;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -15,14 +13,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using Negocio.Clases;
 using CDatos;
 using CDatos.DataModel;
-using DXApp.UserControls.ListadosSimples;
 using Action = System.Action;
 using System.Data.Entity.Validation;
 using Negocio;
-using Negocio.Enums;
-using Negocio.Colecciones.Listados;
 using System.Security.Policy;
-using SkinCriar;
 
 namespace DXApp.Forms.GestionToros
 {

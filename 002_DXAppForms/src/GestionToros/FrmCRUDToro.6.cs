@@ -1,11 +1,4 @@
 using DevExpress.XtraBars.Ribbon;
-using Negocio.Common;
-using Negocio.Criar;
-using Negocio.DataNegocio;
-using Negocio.RepoCriar.DataModel.Animal;
-using Negocio.RepoCriar.DataModel.Criador;
-using Negocio.RepoCriar.Toros;
-using Negocio.RepoCriar.Toros.DataModel;
 
 using System;
 using System.Resources;

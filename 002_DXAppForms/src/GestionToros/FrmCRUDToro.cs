@@ -1,13 +1,11 @@
 using CDatos.DataModel;
 using CDatos;
-using DevExpress.Data.PivotGrid;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionAnimalesToros.ResxFiles;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionPropietariosExternos;
 using DXApp.Forms.UserControl;
 using DXApp.ResxFiles;
-using DXApp.Validaciones;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -17,7 +15,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
@@ -184,10 +181,6 @@ namespace DXApp.Forms.GestionToros
 
         #region ENUMERADOR
 
-        public enum Verbo
-        {
-            Consultar, Crear, Modificar, ConsultarGenealogia
-        }
 
         #endregion ENUMERADOR
 
