@@ -232,7 +232,7 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly XtraReport report;
         private readonly bool disposeReport;
-        public ReportPrintTool(XtraReport report, bool disposeReport)
+        public ReportPrintTool(XtraReport report, bool disposeReport = false)
         {
             this.report = report; this.disposeReport = disposeReport;
         }

@@ -41,6 +41,8 @@ namespace DevExpress.XtraGrid.Columns
         public int SortIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }
         public int GroupIndex { get; set; } = -1;
+        /// <summary>Groups the view by this column (grouping is kept as a setting; rows are not grouped on screen).</summary>
+        public void Group() { GroupIndex = 0; }
         public FixedStyle Fixed { get; set; }
         public string CustomizationSearchCaption { get; set; } = "";
         public int VisibleWidth { get { return Visible ? Width : 0; } }

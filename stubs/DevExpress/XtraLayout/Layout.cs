@@ -291,11 +291,11 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem
+    public class EmptySpaceItem : LayoutControlItem
     {
     }
 
-    public class SimpleLabelItem : BaseLayoutItem
+    public class SimpleLabelItem : LayoutControlItem
     {
     }
 
