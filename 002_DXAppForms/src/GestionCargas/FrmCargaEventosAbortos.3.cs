@@ -11,13 +11,9 @@ using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DXApp.Forms.Buscar;
-using DXApp.Forms.Buscar.SeleccionMultiple;
 using DXApp.Forms.Eventos.UC;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using Negocio.Clases;
-using Negocio.Enumeraciones;
-using Negocio.Extensions;
 using DevExpress.XtraGrid;
 
 namespace DXApp.Forms.GestionCargas
@@ -146,9 +142,9 @@ namespace DXApp.Forms.GestionCargas
                             // New rows start in the loading state and are marked as
                             // operator-entered, which sets them apart from rows read back from a
                             // saved load, where Estado is 1.
-                            entidad.Estado = (int)TipoEstadoAnimal.EnCarga;
+                            entidad.Estado = (int)RutinasCargas.EstadoCarga.Pendiente;
 
-                            entidad.OrigenCargaId = (int)OrigenDeCarga.Operador;
+                            entidad.OrigenCargaId = (int)VM_CargasCambioLote.OrigenCarga.manual;
                             
                             // Contains on a freshly built object only matches if VM_CargasAborto
                             // overrides equality; the RP and date lookup below is what keeps a cow

@@ -434,8 +434,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Find returns null when the establishment lacks this setting, and reading Valor
                 // then throws.
-                int tipoFicha = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)CDatos.TipoParametro.TipoFichaAnimal && x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
-                if (tipoFicha == (int)CDatos.TipoFicha.Reducida)
+                int tipoFicha = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                if (tipoFicha == 2)
                 {
                     System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => (object)x is DXApp.Forms.GestionAnimales.FrmFichaReducidaAnimal);
                     if (form != null)
@@ -454,7 +454,7 @@ namespace DXApp.Forms.GestionCargas
                 }
                 else
                 {
-                    if (bovino.Sexo == (int)CDatos.TipoSexoAnimal.Macho)
+                    if (bovino.Sexo == (int)CN.tipoSexo.macho)
                     {
                         System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => (object)x is DXApp.Forms.GestionAnimales.FrmCRUDMacho);
                         if (form != null)
@@ -509,12 +509,12 @@ namespace DXApp.Forms.GestionCargas
                 // The establishment setting decides whether the entered text is treated as RP, ear
                 // tag or tattoo. Any other value runs no search at all and leaves bovino as it
                 // was.
-                int tipoBusqueda = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)CDatos.TipoParametro.BusquedaAnimal && x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
-                if (tipoBusqueda == (int)CDatos.TipoBusquedaAnimal.Rp)
+                int tipoBusqueda = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 18 && x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                if (tipoBusqueda == 1)
                     bovino = Negocio.Clases.Operatoria.BuscarAnimalExistente(rp, "", "", Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId, -1);
-                else if (tipoBusqueda == (int)CDatos.TipoBusquedaAnimal.Caravana)
+                else if (tipoBusqueda == 2)
                     bovino = Negocio.Clases.Operatoria.BuscarAnimalExistente("", "", rp, Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId, -1);
-                else if (tipoBusqueda == (int)CDatos.TipoBusquedaAnimal.Tatuaje)
+                else if (tipoBusqueda == 3)
                     bovino = Negocio.Clases.Operatoria.BuscarAnimalExistente("", rp, "", Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId, -1);
             }
             return;

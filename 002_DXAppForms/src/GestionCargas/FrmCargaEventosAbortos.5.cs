@@ -8,11 +8,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DXApp.Forms.EventosSanitarios;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.Forms.GestionReportes;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -21,8 +18,6 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CDatos.Funciones;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors;
 
 namespace DXApp.Forms.GestionCargas
@@ -549,7 +544,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Recargar la lista de toros
                 RepositorioParametros.ListaToros = context.Animales
-                    .Where(x => x.TipoAnimalId == (int)Negocio.Clases.RepositorioParametros.TAnimal.Toro && x.Sexo == (int)Negocio.Clases.RepositorioParametros.TSexo.Macho)
+                    .Where(x => x.TipoAnimalId == 10 && x.Sexo == (int)CN.tipoSexo.macho)
                     .OrderBy(x => x.Apodo)
                     .ToList();
             }

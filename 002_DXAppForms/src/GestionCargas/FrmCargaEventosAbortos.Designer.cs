@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.TextEditController;
 using DXApp.Forms.GestionFiltros;
 using Negocio.Clases;
 using System;
@@ -109,7 +108,7 @@ namespace DXApp.Forms.GestionCargas
             rgpSalir.Visible = false;
             InicializarEstadoDeColumnasParcial_Aborto();
             listaEntidadesParciales_Aborto.Clear();
-            tipoCarga = (int) eTipoDeCarga.Aborto;
+            tipoCarga = 16;
         }
 
         private bool ValidaInicial_Aborto()
@@ -279,7 +278,7 @@ namespace DXApp.Forms.GestionCargas
         private Boolean BuscarEnLista_Aborto(string rp, DateTime fecha)
         {
             Boolean resultado = false;
-            List<VM_CargasAborto> animalList = new List<VM_CargasAborto>(listaEntidades_Aborto);
+            List<VM_CargasAborto> animalList = new List<VM_CargasAborto>((BindingList<VM_CargasAborto>)listaEntidades_Aborto);
             List<VM_CargasAborto> CurrentList = new List<VM_CargasAborto>();
 
             CurrentList = animalList.Where(x => x.RP == rp && x.Fecha == fecha).ToList();
@@ -585,5 +584,198 @@ namespace DXApp.Forms.GestionCargas
                 frmCRUDHembra.ShowDialog();
             }
         }
-    }
+    
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Controles que usa el código de la pantalla, dispuestos de forma simple, uno debajo del otro.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.rgpSalir = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
+            this.tlpContenido = new System.Windows.Forms.TableLayoutPanel();
+            this.tabPane1 = new DevExpress.XtraBars.Navigation.TabPane();
+            this.tnpCargaIndividual = new DevExpress.XtraBars.Navigation.TabNavigationPage();
+            this.tnpDetalle = new DevExpress.XtraBars.Navigation.TabNavigationPage();
+            this.sbGuardar = new DevExpress.XtraEditors.SimpleButton();
+            this.sbAnterior = new DevExpress.XtraEditors.SimpleButton();
+            this.rbTodos = new System.Windows.Forms.RadioButton();
+            this.rbConAdvertencia = new System.Windows.Forms.RadioButton();
+            this.rbConError = new System.Windows.Forms.RadioButton();
+            this.tnpCargaMasiva = new DevExpress.XtraBars.Navigation.TabNavigationPage();
+            this.sbSiguienteMasivo = new DevExpress.XtraEditors.SimpleButton();
+            this.sbCancelarSeleccionados = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.deFechaCarga = new DevExpress.XtraEditors.DateEdit();
+            this.sleResponsable = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.meNotas = new DevExpress.XtraEditors.TextEdit();
+            this.rbIndividual = new System.Windows.Forms.RadioButton();
+            this.rbMasiva = new System.Windows.Forms.RadioButton();
+            this.lcTitulo = new DevExpress.XtraEditors.LabelControl();
+            this.sleEvento = new DevExpress.XtraEditors.LookUpEdit();
+            this.gcResultadosDeBusqueda_Aborto = new DevExpress.XtraGrid.GridControl();
+            this.gvResultadosDeBusqueda_Aborto = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.bbiImportar = new DevExpress.XtraBars.BarButtonItem();
+            this.rbIdentificadorElectronico = new System.Windows.Forms.RadioButton();
+            this.rbTrazabilidad = new System.Windows.Forms.RadioButton();
+            this.rbCaravana = new System.Windows.Forms.RadioButton();
+            this.sbSiguiente = new DevExpress.XtraEditors.SimpleButton();
+            this.sbAgregar = new DevExpress.XtraEditors.SimpleButton();
+            this.sbCerrar = new DevExpress.XtraEditors.SimpleButton();
+            this.teRP = new DevExpress.XtraEditors.TextEdit();
+            this.lciSacarFilaGrillaParcial = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciRP = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciAgregar = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciCerrar = new DevExpress.XtraLayout.LayoutControlItem();
+            this.gridControlParcial_Aborto = new DevExpress.XtraGrid.GridControl();
+            this.gvParcial_Aborto = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.ucCargaAborto = new DXApp.Forms.Eventos.UC.UCCargaAborto();
+            this.ucCargaAbortoMasivo = new DXApp.Forms.Eventos.UC.UCCargaAborto();
+            this.rbCorrectos = new System.Windows.Forms.RadioButton();
+            this.gcResultadosDeBusqueda_Aborto.MainView = this.gvResultadosDeBusqueda_Aborto;
+            this.gridControlParcial_Aborto.MainView = this.gvParcial_Aborto;
+            this.gridControl.MainView = this.gridView1;
+            this.dxErrorProvider.ContainerControl = this;
+            this.tabPane1.Pages.Add(this.tnpCargaIndividual);
+            this.tabPane1.Pages.Add(this.tnpDetalle);
+            this.tabPane1.Pages.Add(this.tnpCargaMasiva);
+            this.tnpCargaIndividual.Caption = "CargaIndividual";
+            this.tnpDetalle.Caption = "Detalle";
+            this.tnpCargaMasiva.Caption = "CargaMasiva";
+            this.tlpContenido.Name = "tlpContenido";
+            this.tlpContenido.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tabPane1.Name = "tabPane1";
+            this.tabPane1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbGuardar.Name = "sbGuardar";
+            this.sbGuardar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbAnterior.Name = "sbAnterior";
+            this.sbAnterior.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbTodos.Name = "rbTodos";
+            this.rbTodos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbConAdvertencia.Name = "rbConAdvertencia";
+            this.rbConAdvertencia.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbConError.Name = "rbConError";
+            this.rbConError.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbSiguienteMasivo.Name = "sbSiguienteMasivo";
+            this.sbSiguienteMasivo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbCancelarSeleccionados.Name = "sbCancelarSeleccionados";
+            this.sbCancelarSeleccionados.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gridControl.Name = "gridControl";
+            this.gridControl.Height = 200;
+            this.gridControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.deFechaCarga.Name = "deFechaCarga";
+            this.deFechaCarga.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sleResponsable.Name = "sleResponsable";
+            this.sleResponsable.Dock = System.Windows.Forms.DockStyle.Top;
+            this.meNotas.Name = "meNotas";
+            this.meNotas.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbIndividual.Name = "rbIndividual";
+            this.rbIndividual.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbMasiva.Name = "rbMasiva";
+            this.rbMasiva.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lcTitulo.Name = "lcTitulo";
+            this.lcTitulo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sleEvento.Name = "sleEvento";
+            this.sleEvento.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gcResultadosDeBusqueda_Aborto.Name = "gcResultadosDeBusqueda_Aborto";
+            this.gcResultadosDeBusqueda_Aborto.Height = 200;
+            this.gcResultadosDeBusqueda_Aborto.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbIdentificadorElectronico.Name = "rbIdentificadorElectronico";
+            this.rbIdentificadorElectronico.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbTrazabilidad.Name = "rbTrazabilidad";
+            this.rbTrazabilidad.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbCaravana.Name = "rbCaravana";
+            this.rbCaravana.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbSiguiente.Name = "sbSiguiente";
+            this.sbSiguiente.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbAgregar.Name = "sbAgregar";
+            this.sbAgregar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbCerrar.Name = "sbCerrar";
+            this.sbCerrar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.teRP.Name = "teRP";
+            this.teRP.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gridControlParcial_Aborto.Name = "gridControlParcial_Aborto";
+            this.gridControlParcial_Aborto.Height = 200;
+            this.gridControlParcial_Aborto.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ucCargaAborto.Name = "ucCargaAborto";
+            this.ucCargaAborto.Height = 200;
+            this.ucCargaAborto.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ucCargaAbortoMasivo.Name = "ucCargaAbortoMasivo";
+            this.ucCargaAbortoMasivo.Height = 200;
+            this.ucCargaAbortoMasivo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rbCorrectos.Name = "rbCorrectos";
+            this.rbCorrectos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sbAgregar.Click += this.sbAgregar_Click;
+            this.sbAnterior.Click += this.sbAnterior_Click;
+            this.sbCerrar.Click += this.sbCerrar_Click;
+            this.sbGuardar.Click += this.sbGuardar_Click;
+            this.sbCancelarSeleccionados.Click += this.sbCancelarSeleccionados_Click;
+            this.sbSiguiente.Click += this.sbSiguiente_Click;
+            this.sbSiguienteMasivo.Click += this.sbSiguienteMasivo_Click;
+            this.gridControl.DoubleClick += this.gridControl_DoubleClick;
+            this.rbTodos.CheckedChanged += this.rbTodos_CheckedChanged;
+            this.rbConError.CheckedChanged += this.rbConError_CheckedChanged;
+            this.rbConAdvertencia.CheckedChanged += this.rbConAdvertencia_CheckedChanged;
+            this.rbCorrectos.Click += this.rbCorrectos_Click;
+            this.gridControlParcial_Aborto.KeyDown += this.gridControlParcial_Aborto_KeyDown;
+            this.teRP.KeyUp += this.teRP_KeyUp;
+            this.teRP.KeyPress += this.teRP_KeyPress;
+            this.teRP.TextChanged += this.teRP_TextChanged;
+            this.Load += this.FrmCargaEventosAbortos_Load;
+            this.FormClosing += this.FrmCargaEventosAbortos_FormClosing;
+            this.deFechaCarga.EditValueChanged += this.deFechaCarga_EditValueChanged;
+            this.rbCaravana.Click += this.rbCaravana_Click;
+            this.rbTrazabilidad.Click += this.rbTrazabilidad_Click;
+            this.rbIdentificadorElectronico.Click += this.rbIdentificadorElectronico_Click;
+            this.gvParcial_Aborto.FocusedRowChanged += this.gvParcial_Aborto_FocusedRowChanged;
+            this.gvResultadosDeBusqueda_Aborto.FocusedRowChanged += this.gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
+            this.gcResultadosDeBusqueda_Aborto.Click += this.gcResultadosDeBusqueda_Aborto_Click;
+            this.gcResultadosDeBusqueda_Aborto.DoubleClick += this.gcResultadosDeBusqueda_Aborto_DoubleClick;
+            this.gvResultadosDeBusqueda_Aborto.ColumnPositionChanged += this.gvResultadosDeBusqueda_Aborto_ColumnPositionChanged;
+            this.rbMasiva.Click += this.rbMasiva_Click;
+            this.rbIndividual.Click += this.rbIndividual_Click;
+            this.sleEvento.EditValueChanged += this.sleEvento_EditValueChanged;
+            this.teRP.KeyDown += this.teRP_KeyDown;
+            this.teRP.EditValueChanged += this.teRP_EditValueChanged;
+            this.Activated += this.FrmCargaEventosAbortos_Activated;
+            this.Controls.Add(this.rbCorrectos);
+            this.Controls.Add(this.ucCargaAbortoMasivo);
+            this.Controls.Add(this.ucCargaAborto);
+            this.Controls.Add(this.gridControlParcial_Aborto);
+            this.Controls.Add(this.teRP);
+            this.Controls.Add(this.sbCerrar);
+            this.Controls.Add(this.sbAgregar);
+            this.Controls.Add(this.sbSiguiente);
+            this.Controls.Add(this.rbCaravana);
+            this.Controls.Add(this.rbTrazabilidad);
+            this.Controls.Add(this.rbIdentificadorElectronico);
+            this.Controls.Add(this.gcResultadosDeBusqueda_Aborto);
+            this.Controls.Add(this.sleEvento);
+            this.Controls.Add(this.lcTitulo);
+            this.Controls.Add(this.rbMasiva);
+            this.Controls.Add(this.rbIndividual);
+            this.Controls.Add(this.meNotas);
+            this.Controls.Add(this.sleResponsable);
+            this.Controls.Add(this.deFechaCarga);
+            this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.sbCancelarSeleccionados);
+            this.Controls.Add(this.sbSiguienteMasivo);
+            this.Controls.Add(this.rbConError);
+            this.Controls.Add(this.rbConAdvertencia);
+            this.Controls.Add(this.rbTodos);
+            this.Controls.Add(this.sbAnterior);
+            this.Controls.Add(this.sbGuardar);
+            this.Controls.Add(this.tabPane1);
+            this.Controls.Add(this.tlpContenido);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Name = "FrmCargaEventosAbortos";
+        }
+
+        #endregion
+}
 }

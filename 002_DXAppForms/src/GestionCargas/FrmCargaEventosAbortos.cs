@@ -1,6 +1,4 @@
 using CDatos.DataModel;
-using CDatos.NO_SQL;
-using DevExpress.CodeParser;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
@@ -20,9 +18,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionCargas;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.Forms.GestionFiltros.FiltrosDeImportar;
 using DXApp.Helpers;
-using DXApp.Validaciones;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;

@@ -16,14 +16,10 @@ using CDatos;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Views.Base;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.Forms.GestionCartones;
 using System.Threading.Tasks;
-using SkinCriarControles;
 using DevExpress.XtraGrid;
-using DevExpress.XtraRichEdit.Import.Html;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Utils;
-using Negocio.Base_de_Datos;
 using System;
 using System.Collections.Generic;
 using System.Linq;

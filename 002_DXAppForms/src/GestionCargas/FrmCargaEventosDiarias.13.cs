@@ -1,11 +1,7 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DataModelExtentions;
-using CDatos.QueryExtentions;
 using Conexion;
-using Cria_R.Forms.Utilidades;
 using DevExpress.XtraGrid;
-using Negocio.Abstract;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -16,21 +15,17 @@ using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.XtraBars.Docking2010.Views.Navigation;
 using Negocio.Clases;
 using System.Security.Policy;
 using DXApp.Forms.GestionCargas;
 using System.Runtime.ConstrainedExecution;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraRichEdit.Layout;
 using System.Data;
 using System.Data.Entity;
 using DevExpress.XtraEditors.Controls;
 using System.Net.WebSockets;
-using static CDatos.HistoricoProductivo;
 using DevExpress.XtraLayout;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolTip;
-using Org.BouncyCastle.Security;
 
 
 namespace DXApp.Forms.GestionCargas

@@ -11,8 +11,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using Negocio;
 using Negocio.Clases;
-using Negocio.EntidadesDB;
-using Negocio.ViewModel;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -8,21 +8,9 @@ using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DXApp.Extensions;
 using DXApp.Forms.Eventos.UC;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionCargas.Eventos;
-using DXApp.Forms.GestionFiltros.FiltrosMovimientos;
 using Negocio.Clases;
-using CDatos.UtilidadesCargas;
-using Negocio.Mantenedores;
-using Negocio.Operatoria.Workflows;
-using CDatos.ArchivosTrazAnimal.Bovinos;
-using Negocio.Operatoria.Validadores;
-using CDatos.Clases;
-using CDatos.DataModel.Validacion;
-using Negocio.Utilidades;
-using DXApp.Forms.GestionPredios;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -1,5 +1,4 @@
 using CDatos.DataModel;
-using DXApp.Datos;
 using DXApp.Forms.GestionCargas.ResxFiles;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using DXApp.ResxFiles;
@@ -12,15 +11,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DXApp.Forms.Eventos;
-using DXApp.Forms.Eventos.RexsFiles;
-using DXApp.Reportes;
-using Negocio.Repositories;
-using DXApp.ControlesUsuario.BuscadorAnimales;
-using DXApp.ControlesUsuario;
 using DXApp.Helpers;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DXApp.Forms.Eventos.RexsFiles;
 
 namespace DXApp.Forms.GestionCargas
 {

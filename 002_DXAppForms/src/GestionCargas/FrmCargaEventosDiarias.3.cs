@@ -1,25 +1,15 @@
 using CDatos.DataModel;
-using CDatos.DataModelExtension;
-using DevExpress.Office.Crypto;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.Eventos.Entidades;
-using DXApp.Forms.Eventos.Entidades.EvEntidades;
-using DXApp.Forms.Eventos.Entidades.EvReporteEntidades;
 using DXApp.Forms.Eventos.UC;
-using DXApp.Forms.GestionCargas.UC;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using Negocio.Clases;
-using Negocio.Utils;
-using Org.BouncyCastle.Utilities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -170,11 +160,8 @@ namespace DXApp.Forms.GestionCargas
         }
         #endregion
         #region Defaults
-        private FiltroDeBusqueda filtro;
-        int tipoCarga;
 
         #region TIPO CLINICA
-        string rp;
         public void PrepararParaCargaClinica()
         {
             ConfiguraCargaClinica();

@@ -24,14 +24,10 @@ using CDatos.DataModel;
 
 using Negocio;
 using Negocio.Clases;
-using Negocio.ModelosVistas;
-using DevExpress.XtraGrid.Blending;
 using Conexion;
-using Negocio.Comun.Auditoria;
 using System.Threading.Tasks;
 using System.Data.Entity.Validation;
 using System.Resources;
-using CriarUpdater.Compatibilidad;
 using System.Globalization;
 using SpreadsheetLight;
 using System.IO;

@@ -15,8 +15,6 @@ using DXApp.Forms;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using Negocio.Clases;
-using Negocio.Comparador;
-using Negocio.Functions;
 using CDatos.DataModel;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
@@ -26,7 +24,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.Data;
 using System.Data.Entity;
-using DXApp.Forms.GestionTablasMaestras;
 
 
 namespace DXApp.Forms.GestionCargas

@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -13,13 +12,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraSplashScreen;
-using DXApp.UserControls;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Instrumentos;
-using Negocio.Tacto;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -27,7 +22,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Negocio.Enumeradores;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -14,11 +14,9 @@ namespace DXApp.Forms.GestionCargas
     using System.Windows.Forms;
     using System.Windows.Forms.VisualStyles;
 
-    using DevExpress.XtraBars.Docking;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraPrinting.Drawing;
 
     using SpreadsheetLight;

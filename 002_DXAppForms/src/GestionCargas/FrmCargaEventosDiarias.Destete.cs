@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraSplashScreen;
-using DXApp.Clases;
 using Negocio.Clases;
 using SpreadsheetLight;
 using EntityState = System.Data.Entity.EntityState;

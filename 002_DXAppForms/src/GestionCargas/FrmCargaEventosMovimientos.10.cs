@@ -1,12 +1,9 @@
-using DevExpress.Utils.Win.Hook;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.GestionVentas;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

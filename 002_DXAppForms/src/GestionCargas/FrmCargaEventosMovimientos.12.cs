@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.Eventos.UC;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionCampañas;
 using DXApp.Forms.GestionFiltros;
 using Negocio.Clases;
 using System;

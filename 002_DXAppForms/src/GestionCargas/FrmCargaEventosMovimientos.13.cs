@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Charts.Native;
-using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
@@ -9,13 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Models;
-using Modelos.Clases;
-using Servicios.Eventos;
-using Servicios.FuncionesPublicas;
-using Servicios.General;
-using Servicios.Mensajes;
-using static Modelos.Clases.Calculo_de_Tipificacion;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -20,7 +20,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList.Nodes;
 using DXApp.Properties;
-using DevExpress.Data.PivotGrid;
 using System.Windows;
 using DXApp.Forms.Eventos.UC;
 

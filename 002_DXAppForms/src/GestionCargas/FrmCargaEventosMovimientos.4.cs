@@ -13,32 +13,18 @@ using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Negocio.Clases;
-using DevExpress.Xpo;
 using System.Data.Entity;
-using CDatos.Repositorio;
 using DevExpress.XtraGrid.Columns;
 using Animal = CDatos.DataModel.Animal;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using System.Resources;
-using DevExpress.XtraReports.Design;
-using DevExpress.XtraRichEdit.Fields;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.CodeParser;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Xpo.DB;
-using CDatos.APis_Externas;
-using DevExpress.DirectX.NativeInterop.Dxgi;
 using DevExpress.XtraGrid;
-using DXApp.Forms.BusquedaAnimal;
 using DXApp.Forms.Eventos.UC;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Security.Cryptography;
-using DXApp.Models;
 using System.Net.Http;
-using DevExpress.DataProcessing;
 using DevExpress.XtraBars.Navigation;
-using Negocio.Clases.Eventos;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -21,7 +21,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DXApp.Forms.Base;
 using DXApp.Forms.Eventos.UC;
 using Negocio.Clases;
 using DevExpress.XtraBars.Ribbon;

@@ -1,16 +1,9 @@
 using CDatos.DataModel;
-using DevExpress.CodeParser;
 using DevExpress.Utils;
-using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.Diagnostics;
-using DevExpress.XtraReports.Native.Parameters;
 using DevExpress.XtraSplashScreen;
-using DXApp.Forms.GestionCargas.UserControlers;
-using DXApp.Forms.GestionFiltros.FiltrosVenta;
-using Negocio.Buscadores;
 using Negocio.Clases;
 using SpreadsheetLight;
 using System;
@@ -23,65 +16,30 @@ using System.Linq;
 using System.Windows.Forms;
 
 using CDatos;
-using DevExpress.Charts.Native;
-using DevExpress.Drawing.Internal.Text.Analysis;
 using DevExpress.XtraCharts;
-using DevExpress.XtraDataProcessing;
-using DevExpress.XtraRichEdit.Layout;
-using DXApp.Forms.GestionCargas.Compras.Garmenex.Formulario;
 using Negocio;
 
-using DevExpress.Internal.WinApi.Windows.UI.Notifications;
-using DevExpress.XtraSpreadsheet.Model;
-using DXApp.Forms.GestionCargas.UserControlers.CargasMovimientos;
-using DXApp.Forms.GestionCargas.UserControlers.CargasDataEdit;
-using DevExpress.Pdf;
 
 using System.IO;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using CheckState = DevExpress.XtraEditors.Controls.CheckState;
 using System.Windows.Threading;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using DevExpress.XtraCharts.Designer.Native;
-using DevExpress.Xpo.Generators;
 
-using DevExpress.XtraGrid.Drawing;
-using DevExpress.XtraCharts.Designer;
-using Windows.UI.WebUI;
 using System.Globalization;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Net.Security;
 using System.Threading.Tasks;
-using Telerik.WinForms.Controls;
-using DevExpress.Spreadsheet.Function;
-using Negocio.Repositorios;
-using DevExpress.XtraRichEdit.Spelling;
-using DevExpress.XtraCharts.Native;
-using DXApp.Forms.GestionListados.ListadosCargas;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.StyleFormatConditions;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraGrid.Printing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UI.Navigating;
 using DevExpress.XtraEditors.Controls;
-using Telerik.WinForms.Documents.Layout;
 using FluentFTP.Helpers;
-using Telerik.WinForms.Documents.Common;
-using Negocio.Validadores;
-using static DevExpress.CodeParser.CodeStyleDiagnosticIds;
-using DXApp.Forms.GestionCargas.Parciales;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using Padding = System.Windows.Forms.Padding;
-using Telerik.Web.Spreadsheet;
 using System.Xml.Linq;
 
 namespace DXApp.Forms.GestionCargas

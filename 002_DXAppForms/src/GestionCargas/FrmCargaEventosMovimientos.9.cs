@@ -1,15 +1,9 @@
 using CDatos;
-using CDatos.AppServices;
-using CDatos.Clases;
 using CDatos.DataModel;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DXApp.Forms.Eventos.UC;
-using DXApp.Forms.Gestion.IBCGruposVaquillonas;
-using DXApp.Handlers;
-using DXApp.Objects;
-using DXApp.UserControls;
 using Negocio;
 using Negocio.Clases;
 using System;

@@ -9,14 +9,11 @@ using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
 using Negocio.Clases;
-using RutinasCargas = CDatos.Utilities.RutinasCargas;
 using System.Data.Entity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
-using Negocio.Utilidades;
-using DevExpress.Utils.Taskbar.Core;
 
 
 namespace DXApp.Forms.GestionCargas

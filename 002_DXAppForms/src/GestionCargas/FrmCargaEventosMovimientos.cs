@@ -6,7 +6,6 @@ using System.ComponentModel;
 using CDatos;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Utiles;
 
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
@@ -18,13 +17,10 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using CriarUpdater;
-using DevExpress.Xpo;
 using DevExpress.XtraBars.Navigation;
 using System.Data.Entity.Migrations;
-using Negocio.Modelos;
 using CDatos.DataModel;
 using DevExpress.XtraGrid;
 
@@ -38,8 +34,8 @@ namespace DXApp.Forms.GestionCargas
         /// which resource set answers it.
         /// </summary>
         private System.ComponentModel.ComponentResourceManager resxOwn = new ComponentResourceManager(typeof(FrmCargaEventosMovimientos));
-        private System.ComponentModel.ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DXApp.DXApp));
-        private System.ComponentModel.ComponentResourceManager resxOwnL = new ComponentResourceManager(typeof(Negocio.Traducciones.TraduccionesParaControl));
+        private System.ComponentModel.ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DXApp.ResxFiles.Dialogos));
+        private System.ComponentModel.ComponentResourceManager resxOwnL = new ComponentResourceManager(typeof(Forms.Eventos.RexsFiles.FrmCRUDCambioLoteResx));
 
         /// <summary>
         /// Filter used for animal searches. It stays null until it is assigned.

@@ -3,12 +3,12 @@ using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DXApp.Forms.Eventos;
-using DXApp.Forms.Eventos.DTOs;
 using Negocio;
 using Negocio.Clases;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Windows.Forms;
+using DXApp.Forms.Eventos.DTOs;
 
 namespace DXApp.Forms.GestionCargas
 {

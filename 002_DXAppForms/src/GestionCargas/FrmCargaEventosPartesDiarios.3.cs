@@ -7,12 +7,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Docking2010;
 using Negocio.Clases;
-using CDatos.Enumeradores;
-using static DXApp.Forms.GestionCargas.FrmCargaEventosBovinos;
-using Negocio.Repositories;
-using CDatos.Utilidades;
 using DXApp.Forms.Eventos;
-using Negocio.Clases.Utilidades;
 using DXApp.Forms.Eventos.DTOs;
 using Animal = CDatos.DataModel.Animal;
 

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using Negocio.Clases;
-using static CDatos.Enum;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -31,7 +30,7 @@ namespace DXApp.Forms.GestionCargas
                     // idCarga and origen, set just below.
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     frmEventoUC.idCarga = this.idCarga;
-                    frmEventoUC.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    frmEventoUC.origen = (int)EventosRapidos.CargaDiaria;
                     // EsCarga, the lot list, the action and rejection lists and CargaId are set
                     // before PrepararFormulario. This way the panel is prepared with the batch
                     // context already in place.
@@ -80,7 +79,7 @@ namespace DXApp.Forms.GestionCargas
                     // from the previous animal carries over.
                     instanciaFrmEvento.ucCargaSuplemento.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
-                    instanciaFrmEvento.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado += Evento_Guardado;
@@ -118,7 +117,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     frmEventoUC.idCarga = this.idCarga;
-                    frmEventoUC.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    frmEventoUC.origen = (int)EventosRapidos.CargaDiaria;
                     frmEventoUC.ucCargaSuplemento.EsCarga = true;
                     frmEventoUC.ucCargaSuplemento.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                     frmEventoUC.ucCargaSuplemento.BuscarAccionCarga();
@@ -151,7 +150,7 @@ namespace DXApp.Forms.GestionCargas
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     instanciaFrmEvento.ucCargaSuplemento.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
-                    instanciaFrmEvento.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado += Evento_Guardado;
@@ -193,7 +192,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     frmEventoUC.idCarga = this.idCarga;
-                    frmEventoUC.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    frmEventoUC.origen = (int)EventosRapidos.CargaDiaria;
                     frmEventoUC.ucCargaTacto.EsCarga = true;
                     frmEventoUC.ucCargaTacto.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                     frmEventoUC.ucCargaTacto.BuscarAccionCarga();
@@ -223,7 +222,7 @@ namespace DXApp.Forms.GestionCargas
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     instanciaFrmEvento.ucCargaTacto.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
-                    instanciaFrmEvento.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoTactoUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado += Evento_Guardado;
@@ -259,7 +258,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     frmEventoUC.idCarga = this.idCarga;
-                    frmEventoUC.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    frmEventoUC.origen = (int)EventosRapidos.CargaDiaria;
                     frmEventoUC.ucCargaTacto.EsCarga = true;
                     frmEventoUC.ucCargaTacto.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                     frmEventoUC.ucCargaTacto.BuscarAccionCarga();
@@ -289,7 +288,7 @@ namespace DXApp.Forms.GestionCargas
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     instanciaFrmEvento.ucCargaTacto.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
-                    instanciaFrmEvento.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoTactoUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado += Evento_Guardado;
@@ -330,7 +329,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     frmEventoUC.idCarga = this.idCarga;
-                    frmEventoUC.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    frmEventoUC.origen = (int)EventosRapidos.CargaDiaria;
                     frmEventoUC.ucCargaUbre.EsCarga = true;
                     frmEventoUC.ucCargaUbre.BuscarAccionCarga();
                     frmEventoUC.ucCargaUbre.BuscarRechazoCarga();
@@ -359,7 +358,7 @@ namespace DXApp.Forms.GestionCargas
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     instanciaFrmEvento.ucCargaUbre.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
-                    instanciaFrmEvento.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoUbreUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado += Evento_Guardado;
@@ -395,7 +394,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     frmEventoUC.idCarga = this.idCarga;
-                    frmEventoUC.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    frmEventoUC.origen = (int)EventosRapidos.CargaDiaria;
                     frmEventoUC.ucCargaUbre.EsCarga = true;
                     frmEventoUC.ucCargaUbre.BuscarAccionCarga();
                     frmEventoUC.ucCargaUbre.BuscarRechazoCarga();
@@ -425,7 +424,7 @@ namespace DXApp.Forms.GestionCargas
                     var parametros = new DXApp.Forms.Eventos.DTOs.DTOFrmEventoMachoYHembra() { AnimalId = bovino.AnimalId };
                     instanciaFrmEvento.ucCargaUbre.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
-                    instanciaFrmEvento.origen = (int)CDatos.Negocio.SistemaOrigen.CargaDeEvento;
+                    instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoUbreUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado += Evento_Guardado;

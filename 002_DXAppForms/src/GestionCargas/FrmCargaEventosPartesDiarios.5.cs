@@ -10,7 +10,6 @@ using CDatos.DataModel;
 using System.Windows.Forms;
 using Negocio;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity;
 

@@ -34,7 +34,7 @@ namespace DXApp.Forms.GestionCargas
                     // This branch never calls BuscarAnimal. It uses the bovino found by the last
                     // lookup, which may belong to an earlier ID.
                     if (bovino != null)
-                        if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                        if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                             ConfiguraCargaAborto();
                         else
                         {
@@ -46,7 +46,7 @@ namespace DXApp.Forms.GestionCargas
                 else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                 {
                     if (bovino != null)
-                        if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Macho)
+                        if (bovino.Sexo == (int)CN.tipoSexo.macho)
                             ConfiguraCargaCastracion();
                         else
                         {
@@ -66,7 +66,7 @@ namespace DXApp.Forms.GestionCargas
             else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 15)
             {
                 if (bovino != null)
-                    if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                    if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                     {
                         ConfiguraCargaParto();
                     }
@@ -85,7 +85,7 @@ namespace DXApp.Forms.GestionCargas
                 else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 12)
                 {
                     if (bovino != null)
-                        if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                        if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                             ConfiguraCargaServicio();
                         else
                         {
@@ -101,7 +101,7 @@ namespace DXApp.Forms.GestionCargas
                         if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 11)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaTacto();
                             else
                             {
@@ -114,7 +114,7 @@ namespace DXApp.Forms.GestionCargas
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 18)
             {
                 if (bovino != null)
-                    if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                    if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                         ConfiguraCargaUbre();
                     else
                     {
@@ -170,7 +170,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     // FirstOrDefault can return null if no TiposCarga row has the EventosDiarios
                     // reference value. In that case the next line throws on tipocarga.TipoCargaId.
-                    tipocarga = dbContext.TiposCarga.Where(x => x.ValorReferencia == (int)Negocio.Model.Enumeraciones.TipoCargaParteDiario.EventosDiarios).FirstOrDefault();
+                    tipocarga = dbContext.TiposCarga.Where(x => x.ValorReferencia == (int)TipoCargaEventoPD.ParteDiario).FirstOrDefault();
                     tipoCarga = tipocarga.TipoCargaId;
 
                     // The lookup uses only the date part of carga.Fecha, so any time of day on the
@@ -257,7 +257,7 @@ namespace DXApp.Forms.GestionCargas
                     if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 13)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaAbortoMas();
                             else
                             {
@@ -270,7 +270,7 @@ namespace DXApp.Forms.GestionCargas
                         if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Macho)
+                            if (bovino.Sexo == (int)CN.tipoSexo.macho)
                                 ConfiguraCargaCastracionMas();
                             else
                             {
@@ -290,7 +290,7 @@ namespace DXApp.Forms.GestionCargas
                         else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 15)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaPartoMas();
                             else
                             {
@@ -307,7 +307,7 @@ namespace DXApp.Forms.GestionCargas
                         else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 12)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaServicioMas();
                             else
                             {
@@ -323,7 +323,7 @@ namespace DXApp.Forms.GestionCargas
                             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 11)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaTactoMas();
                             else
                             {
@@ -336,7 +336,7 @@ namespace DXApp.Forms.GestionCargas
                     if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 18)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaUbreMas();
                             else
                             {
@@ -398,7 +398,7 @@ namespace DXApp.Forms.GestionCargas
                     if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 13)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaAbortoMas();
                             else
                             {
@@ -411,7 +411,7 @@ namespace DXApp.Forms.GestionCargas
                         if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Macho)
+                            if (bovino.Sexo == (int)CN.tipoSexo.macho)
                                 ConfiguraCargaCastracionMas();
                             else
                             {
@@ -431,7 +431,7 @@ namespace DXApp.Forms.GestionCargas
                     else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 15)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaPartoMas();
                             else
                             {
@@ -448,7 +448,7 @@ namespace DXApp.Forms.GestionCargas
                     else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 12)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaServicioMas();
                             else
                             {
@@ -464,7 +464,7 @@ namespace DXApp.Forms.GestionCargas
                             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 11)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaTactoMas();
                             else
                             {
@@ -477,7 +477,7 @@ namespace DXApp.Forms.GestionCargas
                     if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 18)
                     {
                         if (bovino != null)
-                            if (bovino.Sexo == (int)Negocio.Model.Enumeraciones.TipoSexo.Hembra)
+                            if (bovino.Sexo == (int)CN.tipoSexo.hembra)
                                 ConfiguraCargaUbreMas();
                             else
                             {

@@ -6,13 +6,10 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DXApp.Forms.GestionTablasBase;
 using DXApp.Forms.UserControl;
 using CriarUpdater;
 using Negocio.Clases;
-using DXApp.Forms.CargasRapidas;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionMovimientos;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -12,12 +12,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Forms.AdminTablasGenerales;
 using DXApp.Forms.Eventos;
-using DXApp.Forms.Eventos.DTOs;
 using DXApp.Forms.GestionCargas.ResxFiles;
 using CDatos.DataModel;
 using Negocio.Clases;
+using DXApp.Forms.Eventos.DTOs;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -43,6 +42,12 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         private bool guardarEnProceso = false;
         private bool eliminarPlus = false;
+        /// <summary>ValorReferencia del tipo de carga del parte diario.</summary>
+        public enum TipoCargaEventoPD { ParteDiario = 19 }
+        /// <summary>ValorReferencia de los tipos de evento que el parte diario busca por nombre.</summary>
+        public enum TipoEntidadDatosEventoBovino { Suplemento = 7, Tacto = 11, Servicio = 12, Ubre = 18 }
+        /// <summary>Origen con que se guardan los eventos cargados en el parte diario.</summary>
+        public enum EventosRapidos { CargaDiaria = 55 }
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;

@@ -4,10 +4,7 @@ using System;
 using System.Windows.Forms;
 
 using CDatos;
-using CDatos.Repositorios;
-using CDatos.PartialModels;
 
-using Models.Repositorios;
 using Negocio.Clases;
 
 using DevExpress.XtraEditors;
@@ -16,9 +13,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using DXApp.Forms.Eventos.UC;
 using CDatos.DataModel;
-using Models.Gestion;
 
-using Models.Validations;
 
 #endregion
 

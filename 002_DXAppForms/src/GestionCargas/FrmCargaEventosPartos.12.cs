@@ -3,20 +3,13 @@ using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Functions;
-using DXApp.Functions.Globales;
 using Negocio.Clases;
-using Negocio.Helpers;
-using Negocio.Repositorios;
-using Negocio.Repositorios.CargaMasiva;
-using Negocio.Validador.VM;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using Negocio.Construccion;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout.Customization;
 using CDatos.DataModel;
 using Negocio;
@@ -21,7 +20,6 @@ using System.Linq;
 using System.Resources;
 using System.Text;
 using System.Windows.Forms;
-using static Negocio.Clases.Enumeraciones;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -75,7 +73,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // A parameter row with Referencia 19 for the current establishment must exist,
                 // since Valor is read straight from the Find result.
-                Int32 establecimientoId = RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                Int32 establecimientoId = (Int32)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
                 
                 // With value 2 the reduced record is shown for either sex. Otherwise the form
                 // depends on Sexo.
@@ -150,7 +148,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // The parameter with Referencia 18 for the current establishment must exist. Its
                 // value decides which lookup argument receives the typed text.
-                Int32 autoIdentificador = RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 18 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                Int32 autoIdentificador = (Int32)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 18 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
 
                 if (autoIdentificador == 1)
                     bovino = Operatoria.BuscarAnimalExistente(rp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, -1);
@@ -663,7 +661,7 @@ namespace DXApp.Forms.GestionCargas
         private bool BuscarEnLista_Parto(string rp, DateTime fecha)
         {
             bool existeElRPEnLaLista = false;
-            System.Collections.Generic.List<VM_CargasParto> listaEntidades = new System.Collections.Generic.List<VM_CargasParto>(listaEntidades_Parto);
+            System.Collections.Generic.List<VM_CargasParto> listaEntidades = new System.Collections.Generic.List<VM_CargasParto>((BindingList<VM_CargasParto>)listaEntidades_Parto);
             System.Collections.Generic.List<VM_CargasParto> listaResultadoDeBusqueda = new System.Collections.Generic.List<VM_CargasParto>();
             listaResultadoDeBusqueda = listaEntidades.Where(x => x.RP == rp && x.Fecha == fecha).ToList();
             if (listaResultadoDeBusqueda.Count() > 1)

@@ -16,7 +16,6 @@ namespace DXApp.Forms.GestionCargas
     using DXApp.Forms.GestionFiltros;
     using DXApp.Forms.GestionFiltros.FiltrosCargas;
     using DXApp.Forms.GestionResponsables;
-    using DXApp.Forms.GestionTactos;
     using DXApp.Properties;
     using Negocio.Clases;
     using DevExpress.Utils;
@@ -457,7 +456,7 @@ namespace DXApp.Forms.GestionCargas
             // ResponsableId stays 0 when no person in charge is picked. The list is cast to
             // BindingList<VM_CargasParto>, so listaEntidades_Parto must hold that concrete type,
             // or the cast throws.
-            var guardo = await RutinasCargas.GuardarCarga_PartoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, chkAltaServiciosNoEncontrados.Checked, meNotas.Text, (BindingList<VM_CargasParto>)listaEntidades_Parto);
+            var guardo = await RutinasCargas.GuardarCarga_PartoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, chkAltaServiciosNoEncontrados.Checked, true, meNotas.Text, (BindingList<VM_CargasParto>)listaEntidades_Parto);
 
             // If the save fails, the pending calving rows are discarded. The grid below then binds
             // to an empty list.

@@ -1,7 +1,5 @@
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
-using Negocio.Base_de_Datos;
-using Negocio.Servicios;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -116,7 +114,7 @@ namespace DXApp.Forms.GestionCargas
                 // This cast requires listaEntidades_Parto to be a BindingList; any other type
                 // throws InvalidCastException.
                 var entidades = (System.ComponentModel.BindingList<VM_CargasParto>)listaEntidades_Parto;
-                var filtrado = entidades.Where(m => m.CodigoValidacion == (int)codigosValidacion.servicioNoEncontrado);
+                var filtrado = entidades.Where(m => m.CodigoValidacion == 3);
                 gcResultadosDeBusqueda_Parto.DataSource = filtrado;
 
                 PonerTotales_Parto();

@@ -4,8 +4,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using DXApp.Forms.Maestros;
-using DXApp.Forms.Shared;
 using Negocio.Clases;
 using SpreadsheetLight;
 using System;

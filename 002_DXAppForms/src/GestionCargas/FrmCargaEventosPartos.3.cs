@@ -13,18 +13,14 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CDatos.DataModel;
-using CDatos.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DXApp.Resources;
-using DXApp.Forms.VirtualM;
 using DevExpress.XtraBars;
 using DevExpress.XtraSplashScreen;
 using Negocio.Clases;
-using Negocio.Repository;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -536,6 +532,35 @@ namespace DXApp.Forms.GestionCargas
             // The form is re-enabled on every path: when the user says No, when there is no load
             // id, and after a failed delete.
             this.Enabled = true;
+        }
+            /// <summary>
+        /// Borra los partos de la carga; la carga se borra si queda vacía y, si no, queda visible.
+        /// </summary>
+        private async Task<bool> EliminarCarga()
+        {
+            try
+            {
+                using (CDatos.Model db = CDatos.ConexionActual.CrearDbContext())
+                {
+                    db.Partos.RemoveRange(db.Partos.Where(x => x.CargaId == idCarga));
+                    await db.SaveChangesAsync();
+                    var carga = await db.Cargas.FirstOrDefaultAsync(c => c.CargaId == idCarga);
+                    if (carga != null)
+                    {
+                        if (Negocio.Clases.Validaciones.CargaVacia(idCarga))
+                            db.Cargas.Remove(carga);
+                        else
+                            carga.Visible = 1;
+                    }
+                    await db.SaveChangesAsync();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Trace.TraceError("Error en EliminarCarga: " + ex.Message);
+                return false;
+            }
         }
     }
 }

@@ -19,14 +19,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DXApp.Forms.Maestros;
-using DXApp.Imprimir;
 using DXApp.Properties;
 using Negocio.Clases;
 
@@ -36,8 +33,6 @@ namespace DXApp.Forms.GestionCargas
     {
 
 
-        public Carga carga;
-        private int idCarga;
 
         /// <summary>
         /// Deletes the calvings of batch idCarga and the records that depend on them. Returns false

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Export;
 using System.Data.Entity;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;

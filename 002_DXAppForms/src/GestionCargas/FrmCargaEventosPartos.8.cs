@@ -3,8 +3,6 @@ using CDatos.DataModel;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.MetodosExtension;
-using Negocio.Carga;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;

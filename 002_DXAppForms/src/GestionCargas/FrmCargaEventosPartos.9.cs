@@ -7,11 +7,8 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CEntidades;
-using Conexion.Entidades;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.Gallery;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -22,11 +19,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DXApp.Forms.GestionCargas;
-using DXApp.Forms.GestionCargas.Importadores.CargaRapidaPartos;
 using System.Data.Entity;
-using DXApp.Validaciones;
 using DXApp.Forms.Reportes;
 
 #endregion

@@ -9,47 +9,24 @@ using Negocio;
 using CDatos;
 using static DXApp.Forms.GestionCargas.ResxFiles.FrmCargaEventosResx;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using DevExpress.XtraRichEdit.Fields;
-using DevExpress.XtraPrinting.Export.Web;
-using DevExpress.XtraEditors.Mask.Design;
-using static DXApp.Forms.GestionCargas.ResxFiles.FrmCargaEventosTactoResx;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.Office.History;
-using DevExpress.ClipboardSource.SpreadsheetML;
-using DevExpress.Office.Utils;
-using DevExpress.XtraLayout.Resizing;
 using DevExpress.XtraEditors.Controls;
 
 
 
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraMap;
 using static DXApp.Forms.GestionCargas.FrmCargaEventosPartos;
 using DevExpress.XtraEditors.Repository;
-using static DevExpress.Data.Async.AsyncHelpers;
-using DevExpress.DashboardCommon;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraPrinting.BarCode.Native;
-using DevExpress.Utils.DirectXPaint.Svg;
-using DevExpress.XtraEditors.Filtering.Templates;
-using DevExpress.XtraMap.Internal;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 using CDatos.DataModel;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Data.Access;
 using Negocio.Clases;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.Clases;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraBars;
-using CDatos.Helpers;
 using DXApp.Forms.Eventos.UC;
 
 namespace DXApp.Forms.GestionCargas
@@ -109,7 +86,7 @@ namespace DXApp.Forms.GestionCargas
             // local rp hides the string field of the same name. Valor is cast to int, so the
             // parameter is expected to hold a whole number.
             int rp = (int)RepositorioParametros.ParametrosEstablecimiento
-                        .Find(x => x.Referencia == (int)ExternalDataEnum.TiposGenerales.TipoRP &&
+                        .Find(x => x.Referencia == 18 &&
                           x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
 
             // 1 selects caravana, 2 the electronic identifier and 3 traceability. Any other value
@@ -386,7 +363,7 @@ namespace DXApp.Forms.GestionCargas
             List<CDatos.DataModel.Animal> listaAnimales = AnimalCache.TomarAnimalesActivosEstablecimiento();
 
             listaAnimalesAptos = listaAnimales
-                                .Where(x => x.Sexo == (int)ExternalDataEnum.Sexos.Hembra)
+                                .Where(x => x.Sexo == (int)CN.tipoSexo.hembra)
                                 .ToList();
         }
 

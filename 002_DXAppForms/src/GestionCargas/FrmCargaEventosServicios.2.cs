@@ -8,17 +8,14 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Cria_R.Clases;
 using CDatos;
 using CDatos.DataModel;
-using CValidacion;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSplashScreen;
-using DXApp.Forms.GestionEventosAnimal;
 using Negocio.Clases;
 using System.Data.Entity;
 using System.Globalization;
@@ -386,6 +383,35 @@ namespace DXApp.Forms.GestionCargas
             if (e.KeyCode.Equals(Keys.Return))
             {
                 BuscarAnimal();
+            }
+        }
+            /// <summary>
+        /// Borra los servicios de la carga; la carga se borra si queda vacía y, si no, queda visible.
+        /// </summary>
+        private async Task<bool> EliminarCarga()
+        {
+            try
+            {
+                using (CDatos.Model db = CDatos.ConexionActual.CrearDbContext())
+                {
+                    db.Servicios.RemoveRange(db.Servicios.Where(x => x.CargaId == idCarga));
+                    await db.SaveChangesAsync();
+                    var carga = await db.Cargas.FirstOrDefaultAsync(c => c.CargaId == idCarga);
+                    if (carga != null)
+                    {
+                        if (Negocio.Clases.Validaciones.CargaVacia(idCarga))
+                            db.Cargas.Remove(carga);
+                        else
+                            carga.Visible = 1;
+                    }
+                    await db.SaveChangesAsync();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Trace.TraceError("Error en EliminarCarga: " + ex.Message);
+                return false;
             }
         }
     }

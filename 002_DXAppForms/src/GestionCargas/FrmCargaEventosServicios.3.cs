@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.Eventos.UC;
 using DXApp.Forms.GestionFiltros;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.RutinasGlobales;
-using Negocio.ApplicationServices;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -43,11 +41,11 @@ namespace DXApp.Forms.GestionCargas
             {
                 //Caravana
                 if (rbCaravana.Checked)
-                    bovino = listaAnimalesAptos.FirstOrDefault(x => x.RP != null && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)Animal.TiposSexo.Hembra);
+                    bovino = listaAnimalesAptos.FirstOrDefault(x => x.RP != null && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.hembra);
                 else if (rbIdentificadorElectronico.Checked)
-                    bovino = listaAnimalesAptos.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)Animal.TiposSexo.Hembra);
+                    bovino = listaAnimalesAptos.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.hembra);
                 else if (rbTrazabilidad.Checked)
-                    bovino = listaAnimalesAptos.FirstOrDefault(x => x.Trazabilidad != null && x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)Animal.TiposSexo.Hembra);
+                    bovino = listaAnimalesAptos.FirstOrDefault(x => x.Trazabilidad != null && x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.hembra);
 
 
                 // The fallback lookup passes the typed value in the slot that matches the chosen
@@ -56,11 +54,11 @@ namespace DXApp.Forms.GestionCargas
                 if (bovino == null)
                 {
                     if (rbCaravana.Checked)
-                        bovino = Operatoria.BuscarAnimalExistenteSinDependencias(rp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)Animal.TiposSexo.Hembra);
+                        bovino = Operatoria.BuscarAnimalExistenteSinDependencias(rp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)CN.tipoSexo.hembra);
                     else if (rbIdentificadorElectronico.Checked)
-                        bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", rp, "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)Animal.TiposSexo.Hembra);
+                        bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", rp, "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)CN.tipoSexo.hembra);
                     else if (rbTrazabilidad.Checked)
-                        bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", "", rp, RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)Animal.TiposSexo.Hembra);
+                        bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", "", rp, RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)CN.tipoSexo.hembra);
                 }
 
                 // On success the animal is handed to the single-entry control and Add is enabled.
@@ -355,7 +353,7 @@ namespace DXApp.Forms.GestionCargas
             NuevaCarga_Servicio();
             // Fixes the event type to service and locks the selector. If no matching type is
             // configured, the selector stays editable.
-            var tipoEntidadDeDato = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)TipoEventoBovino.Servico).FirstOrDefault();
+            var tipoEntidadDeDato = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)FrmCargaEventosPartesDiarios.TipoEntidadDatosEventoBovino.Servicio).FirstOrDefault();
             if (tipoEntidadDeDato != null)
             {
                 sleEvento.EditValue = tipoEntidadDeDato.Id;

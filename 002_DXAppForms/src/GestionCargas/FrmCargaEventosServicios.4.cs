@@ -1,9 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.ViewModel;
-using DevExpress.Data.Helpers;
-using DevExpress.Entity.ProjectModel;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -21,7 +17,6 @@ using System.Data.Entity.Migrations;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static DXApp.Forms.GestionCargas.FrmCargaEventosNacimientos;
 
 namespace DXApp.Forms.GestionCargas
 {

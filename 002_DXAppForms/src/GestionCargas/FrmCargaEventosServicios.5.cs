@@ -15,25 +15,16 @@ using DevExpress.XtraGrid.Columns;
 using Negocio.Clases;
 using CDatos;
 using CDatos.DataModel;
-using Utilitarios;
-using Utilitarios.Enumeraciones;
-using Negocio.DBTypes;
 using DevExpress.XtraBars.Navigation;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraReports.UI;
-using DXApp.Forms.ArchivosExportacion;
-using Utils.Message;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Librerias.UtilidadesCtrl;
-using DevExpress.Utils.Drawing;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using DevExpress.Utils;
-using DevExpress.XtraLayout.Customization.Controls;
 using DXApp.Forms.Eventos;
-using DevExpress.XtraBars.Alerter;
 
 
 namespace DXApp.Forms.GestionCargas

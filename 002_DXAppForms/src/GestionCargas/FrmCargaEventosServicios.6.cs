@@ -8,12 +8,10 @@ using System.Linq.Expressions;
 using System.Resources;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.Data.Async;
 using DevExpress.Skins;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -27,14 +25,9 @@ using DXApp.Forms.GestionResponsables;
 using CDatos;
 using CDatos.DataModel;
 using Negocio.Clases;
-using DXApp.Forms.Mensajes;
-using DevExpress.XtraEditors.Filtering;
-using Negocio.Estructuras.Importaciones;
-using DXApp.Forms.GestionFiltros.Filtro.AnimalFiltro;
 using System.Text;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Validation;
-using DXApp.Forms.GestionFiltros.FiltrosAnimalesMacho;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 
 namespace DXApp.Forms.GestionCargas

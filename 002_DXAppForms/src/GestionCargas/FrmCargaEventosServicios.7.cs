@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using CDatos;
 using CDatos.DataModel;
-using CDatos.FiltrosValoresOpciones;
 
 using DevExpress.Data.Mask;
 using DevExpress.XtraBars;
@@ -19,14 +18,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DevExpress.XtraRichEdit.Import.Html;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTab.ButtonsPanel;
 
 using DXApp.Forms.GestionFiltros;
-using DXApp.Forms.GestionFiltros.Combos;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.Forms.GestionFiltros.FiltrosCombos;
 
 using SpreadsheetLight;
 

@@ -1,9 +1,7 @@
 using CDatos.DataModel;
-using CriarCompartidos;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Reportes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,10 +1,7 @@
-using DevExpress.CodeParser;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.Eventos.UC;
-using DXApp.Forms.Inventario;
 using System.Collections.Generic;
 using System;
 using CDatos.DataModel;
@@ -14,7 +11,6 @@ using System.Linq;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using Negocio.Clases;
-using Negocio.Datos;
 using System.ComponentModel;
 using System.Data.Entity;
 using System.Threading.Tasks;

@@ -11,17 +11,13 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using DXApp.Forms.Eventos;
-using DXApp.Forms.Principales;
 using Negocio.Clases;
 using DXApp.Forms.Eventos.UC;
 using DevExpress.XtraBars;
-using DXApp.Tools;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using static DevExpress.XtraBars.Ribbon.GalleryControlGallery;
-using DevExpress.Xpo.DB.Exceptions;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -1,14 +1,11 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Mvvm.Native;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Tablas;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;

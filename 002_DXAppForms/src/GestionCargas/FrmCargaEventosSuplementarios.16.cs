@@ -7,15 +7,9 @@ using System.Windows.Forms;
 using System.Data.Entity;
 using CDatos;
 using CDatos.DataModel;
-using DXApp.Forms.AyudasGestion;
 using Negocio.Clases;
-using IWshRuntimeLibrary;
 using System.IO.Ports;
 using Negocio;
-using Negocio.BufferDatos;
-using Negocio.Reportes;
-using Negocio.Balanzas;
-using Negocio.Base;
 using DXApp.Forms.GestionAnimales;
 using DevExpress.Data.Filtering;
 using static System.Collections.Specialized.BitVector32;
@@ -23,17 +17,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DXApp.Forms.GestionLaboratorios;
 using DXApp.Forms.GestionResponsables;
 using DevExpress.XtraEditors.Controls;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using DXApp.Forms.GestionFiltros;
-using DevExpress.XtraCharts.Native;
-using DXApp.Forms.VentanasReportes;
-using DevExpress.XtraGrid.Demos;
-using static DevExpress.XtraEditors.FlowLayoutPanel;
 using DevExpress.Utils;
 
 namespace DXApp.Forms.GestionCargas
@@ -59,19 +47,19 @@ namespace DXApp.Forms.GestionCargas
             // code. Only the matching branch runs, so at most one detail grid is loaded for the
             // given load. If nothing is selected, none run, but the header fields below are still
             // filled.
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.DESPARACITADO)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.DESPARACITADO)
                 EjecutarBusquedaConsulta_Desparacitado(carga);
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.SUPLEMENTO)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.SUPLEMENTO)
                 EjecutarBusquedaConsulta_Suplemento(carga);
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.PROFILAXIS)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.PROFILAXIS)
                 EjecutarBusquedaConsulta_Profilaxis(carga);
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.UBRE)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.UBRE)
                 EjecutarBusquedaConsulta_Ubre(carga);
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.LABOREO)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.LABOREO)
                 EjecutarBusquedaConsulta_Podal(carga);
 
             // The header fields are filled after the event-specific search, so date, responsible
@@ -136,15 +124,15 @@ namespace DXApp.Forms.GestionCargas
         {
             // Picking an event resets the form for a new load of that type. Animals are reloaded
             // after the chain, even when the value matches no known event or is empty.
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.DESPARACITADO)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.DESPARACITADO)
                 NuevaCarga_Desparacitado();
-            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.SUPLEMENTO)
+            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.SUPLEMENTO)
                 NuevaCarga_Suplemento();
-            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.PROFILAXIS)
+            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.PROFILAXIS)
                 NuevaCarga_Profilaxis();
-            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.LABOREO)
+            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.LABOREO)
                 NuevaCarga_Podal();
-            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.UBRE)
+            else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.UBRE)
                 NuevaCarga_Ubre();
             CargarAnimales();
         }
@@ -334,7 +322,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // In bulk mode only the partial list of the selected event type is checked for
                 // pending animals. The other event types' partial lists are left as they are.
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.DESPARACITADO)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.DESPARACITADO)
                 {
                     if (listaEntidadesParciales_Desparacitado.Count > 0)
                     {
@@ -374,7 +362,7 @@ namespace DXApp.Forms.GestionCargas
                         sbCancelarSeleccionados.Visible = true;
                     }
                 }
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.SUPLEMENTO)
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.SUPLEMENTO)
                 {
                     if (listaEntidadesParciales_Suplemento.Count > 0)
                     {
@@ -408,7 +396,7 @@ namespace DXApp.Forms.GestionCargas
                         sbCancelarSeleccionados.Visible = true;
                     }
                 }
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.PROFILAXIS)
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.PROFILAXIS)
                 {
                     if (listaEntidadesParciales_Profilaxis.Count > 0)
                     {
@@ -442,7 +430,7 @@ namespace DXApp.Forms.GestionCargas
                         sbCancelarSeleccionados.Visible = true;
                     }
                 }
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.LABOREO)
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.LABOREO)
                 {
                     if (listaEntidadesParciales_Podal.Count > 0)
                     {
@@ -476,7 +464,7 @@ namespace DXApp.Forms.GestionCargas
                         sbCancelarSeleccionados.Visible = true;
                     }
                 }
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.UBRE)
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.UBRE)
                 {
                     if (listaEntidadesParciales_Ubre.Count > 0)
                     {

@@ -8,16 +8,11 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.Selection;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionCargas.BindingList;
 
-using DXApp.Forms.GestionCargas.VMs;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.DTO;
-using Negocio.Clases.DTO.Cargas;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -45,11 +40,11 @@ namespace DXApp.Forms.GestionCargas
                 if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 18)
                 {
                     if (rbCaravana.Checked)
-                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.RP != null && (x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)Enums.Sexo.Hembra));
+                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.RP != null && (x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.hembra));
                     else if (rbIdentificadorElectronico.Checked)
-                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.IdentificadorElectronico != null && (x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)Enums.Sexo.Hembra));
+                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.IdentificadorElectronico != null && (x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.hembra));
                     else if (rbTrazabilidad.Checked)
-                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.Trazabilidad != null && (x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)Enums.Sexo.Hembra));
+                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.Trazabilidad != null && (x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.hembra));
                 }
 
                 else
@@ -76,13 +71,13 @@ namespace DXApp.Forms.GestionCargas
                     {
                         if (rbCaravana.Checked)
                             bovino = Operatoria.BuscarAnimalExistenteSinDependencias(rp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId,
-                                                                                  (int)Enums.Sexo.Hembra);
+                                                                                  (int)CN.tipoSexo.hembra);
                         else if (rbIdentificadorElectronico.Checked)
                             bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", rp, "", RepositorioParametros.EstablecimientoActual.EstablecimientoId,
-                                                                                   (int)Enums.Sexo.Hembra);
+                                                                                   (int)CN.tipoSexo.hembra);
                         else if (rbTrazabilidad.Checked)
                             bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", "", rp, RepositorioParametros.EstablecimientoActual.EstablecimientoId,
-                                                                                    (int)Enums.Sexo.Hembra);
+                                                                                    (int)CN.tipoSexo.hembra);
                     }
                     else
                     {
@@ -153,7 +148,7 @@ namespace DXApp.Forms.GestionCargas
                         // The sex is checked again because the animal may have been found by the
                         // in-memory search or by the query. A male is reported with the same "not
                         // found" message.
-                        if (bovino.Sexo != (int)Enums.Sexo.Hembra)
+                        if (bovino.Sexo != (int)CN.tipoSexo.hembra)
                         {
                             dxErrorProvider.SetError(teRP, resxOwn.GetString("AnimalInexistente"));
                             teRP.Focus();

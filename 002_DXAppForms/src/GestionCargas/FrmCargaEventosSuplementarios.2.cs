@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using CDatos.DataModel;
 using CDatos;
 using Negocio.Clases;
-using Negocio.Clases.Clase_Enum;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;

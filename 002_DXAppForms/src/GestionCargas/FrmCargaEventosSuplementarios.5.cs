@@ -1,7 +1,5 @@
 using CDatos;
-using CDatos.DB;
 using CDatos.DataModel;
-using DevExpress.Dashboard;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;

@@ -5,23 +5,17 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos.DataModel;
 using Conexion;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.Mensajes;
 using Negocio.Clases;
 using System.Collections.Generic;
 using CDatos;
 using DevExpress.XtraBars.Ribbon;
 
-using DevExpress.XtraGrid.Views.Layout;
-using DXApp.Forms.Liquidacion;
-using DXApp.Forms.ModalForms;
-using DXApp.Reports.Reportes.Composiciones.Animales;
 using DXApp.Forms.Eventos.UC;
 
 namespace DXApp.Forms.GestionCargas

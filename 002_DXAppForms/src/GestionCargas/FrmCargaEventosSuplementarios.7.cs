@@ -21,7 +21,6 @@ using System.Drawing;
 using System.Linq.Expressions;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Export.Xl;
 using CriarUpdater;
 using DXApp.Forms.Eventos.UC;
 using SpreadsheetLight;

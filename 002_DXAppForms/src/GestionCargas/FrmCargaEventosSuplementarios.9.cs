@@ -14,14 +14,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.CargaSelectiva;
 using DXApp.Forms.Eventos.UC;
 using DXApp.Properties;
-using DXApp.Tools;
-using DXApp.Tools.ModelValidation;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.Validaciones;
 
 namespace DXApp.Forms.GestionCargas
 {

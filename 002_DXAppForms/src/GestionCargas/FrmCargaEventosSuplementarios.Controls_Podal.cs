@@ -1,9 +1,6 @@
 using CDatos;
-using Negocio.Validaciones;
 using CDatos.DataModel;
 using Negocio.Clases;
-using Negocio.Controladores.Gestiones;
-using Negocio.Enumeradores;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,25 +8,12 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CDatos.Repositorios.DAOs;
-using CDatos.Repositorios.VOs;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.Gestiones.Controladores;
-using DXApp.Tools;
 using Negocio;
-using Negocio.Clases.Validaciones;
 using Negocio.Clases.Validaciones.Enum;
-using Negocio.Controladores.Variables;
-using Negocio.Daos;
-using Negocio.Controladores;
-using Negocio.Daos.Daos;
-using Negocio.Daos.VOs;
-using Negocio.Tools;
-using Negocio.Validaciones.Cargas;
 using DXApp.Forms.Eventos.UC;
-using Conexion.Clases;
 
 namespace DXApp.Forms.GestionCargas
 {

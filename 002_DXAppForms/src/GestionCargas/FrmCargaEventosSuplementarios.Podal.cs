@@ -1,4 +1,3 @@
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,9 +12,6 @@ using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Markup;
-using Trazable.Code;
-using Trazable.Measures;
-using WFProceso = DXApp.Forms.Configuracion.WFProceso;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -457,7 +453,7 @@ namespace DXApp.Forms.GestionCargas
         {
             // For the udder review event, only animals with Sexo == 2 are kept as eligible. Every
             // other event uses all active animals of the establishment.
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoRevisionTetasUbre)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoRevisionTetasUbre)
             {
                 var lista = Negocio.Clases.AnimalCache.TomarAnimalesActivosEstablecimiento();
 
@@ -483,21 +479,21 @@ namespace DXApp.Forms.GestionCargas
 
             // EditValue is parsed on each check, so it must hold an integer id whenever it is
             // non-null.
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoProfilaxisSanitaria)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoProfilaxisSanitaria)
             {
                 var entidad = (VM_CargasCambioRP)gvParcial_Profilaxis.GetFocusedRow();
                 selectedObject = entidad.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Profilaxis(selectedObject);
             }
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoDesparacitado)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoDesparacitado)
             {
                 var entidad = (VM_CargasDesparacitado)gvParcial_Desparacitado.GetFocusedRow();
                 selectedObject = entidad.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Desparacitado(selectedObject);
             }
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoSuplementos)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoSuplementos)
             {
                 var entidad = (VM_CargasSuplemento)gvParcial_Suplemento.GetFocusedRow();
                 selectedObject = entidad.EntidadOrigen;
@@ -505,14 +501,14 @@ namespace DXApp.Forms.GestionCargas
                     BorrarParcial_Suplemento(selectedObject);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoPodales)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoPodales)
             {
                 var entidad = (VM_CargasPodal)gvParcial_Podal.GetFocusedRow();
                 selectedObject = entidad.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Podal(selectedObject);
             }
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoRevisionTetasUbre)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoRevisionTetasUbre)
             {
                 var entidad = (VM_CargasUbre)gvParcial_Ubre.GetFocusedRow();
                 selectedObject = entidad.EntidadOrigen;
@@ -603,23 +599,23 @@ namespace DXApp.Forms.GestionCargas
                     listaEntidadesParciales_Podal.Clear();
 
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoDesparacitado)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoDesparacitado)
                 {
                     IncluirAnimalesPendientes_Desparacitado();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoSuplementos)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoSuplementos)
                 {
                     IncluirAnimalesPendientes_Suplemento();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoProfilaxisSanitaria)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoProfilaxisSanitaria)
                 {
                     IncluirAnimalesPendientes_Profilaxis();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoPodales)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoPodales)
                 {
                     IncluirAnimalesPendientes_Podal();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.IdEventoRevisionTetasUbre)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoRevisionTetasUbre)
                 {
                     IncluirAnimalesPendientes_Ubre();
                 }

@@ -8,12 +8,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Entities;
 using DevExpress.XtraReports.UI;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.ManejoBovino;
-using Negocio.Clases.ManejoEstablecimiento;
 using SpreadsheetLight;
 using DevExpress.XtraBars.Ribbon;
 using DXApp.Helpers;
@@ -21,7 +18,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -29,20 +25,11 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Controls;
-using Negocio.Clases.ManejoParametros;
 using DXApp.Forms.GestionFiltros;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using DXApp.Forms.GestionCargas.ResxFiles;
-using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.ResxFiles;
-using DXApp.Forms.Procesamientos;
-using DXApp.ExportWrappers;
-using MotivoDeRechazoEvento = CDatos.DataModel.MotivoDeRechazoEvento;
-using CargasProfilaxisControlador = DXApp.Forms.GestionCargas.Profilaxis.CargasProfilaxisController;
-using CargasSuplementoControlador = DXApp.Forms.GestionCargas.Suplemento.CargasSuplementoController;
-using CargasPodalControlador = DXApp.Forms.GestionCargas.Podal.CargasPodalController;
-using CargasUbreControlador = DXApp.Forms.GestionCargas.Ubre.CargasUbreController;
+using DXApp.Forms.Eventos.RexsFiles;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -83,8 +70,50 @@ namespace DXApp.Forms.GestionCargas
         private bool agregaRango = false;
 
         private List<int> filasQueHanCambiado = new List<int>();
+        /// <summary>Referencia del parámetro con que el establecimiento elige cómo se busca el animal, y sus valores.</summary>
+        private static class Enums
+        {
+            public enum TipoParametroEstablecimiento { CargasBusquedaPor = 18 }
+            public enum CargaCondicionCorporalBusquedaPor { Caravana = 1, IdentificadorElectronico = 2, Trazabilidad = 3 }
+        }
 
-        private System.ComponentModel.IContainer components = null;
+        private ComponentResourceManager resxOwn;
+        private ComponentResourceManager resxOwnD;
+        private ComponentResourceManager resxOwnL;
+        private List<string> columnasCargadas;
+        private FocoControles f;
+        private int tipoCarga;
+        protected IBindingList listaAnimales { get; set; }
+        protected List<Animal> listaAnimalesAptos { get; set; }
+        private List<Animal> listEntidadesH { get; set; }
+        private List<Animal> listEntidadesM { get; set; }
+        private List<Responsable> listaResponsables { get; set; }
+
+        private EventoDesparacitado entidadPrincipal_Desparacitado = null;
+        protected IBindingList listaEntidades_Desparacitado { get; set; }
+        private List<VM_CargasDesparacitado> listaEntidadesParciales_Desparacitado { get; set; }
+        private List<VM_CargasDesparacitado> listaImportada_Desparacitado { get; set; }
+
+        private EventoSuplemento entidadPrincipal_Suplemento = null;
+        protected IBindingList listaEntidades_Suplemento { get; set; }
+        private List<VM_CargasSuplemento> listaEntidadesParciales_Suplemento { get; set; }
+        private List<VM_CargasSuplemento> listaImportada_Suplemento { get; set; }
+
+        private EventoProfilaxis entidadPrincipal_Profilaxis = null;
+        protected IBindingList listaEntidades_Profilaxis { get; set; }
+        private List<VM_CargasProfilaxis> listaEntidadesParciales_Profilaxis { get; set; }
+        private List<VM_CargasProfilaxis> listaImportada_Profilaxis { get; set; }
+
+        private EventoPodal entidadPrincipal_Podal = null;
+        protected IBindingList listaEntidades_Podal { get; set; }
+        private List<VM_CargasPodal> listaEntidadesParciales_Podal { get; set; }
+        private List<VM_CargasPodal> listaImportada_Podal { get; set; }
+
+        private EventoUbre entidadPrincipal_Ubre = null;
+        protected IBindingList listaEntidades_Ubre { get; set; }
+        private List<VM_CargasUbre> listaEntidadesParciales_Ubre { get; set; }
+        private List<VM_CargasUbre> listaImportada_Ubre { get; set; }
+
         public FrmCargaEventosSuplementarios()
         {
             InitializeComponent();

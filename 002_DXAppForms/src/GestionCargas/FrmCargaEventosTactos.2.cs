@@ -14,16 +14,13 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.Eventos.UC;
-using DXApp.Forms.Mvpi;
 using MessageBox = System.Windows.Forms.MessageBox;
 using DXApp.Forms;
 using System.Threading.Tasks;
 using System.Data.Entity;
 using System.Globalization;
-using static Negocio.Clases.Extensiones;
 using System.Linq.Expressions;
 using DevExpress.XtraEditors;
-using Conexion.Configuraciones;
 using System.Data;
 using SpreadsheetLight;
 using DevExpress.XtraGrid.Views.Base;
@@ -701,5 +698,34 @@ namespace DXApp.Forms.GestionCargas
             Operatoria.ExportarListaAExcel(columnas, "CargaTacto");
         }
         #endregion     
+            /// <summary>
+        /// Borra los tactos de la carga; la carga se borra si queda vacía y, si no, queda visible.
+        /// </summary>
+        private async Task<bool> EliminarCarga()
+        {
+            try
+            {
+                using (CDatos.Model db = CDatos.ConexionActual.CrearDbContext())
+                {
+                    db.Tactos.RemoveRange(db.Tactos.Where(x => x.CargaId == idCarga));
+                    await db.SaveChangesAsync();
+                    var carga = await db.Cargas.FirstOrDefaultAsync(c => c.CargaId == idCarga);
+                    if (carga != null)
+                    {
+                        if (Negocio.Clases.Validaciones.CargaVacia(idCarga))
+                            db.Cargas.Remove(carga);
+                        else
+                            carga.Visible = 1;
+                    }
+                    await db.SaveChangesAsync();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Trace.TraceError("Error en EliminarCarga: " + ex.Message);
+                return false;
+            }
+        }
     }
 }

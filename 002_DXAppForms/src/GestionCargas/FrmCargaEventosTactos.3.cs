@@ -2,13 +2,11 @@
 
 using CDatos;
 using CDatos.DataModel;
-using CDatos.General;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -16,9 +14,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
-using DXApp.Helpers_Acciones;
-using DXApp.UserControles.CargaBovinosUserControl;
-using DXApp.UserControles.CargaBovinosUserControl.UserControlTacto;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -27,7 +22,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Windows.Controls;
 using System.Windows.Forms;
 
 #endregion Namespaces
@@ -224,8 +218,8 @@ namespace DXApp.Forms.GestionCargas
                             // Rows built here are marked Modificado, so saving treats them as new
                             // or changed. Rows loaded from the database are marked ValorDb
                             // instead.
-                            entidad.Estado = (Int32)Estado.Modificado;
-                            entidad.OrigenCargaId = (Int32)CargaController.OrigenCarga.Manual;
+                            entidad.Estado = (Int32)RutinasCargas.EstadoCarga.Pendiente;
+                            entidad.OrigenCargaId = (Int32)VM_CargasCambioLote.OrigenCarga.manual;
 
                             // An animal is added only if the same RP and check date is not already
                             // in the main list, so selecting it twice, or in a later batch, does
@@ -273,7 +267,7 @@ namespace DXApp.Forms.GestionCargas
 
             // The event type is fixed to the pregnancy-check type and locked, so this form records
             // only that event.
-            var tipoTacto = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)TipoEntidadDeDatosEventoBovino.ReferenciaTipo.CargaEventosTacto).FirstOrDefault();
+            var tipoTacto = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)FrmCargaEventosPartesDiarios.TipoEntidadDatosEventoBovino.Tacto).FirstOrDefault();
             if (tipoTacto != null)
             {
                 sleEvento.EditValue = tipoTacto.Id;
@@ -569,7 +563,7 @@ namespace DXApp.Forms.GestionCargas
                                 entidad.ScoreUbre = item.ScoreUbre;
                                 // Loaded rows are marked ValorDb so they can be told apart from
                                 // rows changed in this session.
-                                entidad.Estado = (Int32)Estado.ValorDb;
+                                entidad.Estado = (Int32)RutinasCargas.EstadoCarga.Insertado;
 
                                 if (!listEntidades.Contains(entidad))
                                     listEntidades.Add(entidad);

@@ -14,16 +14,13 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using Negocio;
 using CDatos;
-using DXApp.Reportes;
 using DevExpress.XtraPrinting;
 using CDatos.DataModel;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrintingLinks;
 using Negocio.Clases;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.Eventos.UC;
@@ -34,21 +31,6 @@ namespace DXApp.Forms.GestionCargas
     public partial class FrmCargaEventosTactos : RibbonForm
     {
 
-        private DXApp.Forms.Eventos.UC.UCCargaTacto ucCargaTacto;
-        private SearchLookUpEdit sleResponsable;
-        private TextEdit meNotas;
-        private RadioButton rbIndividual;
-        private TimeSpan diffechas;
-        private EventoTacto entidadPrincipal_Tacto;
-        private Animal bovino;
-
-        protected IBindingList listaEntidades_Tacto { get; set; }
-        protected GridControl gcResultadosDeBusqueda_Tacto;
-        private List<VM_CargasTacto> listaEntidadesParciales_Tacto { get; set; }
-        private GridView gvResultadosDeBusqueda_Tacto;
-        private TextEdit teRP;
-        private GridControl gridControlParcial_Tacto;
-        private GridView gvParcial_Tacto;
 
         private async void IncluirAnimalesPendientes_Tacto()
         {
@@ -484,7 +466,5 @@ namespace DXApp.Forms.GestionCargas
             if (bovino != null) entidadPrincipal_Tacto.AnimalId = bovino.AnimalId;
         }
        
-        string rp;
-        int dias;
     }
 }

@@ -18,16 +18,8 @@ using System.Data.Entity;
 using System.IO.Compression;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using Negocio.DTO;
-using Negocio.DTO.Evento.Tacto;
 using System.Runtime.CompilerServices;
-using DevExpress.Map.Kml;
-using Negocio.DTO.Animal;
-using Negocio.DTO.Lote;
 using static CDatos.DataModel.Animal;
-using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
-using static Org.BouncyCastle.Math.EC.ECCurve;
-using DevExpress.Utils.Extensions;
 using System.Net.Http;
 
 namespace DXApp.Forms.GestionCargas
@@ -206,7 +198,7 @@ namespace DXApp.Forms.GestionCargas
                 // returns null and reading .Valor throws. Values 1, 2 and 3 put the typed text in
                 // the first, third or second search argument. Any other value leaves bovino
                 // unchanged.
-                int tipoBusqueda = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)Negocio.Parametros.Administrativo.TConfiguraciones.BusquedaRapidaAnimalAcuoso && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                int tipoBusqueda = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 18 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
                 if (tipoBusqueda == 1)
                     bovino = Operatoria.BuscarAnimalExistente(caravana, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 else if (tipoBusqueda == 2)
@@ -226,7 +218,7 @@ namespace DXApp.Forms.GestionCargas
             Cursor.Current = Cursors.WaitCursor;
             if (bovino != null)
             {
-                int tipoFicha = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)Negocio.Parametros.Administrativo.TConfiguraciones.FichaAnimal && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                int tipoFicha = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
                 if (tipoFicha == 2)
                 {
                     Form formFichaReducida = MdiChildren.FirstOrDefault(x => x is GestionAnimales.FrmFichaReducidaAnimal);
@@ -246,7 +238,7 @@ namespace DXApp.Forms.GestionCargas
                 }
                 else
                 {
-                    if (bovino.Sexo == (int)TSexo.Macho)
+                    if (bovino.Sexo == (int)CN.tipoSexo.macho)
                     {
                         Form formCRUDMacho= MdiChildren.FirstOrDefault(x => x is GestionAnimales.FrmCRUDMacho);
                         if (formCRUDMacho == null)
@@ -425,7 +417,7 @@ namespace DXApp.Forms.GestionCargas
             rgpSalir.Visible = false;
             InicializarEstadoDeColumnasParcial_Tacto();
             listaEntidadesParciales_Tacto.Clear();
-            tipoCarga = (int)Negocio.Parametros.Consultas.TipoEventosGanaderos.Tacto;
+            tipoCarga = 18;
 
         }
 

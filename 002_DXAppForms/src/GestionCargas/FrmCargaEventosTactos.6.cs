@@ -17,39 +17,25 @@ using System.Linq.Expressions;
 using System.Data.Entity;
 using DevExpress.Data;
 using System.Data.SqlClient;
-using DXApp.Forms.GestionEventos;
 using System.Security.Policy;
 using System.Security.Claims;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 
-using DXApp.Forms.GestionFiltros.ControlesFiltros;
 using System.Resources;
 using DevExpress.XtraBars;
 using DevExpress.Skins;
 using CriarUpdater;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionAnimales;
-using static Negocio.Clases.RutinasCargas;
 
 using DXApp.Forms.GestionResponsables;
-using DXApp.Forms.GestionReportes;
-using static Negocio.Clases.Alertas;
 
-using def_minimalista;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ViewInfo;
-using Negocio.Clases.ReportesMMCC;
-using static Negocio.Clases.Caches.AnimalCache;
 using System.Data.Entity.Infrastructure;
-using static Negocio.Clases.ExtendedProperty;
-using Negocio.Clases.Extensiones;
 using DevExpress.XtraGrid.Views.Base;
-using static DXApp.Forms.Indicadores.VM_TablaConfiguracionIndicadoresReproduccion;
 using DXApp.Forms.GestionFiltros;
-using static Negocio.Clases.Repositorios.RepositorioTacto;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -676,7 +662,7 @@ namespace DXApp.Forms.GestionCargas
             int ResponsableId = 0;
             Cursor.Current = Cursors.WaitCursor;
             this.Enabled = false;
-            SplashScreenManager.ShowForm(this, typeof(def_minimalista.WFProceso), true, true, false);
+            SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
             SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando...");
 
             // With no responsible person selected, ResponsableId stays 0 when passed to the save

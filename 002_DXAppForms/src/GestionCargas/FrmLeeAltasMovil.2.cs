@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CDatos.DataModel;
-using DevExpress.CodeParser;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Negocio.Clases;
@@ -17,13 +16,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraBars;
-using static DXApp.Movil;
 using DXApp.Forms.GestionResponsables;
 using DXApp.Helpers;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionMedicamentos;
-using DXApp.Forms.AplicacionesEnfermedadesParto;
-using DXApp.Helpers.Validacion;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -95,10 +91,10 @@ namespace DXApp.Forms.GestionCargas
         {
             if (linea == null) return;
             var vaToro = new VM_CargasToro();
-            vaToro.Apodo = Movil.FileProcessor.BuscaCadena(linea, 4);
-            vaToro.RP = Movil.FileProcessor.BuscaCadena(linea, 10);
-            vaToro.HBA = Movil.FileProcessor.BuscaCadena(linea, 6);
-            vaToro.Nombre = Movil.FileProcessor.BuscaCadena(linea, 7);
+            vaToro.Apodo = DXApp.Movil.FileProcessor.BuscaCadena(linea, 4);
+            vaToro.RP = DXApp.Movil.FileProcessor.BuscaCadena(linea, 10);
+            vaToro.HBA = DXApp.Movil.FileProcessor.BuscaCadena(linea, 6);
+            vaToro.Nombre = DXApp.Movil.FileProcessor.BuscaCadena(linea, 7);
 
             DateTime date2 = DateTime.Now;
             vaToro.FechaNacimiento = date2.AddYears(-5);
@@ -367,7 +363,7 @@ namespace DXApp.Forms.GestionCargas
             vaResponsable.CodigoValidacion = 0;
             vaResponsable.Validacion = "Ok";
 
-            vaResponsable.Nombre = Movil.FileProcessor.BuscaCadena(linea, 4);
+            vaResponsable.Nombre = DXApp.Movil.FileProcessor.BuscaCadena(linea, 4);
 
             vaResponsable.Estado = 0;
             if (ValidaBuscarEnLista_Responsable(vaResponsable.Nombre))
@@ -615,9 +611,9 @@ namespace DXApp.Forms.GestionCargas
             vaMedicamento.CodigoValidacion = 0;
             vaMedicamento.Validacion = "Ok";
 
-            vaMedicamento.Descripcion = Movil.FileProcessor.BuscaCadena(linea, 4);
+            vaMedicamento.Descripcion = DXApp.Movil.FileProcessor.BuscaCadena(linea, 4);
 
-            vaValor = Movil.FileProcessor.BuscaCadena(linea, 8);
+            vaValor = DXApp.Movil.FileProcessor.BuscaCadena(linea, 8);
 
 
             if (vaValor != null && vaValor != "" && vaValor != "0")
@@ -632,7 +628,7 @@ namespace DXApp.Forms.GestionCargas
                     vaMedicamento.TipoMedicamento = RepositorioParametros.TiposMedicamento.FirstOrDefault(x => x.TipoMedicamentoId == vaMedicamento.TipoMedicamentoId)?.Descripcion;
                 }
             }
-            vaValor = Movil.FileProcessor.BuscaCadena(linea, 11);
+            vaValor = DXApp.Movil.FileProcessor.BuscaCadena(linea, 11);
 
             if (vaValor != null && vaValor != "" && vaValor != "0")
             {

@@ -10,9 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Export;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionAnimales.GenericForms;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionDiagnosticos;
 using DXApp.Forms.GestionMedicamentos;
@@ -30,7 +28,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
 using System.Threading.Tasks;
-using System.Windows.Documents;
 using System.Windows.Forms;
 using static DXApp.Forms.GestionCargas.FrmLeeCargaMovil;
 

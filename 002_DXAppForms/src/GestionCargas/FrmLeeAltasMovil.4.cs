@@ -15,15 +15,10 @@ using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionDiagnosticos;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
-using DXSample;
-using Entities;
 using MySqlX.XDevAPI;
 using static DXApp.Forms.GestionCargas.FrmLeeCargaMovil;
-using Criar.Core.Constantes;
 using System.IO;
-using DXApp.Validadores;
 using DevExpress.Utils;
-using CDatos.DTO;
 using System.Data.Entity.Core.Objects;
 
 
@@ -77,7 +72,7 @@ namespace DXApp.Forms.GestionCargas
                 SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando Animales...");
 
                 // guarda los animales
-                bool guardo = await RutinasCargas.GuardarCargaAnimalesAsync(idCarga, deFechaCarga.DateTime.Date, 22, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Animales );
+                bool guardo = await RutinasCargas.GuardarCargaAnimalesAsync(idCarga, deFechaCarga.DateTime.Date, 22, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<DXApp.Forms.GestionAnimales.VM_AltaMasiva>)listaEntidades_Animales );
                 if (!guardo)
                 {
                     XtraMessageBox.SmartTextWrap = true;
@@ -102,7 +97,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando Diagnosticos...");
 
-                bool guardo = RutinasCargas.GuardarCargaDiagnosticos(listaEntidades_Diagnostico,listaTacto,listaUbre,listaPata,listaClinica);
+                bool guardo = RutinasCargas.GuardarCargaDiagnosticos((BindingList<VM_Diagnosticos>)listaEntidades_Diagnostico,listaTacto,listaUbre,listaPata,listaClinica);
                 if (!guardo)
                 {
                     XtraMessageBox.SmartTextWrap = true;
@@ -121,7 +116,7 @@ namespace DXApp.Forms.GestionCargas
                 SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando Medicamentos...");
 
                 // graba los medicamentos 
-                bool guardo = RutinasCargas.GuardarCargaMedicamentos(listaEntidades_Medicamento, listaGeneral, listaSuplemento, listaProfilaxis, listaDesparacitado, listaCastracion, listaUbreM, listaPataM, listaReproductivo);
+                bool guardo = RutinasCargas.GuardarCargaMedicamentos((BindingList<DXApp.Forms.GestionMedicamentos.VM_Medicamentos>)listaEntidades_Medicamento, listaGeneral, listaSuplemento, listaProfilaxis, listaDesparacitado, listaCastracion, listaUbreM, listaPataM, listaReproductivo);
                 if (!guardo)
                 {
                     XtraMessageBox.SmartTextWrap = true;
@@ -140,7 +135,7 @@ namespace DXApp.Forms.GestionCargas
                 SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando Responsables...");
 
                 // guarda los responsables 
-                bool guardo = RutinasCargas.GuardarCargaResponsable(listaEntidades_Responsable);
+                bool guardo = RutinasCargas.GuardarCargaResponsable((BindingList<DXApp.Forms.GestionResponsables.VM_Responsables>)listaEntidades_Responsable);
                 if (!guardo)
                 {
                     XtraMessageBox.SmartTextWrap = true;
@@ -158,7 +153,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando Toro...");
 
-                bool guardo = await RutinasCargas.GuardarCargaToroAsync(idCarga, deFechaCarga.DateTime.Date, 22, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Toro);
+                bool guardo = await RutinasCargas.GuardarCargaToroAsync(idCarga, deFechaCarga.DateTime.Date, 22, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<DXApp.Forms.GestionAnimalesToros.VM_CargasToro>)listaEntidades_Toro);
                 if (!guardo)
                 {
                     XtraMessageBox.SmartTextWrap = true;

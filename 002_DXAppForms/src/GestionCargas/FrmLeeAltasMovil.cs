@@ -1,4 +1,3 @@
-using Atenea.ADAPTADORUI.Comun;
 using CDatos.DataModel;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;

@@ -2,27 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DXApp.Helpers.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DXApp.Helpers;
-using DXApp.Modules.Gestion.Filters;
-using DXApp.Modules.Gestion.XtraForms;
 using Negocio.Clases;
-using DXApp.Forms.Gestion;
 using System.Diagnostics.Eventing.Reader;
 using CDatos.DataModel;
-using Negocio.GenericClasses;
 using SlDocument = SpreadsheetLight.SLDocument;
 using MySql.Data.MySqlClient;
-using DXApp.Rótulo;
-using DXApp.Forms.Configuracion.Establecimiento.Edit;
 using System.Data.Common;
 using System.Net.Sockets;
-using DXApp.Forms.Informes;
-using DevExpress.Xpo.DB.Helpers;
-using CriaMovil.Procesador;
 using DXApp.Movil;
 using System.Collections.Concurrent;
 using System.ComponentModel;
@@ -33,34 +23,8 @@ namespace DXApp.Forms.GestionCargas
 {
     public partial class FrmLeeCargaMovil : DevExpress.XtraBars.TabForm
     {
-        private List<string> columnasCargadas;
-
-        public CDatos.DataModel.Carga carga { get; set; }
-        private List<VMResumen> lista { get; set; }
-        public int EstablecimientoId { get; set; }
-
-        private string RP { get; set; }
-
         #region 4. GRID DE CARGAS CLÍNICA
 
-        /// Atributo para definir la vista de la clase DataModel.VM_CargasClinica
-        protected DevExpress.XtraGrid.GridControl gcResultadoDeBusqueda_Resumen;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvResultadoDeBusqueda_Resumen;
-
-        /// Atributo para definir la vista de la clase DataModel.VM_CargasClinica
-        protected DevExpress.XtraGrid.GridControl gcResultadosDeBusqueda_Clinica;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvResultadosDeBusqueda_Clinica;
-
-        protected System.ComponentModel.IBindingList listaEntidades_Clinica { get; set; }
-
-        private List<VM_CargasClinica> listaImportada_Clinica { get; set; }
-        private List<VM_CargasProfilaxis> listaImportada_Profilaxis { get; set; }
-        private List<VM_CargasSuplemento> listaImportada_Suplemento { get; set; }
-        private List<VM_CargasDesparacitado> listaImportada_Desparacitado { get; set; }
-        private List<VM_CargasDestete> listaImportada_Destete { get; set; }
-        private List<VM_CargasCastracion> listaImportada_Castracion { get; set; }
-
-        public int Estado { get; set; }
 
 
         #endregion

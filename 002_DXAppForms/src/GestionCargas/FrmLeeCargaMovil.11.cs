@@ -1,15 +1,11 @@
 using CDatos;
-using CDatos.APIControllers;
 using CDatos.DataModel;
 using CriarUpdater;
-using DXApp.Services;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using Negocio;
-using Negocio.Servicios.Cargas;
 using Newtonsoft.Json;
 using SpreadsheetLight;
 using System;

@@ -1,29 +1,16 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Presentacion;
 using DevExpress.Data;
-using DevExpress.DataAccess.Native.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Helpers;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.Serializing.Helpers;
-using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Drawing;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraTab.ButtonPanel;
 using DevExpress.XtraTab.ViewInfo;
-using DXApp.Controles;
-using Modelo;
 using Negocio;
 using Newtonsoft.Json;
 using SpreadsheetLight;
@@ -42,7 +29,6 @@ using DevExpress.XtraBars;
 using BarManager = DevExpress.XtraBars.BarManager;
 using CheckEdit = DevExpress.XtraEditors.CheckEdit;
 using Color = System.Drawing.Color;
-using COLORES = CDatos.COLORES;
 using Control = System.Windows.Forms.Control;
 
 namespace DXApp.Forms.GestionCargas

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Movil;
 using Negocio.Clases;
-using Negocio.Utiles;
 using System;
 using System.Collections;
 using System.Collections.Generic;

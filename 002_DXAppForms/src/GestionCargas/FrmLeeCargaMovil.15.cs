@@ -7,23 +7,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Data.Linq;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010.Views.Base;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Classes;
-using DXApp.Classes.Cargas;
-using DXApp.Class;
 using Negocio.Clases;
-using Negocio.Enumeradores;
-using Negocio.Modelo.Animal;
-using Negocio.Modelo.Carga;
-using Negocio.Modelo.Evento;
-using Negocio.Modelo.Rodeo;
 using static DXApp.Movil.FileProcessor;
 
 namespace DXApp.Forms.GestionCargas

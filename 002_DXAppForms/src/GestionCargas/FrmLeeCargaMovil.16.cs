@@ -12,9 +12,6 @@ using DevExpress.XtraGrid;
 using CDatos;
 using CDatos.DataModel;
 using System.Threading.Tasks;
-using static DXApp.RutinasCargas;
-using DevExpress.XtraPrinting.BarCode;
-using static DXApp.FrmValidador;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
@@ -22,17 +19,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Tile;
-using DXApp.Clases;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System.Security.Cryptography;
-using DevExpress.XtraCharts.Native;
 
 using System.Resources;
 using Negocio;
-using DevExpress.Xpo;
-using DevExpress.Drawing.Internal.Fonts.Interop;
-using static DXApp.Forms.GestionCargas.FrmImportaSemanal;
 
 namespace DXApp.Forms.GestionCargas
 {

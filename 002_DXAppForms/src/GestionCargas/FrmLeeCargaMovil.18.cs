@@ -9,34 +9,16 @@ using CDatos;
 using CDatos.DataModel;
 using Negocio;
 using Negocio.Clases;
-using DependencyInjectionAppContext = Main.Forms.DependencyInjectionAppContext;
 using Point = System.Drawing.Point;
-using Negocio.Modelos;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using Negocio.Impl;
 using Image = System.Drawing.Image;
-using DevExpress.Internal;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using Main.Forms.Maestros;
-using DevExpress.XtraPrinting.Native.WebClientUIControl;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraReports.Parameters;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using DevExpress.XtraPrinting.Localization;
-using Main.Forms.AppContext;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit.API.Native;
-using Modelos;
-using Main.Forms.MessageForms;
-using DXApp.Forms.Maestros;
-using DevExpress.Data.Browsing;
-using DevExpress.XtraTreeList.DragDrop;
-using DevExpress.CodeParser;
 using DevExpress.XtraBars.Navigation;
-using Decoder = Negocio.Decoder;
 
 namespace DXApp.Forms.GestionCargas
 {

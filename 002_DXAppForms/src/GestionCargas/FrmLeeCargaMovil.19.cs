@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using Negocio.Clases;
-using Negocio.Clases.DTOs;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.Data;
 using CDatos.DataModel;

@@ -13,7 +13,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasServicio ent = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasServicio ent = (VM_CargasServicio)((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 
@@ -88,7 +88,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasIdentificador ent = ((VM_CargasIdentificador)gvResultadosDeBusqueda_Identificadores.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasIdentificador ent = (VM_CargasIdentificador)((VM_CargasIdentificador)gvResultadosDeBusqueda_Identificadores.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 
@@ -195,7 +195,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasDescarte ent = ((VM_CargasDescarte)gvResultadosDeBusqueda_Descarte.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasDescarte ent = (VM_CargasDescarte)((VM_CargasDescarte)gvResultadosDeBusqueda_Descarte.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 
@@ -263,7 +263,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasParto ent = ((VM_CargasParto)gvResultadosDeBusqueda_Parto.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasParto ent = (VM_CargasParto)((VM_CargasParto)gvResultadosDeBusqueda_Parto.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 
@@ -337,7 +337,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasClinica ent = ((VM_CargasClinica)gvResultadosDeBusqueda_Clinica.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasClinica ent = (VM_CargasClinica)((VM_CargasClinica)gvResultadosDeBusqueda_Clinica.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 
@@ -402,7 +402,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasPodal ent = ((VM_CargasPodal)gvResultadosDeBusqueda_Podal.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasPodal ent = (VM_CargasPodal)((VM_CargasPodal)gvResultadosDeBusqueda_Podal.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 
@@ -470,7 +470,7 @@ namespace DXApp.Forms.GestionCargas
                 // Enviarlo a sobreescritura datos y trar resultio en variable de crear
                 if (myRow != null)
                 {
-                    VM_CargasUbre ent = ((VM_CargasUbre)gvResultadosDeBusqueda_Ubre.GetFocusedRow()).EntidadOrigen;
+                    VM_CargasUbre ent = (VM_CargasUbre)((VM_CargasUbre)gvResultadosDeBusqueda_Ubre.GetFocusedRow()).EntidadOrigen;
                     int index = 0;
                     string Rp = ent.RP.ToLower();
 

@@ -13,13 +13,10 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DXApp.Movil;
 using FluentFTP;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraSplashScreen;
-using DevExpress.Utils.Extensions;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -373,7 +370,7 @@ namespace DXApp.Forms.GestionCargas
                         // chars, giving "010224153000": the date 01/02/24 followed by the time
                         // 153000.
                         nombre = nombreArchivo.Substring(nombreArchivo.Length - 16, 12);
-                        tipo = "500";
+                        tipo = "1";
 
                     }
                     else if (nombreArchivo.ToUpper().StartsWith("IDELEC"))

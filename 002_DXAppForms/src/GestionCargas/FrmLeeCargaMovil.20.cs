@@ -3,42 +3,15 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CLA.Helpers;
-using CriarFunProgramacion.Properties;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Entidades.AccesoDatos;
-using Entidades.Helpers;
-using Entidades.Negocio.AplicarCargas;
-using Entidades.Udatables;
-using CriarFunProgramacion.Procesos.Herramientas;
-using CriarFunProgramacion.Procesos.Importacion;
-using DXApp.Forms.Capacitacion;
-using DXApp.Forms.Configuraciones;
-using DXApp.Forms.ListadosFRX;
 using DXApp.Helpers;
-using DXApp.Resources;
-using Entidades.Negocio.Distribuciones;
-using Entidades.Negocio.Importacion;
-using CriarFunProgramacion.Procesos.Configuraciones;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraGrid.Columns.Serialization;
-using CriarFunProgramacion.Procesos.Herramientas.ListDataSetReport;
-using DevExpress.DataAccess.EntityFramework;
-using Entidades;
 using DevExpress.XtraGrid;
-using Entidades.Negocio.Productiva;
-using Entidades.AccesoDatos.Comun;
-using Entidades.Udatables.Comunes;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.Printing;
 using DevExpress.XtraLayout;
-using CriarFunProgramacion.Procesos.ControlDatos;
-using DevExpress.Xpo.DB;
-using Entidades.Udatables.Enums;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -95,7 +68,7 @@ namespace DXApp.Forms.GestionCargas
 
                 // This applies only to births. Rows whose CodigoValidacion is 3 are shown; all
                 // others are hidden.
-                BindingList<VM_CargasParto> dsEntidad = listaEntidades_Parto;
+                BindingList<VM_CargasParto> dsEntidad = (BindingList<VM_CargasParto>)listaEntidades_Parto;
                 var FiltroEntidad = from m in dsEntidad where m.CodigoValidacion == 3 select m;
                 // The grid is bound to a lazy query over listaEntidades_Parto, not to the list
                 // itself. The rows are worked out again each time the grid reads the data source.
@@ -276,7 +249,7 @@ namespace DXApp.Forms.GestionCargas
                 //Actualizo la lista de Resumen
                 pos = 0; posEncontrado = 0;
 
-                BindingList<VM_CargasAborto> listaDetalle = listaEntidades_Aborto;
+                BindingList<VM_CargasAborto> listaDetalle = (BindingList<VM_CargasAborto>)listaEntidades_Aborto;
 
                 // ResetBindings raises a full reset, so every grid bound to the list redraws after
                 // the removal.
@@ -361,7 +334,7 @@ namespace DXApp.Forms.GestionCargas
                 //Actualizo la lista de Resumen
                 pos = 0; posEncontrado = 0;
 
-                BindingList<VM_CargasTacto> listaDetalle = listaEntidades_Tacto;
+                BindingList<VM_CargasTacto> listaDetalle = (BindingList<VM_CargasTacto>)listaEntidades_Tacto;
 
                 listaDetalle.ResetBindings();
                 foreach (VMResumen c in lista)
@@ -435,7 +408,7 @@ namespace DXApp.Forms.GestionCargas
                 //Actualizo la lista de Resumen
                 pos = 0; posEncontrado = 0;
 
-                BindingList<VM_CargasDescarte> listaDetalle = listaEntidades_Descarte;
+                BindingList<VM_CargasDescarte> listaDetalle = (BindingList<VM_CargasDescarte>)listaEntidades_Descarte;
 
                 listaDetalle.ResetBindings();
                 foreach (VMResumen c in lista)
@@ -510,7 +483,7 @@ namespace DXApp.Forms.GestionCargas
                 //Actualizo la lista de Resumen
                 pos = 0; posEncontrado = 0;
 
-                BindingList<VM_CargasServicio> listaDetalle = listaEntidades_Servicio;
+                BindingList<VM_CargasServicio> listaDetalle = (BindingList<VM_CargasServicio>)listaEntidades_Servicio;
 
                 listaDetalle.ResetBindings();
                 foreach (VMResumen c in lista)

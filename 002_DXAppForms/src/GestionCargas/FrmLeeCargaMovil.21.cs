@@ -6,15 +6,10 @@ namespace DXApp.Forms.GestionCargas
   using DevExpress.XtraEditors;
   using DevExpress.XtraGrid.Columns;
   using System.ComponentModel;
-  using Negocio.LN_Criar;
-  using Negocio.LN_Criar.Ciclos;
   using System.Windows.Forms;
   using DevExpress.Utils;
   using DevExpress.XtraGrid.Views.Grid;
-  using Negocio.Generales;
   using DevExpress.XtraGrid;
-  using Negocio.LN_Criar.Manejos;
-  using Negocio.LN_Criar.Procesos;
   using System.Linq;
 
   public partial class FrmLeeCargaMovil : DevExpress.XtraBars.TabForm

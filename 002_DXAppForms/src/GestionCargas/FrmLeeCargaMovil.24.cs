@@ -1,7 +1,6 @@
 using CDatos.DataModel;
 using CriarUpdater;
 using DevExpress.Utils;
-using DevExpress.Utils.Internal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -11,10 +10,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using VM;
 using CDatos;
 using DevExpress.XtraBars.ToastNotifications;
-using DevExpress.XtraNavBar;
 using System.Data.Entity.Infrastructure;
 using System.Data;
 using System.Runtime.CompilerServices;

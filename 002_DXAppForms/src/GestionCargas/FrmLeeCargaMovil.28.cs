@@ -40,6 +40,25 @@ namespace DXApp.Forms.GestionCargas
 			public string campo12 { get; set; }
 			public int IDAsignado { get; set; }
 		}
+		/// <summary>Campos de una línea de novedades del móvil (separados por ';').</summary>
+		public enum EnumMovil_Cria
+		{
+			Animal = 1,
+			ConceptoCodigo = 6,
+			ResponsableCodigo = 13,
+			MedicamentoCodigo = 15,
+			AccionCodigo = 16,
+			Observaciones = 52,
+			LoteNuevoCodigo = 53,
+			Peso2 = 54,
+			Peso = 55
+		}
+		/// <summary>ValorReferencia de los tipos de carga que llegan del móvil.</summary>
+		public enum TC
+		{
+			NovedadesMovil = 20,
+			IdentificadorElectronicoMovil = 21
+		}
 		public class VM_Errores
 		{
 			public int IdGrupoMovil { get; set; }

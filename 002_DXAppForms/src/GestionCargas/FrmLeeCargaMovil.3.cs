@@ -9,7 +9,6 @@ using DevExpress.Data.Filtering;
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraLayout;
 using Negocio.Clases;
 using DevExpress.XtraGrid.Columns;
@@ -109,7 +108,7 @@ namespace DXApp.Forms.GestionCargas
                 // GuardaCargaErrores after all of them have run.
                 CargaErroresEnLista();
                 if (listaImportada_Aborto.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_AbortoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Aborto);
+                    var guardo = await RutinasCargas.GuardarCarga_AbortoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasAborto>)listaEntidades_Aborto);
                     // A failed save clears the whole entity list, so the grid below shows no rows
                     // for this type instead of a partial result.
                     if (guardo == false) {
@@ -129,7 +128,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Aborto();
                 }
                 if (listaImportada_Tacto.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_TactoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Tacto);
+                    var guardo = await RutinasCargas.GuardarCarga_TactoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasTacto>)listaEntidades_Tacto);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -142,7 +141,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Tacto();
                 }
                 if (listaImportada_Servicio.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_ServicioAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Servicio);
+                    var guardo = await RutinasCargas.GuardarCarga_ServicioAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasServicio>)listaEntidades_Servicio);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -155,7 +154,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Servicio();
                 }
                 if (listaImportada_Descarte.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_DescarteAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Descarte);
+                    var guardo = await RutinasCargas.GuardarCarga_DescarteAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasDescarte>)listaEntidades_Descarte);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -171,7 +170,7 @@ namespace DXApp.Forms.GestionCargas
                     XtraMessageBox.SmartTextWrap = true;
                     // Births take two extra flags: the checkbox value, and a fixed true, passed as
                     // the arguments after ResponsableId.
-                    var guardo = await RutinasCargas.GuardarCarga_PartoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, chkAltaServiciosNoEncontrados.Checked, true, meNotas.Text, listaEntidades_Parto);
+                    var guardo = await RutinasCargas.GuardarCarga_PartoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, chkAltaServiciosNoEncontrados.Checked, true, meNotas.Text, (BindingList<VM_CargasParto>)listaEntidades_Parto);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -184,7 +183,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Parto();
                 }
                 if (listaImportada_Clinica.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_ClinicaAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Clinica);
+                    var guardo = await RutinasCargas.GuardarCarga_ClinicaAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasClinica>)listaEntidades_Clinica);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -197,7 +196,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Clinica();
                 }
                 if (listaImportada_Profilaxis.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_ProfilaxisAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Profilaxis);
+                    var guardo = await RutinasCargas.GuardarCarga_ProfilaxisAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasProfilaxis>)listaEntidades_Profilaxis);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -210,7 +209,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Profilaxis();
                 }
                 if (listaImportada_Suplemento.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_SuplementoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Suplemento);
+                    var guardo = await RutinasCargas.GuardarCarga_SuplementoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasSuplemento>)listaEntidades_Suplemento);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -223,7 +222,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Suplemento();
                 }
                 if (listaImportada_Desparacitado.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_DesparacitadoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Desparacitado);
+                    var guardo = await RutinasCargas.GuardarCarga_DesparacitadoAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasDesparacitado>)listaEntidades_Desparacitado);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -236,7 +235,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Desparacitado();
                 }
                 if (listaImportada_Castracion.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_CastracionAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Castracion);
+                    var guardo = await RutinasCargas.GuardarCarga_CastracionAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCastracion>)listaEntidades_Castracion);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -249,7 +248,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Castracion();
                 }
                 if (listaImportada_Destete.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_DesteteAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Destete);
+                    var guardo = await RutinasCargas.GuardarCarga_DesteteAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasDestete>)listaEntidades_Destete);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -262,7 +261,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Destete();
                 }
                 if (listaImportada_Podal.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_PodalAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Podal);
+                    var guardo = await RutinasCargas.GuardarCarga_PodalAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasPodal>)listaEntidades_Podal);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -275,7 +274,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Podal();
                 }
                 if (listaImportada_Ubre.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_UbreAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Ubre);
+                    var guardo = await RutinasCargas.GuardarCarga_UbreAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasUbre>)listaEntidades_Ubre);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -288,7 +287,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Ubre();
                 }
                 if (listaImportada_Pesada.Count() > 0) {
-                    var guardo = await RutinasCargas.GuardarCarga_PesadaAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Pesada);
+                    var guardo = await RutinasCargas.GuardarCarga_PesadaAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasPesada>)listaEntidades_Pesada);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -303,7 +302,7 @@ namespace DXApp.Forms.GestionCargas
                 if (listaImportada_CambioLote.Count() > 0) {
                     // Group changes also take the checkbox value, as the last argument after the
                     // entity list.
-                    var guardo = await RutinasCargas.GuardarCarga_CambioLoteAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_CambioLote, chkDarAltaLotes.Checked);
+                    var guardo = await RutinasCargas.GuardarCarga_CambioLoteAsync(idCarga, deFechaCarga.DateTime.Date, tipoCarga, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioLote>)listaEntidades_CambioLote, chkDarAltaLotes.Checked);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,
@@ -318,7 +317,7 @@ namespace DXApp.Forms.GestionCargas
                 if (listaImportada_Identificadores.Count() > 0) {
                     // Identifier saves pass the fixed type 21, not tipoCarga, together with both
                     // replace checkboxes.
-                    var guardo = await RutinasCargas.GuardarCarga_IdentificadoresAsync(idCarga, deFechaCarga.DateTime.Date, chkReemplazarID.Checked, chkReemplazarTrazabilidad.Checked, 21, EstablecimientoId, ResponsableId, meNotas.Text, listaEntidades_Identificadores);
+                    var guardo = await RutinasCargas.GuardarCarga_IdentificadoresAsync(idCarga, deFechaCarga.DateTime.Date, chkReemplazarID.Checked, chkReemplazarTrazabilidad.Checked, 21, EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasIdentificador>)listaEntidades_Identificadores);
                     if (guardo == false) {
                         XtraMessageBox.SmartTextWrap = true;
                         var opcion = XtraMessageBox.Show((String)resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text,

@@ -7,23 +7,14 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using CDatos;
-using CDatos.Clases;
 using CDatos.DataModel;
-using CDatos.DTO;
 using CriarUpdater;
-using DevExpress.CodeParser;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraNavBar;
-using DXApp.Forms.CamposGenericos;
-using DXApp.Forms.ConfiguracionForms.Datos;
 using DXApp.Movil;
-using DXApp.VentasMapache.Tablas;
 using MySql.Data.MySqlClient;
 using Negocio.Clases;
-using Negocio.DBF;
-using Negocio.Forms.Reportes.Propietario;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -566,7 +557,7 @@ namespace DXApp.Forms.GestionCargas
                                             iden.Validacion = "Error";
                                         }
                                         else
-                                        if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(iden.Identificador))
+                                        if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(iden.Identificador, 0))
                                         {
                                             iden.CodigoValidacion = 1;
                                             iden.Validacion = "Error";
@@ -580,7 +571,7 @@ namespace DXApp.Forms.GestionCargas
                                             iden.Validacion = "Error";
                                         }
                                         else
-                                        if (Negocio.Clases.NAnimal.ColisionTrazabilidad(iden.Trazabilidad))
+                                        if (Negocio.Clases.NAnimal.ColisionTrazabilidad(iden.Trazabilidad, 0))
                                         {
                                             iden.CodigoValidacion = 1;
                                             iden.Validacion = "Error";

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
-using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 
 namespace DXApp.Forms.GestionCargas

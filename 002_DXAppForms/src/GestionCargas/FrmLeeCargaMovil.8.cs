@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Modelo_Vellaro;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -20,56 +19,23 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DxControles.Clases;
-using DXApp.Forms.Auxiliares;
-using IntaRFID;
 using MySql.Data.MySqlClient;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Modelo_Vellaro;
-using Negocio.Modelo_Vellaro.Utiles;
-using SkinCriar.Properties;
-using Utilitarios;
-using XLibDX.Controles;
 using Movil= DXApp.Movil;
 using DevExpress.XtraSplashScreen;
 using System.IO.Compression;
 using FluentFTP;
-using Conexion.Model.DataModel_SQ;
-using static Info;
-using static DXApp.Forms.Auxiliares.FrmLeeCargaMovilAnterior;
-using CDatos.DataModel.Auditoria;
-using DXApp.Forms.GestionCargas.RutinasCargasHC;
-using DXApp.Forms.Animales.RutinasAnimalesHC;
 using System.Runtime.CompilerServices;
 
 namespace DXApp.Forms.GestionCargas
 {
     public partial class FrmLeeCargaMovil : DevExpress.XtraBars.TabForm
     {       
-        private System.ComponentModel.ComponentResourceManager resxOwn;
-        private List<String> columnasCargadas; // Lista en la que guardo el nombre de las columnas seleccionadas para mostrar    
-        public Carga carga { get; set; }
 
         #region Descarte
 
-        protected GridControl gcResultadosDeBusqueda_Descarte;
-        private GridView gvResultadosDeBusqueda_Descarte;
 
-        protected GridControl gcResultadoDeBusqueda_Resumen;
-        private GridView gvResultadoDeBusqueda_Resumen;
-
-        private List<VMResumen> lista { get; set; }
-        public int EstablecimientoId { get; set; }
-
-        private string RP { get; set; }
-
-        protected IBindingList listaEntidades_Descarte { get; set; }
-        private List<VM_CargasDescarte> listaImportada_Descarte { get; set; }
-
-
-
-        public int Estado { get; set; }
 
         #region Codigo generacion
         private void CargarDescarte(string linea, Animal ani, DateTime fecha)
@@ -81,7 +47,7 @@ namespace DXApp.Forms.GestionCargas
         
             if (linea != null)
             {
-                RP = Movil.FileProcessor.BuscaCadena(linea, 1);
+                RP = DXApp.Movil.FileProcessor.BuscaCadena(linea, 1);
            
                 VM_CargasDescarte entidad = new VM_CargasDescarte();
 
@@ -98,7 +64,7 @@ namespace DXApp.Forms.GestionCargas
 
 
                 entidad.RP = RP;
-                IDAux = Movil.FileProcessor.BuscaCadena(linea, 16);
+                IDAux = DXApp.Movil.FileProcessor.BuscaCadena(linea, 16);
                 // An empty responsible field leaves ResponsibleId unset. A non-integer value is
                 // taken as a code from the same upload's registration file (campo2), and that
                 // file's assigned ID replaces it; "0" marks "not found", so no ID is set.
@@ -134,7 +100,7 @@ namespace DXApp.Forms.GestionCargas
 
 
                 //tipo
-                IDAux = Movil.FileProcessor.BuscaCadena(linea, 17);
+                IDAux = DXApp.Movil.FileProcessor.BuscaCadena(linea, 17);
                 if (IDAux != null && IDAux != "")
                 {
                     // int.Parse throws FormatException on a non-numeric type or reason field,
@@ -146,7 +112,7 @@ namespace DXApp.Forms.GestionCargas
                     
                
                 //motivo
-                IDAux = Movil.FileProcessor.BuscaCadena(linea, 18);
+                IDAux = DXApp.Movil.FileProcessor.BuscaCadena(linea, 18);
                 if (IDAux != null && IDAux != "")
                 {
                     entidad.MotivoId = int.Parse(IDAux);
@@ -155,8 +121,8 @@ namespace DXApp.Forms.GestionCargas
                 }                
 
                 
-                entidad.Observaciones = Movil.FileProcessor.BuscaCadena(linea, 52);
-                IDAux = Movil.FileProcessor.BuscaCadena(linea, 6);
+                entidad.Observaciones = DXApp.Movil.FileProcessor.BuscaCadena(linea, 52);
+                IDAux = DXApp.Movil.FileProcessor.BuscaCadena(linea, 6);
                 if (IDAux != null && IDAux != "")
                 {
                     double valor;

@@ -17,9 +17,6 @@ using Negocio.Clases;
 using DXApp.Movil;
 using System.Data.Entity.Infrastructure;
 using System.Collections;
-using DXApp.Forms.GestionCargas.Sucias.SucesoAdicionales;
-using DXApp.Clases;
-using DXApp.Controles;
 using CDatos.DataModel;
 using DXApp;
 using System.Data;
@@ -28,11 +25,7 @@ using System.Data.Entity;
 using FluentFTP;
 using System.IO.Compression;
 using CriarUpdater;
-using CDatos.UtilitariosDatos;
 using System.Data.Entity.Migrations.Model;
-using DXApp.Forms.GestionCargas.Aplicaciones;
-using CDatos.DataModel.Extensions;
-using DXApp.Forms.Caravanado;
 
 namespace DXApp.Forms.GestionCargas
 {

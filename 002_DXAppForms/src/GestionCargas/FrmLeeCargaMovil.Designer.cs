@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.SqlClient;
-using System.Transactions;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DM;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -14,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTabbedMdi;
@@ -30,29 +27,20 @@ using System.Data.Entity;
 using DevExpress.XtraSplashScreen;
 using CriarUpdater;
 using System.Security.Policy;
-using DXApp.SplashScreens;
 using System.Media;
 using System.Security.Cryptography;
 using System.ComponentModel;
-using DXApp.Common;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using DXApp.Movil;
 using DevExpress.XtraBars.Navigation;
 using FluentFTP;
 using static DXApp.Movil.FileProcessor;
-using DXApp.Forms.Generics;
-using DXApp.Forms.Rodeos;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
-using DevExpress.XtraPrintingLinks.Native;
-using System.Windows.Controls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using DocumentFormat.OpenXml.Spreadsheet;
-using static DXApp.Crear.Servicio_Web.Criar_Servicios.VM_Responsable;
 using System.Xml.Serialization;
-using DevExpress.XtraLayout.HitInfo;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -478,7 +466,6 @@ namespace DXApp.Forms.GestionCargas
 		/// Set to false at construction. It records whether this instance has already saved.
 		/// </summary>
 		private bool guardo;
-		private System.ComponentModel.IContainer components;
 
 		/// <summary>
 		/// Plain wrapper over estado with no validation, so any int value is accepted.

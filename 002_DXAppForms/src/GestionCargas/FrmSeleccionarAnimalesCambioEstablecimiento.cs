@@ -11,8 +11,6 @@ using DXApp.Forms.GestionPlantillas;
 using DXApp.Forms.GestionResponsables;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Entidades;
-using Negocio.Validadores;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,6 +20,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System;
+using System.Collections.Generic;
 
 
 

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using CDatos.DataModel;
+using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -15,8 +16,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
-using Utilidades;
-using Utilidades.ExcelUtiles;
 using SpreadsheetLight;
 using Negocio.Clases;
 using DXApp.Forms.GestionAnimales;
@@ -26,7 +25,6 @@ using System.IO;
 using DevExpress.XtraGrid;
 using System.Runtime.InteropServices;
 using System.Data.Entity;
-using DXApp.Clases;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using CDatos.DataModel;
+using DXApp.Forms.GestionCargas;
+using DXApp.Movil;
+using FluentFTP;
+using Negocio.Clases;
+using Xunit;
+
+namespace Tests.CargasMovil
+{
+    /// <summary>
+    /// El parte diario y las novedades que deja el móvil en su servidor FTP. El servidor es el de
+    /// esta máquina (127.0.0.1, usuario y clave "movil"), como lo levanta .ci/run.
+    /// </summary>
+    public class CargasMovilTests
+    {
+        private const BindingFlags Miembro = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private static T Campo<T>(object pantalla, string nombre)
+        {
+            PropertyInfo propiedad = pantalla.GetType().GetProperty(nombre, Miembro);
+            return (T)(propiedad != null ? propiedad.GetValue(pantalla) : pantalla.GetType().GetField(nombre, Miembro).GetValue(pantalla));
+        }
+
+        private static object Llamar(object pantalla, string metodo, params object[] argumentos)
+        {
+            return pantalla.GetType().GetMethod(metodo, Miembro).Invoke(pantalla, argumentos);
+        }
+
+        [Fact]
+        public void ParteDiario_OfreceSoloLosEventosDelDiaOrdenadosPorNombre()
+        {
+            RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4, Nombre = "Norte" };
+            RepositorioParametros.ParametrosEstablecimiento = new List<Parametro> { new Parametro { Referencia = 18, EstablecimientoId = 4, Valor = 1 } };
+            RepositorioParametros.TiposDeEntidadDeDatosEventoBovino = new List<TipoDeEntidadDeDatosEventoBovino>
+            {
+                new TipoDeEntidadDeDatosEventoBovino { Id = 1, ValorReferencia = 1, Descripción = "Alta" },
+                new TipoDeEntidadDeDatosEventoBovino { Id = 2, ValorReferencia = 15, Descripción = "Parto" },
+                new TipoDeEntidadDeDatosEventoBovino { Id = 3, ValorReferencia = 8, Descripción = "Cambio de Establecimiento" },
+                new TipoDeEntidadDeDatosEventoBovino { Id = 4, ValorReferencia = 13, Descripción = "Aborto" },
+                new TipoDeEntidadDeDatosEventoBovino { Id = 5, ValorReferencia = 19, Descripción = "Cambio de RP" },
+                new TipoDeEntidadDeDatosEventoBovino { Id = 6, ValorReferencia = 11, Descripción = "Tacto" },
+                new TipoDeEntidadDeDatosEventoBovino { Id = 7, ValorReferencia = 5, Descripción = "Profilaxis" },
+            };
+
+            using (var frm = new FrmCargaEventosPartesDiarios())
+            {
+                var eventos = (BindingSource)Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "sleEvento").Properties.DataSource;
+                Assert.Equal(new[] { "Aborto", "Parto", "Profilaxis", "Tacto" },
+                    eventos.Cast<TipoDeEntidadDeDatosEventoBovino>().Select(t => t.Descripción).ToArray());
+            }
+        }
+
+        [Fact]
+        public void RecibirDelMovil_BajaLasNovedadesDelServidorYLeeSusPesadas()
+        {
+            RutinasMovil.ServidorMovil = "127.0.0.1";
+            RutinasMovil.PuertoMovil = "21";
+            RutinasMovil.CarpetaMovil = "movil";
+            RutinasMovil.USERMovil = "movil";
+            RutinasMovil.PSWMovil = "movil";
+            RutinasMovil.NroSecuencia = new Random().Next(10000, 99999);
+            RutinasMovil.BDMovil = "0000042";
+            RutinasMovil.gruposMovil.Clear();
+
+            // El archivo que deja el móvil: cabecera y una línea por evento, campos separados por ';'.
+            string archivo = "NOVEDADES140124153000.TXT";
+            string remoto = "/movil/" + RutinasMovil.NroSecuencia + "/7/" + archivo;
+            string[] campos = Enumerable.Repeat("", 57).ToArray();
+            campos[0] = "101"; campos[1] = "A123"; campos[2] = "0000042"; campos[3] = "PES"; campos[5] = "14/01/2024";
+            campos[52] = "flaca"; campos[54] = "1.20"; campos[55] = "455";
+            string pesada = string.Join(";", campos.Select(c => "\"" + c + "\""));
+            using (var ftp = new FtpClient("127.0.0.1", "movil", "movil", 21))
+            {
+                ftp.Connect();
+                ftp.UploadBytes(Encoding.Default.GetBytes("cabecera\r\n" + pesada + "\r\n" + pesada + "\r\n"), remoto, FtpRemoteExists.Overwrite, true);
+            }
+            string local = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "swMovil", "7", archivo);
+            if (File.Exists(local)) File.Delete(local);
+
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                // "Buscar Nov. de Internet": sus avisos se contestan solos.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                var avisos = new System.Windows.Forms.Timer { Interval = 100 };
+                avisos.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.Close(); };
+                avisos.Start();
+                var buscar = (Task)Llamar(frm, "BuscarEnInternet");
+                while (!buscar.IsCompleted) Application.DoEvents();
+                avisos.Stop();
+                buscar.GetAwaiter().GetResult();
+
+                Assert.True(File.Exists(local));
+                using (var ftp = new FtpClient("127.0.0.1", "movil", "movil", 21))
+                {
+                    ftp.Connect();
+                    Assert.False(ftp.FileExists(remoto));
+                    Assert.True(ftp.FileExists(remoto.Replace(".TXT", "._XT")));
+                }
+
+                var animal = new Animal { AnimalId = 5, RP = "A123" };
+                foreach (string linea in File.ReadAllLines(local).Skip(1))
+                    Llamar(frm, "CargarPesada", FileProcessor.SacaComillaDoble(linea), animal, new DateTime(2024, 1, 14));
+
+                var filas = Campo<List<VM_CargasPesada>>(frm, "listaImportada_Pesada");
+                Assert.Equal(2, filas.Count);
+                Assert.All(filas, f => Assert.Equal(455d, f.Peso));
+                Assert.Equal("flacaAlt. 1.20", filas[0].Observaciones);
+                Assert.Equal(0, filas[0].CodigoValidacion);
+                // La misma pesada dos veces en la carga: la segunda queda con error.
+                Assert.Equal(1, filas[1].CodigoValidacion);
+            }
+        }
+    }
+}
