@@ -53,6 +53,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
         public void ExpandAllGroups() { }
         public void ExportToXlsx(string filePath) { }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { }
         public void ExportToPdf(string filePath) { }
 
         // Groups are not drawn by the stand-in: a group row has no summaries of its own.
