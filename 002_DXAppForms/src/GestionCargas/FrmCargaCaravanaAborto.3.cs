@@ -6,24 +6,17 @@ using System.Resources;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DXApp.Helpers;
-using Negocio.Repositorios.Implementaciones;
-using Negocio.Servicios.Base;
 using DevExpress.Utils;
 using CDatos;
 using Negocio.Clases;
 using System.Data.Entity;
 using CDatos.DataModel;
 using static CDatos.DataModel.Animal;
-using static DXApp.Helpers.GlobalFunctions;
-using Negocio.ModelosAuxiliares;
 using DevExpress.XtraBars;
-using DevExpress.XtraReports.Parameters;
 
 
 namespace DXApp.Forms.GestionCargas

@@ -14,8 +14,6 @@ using DevExpress.XtraEditors;
 using DXApp.Forms.GestionAnimales;
 using System.Data.SqlClient;
 using FluentFTP;
-using Eventos;
-using DevExpress.Utils.Menu;
 using Negocio;
 
 namespace DXApp.Forms.GestionCargas

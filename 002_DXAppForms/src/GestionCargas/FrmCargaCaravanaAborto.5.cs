@@ -1,19 +1,13 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
-using Negocio.Larga;
 using Negocio;
-using Negocio.Procesos;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using DevExpress.XtraBars;
-using Negocio.Enums;
-using Negocio.Genericas.Listados;
-using CDatos.CustomModels;
 using DevExpress.XtraSplashScreen;
 using System.Data.Entity;
-using Negocio.Reportes;
 
 namespace DXApp.Forms.GestionCargas
 {

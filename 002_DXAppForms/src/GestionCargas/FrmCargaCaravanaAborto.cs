@@ -20,7 +20,6 @@ using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
 using Negocio.Clases;
-using Negocio.Migration;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -241,7 +240,7 @@ namespace DXApp.Forms.GestionCargas
                     // First throws if the establishment has no parameter with Referencia 9. maxDG
                     // is read before the lots are loaded, so a missing parameter also leaves the
                     // lot list unfilled.
-                    maxDG = ctx.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == establecimientoID).Valor;
+                    maxDG = (int)ctx.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == establecimientoID).Valor;
                 }
               LlenarRepositorios.BuscarLotes(establecimientoID, ref sleLote, listaLotes);
             }
@@ -418,7 +417,7 @@ namespace DXApp.Forms.GestionCargas
             // parameter list, not a missing reference.
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0)
             {
-                valor = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
+                valor = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                 LlenarRepositorios.LlenarCriterioBusqueda(ref sleCriterio, valor);
             }
 

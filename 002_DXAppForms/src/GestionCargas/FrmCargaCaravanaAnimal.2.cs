@@ -1,19 +1,15 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.CodeParser;
-using DevExpress.Export.Xl;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using DXApp.Forms.EliminarLote.Dialog;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionPropietariosExternos;
 using DXApp.Razas;
@@ -23,7 +19,6 @@ using System.Data.Entity;
 using System.Dynamic;
 using System.Linq;
 using System.Windows.Forms;
-using static DXApp.Forms.FrmInventario;
 using static DXApp.Forms.GestionCargas.FrmCargaCaravanaAnimal;
 
 namespace DXApp.Forms.GestionCargas

@@ -3,24 +3,13 @@ using CDatos.DataModel;
 using Conexion;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.Servicios;
-using DXApp.Forms.Stock;
-using DXApp.Public;
 using DXApp.Razas;
-using DXApp.StartForms;
 using Negocio.Clases;
-using Negocio.Clases.Configuracion;
-using Negocio.Clases.DTO.Configuraciones;
-using Negocio.Clases.DTO.Eventos;
-using Negocio.Clases.DTO_s;
-using Negocio.Configuraciones;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Utilidades;
-using Negocio.Analitica;
 
 namespace DXApp.Forms.GestionCargas
 {    

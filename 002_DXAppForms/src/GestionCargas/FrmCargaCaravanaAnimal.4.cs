@@ -7,12 +7,10 @@ using DevExpress.Data.Filtering;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using System.Linq;
-using DevExpress.XtraRichEdit;
 using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraLayout;
-using DevExpress.Utils.Extensions;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -2,6 +2,8 @@ namespace DXApp.Forms.GestionCargas
 {
     partial class FrmCargaCaravanaAnimal : DevExpress.XtraBars.TabForm
     {
+        private System.ComponentModel.IContainer components = null;
+
         #region Windows Form Designer generated code
 
         /// <summary>

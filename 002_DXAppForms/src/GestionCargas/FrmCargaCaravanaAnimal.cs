@@ -1,11 +1,7 @@
 using CDatos;
 using CDatos.DataModel;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionAnimales.Datos;
-using DXApp.Forms.GestionAnimales.Livianos;
-using DXApp.Genericos;
 using DXApp.Razas;
-using DXApp.Tools;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -20,7 +16,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CDatos.Enumerados;
 using System.Data.Entity;
 
 

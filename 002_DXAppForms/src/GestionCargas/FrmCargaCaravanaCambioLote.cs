@@ -1,22 +1,14 @@
 using CDatos;
 using CDatos.DataModel;
-using Criar;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionAnimales.SubForms;
 using DXApp.Forms.GestionEstablecimientos;
-using DXApp.Forms.GestionEventos;
-using DXApp.Forms.GestionHistorial;
 using DXApp.Forms.GestionLotes;
-using DXApp.Forms.GestionOperaciones;
-using DXApp.Forms.GestionProveedores;
-using DXApp.Forms.GestionReportes;
 using DXApp.Forms.GestionResponsables;
 using DXApp.Forms.GestionUsuarios;
-using DXApp.Foms.GestionNumeradores;
 using Negocio;
 using Negocio.Clases;
 using System;
@@ -26,14 +18,9 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Criar.Utils.Network;
-using CDatos.DataAccess;
 using DXApp.Forms.GestionCargas;
 using System.Resources;
 using System.Drawing;
-using DXApp.Forms.GestionAnimales.SubForms.UserControles;
-using Negocio.TableroGanadero;
-using CDatos.Dtos;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
 
@@ -193,14 +180,14 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public void CargarCombos()
         {
-            CargarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            CargarRepositorios.BuscarAccion(0, ref sleAccion, listaAccion);
-            CargarRepositorios.BuscarRechazo(0, ref sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
+            LlenarRepositorios.BuscarAccion(0, ref sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(0, ref sleRechazo, listaRechazos);
             int indiceCriterio = 0;
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0)
             {
                 indiceCriterio =(int) RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
-                CargarRepositorios.LlenarCriterioBusqueda(ref sleCriterio, indiceCriterio);
+                LlenarRepositorios.LlenarCriterioBusqueda(ref sleCriterio, indiceCriterio);
             }
         }
         /// <summary>
@@ -234,7 +221,7 @@ namespace DXApp.Forms.GestionCargas
             set
             {
                 establecimientoID = value;
-                CargarRepositorios.BuscarLotes(establecimientoID, ref sleLote, listaLotes);
+                LlenarRepositorios.BuscarLotes(establecimientoID, ref sleLote, listaLotes);
 
             }
         }

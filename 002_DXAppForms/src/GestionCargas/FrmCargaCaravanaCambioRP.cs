@@ -150,7 +150,7 @@ namespace DXApp.Forms.GestionCargas {
                 // empty, sleCriterio is left unfilled.
                 id = (from p in RepositorioParametros.ParametrosEstablecimiento
                       where p.Referencia == 18
-                      select p.Valor).First();
+                      select (int)p.Valor).First();
 
                 LlenarRepositorios.LlenarCriterioBusqueda(ref sleCriterio, id);
             }

@@ -11,21 +11,17 @@ using System.Data.SqlClient;
 using System.Net.Mail;
 
 
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Repository;
 
 
 using Negocio;
 using CDatos;
 
-using DXApp.Services;
 
 using CDatos.DataModel;
 
 
 using Negocio.Clases;
-using CDatos.DAL;
-using CDatos.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -227,7 +223,7 @@ namespace DXApp.Forms.GestionCargas
 
                             // The summary branches on the Animal's numeric Sexo. The icon below
                             // branches on the indicator's text Sexo.
-                            if (bovino.Sexo == (int)SexoAnimal.Hembra)
+                            if (bovino.Sexo == 2)
                             {
                                 if (indica2.FechaPParto.HasValue)
                                 {
@@ -559,7 +555,7 @@ namespace DXApp.Forms.GestionCargas
                     entidades2.CodigoValidacion = 0;
                     entidades2.Validacion = "Ok";
                     entidades2.Estado = 0; //Pendiente   
-                    entidades2.OrigenCargaId = (int)OrigenCarga.IdentificadoresIndividual;
+                    entidades2.OrigenCargaId = 1;
 
                 // The entry points to itself as its origin.
                 entidades2.EntidadOrigen = entidades2;

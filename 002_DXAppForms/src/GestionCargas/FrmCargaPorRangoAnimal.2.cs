@@ -1,8 +1,5 @@
 using CDatos;
-using CDatos.Clases;
 using CDatos.DataModel;
-using CDatos.DataModel.Repositorio;
-using CDatos.Repositorio;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -10,9 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionPropietariosExternos;
-using DXApp.Reportes;
-using DXApp.Reportes.Cargas;
-using DXApp.Reportes.Visualizadores;
 using DXApp.Razas;
 using Negocio;
 using Negocio.Clases;

@@ -1,15 +1,10 @@
 using CDatos.DataModel;
-using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Ayudas;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.Gestionanimales;
-using DXApp.Forms.Gestionrazas;
 using DXApp.Razas;
 using Negocio.Clases;
-using Negocio.Repositorios.Razas;
 using System;
 using System.ComponentModel;
 using System.Data;

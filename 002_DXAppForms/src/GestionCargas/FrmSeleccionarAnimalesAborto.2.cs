@@ -1,9 +1,7 @@
 using CDatos;
-using CDatos.CDatos.ModelView;
 using CDatos.DataModel;
 using DevExpress.Utils.Svg;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
@@ -22,9 +20,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Resources;
 using System.Data.Entity;
-using DXApp.Clases;
 using DXApp.Forms.GestionAnimales;
-using CDatos.CDatos.ModelView.BindingList;
 using DevExpress.XtraBars;
 
 namespace DXApp.Forms.GestionCargas
@@ -528,13 +524,13 @@ namespace DXApp.Forms.GestionCargas
                                         vmAborto.Validacion = "Error";
                                     }
                                     
-                                    DateTime? FechaReferencia = bovino.FechaNacimiento;
+                                    DateTime FechaReferencia = bovino.FechaNacimiento;
 
                                     // EstaPreniada decides whether the animal was pregnant on the
-                                    // event date. The out argument replaces the birth date given
+                                    // event date. The ref argument replaces the birth date given
                                     // to FechaReferencia just above, so that earlier value is
                                     // never read after this call.
-                                    var eventoTacto = Operatoria.EstaPreniada(bovino, vmAborto.Fecha.Date, out FechaReferencia);
+                                    var eventoTacto = Operatoria.EstaPreniada(bovino, vmAborto.Fecha.Date, ref FechaReferencia);
 
                                     if (eventoTacto != null)
                                     {

@@ -16,7 +16,6 @@ using System.ComponentModel;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using Padding = DevExpress.XtraPrinting.Padding;
 using Point = System.Drawing.Point;
 
 

@@ -1,17 +1,13 @@
 using CDatos;
 using CDatos.DataModel;
 using Conexion;
-using DevExpress.Printing;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Forms.Consultas;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionUsuarios;
-using DXApp.Tools;
 using Negocio.Clases;
-using Negocio.Ventanas;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
@@ -24,7 +20,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using static DevExpress.XtraPrinting.BarCode.Native.BarCodeGeneratorBase;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -1,11 +1,9 @@
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using Negocio;
 using System;
 using System.Collections.Generic;
@@ -1084,98 +1082,32 @@ namespace DXApp.Forms.GestionCargas
             PerformLayout();
         }
 
-        private TableLayoutPanel tableLayoutPanel1;
         /// <summary>
         /// Its tab header is hidden, so only the page in SelectedTabPage (xpAbortos) can be
         /// reached. It sits in the fixed 364-pixel right column.
         /// </summary>
-        private DevExpress.XtraTab.XtraTabControl xtcEventos;
-        private DevExpress.XtraTab.XtraTabPage xpAbortos;
-        private DevExpress.XtraEditors.PanelControl panelControl2;
-        private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
-        private DevExpress.XtraEditors.SimpleButton sbAgregar;
         /// <summary>
         /// Gestation-day spinner. It accepts whole numbers only, has no null value, starts at 0 and
         /// is capped at 283 by MaxValue.
         /// </summary>
-        private DevExpress.XtraEditors.SpinEdit seDG;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleToro;
-        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View2;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleResponsable;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleMedicamento;
-        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleLote;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleAccion;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleRechazo;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
         /// <summary>
         /// Notes editor. MaxLength stops input at 150 characters.
         /// </summary>
-        private DevExpress.XtraEditors.MemoEdit meNotas;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleTipo;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView15;
         /// <summary>
         /// Date editor. It starts with a null value and uses the dd/MM/yyyy mask as its display
         /// format.
         /// </summary>
-        private DevExpress.XtraEditors.DateEdit deFecha;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private DevExpress.XtraLayout.LayoutControlGroup lciPesada;
-        private DevExpress.XtraLayout.LayoutControlItem lciDG;
-        private DevExpress.XtraLayout.LayoutControlItem lciFecha;
-        private DevExpress.XtraLayout.LayoutControlItem lciToro;
-        private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem1;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupÚnico;
-        private DevExpress.XtraLayout.LayoutControlItem lciTipo;
-        private DevExpress.XtraLayout.LayoutControlItem lciResponsable;
-        private DevExpress.XtraLayout.LayoutControlItem lciMedicamento;
-        private DevExpress.XtraLayout.LayoutControlItem lciLoteo;
-        private DevExpress.XtraLayout.LayoutControlItem lciAccion;
-        private DevExpress.XtraLayout.LayoutControlItem lciRechazo;
-        private DevExpress.XtraLayout.LayoutControlItem lciNotas;
-        private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private StatusStrip statusStrip1;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DXErrorProvider dxErrorProvider;
-        private ErrorProvider errorProvider;
-        private DevExpress.XtraGrid.GridControl gridControl;
         /// <summary>
         /// Main grid view. It is read-only, and rows are chosen through the checkbox column
         /// (CheckBoxRowSelect with MultiSelect), so the selected rows are the set of animals to act
         /// on.
         /// </summary>
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Views.Card.CardView cvResultadosDeBusqueda;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
         /// <summary>
         /// Despite the name, this is the toolbar pane that holds the recruit, Excel import, column
         /// setup, save-layout and close buttons.
         /// </summary>
-        private DevExpress.XtraBars.Navigation.TileNavPane bbiColumnas;
-        private DevExpress.XtraBars.Navigation.NavButton bbiReclutar;
-        private DevExpress.XtraBars.Navigation.NavButton barButtonItem3;
-        private DevExpress.XtraBars.Navigation.NavButton navButton2;
-        private DevExpress.XtraBars.Navigation.TileNavCategory tileNavCategory3;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem1;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem2;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem3;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem4;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem5;
-        private DevExpress.XtraBars.Navigation.NavButton bbiGuardarConfiguracion;
-        private DevExpress.XtraBars.Navigation.NavButton bbiNuevoSalir;
         /// <summary>
         /// Kept invisible. It exists so the TabForm has a TabFormControl to attach to.
         /// </summary>
-        private DevExpress.XtraBars.TabFormControl tabFormControl1;
-        private DevExpress.XtraBars.TabFormPage tabFormPage1;
-        private DevExpress.XtraBars.TabFormContentContainer tabFormContentContainer1;
     }
 }

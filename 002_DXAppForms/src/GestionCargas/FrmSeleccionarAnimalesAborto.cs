@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
-using DXApp.Classes;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionAnimalesToros;
@@ -22,7 +21,6 @@ using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
 using Negocio.Clases;
-using Negocio.Controllers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -204,7 +202,7 @@ namespace DXApp.Forms.GestionCargas
         public FrmSeleccionarAnimalesAborto(BindingList<VM_CargasAborto> listalistaEntidades_Aborto)
         {
             InitializeComponent();
-            Classes.AdaptadorUI.AplicarAdaptacionVisual(this);
+            AdaptadorUI.AplicarAdaptacionVisual(this);
             // The tab header's add-page button is hidden, so this form shows only its own page.
             this.tabFormControl1.ShowAddPageButton = false;
             InicializarListaDeEntidades();
@@ -311,8 +309,8 @@ namespace DXApp.Forms.GestionCargas
             // Type, action and rejection lookups for females are filled from their repositories.
             // Action and rejection are limited to female entities.
             LlenarRepositorios.BuscarTipoAborto(ref this.sleTipo, listaTipos);
-            LlenarRepositorios.BuscarAccion(TIPO_ENTIDAD.Hembra, ref this.sleAccion, listaAccion);
-            LlenarRepositorios.BuscarRechazo(TIPO_ENTIDAD.Hembra, ref this.sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarAccion(2, ref this.sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(2, ref this.sleRechazo, listaRechazos);
         
     }
         public int EstablecimientoId
@@ -325,7 +323,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     // First throws if this establishment has no Parametros row with Referencia 9.
                     // The query runs again on every set, even when the value has not changed.
-                    this.maxDG = db.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == establecimientoID).Valor;
+                    this.maxDG = (int)db.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == establecimientoID).Valor;
                 }
                 // Lots depend on the establishment, so they load here and not in CargarCombos.
                 // Until this property is set, the lot lookup stays empty.

@@ -13,12 +13,9 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
 using System.Windows.Forms;
-using Negocio.Clases.Logs;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Forms.Eventos;
 using DXApp.Forms.GestionDiagnosticos;
-using Negocio.Clases.Conexion;
-using CDatos.MVVM.VM;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana
 {
@@ -281,7 +278,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // Referencia 18.
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0)
             {
-                valorcriterioidentificacion = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
+                valorcriterioidentificacion = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                 LlenarRepositorios.LlenarCriterioBusqueda(ref sleCriterio, valorcriterioidentificacion);
             }
 
@@ -536,7 +533,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 if (result == DialogResult.Yes)
                 {
                     // Acción si eligen "Sí"
-                    var ownershipForm = new Eventos.FrmElegirEstablecimiento();
+                    var ownershipForm = new FrmElegirEstablecimiento();
                     ownershipForm.ShowDialog();
                 }
             }

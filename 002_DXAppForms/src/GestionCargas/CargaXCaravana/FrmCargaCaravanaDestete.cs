@@ -4,7 +4,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
-using DXApp.Forms.Animales;
 using DXApp.Forms.GestionLotes;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
@@ -18,7 +17,6 @@ using System.Windows.Forms;
 using Cursors = System.Windows.Forms.Cursors;
 using Keys = System.Windows.Forms.Keys;
 using System.ComponentModel.DataAnnotations;
-using CriarUpdater.Lang;
 using System.Data.Entity;
 using DevExpress.XtraLayout;
 using DXApp.Forms.GestionAnimales;
@@ -300,7 +298,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // there.
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0)
             {
-                tipodato = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
+                tipodato = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                 LlenarRepositorios.LlenarCriterioBusqueda(ref sleCriterio, tipodato);
 
             }

@@ -13,18 +13,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
     using Negocio.Clases;
     using System.Data.Entity;
     using System.Data.Entity.Migrations;
-    using Negocio.ModuloEvento.Partos;
-    using Negocio.ModuloRecria;
-    using DXApp.XtraForms;
     using DXApp.Forms.GestionResponsables;
-    using Negocio.ModuloEvento.Brucellosis;
-    using DXApp.Clases;
     using Newtonsoft.Json;
     using DevExpress.XtraGrid.Columns;
-    using Negocio.ModuloApereas;
-    using Negocio.ModuloApereas.Conexion;
-    using Negocio.ModuloApereas.Modelos;
-    using Negocio.ModuloApereas.ModeloContext;
 
     /// <summary>
     /// The frm carga caravana parto.
@@ -45,7 +36,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             {
                 // Only animals with this state, this type and male sex are listed, ordered by
                 // name.
-                this.toros = db.Animales.Where(e => e.EstadoAnimalId == 1 && e.TipoAnimalId == 10 && e.Sexo == (int)ESexoAnimal.Macho).OrderBy(x => x.Nombre).ToList();
+                this.toros = db.Animales.Where(e => e.EstadoAnimalId == 1 && e.TipoAnimalId == 10 && e.Sexo == 1).OrderBy(x => x.Nombre).ToList();
 
                 foreach (var toroactual in this.toros)
                 {
@@ -327,7 +318,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             {
                 // This only runs when the farm parameter list has rows. First still throws if none
                 // of those rows is the ear-tag search criterion.
-                criterio = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)ParametrosNombre.CRITERIOCARAVANA).Valor;
+                criterio = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                 LlenarRepositorios.LlenarCriterioBusqueda(ref this.sleCriterio, criterio);
             }
         }
@@ -339,21 +330,21 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         {
             // Setting this property runs three database queries, so set it once per farm change
             // and not inside a loop.
-            get => this.establecimientoID;
+            get => establecimientoID;
 
             set
             {
-                this.establecimientoID = value;
+                establecimientoID = value;
                 using (Model db = ConexionActual.CrearDbContext())
                 {
                     // maxDG is the farm's maximum gestation days plus its allowed variance, so a
                     // farm with 290 and 10 gets 300. First throws if either parameter row is
                     // missing for this farm, so the farm must have all three rows before this
                     // property is set.
-                    this.maxDG = (int)db.Parametros.First(p => p.Referencia == (int)ParametrosNombre.MAXDIASGESTACIONDESCARTEEHCALOSTRADO && p.EstablecimientoId == this.EstablecimientoId).Valor +
-                        (int)db.Parametros.First(p => p.Referencia == (int)ParametrosNombre.VARMAXDIASGESTACIONCALOSTRADO && p.EstablecimientoId == this.EstablecimientoId).Valor;
+                    this.maxDG = (int)db.Parametros.First(p => p.Referencia == 1 && p.EstablecimientoId == this.EstablecimientoId).Valor +
+                        (int)db.Parametros.First(p => p.Referencia == 20 && p.EstablecimientoId == this.EstablecimientoId).Valor;
                     // minDG comes from a single parameter with no variance added, unlike maxDG.
-                    this.minDG = (int)db.Parametros.First(p => p.Referencia == (int)ParametrosNombre.MINDIASGESTACION && p.EstablecimientoId == this.EstablecimientoId).Valor;
+                    this.minDG = (int)db.Parametros.First(p => p.Referencia == 17 && p.EstablecimientoId == this.EstablecimientoId).Valor;
                 }
             }
         }
@@ -401,7 +392,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     // The window includes both ends, from the previous calving or birth through
                     // the selected date. Include loads each bull so that Toro.Apodo can be read
                     // after the context is disposed.
-                    this.listaServicios = db.Servicios.Include(t => t.Toro).Where(x => x.AnimalId == this.bovino.AnimalId && x.Fecha >= sfecha && x.Fecha <= this.deFecha.DateTime).OrderByDescending(x => x.Fecha).ToList();
+                    this.listaServicios = db.Servicios.Include(t => t.Toro).Include(t => t.Abortos).Where(x => x.AnimalId == this.bovino.AnimalId && x.Fecha >= sfecha && x.Fecha <= this.deFecha.DateTime).OrderByDescending(x => x.Fecha).ToList();
                 }
 
                 foreach (EventoServicio eservicio in this.listaServicios)
@@ -413,7 +404,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     // The date is formatted with the current culture. A null nickname leaves just
                     // the date and the dash.
                     detalle = eservicio.Fecha.ToShortDateString() + " - " + eservicio.Toro.Apodo;
-                    if (eservicio.Aborto)
+                    if (eservicio.Abortos.Any())
                     {
                         // Services marked as an abortion stay in the list, flagged with " ABO " so
                         // the user can tell them apart.

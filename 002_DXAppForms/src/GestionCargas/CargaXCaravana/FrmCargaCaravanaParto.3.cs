@@ -1,32 +1,19 @@
 using CDatos;
 using CDatos.DataModel;
-using Negocio.Common;
 using System;
 using System.Data;
 using System.Data.Entity;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Negocio.Utiles;
 using Negocio.Clases;
 using Newtonsoft.Json;
 using DevExpress.XtraReports.UI;
-using Negocio.CriaWeb;
-using Negocio.Parentesco;
-using Negocio.Dispositivos;
 using Newtonsoft.Json.Linq;
-using PagedList;
 using System.Net.Http;
-using Negocio.Reportes;
-using CriarUtiles;
-using DDay.iCal;
-using PagedList.EntityFramework;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Utils;
-using Negocio.Reportes.BarrasYRfid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DXApp.Classes.Utiles;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana
 {

@@ -7,7 +7,6 @@ using CDatos.DataModel;
 using CDatos;
 using Negocio.Clases;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Security.Cryptography;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana

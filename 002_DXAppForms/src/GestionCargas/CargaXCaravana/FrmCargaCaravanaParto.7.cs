@@ -1,13 +1,10 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Negocio.Clases;
-using Negocio.Funciones;
-using Negocio.SerialPort;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -6,14 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Map;
-using DevExpress.Dashboard.Model;
-using DevExpress.Dashboard.Data;
-using DevExpress.Services.Implementation;
 using DevExpress.Data.Filtering;
-using CCrudIntegracion = CDatos.CAgregarSolicitudIntegracionFicha;
-using CCreateAnimal = CDatos.CAgregarAnimalCargaMasivaFicha;
-using DevExpress.XtraReports.Parameters;
 using System.ComponentModel;
 using Newtonsoft.Json;
 
@@ -520,5 +513,13 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
 
         #endregion
+
+        public class VMServicio
+        {
+            public int ServicioId { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Detalle { get; set; }
+            public int Dias { get; set; }
+        }
     }
 }

@@ -9,12 +9,7 @@ using CDatos.DataModel;
 using DevExpress.XtraEditors.Controls;
 using Negocio.Clases;
 using DevExpress.XtraGrid.Columns;
-using Negocio.Utiles;
-using DXApp.Helpers.Enums;
-using DXApp.Provider.Provider;
-using Utiles;
 using DXApp.Helpers;
-using CDatos.DataModel.Modelados;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana
 {

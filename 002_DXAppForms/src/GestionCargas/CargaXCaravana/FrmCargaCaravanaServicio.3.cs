@@ -5,43 +5,27 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DXApp.UserControls;
 using CDatos;
 using CDatos.DataModel;
 using System.Linq;
 using System.Data.Entity;
-using CDatos.Repositorios;
 using Negocio.Clases;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ControladorFiguras;
-using DXApp.Forms.Caravanas;
-using TipoEventoServicio = Negocio.Clases.TipoEventoServicio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraPdfViewer;
-using ControladorFiguras.Model;
-using DevExpress.XtraSpreadsheet.Model;
 
-using LinqKit;
 
-using Negocio.Excepciones;
 
-using ConexionFramework;
 
 
 
 
 using DevExpress.XtraEditors.DXErrorProvider;
-using Negocio.Eventos;
-using Location = Negocio.Eventos.Location;
-using DevExpress.Images.Properties;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.Xpo.Logger.Transport.ClientApp;
 using DevExpress.Utils;
-using TipoEventoAtributo = Negocio.Eventos.TipoEventoAtributo;
 
 
 

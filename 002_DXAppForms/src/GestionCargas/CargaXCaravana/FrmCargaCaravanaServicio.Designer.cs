@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using _Utilidades;
 using Negocio.Clases;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana

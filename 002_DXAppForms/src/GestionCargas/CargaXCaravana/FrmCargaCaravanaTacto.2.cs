@@ -72,9 +72,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 // are offered, or all services when the cow has never calved.
                 DateTime sfecha = bovino.FechaNacimiento;
                 EventoTacto evtTacto = new EventoTacto();
-                // This also fills fechaUEvReproductivo through the out parameter; the EventoTacto
+                // This also fills fechaUEvReproductivo through the ref parameter; the EventoTacto
                 // it returns is not used further in this method.
-                evtTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, out fechaUEvReproductivo);
+                evtTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, ref fechaUEvReproductivo);
                 // The selection is cleared before the list is rebuilt, so a service picked for an
                 // earlier animal or date does not stay selected.
                 sleServicio.EditValue = null;

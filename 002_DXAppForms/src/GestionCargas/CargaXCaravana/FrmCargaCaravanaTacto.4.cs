@@ -3,17 +3,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using Negocio.Clases;
-using Negocio.ImportacionDatos;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Conexion;
-using Negocio.Modelos;
 using CDatos;
-using CriarUpdater.Negocio.Actualizador;
-using Negocio.Utilidad;
 using DXApp.Forms.GestionAnimales;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana

@@ -4,7 +4,6 @@ using Conexion;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using Negocio;
-using Negocio.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,7 +16,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.ViewInfo;
 using DXApp.Forms.Eventos.RexsFiles;
 using System.Resources;
 using DevExpress.XtraEditors.Repository;
@@ -120,7 +118,6 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         private DevExpress.XtraEditors.LabelControl bsFichaReducida;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
-        private System.ComponentModel.IContainer components = null;
 
         #endregion
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Custom.FomulariosModel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionAnimales;
@@ -106,7 +105,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
               
                 // Stays null when the animal has no indicators row. The context is disposed before
                 // the form opens, so the form gets the entity as already loaded.
-                DataModel.IndicadoresAnimal vm = null;
+                CDatos.DataModel.IndicadoresAnimal vm = null;
                 using (var cn = ConexionActual.CrearDbContext())
                     vm = cn.IndicadoresAnimal.FirstOrDefault(x => x.AnimalId == bovino.AnimalId);
 

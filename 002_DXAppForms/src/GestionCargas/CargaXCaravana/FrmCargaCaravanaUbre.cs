@@ -9,26 +9,15 @@ using DXApp.Forms.GestionAnimales;
 using System.Configuration;
 using Negocio.Clases;
 using CDatos.DataModel;
-using DXApp.Utilidades.UtilidadesVariasSistema;
 using Negocio;
-using static Negocio.Clases.Cache;
 using static Negocio.Clases.LlenarRepositorios;
-using DXApp.Utilidades.UtilidadesVariasEventos;
-using DXApp.Forms.GestionEventos;
-using DevExpress.XtraTreeList.Model;
 using DXApp.Forms.GestionCargas.CargaXCaravana;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Editors;
-using DXApp.Forms.Inicio;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Utils.Text.Internal;
-using static DXApp.Forms.GestionTactos.FrmCRUDTactoLinpiezaXCaravana;
 using DXApp.Forms.Eventos.RexsFiles;
 using System.Resources;
 using static DXApp.Forms.GestionCargas.VM_CargasUbre;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraRichEdit;
 
 namespace DXApp.Forms.GestionCargas.CargaXCaravana
 {
@@ -353,16 +342,16 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, (int)TipoReferenciaMedicamento.Vacuna, listaMedicamento);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 7, listaMedicamento);
             LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, 2, listaDiagnosticos);
-            LlenarRepositorios.BuscarAccion((int)Accion.EntidadReferencia.Lactancia, ref sleAccion, listaAccion);
-            LlenarRepositorios.BuscarRechazo((int)Rechazo.EntidadReferencia.Lactancia, ref sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarAccion(2, ref sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(2, ref sleRechazo, listaRechazos);
             int tipocriterio = 0;
             // Without establishment parameters the search criterion list stays empty; with them,
             // First throws if no parameter has the identification criterion reference.
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0)
             {
-                tipocriterio = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametro.Referencias.TipoCriterioIdentIndividuoXEstablecimiento).Valor;
+                tipocriterio = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                 LlenarCriterioBusqueda(ref this.sleCriterio, tipocriterio);
             }
         }

@@ -1,13 +1,9 @@
 using CDatos.DataModel;
-using CDatos.DataModelExtensiones;
-using SkinCriar;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -17,16 +13,10 @@ using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using Negocio.Clases;
-using Negocio.Metodos;
 using System;
 using System.Data;
 using System.Resources;
 using System.Windows.Forms;
-using DevExpress.XtraPrintingLinks;
-using CDatos.DataModel.Custom;
-using CDatos.Repositories;
-using CDatos.Entidades;
-using DXApp.Customs;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion

@@ -10,11 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionServicios;
-using DXSample.Forms;
 using MySql.Data.MySqlClient;
 using Negocio.Clases;
-using Negocio.Generica;
 using Newtonsoft.Json;
 using SpreadsheetLight;
 using System;
@@ -51,7 +48,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 if (!dialog.FileName.Equals(""))
                 {
                     rutaArchivo = dialog.FileName;
-                    SplashScreenManager.ShowForm((Form)this, typeof(global::Negocio.Generica.WFProceso), true, true, false);
+                    SplashScreenManager.ShowForm((Form)this, typeof(WFProceso), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("Abriendo Archivo y Cargando Identificación...");
                     var sld = new SLDocument(rutaArchivo); // Abrir el archivo especificado
                     SLWorksheetStatistics stats = sld.GetWorksheetStatistics();

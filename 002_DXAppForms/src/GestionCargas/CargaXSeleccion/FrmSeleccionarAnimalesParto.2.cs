@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.DataAccess.Native.Excel;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

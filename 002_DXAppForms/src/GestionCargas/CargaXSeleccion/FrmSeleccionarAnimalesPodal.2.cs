@@ -18,17 +18,14 @@ using DevExpress.XtraReports.UI;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
 using DXApp.Forms.GestionDiagnosticos;
-using DXApp.Forms.GestionEmpleados;
 using DXApp.Forms.GestionMedicamentos;
 using Negocio.Clases;
 using DXApp.Forms.GestionAnimales;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.LookAndFeel;
 using Negocio;
-using Negocio.ManejoExcepciones;
 using System.Data.Entity;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion

@@ -3,7 +3,6 @@ using CDatos.DataModel;
 using DevExpress.XtraBars;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionEventos;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -266,8 +265,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, Medicamento.GrupoMedicamento.Aborto, listaMedicamento);
-            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, Diagnostico.GrupoDiagnostico.Aborto, listaDiagnosticos);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 6, listaMedicamento);
+            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, 3, listaDiagnosticos);
             LlenarRepositorios.BuscarAccion(0, ref sleAccion, listaAccion);
             LlenarRepositorios.BuscarRechazo(0, ref sleRechazo, listaRechazos);
         }

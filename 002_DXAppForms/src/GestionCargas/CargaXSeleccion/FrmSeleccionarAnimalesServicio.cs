@@ -1,10 +1,5 @@
-using DevExpress.CodeParser;
-using DevExpress.Drawing.Internal.Win;
 using DevExpress.Utils;
-using DevExpress.Xpo;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.MdiTabs;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -17,16 +12,12 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.Sincronizacion;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -438,7 +429,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 // Bulls are the active bovine males from the database. The full Animal rows are
                 // kept in toros, while the lookup binds only the lighter VMToro projection.
                 toros = _contexto.Animales
-                .Where(e => e.EstadoAnimalId == (int)EstadoAnimal.Activo && e.TipoAnimalId == (int)Tipo.Bovino && e.Sexo == (int)Sexo.Macho)
+                .Where(e => e.EstadoAnimalId == 1 && e.TipoAnimalId == 10 && e.Sexo == 1)
                 .OrderBy(x => x.Nombre)
                 .ToList();
 

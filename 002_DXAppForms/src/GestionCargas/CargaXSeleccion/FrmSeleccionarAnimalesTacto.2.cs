@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting.Native;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionDiagnosticos;

@@ -8,15 +8,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionAnimales;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.GestionCargas;
-using Negocio.Clases.LogSistemaBase;
-using Negocio.Ensamblados;
-using Negocio.Utilidades;
 using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using static Negocio.Utilidades.Enumeradores.Enumeradores;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 {
@@ -216,7 +211,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
                                     ev.RP = sRP.ToUpper();
                                     ev.Estado = 0;
-                                    ev.OrigenCargaId = (int)Enumeradores.OrigenCarga.Seleccion; // desde seleccion
+                                    ev.OrigenCargaId = 2; // desde seleccion
                                     ev.EntidadOrigen = ev;
                                     var sFecha = ev.Fecha;
                                     // An event date equal to 01/01/1900 is treated as missing and
@@ -258,7 +253,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                                     string sServicio = oServicio.Fecha.ToShortDateString() + " - " + oServicio.Toro.Apodo;
                                                     ev.Servicio = sServicio;
                                                     ev.ErrorValidacion = "OK Se asigno el servicio de la preñez Previa";
-                                                    ev.CambioDG = (int)Enumeradores.CambiosTacto.Modifica_DG;
+                                                    ev.CambioDG = 1;
                                                     ev.Validacion = "Advertencia"; ev.CodigoValidacion = 2;
                                                 }
                                             }
@@ -269,7 +264,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     // selection twice does not duplicate it.
                                     if (!ValidaBuscarEnLista(ev.RP, ev.Fecha))
                                     {
-                                        RutinasCargas.ValidaCarga_Tacto(ev, bovino, Operatoria.EstablecimientoActual.EstablecimientoId);
+                                        RutinasCargas.ValidaCarga_Tacto(ev, bovino, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                                         _listalistaEntidades.Add(ev);
                                     }
                                 }

@@ -29,7 +29,6 @@ using Establecimiento = CDatos.DataModel.Establecimiento;
 using Newtonsoft.Json;
 using System.Dynamic;
 using DevExpress.Data;
-using DevExpress.Utils.Menu;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 {
@@ -462,15 +461,6 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 // so rows for missing animals stay marked.
                 e.HighPriority = true;
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -4,13 +4,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DXApp.Resources;
-using Logica.BL.DTO;
-using Logica.BL.DTO.General;
-using Logica.BL.DTO.Tablas;
-using Logica.BL.Modelo.Tablas;
-using Logica.BL.Utilidades.Acceso;
-using Logica.BL.Utilidades.Extension;
 using MySqlX.XDevAPI.CRUD;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion

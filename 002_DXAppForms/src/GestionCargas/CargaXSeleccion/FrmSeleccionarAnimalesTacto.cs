@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Modelo_Vista;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -14,8 +13,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using static Negocio.Clases.Enumeradores;
-using Enumeradores = Negocio.Clases.Enumeradores;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 {
@@ -43,7 +40,6 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private static BindingList<VM_CargasTacto> _listalistaEntidades { get; set; }
         private TimeSpan diffechas;
 
-        private System.ComponentModel.IContainer components = null;
         public System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private DevExpress.XtraEditors.SimpleButton sbAgregar;
         private DevExpress.XtraTab.XtraTabControl xtcEventos;
@@ -436,10 +432,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         {
             BuscarServicios();
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, (int)Enumeradores.TipoMedicamento.Reproduccion, listaMedicamento);
-            LlenarRepositorios.BuscarAccion((int)Enumeradores.TipoAplicacionAccion.Hembras, ref sleAccion, listaAccion);
-            LlenarRepositorios.BuscarRechazo((int)Enumeradores.TipoAplicacionRechazo.Hembras, ref sleRechazo, listaRechazos);
-            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, (int)Enumeradores.TipoDiagnostico.Reproductivo, listaDiagnosticos);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 8, listaMedicamento);
+            LlenarRepositorios.BuscarAccion(2, ref sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(2, ref sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, 1, listaDiagnosticos);
             LlenarRepositorios.BuscarToros(ref sleToro, listaToros);
         }
     }

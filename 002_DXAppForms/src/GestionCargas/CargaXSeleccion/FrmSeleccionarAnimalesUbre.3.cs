@@ -1,5 +1,4 @@
 using CDatos.DataModel;
-using Conexion.Clases;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -7,22 +6,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using DXApp.Clases;
-using DXApp.Clases.GestionCarga;
-using DXApp.Clases.Informe.Excel;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionEvento;
-using DXApp.Forms.GestionMantenimientos;
-using DXApp.Forms.GestionPartos;
-using DXApp.Forms.Informes.Otros.Reports;
-using DXApp.Models;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.CargaExpress;
-using Negocio.FuncionesGenericas;
 using CDatos;
-using CDatos.Clases;
-using CDatos.Clases.Util;
 using Newtonsoft.Json;
 using SpreadsheetLight;
 using System;
@@ -32,8 +19,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.ComponentModel;
 using System.Data.Entity;
-using Negocio.AyudasFunciones;
-using Negocio.GestionAnimales.Evento.ServicioEventos;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 {

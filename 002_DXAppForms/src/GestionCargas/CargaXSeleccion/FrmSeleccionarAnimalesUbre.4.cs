@@ -11,27 +11,17 @@ using DevExpress.XtraReports.UI;
 using System.IO;
 using DXApp.Forms.GestionAnimales;
 using DevExpress.XtraGrid;
-using DXApp.Services.GestionCargas;
-using Negocio.Utilidades;
-using Negocio.ExceptionExtensions;
-using Negocio.Extensions;
-using DatosGenerales.Entidades.Custom;
 using System.Data;
 using DevExpress.XtraWaitForm;
 using DevExpress.XtraSplashScreen;
-using CriaR;
 using DXApp.Forms.GestionPlantillas;
 using System.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using System.ComponentModel;
-using CDatos.CustomEntities;
-using DXApp.Forms.GestionPartos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Newtonsoft.Json;
-using DXApp.Forms.Excel;
-using DXApp.Services.RepDinamicos;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 {

@@ -8,20 +8,17 @@ using Negocio.Clases;
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraBars;
-using DXApp.Forms.GestionLotes.LoteMultiple.Acciones;
 using System.Data.Entity;
 using DevExpress.XtraGrid.Views.Base;
 using System.Linq;
-using CDatos.Enumeradores;
 using System.Configuration;
 using SpreadsheetLight;
-using DXApp.Otros;
 using Negocio;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraLayout;
 using System.Linq.Expressions;
-using Negocio.Aplicacion;
 using DXApp.Forms.GestionAnimales;
+using DXApp.Forms.GestionFiltros.FiltrosAnimales;
 
 namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 {
@@ -293,7 +290,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     .Where(e => e.Activo == true)
                     .ToList();
 
-                listaDiagnosticos = RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == (int)PalpacionDiagnosticosGrupos.Control_Ubre)
+                listaDiagnosticos = RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == 2)
                     && p.Activo).ToList();
 
                 var bs = new BindingSource();
@@ -364,10 +361,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, (int)MedicamentoGrupoCriar.Mastitis_Diagnosticos, listaMedicamento);
-            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, (int)PalpacionDiagnosticosGrupos.Control_Ubre, listaDiagnosticos);
-            LlenarRepositorios.BuscarAccion((int)TipoAccion.diagnostico, ref sleAccion, listaAccion);
-            LlenarRepositorios.BuscarRechazo((int)TipoAccion.diagnostico, ref sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 7, listaMedicamento);
+            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, 2, listaDiagnosticos);
+            LlenarRepositorios.BuscarAccion(2, ref sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(2, ref sleRechazo, listaRechazos);
         }
 
         public int EstablecimientoId
