@@ -3,8 +3,6 @@ using CDatos.DataModel;
 using CDatos.Migrations;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Filtering.Exceptions;
-using DevExpress.Office.Utils;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;

@@ -9,22 +9,17 @@ using System.Data;
 using System.Data.OleDb;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Tools;
 
-using Negocio.Utiles;
-using Negocio.EnviarCargas;
 using DevExpress.Export;
-using DevExpress.XtraExport;
 using System.Diagnostics;
 using CDatos.DataModel;
 using CDatos;
 using Negocio.Clases;
-using Tools;
-using Negocio.Extensiones;
 using Negocio;
 using SpreadsheetLight;
 
@@ -88,7 +83,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void bbiCabeceraExcel_ElementClick(object sender, NavElementEventArgs e)
         {
-            string rutaPlantilla = Path.Combine(Application.StartupPath, "PLANTILLAS", "AltaAnimales.xlsx");
+            string rutaPlantilla = Path.Combine(Application.StartupPath, "PLANTILLAS", "AltaMasiva.xlsx");
 
             // Without the bundled template, a workbook is generated from this column list instead
             // and nothing is copied.

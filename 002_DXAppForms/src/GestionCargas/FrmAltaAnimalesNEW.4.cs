@@ -14,16 +14,12 @@ using DXApp.Forms.GestionAnimales;
 using DXApp.Properties;
 using MySqlX.XDevAPI.Relational;
 using Negocio.Clases;
-using Negocio.Enums;
-using Negocio.Tipos;
-using Negocio.VModels;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using static DXApp.EntidadesCriar;
 using Button = System.Windows.Forms.Button;
 using Control = System.Windows.Forms.Control;
 

@@ -1,28 +1,14 @@
-using Cria_Cow_Cloud.Common;
-using DevExpress.Accessibility;
-using DevExpress.Charts.Model;
-using DevExpress.Pdf.Native.BouncyCastle.Utilities.Zlib;
-using DevExpress.Utils.Controls;
-using DevExpress.Utils.MVVM.Services;
 using DevExpress.Utils.Svg;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering.Templates;
-using DevExpress.XtraExport.Helpers;
-using DevExpress.XtraGrid.Views.Layout.Handler;
-using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTreeList.Data;
 using MySqlX.XDevAPI.Common;
 using Negocio;
 using Newtonsoft.Json;
 using System;
-using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
 using static DXApp.Forms.GestionCargas.FrmAltaAnimalesNEW;
-using static Negocio.CategoriaAnimalNegocio;
 
 
 

@@ -16,7 +16,6 @@ using System.IO;
 using System.Text;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Razas;
-using DXApp.Tools;
 using DevExpress.XtraSplashScreen;
 
 namespace DXApp.Forms.GestionCargas

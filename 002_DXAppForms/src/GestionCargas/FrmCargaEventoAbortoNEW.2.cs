@@ -5,9 +5,9 @@ using System.Data.Entity;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using CDataGanado;
 using CDatos;
 using CDatos.DataModel;
+using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Negocio.Clases;
-using Negocio.Returns;
 using DevExpress.XtraBars.Navigation;
 using Button = System.Windows.Forms.Button;
 

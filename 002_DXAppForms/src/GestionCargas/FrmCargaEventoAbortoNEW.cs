@@ -202,7 +202,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
-                        SplashScreenManager.ShowForm(this, typeof(DXApp.Forms.WFProceso), true, true, false);
+                        SplashScreenManager.ShowForm(this, typeof(DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         //Open a spreadsheet document for reading. 
                         SLDocument sl = new SLDocument(ruta);
@@ -412,7 +412,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
-                        SplashScreenManager.ShowForm(this, typeof(DXApp.Forms.WFProceso), true, true, false);                        
+                        SplashScreenManager.ShowForm(this, typeof(DXApp.WFProceso), true, true, false);                        
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         Cursor.Current = Cursors.WaitCursor;
                         Enabled = false;

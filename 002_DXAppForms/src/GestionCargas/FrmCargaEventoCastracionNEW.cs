@@ -4,12 +4,11 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using DXApp.Copias;
-using DXApp.Modelo;
-using DXApp.Tablas;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -22,7 +21,6 @@ using System.Linq;
 using System.Resources;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static DXApp.Util.Enums;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -1,8 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
-using CriarProyecto.Clases;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -14,22 +12,17 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout.HtmlElements;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DXApp;
-using DXApp.Formularios.GestionEventos;
 using DXApp.Forms.Eventos;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionCargas;
 using DXApp.Forms.GestionCargas.CargaXCaravana;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
-using DXApp.Forms.GestionFoliosSimple;
-using DXApp.Forms.GestionFoliosSimple.FoliosSimple;
 using DXApp.Forms.GestionResponsables;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Exportacion;
 using SpreadsheetLight;
 using System;
 using System.Collections.Generic;
@@ -46,11 +39,10 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Trend.Lib.Clases;
 
 namespace DXApp.Forms.GestionCargas
 {
-    public partial class FrmCargaEventoClinicaNEW : TabForm
+    public partial class FrmCargaEventoClinicaNEW : DevExpress.XtraBars.TabForm
     {
         private ComponentResourceManager resxOwn;
         private ComponentResourceManager resxOwnD;

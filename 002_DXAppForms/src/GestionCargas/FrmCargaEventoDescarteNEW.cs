@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DTO;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -15,9 +14,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using DXApp.Forms.DataGridTools.FormatConditionalCellEdit;
-using DXApp.Forms.GestionAnimales.Utilidades.ExportarExcel;
-using DXApp.Funciones.Extensions;
 using DXApp.ResxFiles;
 using Negocio.Clases;
 using System;
@@ -38,7 +34,6 @@ using System.Data.Entity;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
 using Diagnostics = System.Diagnostics;
 using System.Text;
-using DXApp.Forms.Premium.IntegracionRFID;
 using SpreadsheetLight;
 using System.Globalization;
 using System.Collections.Concurrent;
@@ -49,6 +44,17 @@ namespace DXApp.Forms.GestionCargas
 {
     public partial class FrmCargaEventoDescarteNEW : TabForm
     {
+        /// <summary>CodigoValidacion de cada fila.</summary>
+        private enum TiposDeRetorno { CORRECTO = 0, ERROR = 1, ADVERTENCIA = 2 }
+
+        /// <summary>OrigenCargaId de las filas leídas de Excel (4) o del lector (5).</summary>
+        private enum TiposOrigenCarga { EXCEL = 4, SW = 5 }
+
+        /// <summary>Estado de la pantalla: 1 edita una carga existente.</summary>
+        private enum EstadoCarga { EDICION = 1 }
+
+        private enum TiposDeCarga { DESCARTE = 14 }
+
 
         private ComponentResourceManager resxOwn, resxOwnD;
         public class VMUnico

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
@@ -31,9 +30,7 @@ using CriarUpdater;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionCargas.CargaXCaravana;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
-using DevExpress.XtraBars.Docking2010.Base;
 using static CDatos.ConexionActual;
-using Negocio.Repositorios;
 using Keys = System.Windows.Forms.Keys;
 
 namespace DXApp.Forms.GestionCargas

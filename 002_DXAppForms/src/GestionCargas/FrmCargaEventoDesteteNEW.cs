@@ -16,7 +16,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using DXApp.Forms.Base;
 using DXApp.Forms.Eventos;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionCargas.CargaXCaravana;
@@ -25,7 +24,6 @@ using DXApp.Forms.GestionResponsables;
 using DXApp.ResxFiles;
 using FluentFTP.Helpers;
 using Negocio.Clases;
-using Negocio.Clases.Datos;
 using Newtonsoft.Json;
 using SpreadsheetLight;
 using System;
@@ -40,8 +38,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static DevExpress.Xpo.DB.DataStoreLongrunnersWatch;
-using static DXApp.Forms.GestionAnimales.FrmNuevoAnimal;
 
 namespace DXApp.Forms.GestionCargas
 {

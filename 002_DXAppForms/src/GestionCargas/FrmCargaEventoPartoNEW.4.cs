@@ -5,7 +5,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -16,12 +15,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Servicios;
-using DXApp.Utils;
 using CDatos;
 using CDatos.DataModel;
 using Negocio.Clases;
-using Negocio.Clases.VM;
 
 namespace DXApp.Forms.GestionCargas
 {

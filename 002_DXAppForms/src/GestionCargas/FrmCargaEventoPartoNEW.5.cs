@@ -7,9 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
-using static CDatos.Auxiliar;
 using Negocio.Clases;
-using Negocio.Pocos;
 using DevExpress.Utils;
 using DXApp.Forms.GestionResponsables;
 using DevExpress.XtraGrid;
@@ -364,7 +362,7 @@ namespace DXApp.Forms.GestionCargas
                     {
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando Partos...");
-                        if (!await EliminarCarga())
+                        if (!await EliminarCargaParto())
                         {
                             DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                             DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -18,7 +18,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
-using CDatos.Clases;
 
 
 using System.Threading.Tasks;

@@ -2,15 +2,11 @@ using CDatos;
 using CDatos.DataModel;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Clases.Carga;
-using Negocio.Clases.Enum;
-using Negocio.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using static Negocio.Enumerables;
 
 namespace DXApp.Forms.GestionCargas
 {

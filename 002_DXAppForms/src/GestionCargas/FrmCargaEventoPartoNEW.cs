@@ -6,12 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DXApp.General;
 using Negocio;
-using Negocio.Eventos;
-using Negocio.Excel;
-using Negocio.Gestacion;
-using Negocio.Reproduccion;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +16,11 @@ namespace DXApp.Forms.GestionCargas
 {
     public partial class FrmCargaEventoPartoNEW : TabForm
     {
+        /// <summary>CodigoValidacion de cada fila.</summary>
+        private enum enumCodigosValidacion { Ok = 0, Error = 1, Advertencia = 2 }
+
+        private enum enumSexo { Macho = 1, Hembra = 2 }
+
         private System.Collections.Generic.List<CDatos.DataModel.Animal> toroServicio { get; set; }
 
         private System.Collections.Generic.List<CDatos.DataModel.Responsable> listaResponsables { get; set; }

@@ -16,7 +16,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static DXApp.Classes.EventoTemporalClass;
 using Keys = System.Windows.Forms.Keys;
 
 namespace DXApp.Forms.GestionCargas

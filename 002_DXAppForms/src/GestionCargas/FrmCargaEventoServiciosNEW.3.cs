@@ -7,12 +7,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
@@ -27,11 +24,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using SpreadsheetLight;
-using DevExpress.XtraPrinting.Native;
 using System.Dynamic;
-using DXApp.Forms.Emplazamientos;
-using CDatos.Entity;
-using Negocio.Common;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraBars.Navigation;
@@ -191,7 +184,7 @@ namespace DXApp.Forms.GestionCargas
                     {
                         SplashScreenManager.ShowForm(this, typeof(DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando Servicios...");
-                        if (!await EliminarCarga())
+                        if (!await EliminarCargaServicio())
                         {
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DevExpress.Utils.DefaultBoolean.True);

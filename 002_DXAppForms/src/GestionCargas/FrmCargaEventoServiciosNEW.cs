@@ -1,27 +1,17 @@
-using ControlesUsuario;
 using CDatos;
 using CDatos.DataModel;
-using CDatos.GuardadoMasivo;
-using CDatos.TablasRelacionesConsolidadas;
 using Conexion;
-using Conexion.Properties;
-using Data.Helpers;
 using DevExpress.Data;
-using DevExpress.DataProcessing.InMemoryDataProcessor;
-using DevExpress.Mvvm.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTab.Helpers;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -38,7 +28,6 @@ using static DevExpress.XtraEditors.Mask.MaskSettings;
 using SpreadsheetLight;
 using Cursor = System.Windows.Forms.Cursor;
 using static System.Net.Mime.MediaTypeNames;
-using Negocio.Clases.Cargas;
 
 namespace DXApp.Forms.GestionCargas
 {

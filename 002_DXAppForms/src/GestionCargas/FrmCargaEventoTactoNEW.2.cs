@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using Negocio.Clases.Capturas;
 using DevExpress.XtraReports.UI;
 using System.ComponentModel;
 using System.Threading.Tasks;
@@ -21,7 +20,6 @@ using Negocio.Clases;
 using Negocio;
 using DXApp.Properties;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraCharts.Designer.Native;
 using SpreadsheetLight;
 using System.Diagnostics;
 namespace DXApp.Forms.GestionCargas
@@ -34,7 +32,7 @@ namespace DXApp.Forms.GestionCargas
         /// RutinasCargas.ValidaCarga_Tacto. The work runs on a pool thread, so the rows are changed
         /// off the UI thread.
         /// </summary>
-        public async Task ValidaCargaTactoAsync(BindingList<VM_CargasTacto> listaAnimales)
+        public async Task ValidaCargaTactoAsync(IEnumerable<VM_CargasTacto> listaAnimales)
         {
             await Task.Run(() =>
             {

@@ -10,28 +10,16 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 
-using DXApp.Modulos;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.Layout;
-using ExtensionMethods;
 using CDatos.DataModel;
 using Negocio.Clases;
 using CDatos;
-using Negocio.Servicios;
 using System.Data.Entity;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraToolbox;
-using DXApp.Forms.Sincronizar;
 using System.Windows.Interop;
 using FluentFTP;
-using Negocio.Compartidos;
-using DevExpress.XtraPrinting.Export.Web;
-using DevExpress.Data.Utils;
 using DevExpress.XtraReports;
 using System.ComponentModel.Design;
-using static DXApp.GestionCargas.FrmCargaEventoTactoNEW;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.Data;
 
 namespace DXApp.Forms.GestionCargas
@@ -71,6 +59,8 @@ namespace DXApp.Forms.GestionCargas
             public double? CC { get; set; }
         }
         /* Fin Mejoras Carga por Grilla */
+
+        private IEnumerable<VM_CargasTacto> listaAnimales => listaImportada;
 
         private async Task getdatosRp()
         {

@@ -10,7 +10,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using Dominio.RN;
 using DXApp.Forms.GestionCargas.ResxFiles;
 using DXApp.ResxFiles;
 using Newtonsoft.Json;
@@ -354,103 +353,6 @@ namespace DXApp.Forms.GestionCargas
             }
         }
 
-        /// <summary>
-        /// Checks each record's bull, diagnosis, medicine and responsible person against the
-        /// repositories, and fills in a default lot. This runs on a thread-pool thread through
-        /// Task.Run, so the loop body must not touch any form controls. Each unknown value adds an
-        /// ErrorItem to ErroresAnimal and marks the record "Error". Empty values are not checked.
-        /// </summary>
-        public async Task ValidaCargaTactoAsync(List<VM_CargasTacto> listaAnimales)
-        {
-               await Task.Run(() =>
-                {
-                    foreach (VM_CargasTacto ca in listaAnimales)
-                    {
-                        // All three validation fields are reset here, so the result depends only
-                        // on the checks below.
-                        ca.Validacion = "";
-                        ca.CodigoValidacion = 0;
-                        ca.ErrorValidacion = "";
-                        // validacion toro
-
-                        if (!string.IsNullOrEmpty(ca.Toro) && !LlenarRepositorios.ExisteToro(ca.Toro))
-                        {
-                            ErrorItem it;
-                            it = new ErrorItem();
-                            it.FormName = "FrmCargaEventosNEW";
-                            it.Code = "01";
-                            // Identificador pairs the RP with the short date, in the form
-                            // "RP/date".
-                            it.Identificador = ca.RP + "/" + ca.Fecha.ToShortDateString();
-                            it.Message = "Error en Importacion.Fecha:" + ca.Fecha.ToShortDateString() + ". RP: " + ca.RP + ".Toro incorrecto. ";
-                            it.EndDate = System.DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss.fff");
-                            ErroresAnimal.AddError(it);
-
-                            // This is the first check, so it only sets the message when the
-                            // message is empty. Later checks add their text after a line break.
-                            if (string.IsNullOrEmpty(ca.ErrorValidacion)) ca.ErrorValidacion = "Toro incorrecto." + Environment.NewLine;
-                            ca.Validacion = "Error";
-                        }
-
-                        if (!string.IsNullOrEmpty(ca.Diagnostico) && !LlenarRepositorios.ExisteDiagnostico(ca.Diagnostico))
-                        {
-                            ErrorItem it;
-                            it = new ErrorItem();
-                            it.FormName = "FrmCargaEventosNEW";
-                            it.Code = "02";
-                            it.Identificador = ca.RP + "/" + ca.Fecha.ToShortDateString();
-                            it.Message = "Error en Importacion.  Fecha:" + ca.Fecha.ToShortDateString() + ". RP: " + ca.RP + ". Diagnostico incorrecto. ";
-                            it.EndDate = System.DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss.fff");
-                            ErroresAnimal.AddError(it);
-
-                            if (string.IsNullOrEmpty(ca.ErrorValidacion)) ca.ErrorValidacion = "Diagnóstico incorrecto." + Environment.NewLine;
-                            else ca.ErrorValidacion += Environment.NewLine + "Diagnóstico incorrecto." + Environment.NewLine;
-
-                            ca.Validacion = "Error";
-                        }
-
-                        if (!string.IsNullOrEmpty(ca.Medicamento) && !LlenarRepositorios.ExisteMedicamento(ca.Medicamento))
-                        {
-                            ErrorItem it;
-                            it = new ErrorItem();
-                            it.FormName = "FrmCargaEventosNEW";
-                            it.Code = "03";
-                            it.Identificador = ca.RP + "/" + ca.Fecha.ToShortDateString();
-                            it.Message = "Error en Importacion.  Fecha:" + ca.Fecha.ToShortDateString() + ". RP: " + ca.RP + ". Medicamento incorrecto. ";
-                            it.EndDate = System.DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss.fff");
-                            ErroresAnimal.AddError(it);
-
-                            if (string.IsNullOrEmpty(ca.ErrorValidacion)) ca.ErrorValidacion = "Medicamento incorrecto." + Environment.NewLine;
-                            else ca.ErrorValidacion += Environment.NewLine + "Medicamento incorrecto." + Environment.NewLine;
-
-                            ca.Validacion = "Error";
-                        }
-                        // An empty or null lot is stored as "Sin Lote". This happens whether or
-                        // not the record has errors.
-                        if (string.IsNullOrEmpty(ca.LoteNuevo) == true)
-                        {
-                            ca.LoteNuevo = "Sin Lote";
-                        }
-
-                        if (!string.IsNullOrEmpty(ca.Responsable) && !LlenarRepositorios.ExisteResponsable(ca.Responsable))
-                        {
-                            ErrorItem it;
-                            it = new ErrorItem();
-                            it.FormName = "FrmCargaEventosNEW";
-                            it.Code = "04";
-                            it.Identificador = ca.RP + "/" + ca.Fecha.ToShortDateString();
-                            it.Message = "Error en Importacion.  Fecha:" + ca.Fecha.ToShortDateString() + ". RP: " + ca.RP + ". Responsable incorrecto. ";
-                            it.EndDate = System.DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss.fff");
-                            ErroresAnimal.AddError(it);
-
-                            if (string.IsNullOrEmpty(ca.ErrorValidacion)) ca.ErrorValidacion = "Responsable incorrecto." + Environment.NewLine;
-                            else ca.ErrorValidacion += Environment.NewLine + "Responsable incorrecto." + Environment.NewLine;
-
-                            ca.Validacion = "Error";
-                        }
-                    }
-                });
-        }
 
         /// <summary>
         /// Imports records from a field-device file named Tac*.sw. Lines are split on ';' and only

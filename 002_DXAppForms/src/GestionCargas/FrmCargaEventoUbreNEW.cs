@@ -21,14 +21,11 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
 using SpreadsheetLight;
 using CDatos;
-using DevExpress.XtraPrinting.Native;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
 using DevExpress.XtraGrid.Views.Card;
-using Negocio.Excepciones;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Diagnostics;
 using DevExpress.Utils;
-using Negocio.DB;
 using System.Data.Entity.Migrations;
 using DXApp.Forms.GestionCargas.CargaXCaravana;
 using DevExpress.XtraBars;
@@ -37,7 +34,6 @@ using System.Text;
 using DevExpress.XtraBars.Ribbon;
 using DXApp.Forms.GestionResponsables;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.Dashboard.Model;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -1372,7 +1368,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     // como el estado es automático (calculado, con estado=0 no puedo poner la fila en Estado Normal y editarla sin más
                     // porque se vuelve a agregar a la lista, pero sigue con Estado =0
-                    fila = ((VM_CargasUbre)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+                    fila = (VM_CargasUbre)((VM_CargasUbre)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
 
 
                     VM_CargasUbre entidadBase = (VM_CargasUbre)fila;

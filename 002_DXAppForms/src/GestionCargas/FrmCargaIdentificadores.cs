@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using DXApp.Clases;
 using DXApp.Forms.Eventos;
 using DXApp.Properties;
 using Negocio;
@@ -31,6 +30,16 @@ namespace DXApp.Forms.GestionCargas
 {
     public partial class FrmCargaIdentificadores : DevExpress.XtraBars.TabForm
     {
+        /// <summary>CodigoValidacion de cada fila.</summary>
+        private enum respuestaAMostrar { Ok = 0, Error = 1, Advertencia = 2 }
+
+        /// <summary>OrigenCargaId de las filas leídas de Excel (4) o del lector (5).</summary>
+        private enum Estados { identificadores_Excel = 4, identificadores_sw = 5 }
+
+        private enum TiposAnimales { Toro = 10 }
+
+        private enum Sexo { Macho = 1 }
+
         private ComponentResourceManager resxOwn;
         private ComponentResourceManager resxOwnD;
         private System.ComponentModel.ComponentResourceManager resxOwnL;
@@ -126,7 +135,7 @@ namespace DXApp.Forms.GestionCargas
 
             resxOwn = new System.ComponentModel.ComponentResourceManager(typeof(DXApp.Forms.GestionCargas.ResxFiles.FrmCargaEventosResx));
             resxOwnL = new System.ComponentModel.ComponentResourceManager(typeof(Eventos.RexsFiles.FrmCRUDCambioLoteResx));
-            resxOwnD = new System.ComponentModel.ComponentResourceManager(typeof(ResxFiles.Dialogos));
+            resxOwnD = new System.ComponentModel.ComponentResourceManager(typeof(DXApp.ResxFiles.Dialogos));
 
            
 
@@ -138,11 +147,6 @@ namespace DXApp.Forms.GestionCargas
             deFechaCarga.Properties.Mask.UseMaskAsDisplayFormat = true;
             deFechaCarga.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
             deFechaCarga.EditValue = DateTime.Now;
-
-            if (RepositorioParametros.ParametrosEstablecimiento != null)
-            {
-                int valorComparaHembra = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)ParametrosReferenciasGlobales.PREGNES_CRUZA_COMPARA_HEMBRAS && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
-            }
 
             listaEventos = new List<TipoDeEntidadDeDatosEventoBovino>();
             CargarCombos();

@@ -8,16 +8,12 @@ using System.Windows.Forms;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Scrolling;
 using DXApp.Forms.GestionAnimales;
 using CDatos.DataModel;
 using CDatos;
-using DXApp.ViewModels.VMGestion;
 using DXApp.Helpers;
-using CDatos.EF;
 using Negocio.Clases;
 using System.Data;
-using Modelos.Modelos.Usuario;
 
 namespace DXApp.Forms.GestionCargas
 {

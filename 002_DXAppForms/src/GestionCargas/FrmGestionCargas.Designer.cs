@@ -417,7 +417,7 @@ namespace DXApp.Forms.GestionCargas
             panelFiltrosDeBusqueda.Location = new Point(3, 112);
             panelFiltrosDeBusqueda.LoteId = null;
             panelFiltrosDeBusqueda.Name = "panelFiltrosDeBusqueda";
-            panelFiltrosDeBusqueda.Origen = CMO.Origen.Ninguno;
+            panelFiltrosDeBusqueda.Origen = 0;
             panelFiltrosDeBusqueda.Size = new Size(231, 1);
             panelFiltrosDeBusqueda.TabIndex = 106;
             panelFiltrosDeBusqueda.TipoDeEntidad = null;

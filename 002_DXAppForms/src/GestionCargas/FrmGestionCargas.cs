@@ -1,6 +1,7 @@
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.Utils;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
@@ -13,8 +14,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Forms;
 
 namespace DXApp.Forms.GestionCargas
@@ -38,6 +37,19 @@ namespace DXApp.Forms.GestionCargas
         System.Type tipoDeDatoDelVM;
         TipoDeBusqueda tipoDeBusquedaActual;
         #endregion
+
+        #region Enumerations
+        public enum EstadoBusqueda { Oculto, Inicial, Buscando, SinResultados, ConResultados, ItemSeleccionado }
+
+        /// <summary>ParaABMC shows Nuevo, Modificar and Consultar. ParaSeleccion hides them.</summary>
+        public enum TipoDeBusqueda { ParaABMC, ParaSeleccion }
+
+        /// <summary>Estado de las pantallas de carga: 0 alta, 1 modificación de una carga existente.</summary>
+        private static class EstadoABM { public const int Modificar = 1; }
+
+        /// <summary>Las altas del móvil (tipo 22) no se listan, como en bbiBorrarCarga.</summary>
+        private enum enumTipoCarga { EliminarEntidad = 22 }
+        #endregion Enumerations
 
         private string filtroAplicado = null;
         private bool CambioPlantilla = false;

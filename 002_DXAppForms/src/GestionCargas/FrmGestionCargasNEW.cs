@@ -1,7 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DataModel.Clases;
-using CDatos.EntityFramework;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -10,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionFiltros;
 using Negocio.Clases;
-using Negocio.Negocios;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

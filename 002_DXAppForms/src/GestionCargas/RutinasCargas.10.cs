@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.XtraPrinting.Native;
 using FluentFTP.Helpers;
 using Negocio.Clases;
 using System;
@@ -11,7 +10,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Negocio.Properties;
 
 
 namespace DXApp.Forms.GestionCargas

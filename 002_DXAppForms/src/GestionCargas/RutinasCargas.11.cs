@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Repositorio;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Negocio.Clases;
 using System;
@@ -58,7 +57,7 @@ namespace DXApp.Forms.GestionCargas
                         }
 
                         // Castracion es solo Macho.
-                        if (bovino.Sexo != (int)Animal.SexoAnimal.Macho)
+                        if (bovino.Sexo != 1)
                         {
                             entidad.ErrorValidacion = "Castracion se Aplica solo a Machos. Sexo Incorrecto.";
                             entidad.CodigoValidacion = 1;
@@ -76,7 +75,7 @@ namespace DXApp.Forms.GestionCargas
                         }
 
                         // Fecha de Evento no puede ser posterior a la fecha de Descarte.
-                        if (bovino.EstadoAnimalId == (int)Animal.EstadoAnimal.Descarte && bovino.Descartes.Count() > 0)
+                        if (bovino.EstadoAnimalId == 2 && bovino.Descartes.Count() > 0)
                         {
                             // Only the first culling record is compared. An event on the same date
                             // as the culling is allowed, because the test is strictly later.

@@ -1,14 +1,7 @@
 using CDatos;
 using CDatos.DataModel;
 using DXApp.Forms;
-using DXApp.Forms.GestionBovinos;
-using DXApp.Forms.GestionCampañas;
-using DXApp.Forms.GestionEstablecimiento;
 using DXApp.Forms.GestionLotes;
-using DXApp.Forms.GestionMuertes;
-using DXApp.Forms.DescarteElectronico;
-using DXApp.Forms.GestionHBN;
-using DXApp.Helper;
 using Negocio.Clases;
 using System;
 using System.ComponentModel;
@@ -24,9 +17,10 @@ namespace DXApp.Forms.GestionCargas
     public static partial class RutinasCargas
     {
         #region Variables
-        private static ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DescartesForm));
-        private static ComponentResourceManager resxOwn = new ComponentResourceManager(typeof(CargasForm));
-        private static ComponentResourceManager resxOwnL = new ComponentResourceManager(typeof(LoteosForm));
+        private static ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DXApp.ResxFiles.Dialogos));
+        private static ComponentResourceManager resxOwn = new ComponentResourceManager(typeof(ResxFiles.FrmCargaEventosResx));
+        private static ComponentResourceManager resxOwnL = new ComponentResourceManager(typeof(Eventos.RexsFiles.FrmCRUDCambioLoteResx));
+        private static ComponentResourceManager resxOwnE = new ComponentResourceManager(typeof(Eventos.RexsFiles.FrmCRUDCambioEstablecimientoResx));
         private static Animal bovino;
         #endregion
 

@@ -1,6 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
-using CPrimario;
+using static DXApp.CPrimario;
 using DXApp;
 using Negocio.Clases;
 using System;

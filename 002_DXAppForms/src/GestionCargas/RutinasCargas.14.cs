@@ -11,11 +11,7 @@ using System.Windows.Forms;
 
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Mapping;
-using CPrimario;
-using DXApp.Verificadores;
 using Negocio.Clases;
-using static CDatos.Mapping.MantenimientoCampos;
 using DXApp.Forms.GestionAnimalesToros;
 #endregion
 

@@ -12,26 +12,16 @@ using Negocio.Clases;
 using System.Data.Entity.Core;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using CDatos.Tablas;
 using DevExpress.XtraCharts;
 using static Negocio.Clases.Operatoria;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.Popup.Native;
-using Negocio.Instancias;
-using DevExpress.XtraEditors.ViewInfo;
-using DXApp.Forms.SettingsUserControl;
 using CriarUpdater;
 using DevExpress.XtraEditors.Repository;
 using System.Security.AccessControl;
 using System.Runtime.Remoting.Activation;
 using System.Runtime.Remoting.Messaging;
-using DXApp.Forms.ReproductiveControl;
 using static DevExpress.Data.Filtering.CriteriaOperator;
-using DevExpress.XtraExport.Helpers;
-using DevExpress.XtraPrinting.Export;
-using static DevExpress.XtraPrinting.ThumbnailBookmarkSettings;
 using System.Diagnostics.Eventing.Reader;
 using static System.Net.WebRequestMethods;
 using System.Runtime.ExceptionServices;
@@ -42,7 +32,6 @@ using System.Reflection.Emit;
 using System.Security.Principal;
 using System.Drawing.Text;
 using static System.Resources.ResXFileRef;
-using DevExpress.XtraPrintingLinks;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -1,13 +1,8 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.DashboardCommon.ViewModel;
-using DevExpress.Map.Kml.Model;
-using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using Negocio;
 using Negocio.Clases;
-using Negocio.Utilidades;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
@@ -183,7 +178,7 @@ namespace DXApp.Forms.GestionCargas
                         // This also writes the date of the last reproductive event into the
                         // fechaUEvReproductivo field. The preniada flag records whether a
                         // pregnancy was found.
-                        UltimoTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, entidad.Fecha.Date, out fechaUEvReproductivo);
+                        UltimoTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, entidad.Fecha.Date, ref fechaUEvReproductivo);
                         if (UltimoTacto != null)
                             preniada = true;
                         else

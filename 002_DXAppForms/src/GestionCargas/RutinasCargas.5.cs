@@ -4,9 +4,6 @@ using Negocio.Clases;
 using CDatos;
 using System;
 using CDatos.DataModel;
-using Negocio.Util;
-using DevExpress.XtraPrinting.Native;
-using Utilidades = CDatos.Utilidades;
 
 namespace DXApp.Forms.GestionCargas
 {

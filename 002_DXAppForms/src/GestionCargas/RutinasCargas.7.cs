@@ -1,7 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DTO;
-using CDatos.VM;
 using Negocio.Clases;
 using System;
 using System.Linq;

@@ -19,21 +19,11 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using SpreadsheetLight;
-using static DXApp.Forms.Administracion.DiseñoLibre.InicioTrazabilidad;
-using FTPBackup;
 using System.Runtime.CompilerServices;
-using NacionalBovinoClasses;
-using DevExpress.CodeParser;
 using System.IO.Compression;
 using System.Runtime.Serialization.Json;
 using System.Net.Http;
-using DevExpress.Utils.Extensions;
-using DevExpress.XtraSplashScreen.FluentDesignSystem;
 using System.Diagnostics.Eventing.Reader;
-using Org.BouncyCastle.Utilities.Zlib;
-using Org.BouncyCastle.Utilities;
-using CDatos.DTO;
-using DevExpress.XtraRichEdit.Commands;
 using System.Data.Entity.Infrastructure;
 
 namespace DXApp.Forms.GestionCargas

@@ -1,7 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
 using Negocio;
-using Negocio.Carga;
 using Negocio.Clases;
 using System;
 using System.ComponentModel;
