@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionCargas;
-using DXApp.Funciones;
 using Negocio.Clases;
 using System;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using Negocio.Models;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,9 +7,6 @@ using CDatos;
 using CDatos.DataModel;
 using Negocio;
 using Negocio.Clases;
-using static DXApp.Forms.FManejoVacas;
-using static Negocio.Clases.IA;
-using DevExpress.CodeParser;
 using DXApp.Forms.GestionCargas;
 
 namespace DXApp.Forms.Eventos

@@ -1,24 +1,12 @@
 using CDatos;
 using CDatos.DataModel;
 using DXApp.Forms.GestionResponsables;
-using DXApp.TrazabilidadeNuevoSpace;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionMedicamentos;
-using DXApp.Observaciones;
-using DXApp.Forms.GestionEnvases;
-using DXApp.Forms.GestionDietas;
-using DXApp.Forms.GestionGrupos;
-using DXApp.Forms.GestionEstablecimiento;
-using DXApp.Forms.GestionLote;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Forms.GestionCargas;
 using Negocio;
-using Negocio.Dietas;
-using Negocio.Models;
 using Negocio.Clases;
-using Negocio.Procesos;
-using Negocio.Operatorias;
-using Negocio.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,8 +20,6 @@ using System.Configuration;
 using DevExpress.XtraEditors.Mask;
 using FluentFTP;
 using System.Data.SqlClient;
-using DevExpress.Map.Native;
-using static DXApp.Forms.GestionCargas.FrmPartos;
 
 namespace DXApp.Forms.Eventos
 {
@@ -117,6 +103,9 @@ namespace DXApp.Forms.Eventos
         private string identificacion { get; set; }
         private static int establecimientoID { get; set; }
 
+        /// <summary>
+        /// Row model for listing an animal's prior services by id and date.
+        /// </summary>
         public class VMServicio
         {
             public int ServicioId { get; set; }
@@ -252,13 +241,13 @@ namespace DXApp.Forms.Eventos
         /// </summary>
         public void CargarCombos()
         {
-            Clases.LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            Clases.LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, Variables.INSEMINACION, listaMedicamento);
+            Negocio.Clases.LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
+            Negocio.Clases.LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 8, listaMedicamento);
             BuscarServicios();
-            Clases.LlenarRepositorios.BuscarToros(ref sleToro, listaToros);
-            Clases.LlenarRepositorios.BuscarTipoAborto(ref sleTipo, listaTipos);
-            Clases.LlenarRepositorios.BuscarAccion(Variables.Abortos, ref sleAccion, listaAccion);
-            Clases.LlenarRepositorios.BuscarRechazo(Variables.Abortos, ref sleRechazo, listaRechazos);
+            Negocio.Clases.LlenarRepositorios.BuscarToros(ref sleToro, listaToros);
+            Negocio.Clases.LlenarRepositorios.BuscarTipoAborto(ref sleTipo, listaTipos);
+            Negocio.Clases.LlenarRepositorios.BuscarAccion(2, ref sleAccion, listaAccion);
+            Negocio.Clases.LlenarRepositorios.BuscarRechazo(2, ref sleRechazo, listaRechazos);
 
         }
 
@@ -288,7 +277,7 @@ namespace DXApp.Forms.Eventos
                 using (Model db = ConexionActual.CrearDbContext())
                 {
                     // The parameter value is cast to int, so any fractional part is dropped.
-                    maxDG = (int)db.Parametros.First(p => p.Referencia == Variables.DG && p.EstablecimientoId == EstablecimientoId).Valor;
+                    maxDG = (int)db.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == EstablecimientoId).Valor;
                 }
                 LlenarRepositorios.BuscarLotes(establecimientoID, ref sleLote, listaLotes);
             }
@@ -427,7 +416,7 @@ namespace DXApp.Forms.Eventos
                 {
                     // Only the services between the last reproductive event and the event date are
                     // listed, both ends inclusive, newest first. Toro is included because the
-                    // detail text reads item.Toro.Apodo once the context has been disposed.
+                    // detail text reads eventoServicio.Toro.Apodo once the context has been disposed.
                     listaServicios = db.Servicios
                         .Where(x => x.AnimalId == bovino.AnimalId && x.Fecha >= fechaUEvReproductivo && x.Fecha <= localDate)
                         .Include(t => t.Toro)
@@ -435,20 +424,20 @@ namespace DXApp.Forms.Eventos
                         .ToList();
 
                 }
-                foreach (var item in listaServicios)
+                foreach (var eventoServicio in listaServicios)
                 {
                     VMServicio servicio = new VMServicio();
-                    servicio.ServicioId = item.ServicioId;
+                    servicio.ServicioId = eventoServicio.ServicioId;
                     string descrip = null;
                     // Every listed service is expected to have a bull, because a null Toro throws
                     // here.
-                    descrip = item.Fecha.ToShortDateString() + " - " + item.Toro.Apodo;
+                    descrip = eventoServicio.Fecha.ToShortDateString() + " - " + eventoServicio.Toro.Apodo;
                     servicio.Detalle = descrip;
 
                     // This uses the full DateTime of deFecha, time of day included, while the
                     // query bound uses only the date part. TimeSpan.Days truncates toward zero, so
                     // a partial day is not counted.
-                    diffechas = deFecha.DateTime - item.Fecha;
+                    diffechas = deFecha.DateTime - eventoServicio.Fecha;
                     dias = diffechas.Days;
 
                     // A service at least maxDG days before the event date gets -1 instead of a day
@@ -457,7 +446,7 @@ namespace DXApp.Forms.Eventos
                     if (dias >= maxDG)
                         dias = -1;
                     servicio.Dias = dias;
-                    servicio.Fecha = item.Fecha;
+                    servicio.Fecha = eventoServicio.Fecha;
 
                     serviciosDisponibles.Add(servicio);
                 }

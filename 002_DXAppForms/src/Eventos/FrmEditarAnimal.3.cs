@@ -2,8 +2,6 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using Negocio.Clases;
-using Negocio.Servicios;
-using SkinCriar.Helpers;
 using System;
 using System.Data.Entity;
 using System.Linq;

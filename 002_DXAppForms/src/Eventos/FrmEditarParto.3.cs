@@ -2,16 +2,9 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList.Nodes;
 using SpreadsheetLight;
 using DXApp.Forms.GestionAcciones;
-using DXApp.Forms.GestionAnimalesBypass;
-using DXApp.Forms.GestionAnimalesBypassDiferido;
-using DXApp.Forms.GestionAnimalesHembras;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionCargas;
 using DXApp.Forms.GestionResponsables;
-using DXApp.Forms.GestionRodeo;
-using DXApp.Forms.GestionTacto;
-using DXApp.Forms.Transferencias;
-using DXApp.Resources;
 using CDatos;
 using CDatos.DataModel;
 using Negocio.Clases;
@@ -26,9 +19,6 @@ using System.Windows.Forms;
 using DXApp.Forms.Eventos;
 using Conexion;
 using MySql.Data.MySqlClient;
-using CriarWpfApp.Entidades;
-using CriarWpfApp.Clases;
-using DXApp.Forms.BovinosRazasPuras;
 
 namespace DXApp.Forms.Eventos
 {
@@ -305,7 +295,7 @@ namespace DXApp.Forms.Eventos
                 EventoTacto ultimotacto = new EventoTacto();
                 // Also fills fechaUEvReproductivo through the out parameter, using the date part
                 // of deFecha.
-                ultimotacto = Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, out fechaUEvReproductivo);  /**verificar que no reiteren una preñez**/
+                ultimotacto = Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, ref fechaUEvReproductivo);  /**verificar que no reiteren una preñez**/
                 sleServicio.EditValue = null;
                 sleServicio.Text = "";
 

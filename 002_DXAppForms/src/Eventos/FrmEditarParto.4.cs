@@ -5,7 +5,6 @@ using Negocio;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DXApp.Documentos;
 using DevExpress.XtraEditors.DXErrorProvider;
 using CriarUpdater;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab.ViewInfo;
 using DXApp.Forms.GestionCargas;
-using Entidades;
 using Negocio;
 using System;
 using System.Windows.Forms;

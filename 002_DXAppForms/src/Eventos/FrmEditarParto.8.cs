@@ -6,26 +6,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
-using Negocio.Daos;
-using Negocio.Entidades;
 using Conexion;
 using CDatos;
 using DevExpress.XtraTreeList.Nodes;
 using DXApp.Forms;
-using Cria_R.Logicas;
-using DXApp.Mensajes;
 using DevExpress.XtraLayout;
 
 namespace DXApp.Forms.Eventos
 {
     public partial class FrmEditarParto : DevExpress.XtraBars.TabForm
     {
-        public FrmEditarParto()
-        {
-            // Must run before any control is touched, since it creates every editor field.
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Creates every control here, then calls the numbered parts in order to finish their
         /// setup.

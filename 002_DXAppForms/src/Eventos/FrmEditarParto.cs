@@ -5,17 +5,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DXApp.Forms.AltaAnimales;
 using DXApp.Forms.GestionCargas;
 using Negocio.Clases;
-using Negocio.Entidades.Cargas;
-using Negocio.Entidades.Cargas.Importables;
-using Negocio.Extensions;
-using Negocio.Global;
-using Negocio.Global.Extensions;
-using Negocio.RepositoriosComunes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -37,6 +29,12 @@ namespace DXApp.Forms.Eventos
         private static int establecimientoID { get; set; }
         private static VM_CargasParto vmOriginal { get; set; }
         private Animal bovino { get; set; }
+
+        /// <summary>
+        /// Id of the stored calving being edited. The rows edited here come from a load and are
+        /// not stored yet, so it stays 0 and no calving is excluded.
+        /// </summary>
+        private int PartoId { get; set; }
 
         private List<Responsable> listaResponsables { get; set; }
         private List<Lote> listaLotes { get; set; }
@@ -464,5 +462,17 @@ namespace DXApp.Forms.Eventos
         int dias = 0;
         int servicioIDPreniezPrevia = 0;
         private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// A previous service of the cow that can be tied to the calving, with its days to the
+        /// calving date.
+        /// </summary>
+        public class VMServicio
+        {
+            public int ServicioId { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Detalle { get; set; }
+            public int Dias { get; set; }
+        }
     }
 }

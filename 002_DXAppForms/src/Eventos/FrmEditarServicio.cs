@@ -10,8 +10,6 @@ using System.Data.Entity;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Text;
-using DXApp.Forms.Datos;
-using DXApp.Forms.General;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DXApp.Forms.Eventos

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
-using Negocio.Clases.BusinessLayer;
-using static CDatos.Clases.Constantes;
 using static Negocio.Clases.Operatoria;
 
 
@@ -60,7 +58,7 @@ namespace DXApp.Forms.Eventos
 				{
 					// First throws if the establishment has no row for this parameter. The lookup
 					// runs only when the record has a service.
-					maxDG = (int)model.Parametros.First(p => p.Referencia == (int)ParamName.maximo_dias_diag_preniez && p.EstablecimientoId == EstablecimientoId).Valor;
+					maxDG = (int)model.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == EstablecimientoId).Valor;
 				}
 				using (var model = ConexionActual.CrearDbContext())
 				{
@@ -102,9 +100,10 @@ namespace DXApp.Forms.Eventos
 				DateTime? sfecha = bovino.FechaNacimiento;
 				var preniada = new CDatos.DataModel.EventoTacto();
 
-				// The result and out date are not used below. The call is still made against the
+				// The result and the returned date are not used below. The call is still made against the
 				// current check date.
-				preniada = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, out DateTime? fechaUEvReproductivo);
+				DateTime fechaUEvReproductivo = DateTime.MinValue;
+				preniada = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, ref fechaUEvReproductivo);
 
 
 				sleServicio.EditValue = null;
@@ -166,7 +165,7 @@ namespace DXApp.Forms.Eventos
 					?? Negocio.Clases.Operatoria.BuscarAnimalExistenteSinDependencias("", "", rp, EstablecimientoId);
 				if (bovino != null)
 				{
-					if (bovino.Sexo != (int)TipoAnimalSexo.Hembra)
+					if (bovino.Sexo != (int)TipoSexoAnimal.Hembra)
 					{
 						dxErrorProvider.SetError(deFecha, "Animal Macho, no se admite para el evento");
 						deFecha.SelectAll();
@@ -190,7 +189,7 @@ namespace DXApp.Forms.Eventos
 
 			// The diagnostic is created in a modal dialog. When it closes, the shared cache is
 			// reloaded whether or not anything was saved.
-			frmDiag.PrepararFormulario(DXApp.Forms.GestionDiagnosticos.FrmCRUDDiagnostico.Verbo.Crear, ref diag, (int)TipoDiagnostico.TIPO_ENFERMEDAD);
+			frmDiag.PrepararFormulario(DXApp.Forms.GestionDiagnosticos.FrmCRUDDiagnostico.Verbo.Crear, ref diag, 1);
 			frmDiag.ShowDialog();
 
 			using (var model = ConexionActual.CrearDbContext())
@@ -206,7 +205,7 @@ namespace DXApp.Forms.Eventos
 					.ToList();
 				// Only active diagnostics in the post-partum reproductive group are offered to
 				// this form.
-				listaDiagnosticos = Negocio.Clases.RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == (int)DiagnosticoUsoEN.reproductivapostparto) && p.Activo == true).ToList();
+				listaDiagnosticos = Negocio.Clases.RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == 1) && p.Activo == true).ToList();
 				var bs = new BindingSource { DataSource = listaDiagnosticos };
 				sleDiagnosticos.Properties.DataSource = bs;
 			}
@@ -247,7 +246,7 @@ namespace DXApp.Forms.Eventos
 				model.Configuration.ProxyCreationEnabled = false;
 				// Only living animals typed as bulls and of male sex are listed.
 				var toro_new = model.Animales
-				.Where(x => x.EstadoAnimalId == (int)Negocio.Clases.EstadoAnimal.Vivo && x.TipoAnimalId == (int)TipoAnimal.TOROS && x.Sexo == (int)TipoAnimalSexo.Macho).ToList();
+				.Where(x => x.EstadoAnimalId == 1 && x.TipoAnimalId == 10 && x.Sexo == 1).ToList();
 				// listaToros is cleared and refilled in place, so any code holding the list sees
 				// the new items.
 				listaToros.Clear();
@@ -288,7 +287,7 @@ namespace DXApp.Forms.Eventos
 			var frmMedicamento = new DXApp.Forms.GestionMedicamentos.FrmCRUDMedicamento();
 			Medicamento med = null;
 
-			frmMedicamento.PrepararFormulario(DXApp.Forms.GestionMedicamentos.FrmCRUDMedicamento.Verbo.Crear, ref med, (int)TipoMedicamento.INTRAUTERINOS);
+			frmMedicamento.PrepararFormulario(DXApp.Forms.GestionMedicamentos.FrmCRUDMedicamento.Verbo.Crear, ref med, 1);
 			frmMedicamento.ShowDialog();
 
 			using (var model = ConexionActual.CrearDbContext())
@@ -297,7 +296,7 @@ namespace DXApp.Forms.Eventos
 				// by description.
 				Negocio.Clases.RepositorioParametros.Medicamentos = model.Medicamentos
 				   .Include(t => t.TipoMedicamento)
-				   .Where(e => e.Activo == true && e.GruposMedicamentos.Any(x => x.ValorReferencia == (int)MedicamentoUsoEN.reproductivapostparto))
+				   .Where(e => e.Activo == true && e.GruposMedicamentos.Any(x => x.ValorReferencia == 8))
 				   .OrderBy(x => x.Descripcion).ToList();
 				listaMedicamento = Negocio.Clases.RepositorioParametros.Medicamentos.ToList();
 				var bs = new BindingSource { DataSource = listaMedicamento };

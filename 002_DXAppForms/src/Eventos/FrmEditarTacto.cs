@@ -1,13 +1,10 @@
 using CDatos;
 using CDatos.DataModel;
-using CriarUpdater.UpdateHandlerNS;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DXApp.Formularios.Alertas;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Forms.GestionCargas;
-using DXApp.Negocio.Clases;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -185,7 +182,7 @@ namespace DXApp.Forms.Eventos
                 // Only medicines in the pregnancy-check preset group are listed, ordered by
                 // description. TipoMedicamento is included eagerly because the Tipo column reads
                 // it after the context is disposed.
-                listaMedicamento = db.Medicamentos.Include(t => t.TipoMedicamento).Where(e => e.GruposMedicamentos.Any(x => x.ValorReferencia == (int)GrupoPresets.PresetsMedicamentos.TactoEvento)).OrderBy(x => x.Descripcion).ToList();
+                listaMedicamento = db.Medicamentos.Include(t => t.TipoMedicamento).Where(e => e.GruposMedicamentos.Any(x => x.ValorReferencia == 8)).OrderBy(x => x.Descripcion).ToList();
 
                 //Datasource
                 BindingSource binding = new BindingSource
@@ -236,7 +233,7 @@ namespace DXApp.Forms.Eventos
             using (Model db = ConexionActual.CrearDbContext())
             {
                 //Lleno la listaToros con animales de tipo toros
-                List<Animal> listaAnimales = db.Animales.Where(e => e.EstadoAnimalId == 1 && e.TipoAnimalId == (int)TipoAnimal.Macho && e.Sexo == (int)(CategoriaAnimal.Toro)).OrderBy(x => x.Nombre).ToList();
+                List<Animal> listaAnimales = db.Animales.Where(e => e.EstadoAnimalId == 1 && e.TipoAnimalId == 10 && e.Sexo == 1).OrderBy(x => x.Nombre).ToList();
 
                 // The list is cleared and refilled in place so the object bound in
                 // InicializarListaDeEntidades stays the same.
@@ -354,7 +351,7 @@ namespace DXApp.Forms.Eventos
             sleDiagnosticos.Properties.View.Columns.Clear();
             // Diagnoses are limited to the TactoMaximoDGHembra preset group. The Tipo and Subtipo
             // columns read navigation properties of each Diagnostico.
-            listaDiagnosticos = RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == (int)GrupoPresets.PresetsDiagnosticos.TactoMaximoDGHembra)).ToList();
+            listaDiagnosticos = RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == 1)).ToList();
 
             //Datasource
             BindingSource binding = new BindingSource
@@ -384,10 +381,10 @@ namespace DXApp.Forms.Eventos
             // The list passed in is the empty one created in InicializarListaDeEntidades. Whether
             // it gets filled depends on LlenarRepositorios.
             LlenarRepositorios.BuscarResponsable(ref this.sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref this.sleMedicamento, (int)GrupoPresets.PresetsMedicamentos.TactoEvento, listaMedicamento);
-            LlenarRepositorios.BuscarAccion((int)GrupoPresets.PresetsAcciones.MarcarAnimal, ref sleAccion, listaAccion);
-            LlenarRepositorios.BuscarRechazo((int)GrupoPresets.PresetsRechazos.MotivosDescarteHembras, ref this.sleRechazo, listaRechazos);
-            LlenarRepositorios.BuscarDiagnostico(ref this.sleDiagnosticos, (int)GrupoPresets.PresetsDiagnosticos.TactoMaximoDGHembra, listaDiagnosticos);
+            LlenarRepositorios.BuscarMedicamento(ref this.sleMedicamento, 8, listaMedicamento);
+            LlenarRepositorios.BuscarAccion(2, ref sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(2, ref this.sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarDiagnostico(ref this.sleDiagnosticos, 1, listaDiagnosticos);
             LlenarRepositorios.BuscarToros(ref sleToro, listaToros);
         }
 
@@ -459,7 +456,7 @@ namespace DXApp.Forms.Eventos
                     // Throws InvalidOperationException if the farm has no MaxDiagnosticoHembra
                     // parameter, because First is used rather than FirstOrDefault. The stored
                     // Valor is truncated to int for maxDG.
-                    maxDG = (int)model.Parametros.First(p => p.Referencia == (int)Parametro.Referencias.MaxDiagnosticoHembra && p.EstablecimientoId == EstablecimientoId).Valor;
+                    maxDG = (int)model.Parametros.First(p => p.Referencia == 9 && p.EstablecimientoId == EstablecimientoId).Valor;
                 }
                 // Lots are reloaded on every set, so the lot list always follows the farm last
                 // assigned. It starts empty until a farm is set.

@@ -2,7 +2,6 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraEditors;
@@ -15,7 +14,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Negocio.Clases.BO_PAERS;
 
 namespace DXApp.Forms.Eventos
 {

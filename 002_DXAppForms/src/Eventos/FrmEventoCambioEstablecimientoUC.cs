@@ -6,9 +6,6 @@ using DevExpress.XtraEditors;
 using DXApp.Forms.Eventos.DTOs;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Forms.Eventos.UC;
-using dordeNor;
-using SyncCore.Entidades;
-using SyncCore.Servicios;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -16,7 +13,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DXApp.Forms.DTOs;
 
 namespace DXApp.Forms.Eventos
 {

@@ -9,10 +9,7 @@ using System.Windows.Forms;
 using System.Data.Entity;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
-using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Docking2010;
-using CDatos.DataModel.Helpers;
 
 
 namespace DXApp.Forms.Eventos

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
 using CDatos;
@@ -12,14 +11,12 @@ using DevExpress.XtraGrid.Views.Base;
 using Control = System.Windows.Forms.Control;
 
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.Customization;
 using DXApp.Forms.Eventos.DTOs;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using SpreadsheetLight;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking;
 using Negocio.Clases;
 
 

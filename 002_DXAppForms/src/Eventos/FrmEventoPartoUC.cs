@@ -11,24 +11,17 @@ using CDatos.DataModel;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DXApp.Forms.Eventos.UC;
 using DXApp.ResxFiles;
-using Negocio.Listados;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq.Expressions;
 using System.Text;
 using DevExpress.XtraEditors.Controls;
-using Negocio.Listados.DTO;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.DataProcessing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using CriarUpdater;
 using Newtonsoft.Json;
-using DXApp.ComponentesEnPantalla;
-using DXApp.Forms.EventosGanado.DTOs;
 
 #endregion
 

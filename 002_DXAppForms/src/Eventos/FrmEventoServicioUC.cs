@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Xpo.DB;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,12 +11,8 @@ using DevExpress.XtraEditors;
 using System.Data.Common;
 using System.Data.Entity;
 using DXApp.ResxFiles;
-using DXApp.UserControls.Mapas;
 using DXApp.Forms.Eventos.UC;
 using DXApp.Forms.Eventos.RexsFiles;
-using DXApp.Forms.Animales;
-using DXApp.Forms.Animales.RexsFiles;
-using DXApp.UserControls;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DXApp.Forms.Eventos

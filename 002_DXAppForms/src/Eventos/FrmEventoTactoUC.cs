@@ -10,7 +10,6 @@ using CDatos.DataModel;
 using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraRichEdit.Model;
 using DXApp.Forms.Eventos.DTOs;
 using DXApp.Forms.Eventos.RexsFiles;
 using Negocio.Clases;

@@ -382,7 +382,7 @@ namespace DXApp.Forms.Eventos
 
             // Respuesta has to be assigned before Dispose, because the caller reads it after the
             // form closes.
-            this.Respuesta = vm;
+            Respuesta = vm;
 
             this.Dispose();
         }

@@ -1,7 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using DXApp.Extensions.Utils;
-using DXApp.Tools;
 using Negocio.Clases;
 using System;
 using System.Linq;

@@ -26,7 +26,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     // This runs before CargarServiciosDisponibles and also sets
                     // fechaUEvReproductivo.
-                    eventoTacto = Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, out fechaUEvReproductivo);
+                    eventoTacto = Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, ref fechaUEvReproductivo);
 
                     CargarServiciosDisponibles();
 

@@ -1,29 +1,15 @@
 using CDatos;
 using CDatos.DataModel;
-using DevExpress.Utils.Drawing;
-using DevExpress.Utils.DragDrop;
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Frames;
-using DevExpress.Utils.KeyboardHandler;
-using DevExpress.Utils.Paint;
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraEditors.Calendar;
-using DevExpress.XtraEditors.ColorPickEditControls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using Negocio;
 using System;
 using System.Windows.Forms;
-using static DXApp.Forms.Clientes.FrmSolicitarClienteNuevo;
 
 namespace DXApp.Forms.Eventos.UC
 {

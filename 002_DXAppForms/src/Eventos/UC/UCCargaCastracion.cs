@@ -86,7 +86,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (EsCarga != true)
                     {
                         layoutControlGroupÚnico.LayoutMode = LayoutMode.Flow;
-                        layoutControlGroupÚnico.HacerOrdenable();
+                        DXApp.Helpers.LayoutControlItemHelper.HacerOrdenable(layoutControlGroupÚnico);
                     }
                 }
             }
@@ -240,7 +240,7 @@ namespace DXApp.Forms.Eventos.UC
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
             LlenarRepositorios.BuscarMedicamento(ref sleMedicamento,
-                (int)Funciones.MotivoUsoMedicamento.CastracionQuirurgica, listaMedicamento);
+                5, listaMedicamento);
         }
 
         /// <summary>

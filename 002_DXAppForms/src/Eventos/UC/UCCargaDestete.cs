@@ -536,13 +536,13 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (!Validaciones.ValidarValorMinimoCC((double)vm.CondicionCorporal))
                 {
-                    dxErrorProvider.SetError(seCondicionCorporal, resxOwnD.GetString("ValidarMinimoCC") + " " + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.CCMin).Valor.ToString() + ".");
+                    dxErrorProvider.SetError(seCondicionCorporal, resxOwnD.GetString("ValidarMinimoCC") + " " + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == Negocio.Parametros.valorMinimoCC).Valor.ToString() + ".");
                     resultado = false;
                 }
 
                 if (!Validaciones.ValidarValorMaximoCC((double)vm.CondicionCorporal))
                 {
-                    dxErrorProvider.SetError(seCondicionCorporal, resxOwnD.GetString("ValidarMaximoCC") + " " + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)Parametros.CCMax).Valor.ToString() + ".");
+                    dxErrorProvider.SetError(seCondicionCorporal, resxOwnD.GetString("ValidarMaximoCC") + " " + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == Negocio.Parametros.valorMaximoCC).Valor.ToString() + ".");
                     resultado = false;
                 }
             }

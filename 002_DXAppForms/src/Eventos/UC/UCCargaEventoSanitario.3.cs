@@ -2,7 +2,6 @@
 
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Repositorio;
 using Negocio.Clases;
 using System;
 using System.Collections.Generic;
@@ -15,7 +14,6 @@ using System.Windows.Forms;
 using CDatos.Interfaces;
 
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.Utils.Drawing.Helpers;
 
 
 

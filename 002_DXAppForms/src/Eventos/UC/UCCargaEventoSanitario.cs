@@ -106,7 +106,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!EsCarga)
                     {
                         layoutControlGroupÚnico.LayoutMode = DevExpress.XtraLayout.Utils.LayoutMode.Flow;
-                        layoutControlGroupÚnico.HacerOrdenable();
+                        DXApp.Helpers.LayoutControlItemHelper.HacerOrdenable(layoutControlGroupÚnico);
                     }
                 }
             }
@@ -323,10 +323,10 @@ namespace DXApp.Forms.Eventos.UC
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, (int)Negocio.Clases.Estandar.GruposEstandar.SANITARIO, listaMedicamento);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 8, listaMedicamento);
             LlenarRepositorios.BuscarAccion(0, ref sleAccion, listaAccion);
             LlenarRepositorios.BuscarRechazo(0, ref sleRechazo, listaRechazos);
-            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, (int)Estandar.GruposEstandar.CUT, listaDiagnosticos);
+            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, 4, listaDiagnosticos);
         }
 
         public void BuscarLotes(int EstId)

@@ -1,15 +1,10 @@
 using CDatos;
 using CDatos.DataModel;
-using CriarUpdater.CustomEventArgs;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.DXErrorProvider.Helpers;
-using DevExpress.XtraEditors.DXErrorProvider.UI;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using DXApp.Forms.Configuraciones;
 using Negocio;
 using Negocio.Clases;
 using System;
@@ -191,7 +186,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     // Also fills fechaUEvReproductivo, and available services are reloaded for
                     // each new date before being searched.
-                    evTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, out fechaUEvReproductivo);
+                    evTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, ref fechaUEvReproductivo);
                     CargarServiciosDisponibles();
 
                     if (evTacto != null)

@@ -1,18 +1,15 @@
 using CDatos;
-using DevExpress.Pdf;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Negocio;
-using Negocio.Tablas;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Utilidades;
 
 namespace DXApp.Forms.Eventos.UC
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
-using Negocio.Base_de_Datos;
 using System.Windows.Forms;
 
 namespace DXApp.Forms.Eventos.UC {

@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Repositorios;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Negocio.Clases;

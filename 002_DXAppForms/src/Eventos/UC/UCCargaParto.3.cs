@@ -3,7 +3,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using CDatos.DataModel;
 using System.Windows.Forms;
-using DXApp.Forms.Eventos.BusquedaEntidad;
 using DevExpress.XtraBars;
 using SpreadsheetLight;
 

@@ -2,28 +2,13 @@
 using System;
 using System.Linq;
 using System.Data.Entity;
-using DevExpress.Utils.Internal;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
-using DXApp.Extensions;
-using DXApp.Forms.Gestiones;
-using DXApp.Helper;
-using DXApp.Helper.DatasetValoresTableAdapters;
-using DXApp.Helper.Model.ValoresVM;
-using DXApp.Resources.Db.DbCriar;
-using DXApp.sqlite;
 using CDatos;
 using CDatos.DataModel;
 using FluentFTP;
-using DevExpress.Utils.Gesture;
-using DevExpress.XtraEditors.Filtering;
 using Negocio.Clases;
 using DevExpress.XtraEditors.Controls;
-using DXApp.Forms.Consultas;
 using DevExpress.XtraLayout.Utils;
-using DXApp.Helper.Common.Model;
-using static DevExpress.XtraPrinting.Export.XlsxExportOptionsEx;
-using DevExpress.Data.Utils;
 #endregion
 namespace DXApp.Forms.Eventos.UC
 {
@@ -150,7 +135,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Validaciones.ValidaColisiondeFechaEnAccionASeguir(bovino, vm.Fecha.Value, idAsignadoPreviamenteAccion))
                 {
-                    DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                    DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, resxOwnD.GetString("EventoEnFecha"), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                     validaAccion = false;
                     errorAccion = resxOwnD.GetString("EventoEnFecha");
@@ -160,7 +145,7 @@ namespace DXApp.Forms.Eventos.UC
                 // overwrites it.
                 if (!Validaciones.ValidaAccionesPosteriores(bovino, vm.Fecha.Value, idAsignadoPreviamenteAccion))
                 {
-                    DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                    DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, resxOwnD.GetString("AccionASeguirPosterior"), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                     validaAccion = false;
                     errorAccion = resxOwnD.GetString("AccionASeguirPosterior");
@@ -180,7 +165,7 @@ namespace DXApp.Forms.Eventos.UC
                     // AccionId still passes. int.Parse assumes EditValue holds an integer id.
                     if (qBuscoAccion != null && qBuscoAccion.Estado == 1 && qBuscoAccion.AccionId != int.Parse(sleAccion.EditValue.ToString()))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         dxErrorProvider.SetError(sleAccion, "La acción no se puede modificar porque su estado es ejecutada", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                         validaAccion = false;
                         errorAccion = "La acción no se puede modificar porque su estado es ejecutada";
@@ -200,7 +185,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Validaciones.ValidaColisiondeFechaEnAccionRechazo(bovino, vm.Fecha.Value, idAsignadoPreviamenteRechazo))
                 {
-                    DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                    DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleRechazo, resxOwnD.GetString("EventoEnFecha"), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                     validaRechazo = false;
                     errorRechazo = resxOwnD.GetString("EventoEnFecha");
@@ -208,7 +193,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Validaciones.ValidaAccionesRechazoPosteriores(bovino, vm.Fecha.Value, idAsignadoPreviamenteRechazo))
                 {
-                    DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                    DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleRechazo, resxOwnD.GetString("RechazoPosterior"), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                     validaRechazo = false;
                     errorRechazo = resxOwnD.GetString("RechazoPosterior");
@@ -223,7 +208,7 @@ namespace DXApp.Forms.Eventos.UC
                     // A rejection with Estado 1 may not be switched to another RechazoId.
                     if (qBuscoRechazo != null && qBuscoRechazo.Estado == 1 && qBuscoRechazo.RechazoId != int.Parse(sleRechazo.EditValue.ToString()))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         // The wording depends only on whether bovino is set.
                         string msg = bovino != null ? "La CUT no se puede modificar porque su estado es ejecutada" : "La acción de Rechazo no se puede modificar porque su estado es ejecutada";
                         dxErrorProvider.SetError(sleRechazo, msg, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
@@ -261,7 +246,7 @@ namespace DXApp.Forms.Eventos.UC
                 // A service is looked for in this order: the service behind a current pregnancy
                 // check, then the latest service in the gestation window, then a date worked out
                 // from DG.
-                preniez = Negocio.Clases.Operatoria.EstaPreniada(bovino, vm.Fecha.Value, out fechaUEvReproductivo);
+                preniez = Negocio.Clases.Operatoria.EstaPreniada(bovino, vm.Fecha.Value, ref fechaUEvReproductivo);
 
                 if (preniez != null)
                 {
@@ -438,7 +423,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!Validaciones.ValidarPesoMinimoEnPesada((double)vm.PesoCria1))
                     {
 
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         slLabelCria1.Visibility = LayoutVisibility.Always;
                         slLabelCria1.Text = "Cría1 Valor de peso mínimo incorrecto.";
                         vm.errorCria1 = "Valor de peso mínimo incorrecto.";
@@ -452,7 +437,7 @@ namespace DXApp.Forms.Eventos.UC
                     // each check overwrites the label text and the error strings.
                     if (!Validaciones.ValidarPesoMaximoEnPesada((double)vm.PesoCria1))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria1.Text = "Cría1 Valor de peso máximo incorrecto.";
                         vm.errorCria1 = "Valor de peso máximo incorrecto.";
@@ -483,7 +468,7 @@ namespace DXApp.Forms.Eventos.UC
                                     idPrincipal = qAnimal.Pesadas.FirstOrDefault().PesadaId;
                             if (!Validaciones.ValidaColisiondeFechaEnPesada(qAnimal, qAnimal.FechaNacimiento, idPrincipal))
                             {
-                                DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                                DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                                 slLabelCria1.Text = "Cría1 Ya existe una pesada para el animal en dicha fecha";
                                 vm.errorCria1 = "Ya existe una pesada para el animal en dicha fecha";
 
@@ -556,7 +541,7 @@ namespace DXApp.Forms.Eventos.UC
                         // In this section the minimum and maximum weight failures do not make
                         // slLabelCria2 visible; only the identification and history failures below
                         // do.
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria2.Text = "Cría2 Valor de peso mínimo incorrecto.";
                         vm.errorCria2 = "Valor de peso mínimo incorrecto.";
@@ -568,7 +553,7 @@ namespace DXApp.Forms.Eventos.UC
 
                     if (!Validaciones.ValidarPesoMaximoEnPesada((double)vm.PesoCria2))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria2.Text = "Cría2 Valor de peso máximo incorrecto.";
                         vm.errorCria2 = "Valor de peso máximo incorrecto.";
@@ -593,7 +578,7 @@ namespace DXApp.Forms.Eventos.UC
 
                             if (!Validaciones.ValidaColisiondeFechaEnPesada(qAnimal, qAnimal.FechaNacimiento, idPrincipal))
                             {
-                                DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                                DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                                 slLabelCria2.Text = "Cría2 Ya existe una pesada para el animal en dicha fecha";
                                 vm.errorCria2 = "Ya existe una pesada para el animal en dicha fecha";
@@ -657,7 +642,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!Validaciones.ValidarPesoMinimoEnPesada((double)vm.PesoCria3))
                     {
 
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria3.Text = "Cría3 Valor de peso mínimo incorrecto.";
                         vm.errorCria3 = "Valor de peso mínimo incorrecto.";
@@ -670,7 +655,7 @@ namespace DXApp.Forms.Eventos.UC
 
                     if (!Validaciones.ValidarPesoMaximoEnPesada((double)vm.PesoCria3))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria3.Text = "Cría3 Valor de peso máximo incorrecto.";
                         vm.errorCria3 = "Valor de peso máximo incorrecto.";
@@ -695,7 +680,7 @@ namespace DXApp.Forms.Eventos.UC
 
                             if (!Validaciones.ValidaColisiondeFechaEnPesada(qAnimal, qAnimal.FechaNacimiento, idPrincipal))
                             {
-                                DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                                DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                                 slLabelCria3.Text = "Cría3 Ya existe una pesada para el animal en dicha fecha";
                                 vm.errorCria3 = "Ya existe una pesada para el animal en dicha fecha";
@@ -759,7 +744,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!Validaciones.ValidarPesoMinimoEnPesada((double)vm.PesoCria4))
                     {
 
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria4.Text = "Cría4 Valor de peso mínimo incorrecto.";
                         vm.errorCria4 = "Valor de peso mínimo incorrecto.";
@@ -772,7 +757,7 @@ namespace DXApp.Forms.Eventos.UC
 
                     if (!Validaciones.ValidarPesoMaximoEnPesada((double)vm.PesoCria4))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria4.Text = "Cría4 Valor de peso máximo incorrecto.";
                         vm.errorCria4 = "Valor de peso máximo incorrecto.";
@@ -798,7 +783,7 @@ namespace DXApp.Forms.Eventos.UC
 
                             if (!Validaciones.ValidaColisiondeFechaEnPesada(qAnimal, qAnimal.FechaNacimiento, idPrincipal))
                             {
-                                DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                                DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                                 slLabelCria4.Text = "Cría4 Ya existe una pesada para el animal en dicha fecha";
                                 vm.errorCria4 = "Ya existe una pesada para el animal en dicha fecha";
@@ -862,7 +847,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!Validaciones.ValidarPesoMinimoEnPesada((double)vm.PesoCria5))
                     {
 
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria5.Text = "Cría5 Valor de peso mínimo incorrecto.";
                         vm.errorCria5 = "Valor de peso mínimo incorrecto.";
@@ -873,7 +858,7 @@ namespace DXApp.Forms.Eventos.UC
 
                     if (!Validaciones.ValidarPesoMaximoEnPesada((double)vm.PesoCria5))
                     {
-                        DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                        DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                         slLabelCria5.Text = "Cría5 Valor de peso máximo incorrecto.";
                         vm.errorCria5 = "Valor de peso máximo incorrecto.";
@@ -898,7 +883,7 @@ namespace DXApp.Forms.Eventos.UC
 
                             if (!Validaciones.ValidaColisiondeFechaEnPesada(qAnimal, qAnimal.FechaNacimiento, idPrincipal))
                             {
-                                DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
+                                DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
 
                                 slLabelCria5.Text = "Cría5 Ya existe una pesada para el animal en dicha fecha";
                                 vm.errorCria5 = "Ya existe una pesada para el animal en dicha fecha";

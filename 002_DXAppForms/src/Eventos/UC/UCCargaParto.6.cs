@@ -18,48 +18,6 @@ namespace DXApp.Forms.Eventos.UC
     /// </summary>
     public partial class UCCargaParto : DevExpress.XtraEditors.XtraUserControl
     {
-        private System.ComponentModel.ComponentResourceManager resxOwn;
-
-        /// <summary>
-        /// The cow whose calving is being recorded. HayColision checks the birth date against this
-        /// animal's history.
-        /// </summary>
-        private Animal bovino;
-
-        //PARA VERIFICAR QUE ESTA TODO OK
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider;
-
-        private DevExpress.XtraLayout.SimpleLabelItem slLabelCria2;
-        private DevExpress.XtraLayout.SimpleLabelItem slLabelCria3;
-        private DevExpress.XtraLayout.SimpleLabelItem slLabelCria4;
-        private DevExpress.XtraLayout.SimpleLabelItem slLabelCria5;
-        private DevExpress.XtraLayout.SimpleLabelItem slLabelCria1;
-        public DevExpress.XtraEditors.TextEdit teIdentificadorElectronicoCria2;
-        public DevExpress.XtraEditors.TextEdit teTrazabilidadCria2;
-        public DevExpress.XtraEditors.DateEdit deFecha;
-        public DevExpress.XtraEditors.TextEdit teRPCria2;
-        public DevExpress.XtraEditors.TextEdit teIdentificadorElectronicoCria3;
-        public DevExpress.XtraEditors.TextEdit teRPCria3;
-        public DevExpress.XtraEditors.TextEdit teTrazabilidadCria3;
-        public DevExpress.XtraEditors.TextEdit teRPCria4;
-        public DevExpress.XtraEditors.TextEdit teTrazabilidadCria4;
-        public DevExpress.XtraEditors.TextEdit teIdentificadorElectronicoCria4;
-        public DevExpress.XtraEditors.TextEdit teRPCria5;
-        public DevExpress.XtraEditors.TextEdit teTrazabilidadCria5;
-        public DevExpress.XtraEditors.TextEdit teIdentificadorElectronicoCria5;
-        public DevExpress.XtraEditors.TextEdit teRPCria1;
-        public DevExpress.XtraEditors.TextEdit teIdentificadorElectronicoCria1;
-        public DevExpress.XtraEditors.TextEdit teTrazabilidadCria1;
-        /// <summary>
-        /// One flag per calf slot. Each starts true, and HayColision sets it to false when any
-        /// identifier of that calf collides. A false flag means no record is created for that calf,
-        /// as the label text says.
-        /// </summary>
-        bool validaCria1 = true;
-        bool validaCria2 = true;
-        bool validaCria3 = true;
-        bool validaCria4 = true;
-        bool validaCria5 = true;
         /// <summary>
         /// Supplies the warning image for errors raised with ErrorType.Warning. Other error types
         /// keep the provider's default icon, because ErrorIcon is left untouched for them.

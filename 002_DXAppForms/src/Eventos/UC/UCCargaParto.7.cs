@@ -10,12 +10,8 @@ using CDatos.DataModel;
 using System.Data.Entity;
 using System.Diagnostics;
 using System.Resources;
-using DXApp.Themes.CriarTemas;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraPrinting.Export;
-using Negocio.Updates;
 
 namespace DXApp.Forms.Eventos.UC
 {
@@ -206,6 +202,17 @@ namespace DXApp.Forms.Eventos.UC
                 DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("FaltaRequeridoOValidoOHayColision"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning, DefaultBoolean.True);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Like the other load controls, a change replaces the calving: once the controls pass
+        /// Validar, the stored record is deleted and a new one is saved from the controls.
+        /// </summary>
+        public bool ModificarEntidad()
+        {
+            if (!Validar()) return false;
+            if (!EliminarEntidad()) return false;
+            return GuardarEntidad();
         }
 
         public bool EliminarEntidad()

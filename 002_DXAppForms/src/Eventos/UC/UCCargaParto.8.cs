@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CDatos;
 using Negocio.Clases;
 using CDatos.DataModel;
-using Negocio.Clases.Configuraciones;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data.Entity;
@@ -13,19 +12,10 @@ using System.Security.Policy;
 using System.Data.Entity.Validation;
 using System.Windows;
 using MySql.Data.MySqlClient;
-using Enumerables;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraGrid.Views.Layout;
-using static DevExpress.Data.Filtering.StreamingParser;
 using Conexion;
-using static Negocio.Clases.Configuraciones.PedigriVista;
 using System.Linq;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.Export.Xl;
 using DevExpress.LookAndFeel;
-using SkinCriar.Common;
 using DevExpress.XtraGrid.Columns;
-using static DXApp.Forms.Administración_e_Impresión.Listados.ListadoChequeos;
 
 namespace DXApp.Forms.Eventos.UC
 {
@@ -79,7 +69,7 @@ namespace DXApp.Forms.Eventos.UC
                                     // First throws if the establishment has no average gestation
                                     // parameter. The outer catch then returns false, and the
                                     // transaction is disposed without a commit.
-                                    diasGestacion = (int)RepositorioParametros.ParametrosEstablecimiento.First(x => x.Referencia == (int)Parametros.enumParametros.DiasGestacionPromedioBovino).Valor;
+                                    diasGestacion = (int)RepositorioParametros.ParametrosEstablecimiento.First(x => x.Referencia == 1).Valor;
 
                                     // The combo's value is parsed as the bull's AnimalId. With no
                                     // selection, the unregistered bull from the parameters is

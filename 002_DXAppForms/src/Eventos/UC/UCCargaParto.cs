@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.DTOs;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraDataLayout;
@@ -159,7 +158,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!EsCarga)
                     {
                         layoutControlGroupÚnico.LayoutMode = DevExpress.XtraLayout.Utils.LayoutMode.Flow;
-                        layoutControlGroupÚnico.HacerOrdenable();
+                        DXApp.Helpers.LayoutControlItemHelper.HacerOrdenable(layoutControlGroupÚnico);
                     }
                 };
             }

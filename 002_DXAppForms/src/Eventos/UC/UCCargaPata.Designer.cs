@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Entidad = CDatos.DataModel;
 using System.Collections.Generic;
 using CDatos.DataModel;
-using static Model.Clases.Lenguaje;
 namespace DXApp.Forms.Eventos.UC
 {
     partial class UCCargaPata

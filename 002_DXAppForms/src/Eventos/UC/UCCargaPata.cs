@@ -11,7 +11,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Entidad = CDatos.DataModel;
-using static Model.Clases.Lenguaje;
 using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.ResxFiles;
 using System.Resources;
@@ -22,12 +21,10 @@ using System.Diagnostics;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout;
 using DXApp.Forms.GestionAcciones;
-using DXApp.Forms.Animales.PlanillaAnimal;
 using DXApp.Helpers;
 using CDatos;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
-using CDatos.Negocio;
 using DXApp.Forms.GestionDiagnosticos;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
@@ -73,7 +70,7 @@ namespace DXApp.Forms.Eventos.UC
                     // property is set. The upper bound is not refreshed later.
                     deFecha.Properties.MinValue = bovino.FechaNacimiento;
                     deFecha.Properties.MaxValue = DateTime.Now;
-                    if (!EsCarga) { layoutControlGroupÚnico.LayoutMode = DevExpress.XtraLayout.Utils.LayoutMode.Flow; layoutControlGroupÚnico.HacerOrdenable(); }
+                    if (!EsCarga) { layoutControlGroupÚnico.LayoutMode = DevExpress.XtraLayout.Utils.LayoutMode.Flow; DXApp.Helpers.LayoutControlItemHelper.HacerOrdenable(layoutControlGroupÚnico); }
                 }
             }
         }

@@ -1,6 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using Negocio.UIUtils.Controles;
 using System;
 using System.Data.Entity;
 using System.Data.Entity.Validation;

@@ -5,20 +5,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using CDatos;
 using DXApp.Forms.GestionLotes;
-using DXApp.Forms.GestionCategorias;
 using DXApp.Forms.GestionAcciones;
 using CDatos.DataModel;
 using Negocio.Clases;
 using DXApp.Forms.GestionMedicamentos;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Newtonsoft.Json;
-using CriarErrorHandling;
 using System.Security.AccessControl;
-using CriarWS;
 using System.Data.Entity;
-using SkinCriar;
-using DxApp.Excepciones;
-using Negocio.Calculos;
 using DXApp.Forms.GestionResponsables;
 
 namespace DXApp.Forms.Eventos.UC

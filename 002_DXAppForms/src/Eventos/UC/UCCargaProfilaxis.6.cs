@@ -1,12 +1,4 @@
-using DXApp.Forms.Eventos.Form;
-using DXApp.Forms.EventosGeneral.UC;
-using DXApp.Formularios.IA;
-using DXApp.Formularios.IA.AIIngresoVoz;
-using DXApp.Herramientas;
-using DXApp.Tablas;
-using DevExpress.Printing.Links;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Utils;
@@ -14,7 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Windows.Forms;
-using WK;
 
 namespace DXApp.Forms.Eventos.UC
 {

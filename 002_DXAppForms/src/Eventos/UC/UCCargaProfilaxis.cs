@@ -1,8 +1,5 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.Helpers.ExtensionMethods;
-using Conexion.Enums;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -18,7 +15,6 @@ using DXApp.Forms.Eventos.RexsFiles;
 using DXApp.Helpers;
 using Negocio.Clases;
 using DXApp.ResxFiles;
-using CDatos.Helpers;
 
 namespace DXApp.Forms.Eventos.UC
 {
@@ -65,11 +61,6 @@ namespace DXApp.Forms.Eventos.UC
         public event EventHandler TeclaMasPresionada;
 
 
-        public enum Verbo
-        {
-            Crear = 1,
-            Editar = 2,
-        }
 
         private List<Responsable> listaResponsables { get; set; }
         private List<Lote> listaLotes { get; set; }
@@ -366,7 +357,7 @@ namespace DXApp.Forms.Eventos.UC
         {
 
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, (int)Productos.Enums.Grupos.GruposMedicamentos.Profilaxis, listaMedicamento);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 3, listaMedicamento);
             // Zero is passed as the first argument for both action and rejection lists.
             LlenarRepositorios.BuscarAccion(0, ref sleAccion, listaAccion);
             LlenarRepositorios.BuscarRechazo(0, ref sleRechazo, listaRechazos);

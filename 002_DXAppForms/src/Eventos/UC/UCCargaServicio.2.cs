@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using CDatos.DataModel;
 using DevExpress.Data;
 using Negocio.Clases;
-using Negocio.Servicios;
 using DXApp.Properties;
 using DXApp.Forms.Eventos.UC;
 using CDatos;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout;
 using Negocio;
 using Negocio.Clases;
-using Negocio.DTO;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,27 +3,19 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Negocio.Clases;
-using DXApp.Clases;
 using DXApp.Forms.GestionAcciones;
-using DXApp.Forms.GestionHacienda;
 using DXApp.Forms.GestionMedicamentos;
 using DXApp.Forms.GestionResponsables;
-using DXApp.Forms.UserControles;
 using Model = CDatos.Model;
 using System.Data.Entity;
 using DXApp.Forms.GestionAnimalesToros;
 using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraBars.Docking2010;
-using DXApp.Clases.Articulos.DTO;
-using DXApp.Forms.GestionFeed;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Data.ExpressionEditor;
 using System.Resources;
 using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting.Native;
 
 namespace DXApp.Forms.Eventos.UC
 {
@@ -66,15 +58,15 @@ namespace DXApp.Forms.Eventos.UC
             FrmCRUDMedicamento frmMedicamento = new FrmCRUDMedicamento();
             Medicamento medicamento = null;
 
-            // The form opens preset to the antibiotic group. The reload keeps only
-            // antibiotic-referenced medications, so an entry outside that group will not appear.
-            frmMedicamento.PrepararFormulario(FrmCRUDMedicamento.Verbo.Crear, ref medicamento, (int)AppConstants.MedicamentoGrupo.ANTIBIOTICO);
+            // The form opens preset to medication group 1, as in FrmEditarServicio. The reload keeps
+            // only that group's medications, so an entry outside it will not appear.
+            frmMedicamento.PrepararFormulario(FrmCRUDMedicamento.Verbo.Crear, ref medicamento, 1);
             frmMedicamento.ShowDialog();
             using (CDatos.Model ctx = CDatos.ConexionActual.CrearDbContext())
             {
                 // TipoMedicamento is loaded eagerly so it is available once the context is
                 // disposed.
-                RepositorioParametros.Medicamentos = ctx.Medicamentos.Include(t => t.TipoMedicamento).Where(e => e.Activo == true && e.GruposMedicamentos.Any(x => x.ValorReferencia == AppConstants.AtributoReferencia.ANTIBIOTICO)).OrderBy(x => x.Descripcion).ToList();
+                RepositorioParametros.Medicamentos = ctx.Medicamentos.Include(t => t.TipoMedicamento).Where(e => e.Activo == true && e.GruposMedicamentos.Any(x => x.ValorReferencia == 1)).OrderBy(x => x.Descripcion).ToList();
 
                 listaMedicamento = RepositorioParametros.Medicamentos.ToList();
                 BindingSource bs = new BindingSource() { DataSource = listaMedicamento };
@@ -94,7 +86,7 @@ namespace DXApp.Forms.Eventos.UC
                 contexto.Configuration.ProxyCreationEnabled = false;
 
                 // Only living bulls of male sex, ordered by name.
-                toros = contexto.Animales.Where(x => x.EstadoAnimalId == (int)AppConstants.EstadoAnimal.VIVO && x.TipoAnimalId == (int)AppConstants.TipoAnimal.TORO && x.Sexo == (int)AppConstants.Sexo.Macho).OrderBy(x => x.Nombre).ToList();
+                toros = contexto.Animales.Where(x => x.EstadoAnimalId == 1 && x.TipoAnimalId == 10 && x.Sexo == 1).OrderBy(x => x.Nombre).ToList();
 
                 // The same list instance is refilled, and a new BindingSource is assigned
                 // afterwards so the lookup picks up the change.
@@ -421,7 +413,7 @@ namespace DXApp.Forms.Eventos.UC
         private void sbToroWEB_Click(object sender, EventArgs e)
         {
             FrmBuscarToroWEB frm = new FrmBuscarToroWEB();
-            frm.Origen = (int)AppConstants.OrigenBusquedaToroWEB.TOROOP;
+            frm.Origen = 0;
             frm.ShowDialog();
 
             // The bull list is rebuilt exactly as in MasToro. No entity comes back from the web
@@ -430,7 +422,7 @@ namespace DXApp.Forms.Eventos.UC
             {
                 contexto.Configuration.ProxyCreationEnabled = false;
 
-                toros = contexto.Animales.Where(x => x.EstadoAnimalId == (int)AppConstants.EstadoAnimal.VIVO && x.TipoAnimalId == (int)AppConstants.TipoAnimal.TORO && x.Sexo == (int)AppConstants.Sexo.Macho).OrderBy(x => x.Nombre).ToList();
+                toros = contexto.Animales.Where(x => x.EstadoAnimalId == 1 && x.TipoAnimalId == 10 && x.Sexo == 1).OrderBy(x => x.Nombre).ToList();
 
                 listaToros.Clear();
                 foreach (var toro in toros)
@@ -492,15 +484,6 @@ namespace DXApp.Forms.Eventos.UC
                 e.SuppressKeyPress = true;
                 TeclaMasPresionada?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,17 +1,9 @@
 using CDatos;
 using DevExpress.LookAndFeel;
-using DevExpress.Utils.Html.Internal;
 using DevExpress.XtraEditors;
-using DXApp.Classes.UI;
-using DXApp.Classes.UI.UC;
-using DXApp.Forms.Catalogos.Fichas;
 using MySqlX.XDevAPI.Relational;
-using Negocio.Eventos;
-using Negocio.Produccion;
-using Negocio.RegistroGenealogico;
 using System;
 using System.Windows.Forms;
-using static DXApp.Forms.Eventos.UC.UCServicio;
 
 namespace DXApp.Forms.Eventos.UC
 {

@@ -829,6 +829,6 @@ namespace DXApp.Forms.Eventos.UC {
         private DevExpress.XtraEditors.SimpleButton sbToroWEB;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem2;
-        private DevExpress.XtraEditors.SearchLookUpEdit sleTipo;
+        public DevExpress.XtraEditors.SearchLookUpEdit sleTipo;
     }
 }

@@ -329,7 +329,7 @@ namespace DXApp.Forms.Eventos.UC
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(2, ref sleMedicamento, listaMedicamento);
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 2, listaMedicamento);
             LlenarRepositorios.BuscarAccion(0, ref sleAccion, listaAccion);
             LlenarRepositorios.BuscarRechazo(0, ref sleRechazo, listaRechazos);
 

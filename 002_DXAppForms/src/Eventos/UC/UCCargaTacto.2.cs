@@ -3,7 +3,6 @@ using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DXApp.Validaciones;
 using Negocio.Clases;
 using System;
 using System.ComponentModel;

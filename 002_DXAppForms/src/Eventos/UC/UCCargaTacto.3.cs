@@ -1,14 +1,11 @@
 using CDatos;
 using CDatos.DataModel;
-using CDatos.EF;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DXApp.Properties;
 using Negocio.Clases;
-using Negocio.Clases.Caravana;
-using Negocio.Clases.Repositorios;
 using System;
 using System.Data.Entity;
 using System.Drawing;
@@ -72,7 +69,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     var descarte = this.bovino.Descartes.First();
                     //Validar Fecha del evento con Fecha del Descarte
-                    if (!Negocio.Clases.Validaciones.ValidarFechaEventoDescarte(bovino, (DateTime)vm.Fecha))
+                    if (!Negocio.Clases.Validaciones.ValidarFechaEventoDescarte(bovino, (DateTime)vm.Fecha, -1))
                     {
                         this.dxErrorProvider.SetError(this.deFecha, this.resxOwnD.GetString("EventoPosteriorAlDescarte"));
                         rdo = false;
@@ -193,7 +190,7 @@ namespace DXApp.Forms.Eventos.UC
                 accion = db.AccionesASeguir.Where(e => e.AccionASeguirId == this.entidadPrincipal.AccionASeguirId).FirstOrDefault();
                 // sleAccion.EditValue is parsed even when it is null, which throws if a saved
                 // action exists and the field has been cleared.
-                if (accion != null && accion.Estado == (int)CriarEstado.Ejecutada && accion.AccionId != int.Parse(this.sleAccion.EditValue.ToString()))
+                if (accion != null && accion.Estado == 1 && accion.AccionId != int.Parse(this.sleAccion.EditValue.ToString()))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -274,7 +271,7 @@ namespace DXApp.Forms.Eventos.UC
                 rechazo = db.AccionesRechazos.Where(e => e.AccionRechazoId == this.entidadPrincipal.AccionRechazoId).FirstOrDefault();
                 // The wording depends on whether bovino is set; either way the cull action cannot
                 // be changed once executed.
-                if (rechazo != null && rechazo.Estado == (int)CriarEstado.Ejecutada && rechazo.RechazoId != int.Parse(this.sleRechazo.EditValue.ToString()))
+                if (rechazo != null && rechazo.Estado == 1 && rechazo.RechazoId != int.Parse(this.sleRechazo.EditValue.ToString()))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null)
@@ -356,7 +353,7 @@ namespace DXApp.Forms.Eventos.UC
                     var tactoLocal = new CDatos.DataModel.EventoTacto();
                     // EstaPreniada also sets fechaUEvReproductivo; the pregnancy tacto it returns
                     // gives the earlier service id that later code keeps.
-                    tactoLocal = Negocio.Clases.Operatoria.EstaPreniada(this.bovino, vm.Fecha.Value, out fechaUEvReproductivo);
+                    tactoLocal = Negocio.Clases.Operatoria.EstaPreniada(this.bovino, vm.Fecha.Value, ref fechaUEvReproductivo);
                     if (tactoLocal != null)
                     {
                         this.preniada = true;
@@ -374,7 +371,7 @@ namespace DXApp.Forms.Eventos.UC
                 if (vm.Fecha != null)
                 {
                     var tactoLocal = new CDatos.DataModel.EventoTacto();
-                    tactoLocal = Negocio.Clases.Operatoria.EstaPreniada(this.bovino, vm.Fecha.Value, out fechaUEvReproductivo);
+                    tactoLocal = Negocio.Clases.Operatoria.EstaPreniada(this.bovino, vm.Fecha.Value, ref fechaUEvReproductivo);
 
                     if (tactoLocal != null)
                     {

@@ -117,10 +117,10 @@ namespace DXApp.Forms.Eventos.UC
                                         logb.AnimalId = entidadPrincipal.AnimalId;
                                         cmd.LogBorradoEventos.Add(logb);
                                         cmd.SaveChanges();
-                                        var logerr = cmd.LogErroresEventos.Where(c => c.EventoPrincipalId == entidadPrincipal.TactoId && c.NombreEventoPrincipal == "Tacto").ToList();
-                                        if (logerr != null)
+                                        var logerrTacto = cmd.LogErroresEventos.Where(c => c.EventoPrincipalId == entidadPrincipal.TactoId && c.NombreEventoPrincipal == "Tacto").ToList();
+                                        if (logerrTacto != null)
                                         {
-                                            cmd.LogErroresEventos.RemoveRange(logerr);
+                                            cmd.LogErroresEventos.RemoveRange(logerrTacto);
                                             cmd.SaveChanges();
                                         }
                                         cmd.Pesadas.Remove(pes);
@@ -402,7 +402,7 @@ namespace DXApp.Forms.Eventos.UC
                                         // pregnancy-loss record is tied to the previous service.
                                         // It is dated one day before the check so the loss comes
                                         // before the new result.
-                                        if ((int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametros.eParametro.CorregirPreniezAnteriorConTacto).Valor == 1 && servicioIDPreniezPrevia != entidadPrincipal.ServicioId)
+                                        if ((int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 8).Valor == 1 && servicioIDPreniezPrevia != entidadPrincipal.ServicioId)
                                         {
                                             EventoAborto parto = new EventoAborto();
                                             parto.AnimalId = entidadPrincipal.AnimalId;
@@ -410,7 +410,7 @@ namespace DXApp.Forms.Eventos.UC
                                             parto.ServicioId = servicioIDPreniezPrevia;
                                             parto.FechaActualizacion = entidadPrincipal.FechaActualizacion;
                                             parto.EstablecimientoId = entidadPrincipal.EstablecimientoId;
-                                            parto.TipoAbortoId = (int)eTipoAborto.Perdida_de_Prenez;
+                                            parto.TipoAbortoId = 3;
                                             // OrigenEntradaEventoId 6 marks the loss as generated
                                             // from this entry panel. Both loss branches use the
                                             // same value.
@@ -431,14 +431,14 @@ namespace DXApp.Forms.Eventos.UC
                                     // not. With the same parameter set to 1, a pregnancy-loss
                                     // record is written against the previous service, dated the
                                     // day before the check.
-                                    if (preniada && (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametros.eParametro.CorregirPreniezAnteriorConTacto).Valor == 1)
+                                    if (preniada && (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 8).Valor == 1)
                                     {
                                         EventoAborto parto = new EventoAborto();
                                         parto.AnimalId = entidadPrincipal.AnimalId;
                                         parto.Fecha = entidadPrincipal.Fecha.AddDays(-1);
                                         parto.FechaActualizacion = entidadPrincipal.FechaActualizacion;
                                         parto.EstablecimientoId = entidadPrincipal.EstablecimientoId;
-                                        parto.TipoAbortoId = (int)eTipoAborto.Perdida_de_Prenez;
+                                        parto.TipoAbortoId = 3;
                                         parto.ResponsableId = entidadPrincipal.ResponsableId;
                                         parto.ServicioId = servicioIDPreniezPrevia;
                                         parto.OrigenEntradaEventoId = 6;

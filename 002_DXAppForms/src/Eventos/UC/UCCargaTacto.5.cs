@@ -1,7 +1,6 @@
 using CDatos;
 using CDatos.DataModel;
 using DXApp.Forms;
-using DXApp.Logica;
 using Negocio;
 using Negocio.Clases;
 using System;
@@ -12,7 +11,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using Negocio.Classes;
 using DevExpress.XtraGrid.Views.Base;
 using CDatos.Interfaces;
 
@@ -239,7 +237,7 @@ namespace DXApp.Forms.Eventos.UC
                                 // call also fills fechaUEvReproductivo through its out parameter.
                                 // If the found event has no ServicioId, the cast throws and the
                                 // outer catch returns false.
-                                eventoPrenezPrieviaTacto = Operatoria.EstaPreniada(this.bovino, this.entidadPrincipal.Fecha, out this.fechaUEvReproductivo);
+                                eventoPrenezPrieviaTacto = Operatoria.EstaPreniada(this.bovino, this.entidadPrincipal.Fecha, ref this.fechaUEvReproductivo);
                                 if (eventoPrenezPrieviaTacto != null)
                                 {
                                     this.preniada = true;
@@ -272,7 +270,7 @@ namespace DXApp.Forms.Eventos.UC
                                             Fecha = entidadPrincipal.Fecha.AddDays(-int.Parse(seDG.EditValue.ToString())),
                                             FechaActualizacion = entidadPrincipal.FechaActualizacion,
                                             EstablecimientoId = entidadPrincipal.EstablecimientoId,
-                                            TipoServicioId = (int)TiposServicio.ID,
+                                            TipoServicioId = 2,
                                             ResponsableId = entidadPrincipal.ResponsableId,
                                             ToroId = animalIdToro,
                                             Observaciones = "Asociado a Carga de Tacto " + entidadPrincipal.Fecha.ToShortDateString(),
@@ -449,8 +447,8 @@ namespace DXApp.Forms.Eventos.UC
                                             ServicioId = servicioIDPreniezPrevia,
                                             FechaActualizacion = entidadPrincipal.FechaActualizacion,
                                             EstablecimientoId = entidadPrincipal.EstablecimientoId,
-                                            TipoAbortoId = (int)TipoAbortoId.PerdidaDePrenez,
-                                            OrigenEntradaEventoId = (int)OrigenEntradaEventoTipos.CargaAutomatica,
+                                            TipoAbortoId = 3,
+                                            OrigenEntradaEventoId = 6,
                                             ResponsableId = entidadPrincipal.ResponsableId,
                                             Observaciones = "Carga Perdia Preñez asociado a Carga de Tacto " + entidadPrincipal.Fecha.ToShortDateString(),
                                             UsuarioId = entidadPrincipal.UsuarioId
@@ -474,9 +472,9 @@ namespace DXApp.Forms.Eventos.UC
                                             Fecha = entidadPrincipal.Fecha.AddDays(-1),
                                             FechaActualizacion = entidadPrincipal.FechaActualizacion,
                                             EstablecimientoId = entidadPrincipal.EstablecimientoId,
-                                            TipoAbortoId = (int)TipoAbortoId.PerdidaDePrenez,
+                                            TipoAbortoId = 3,
                                             ResponsableId = entidadPrincipal.ResponsableId,
-                                            OrigenEntradaEventoId = (int)OrigenEntradaEventoTipos.CargaAutomatica,
+                                            OrigenEntradaEventoId = 6,
                                             ServicioId = servicioIDPreniezPrevia,
                                             Observaciones = "Carga Perdia Preñez asociado a Carga de Tacto " + entidadPrincipal.Fecha.ToShortDateString(),
                                             UsuarioId = entidadPrincipal.UsuarioId

@@ -2,9 +2,7 @@ using CDatos;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DXApp.ControlesDevExpress;
 using DXApp.Helpers;
-using DXApp.Tablas;
 using Negocio.Clases;
 using System;
 using System.ComponentModel;
@@ -13,19 +11,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.Entity;
-using DevExpress.Office.Utils;
-using CDatos.ENUMS;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList.Filtering;
-using Negocio.Servicios;
 using SpreadsheetLight;
-using static Negocio.Servicios.Syncfusion.Helper;
-using DevExpress.XtraGrid.Views.WinExplorer;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider.Registrator;
-using DevExpress.XtraEditors.Filtering;
 
 namespace DXApp.Forms.Eventos.UC
 {
@@ -200,7 +189,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     //Busco parámetro de DG/parto
                     DGParto =
-                        RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 1).Valor;
+                        (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 1).Valor;
                                                 
 
                     // The date picker is limited to the span from the animal's birth date to the
@@ -216,7 +205,7 @@ namespace DXApp.Forms.Eventos.UC
                     fechaUEvReproductivo = bovino.FechaNacimiento;
 
                     //Busco parámetro de dias máximo de Vaca vacía
-                    maxDG = RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 1).Valor + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 20).Valor;
+                    maxDG = (int)(RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 1).Valor + RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 20).Valor);
                     
                     // Outside load mode the group is switched to flow layout and made sortable.
                     // The rbVacia click handler is also attached here. Each time a non-null animal
@@ -227,7 +216,7 @@ namespace DXApp.Forms.Eventos.UC
                         // This repeats the constructor's flow setting, because load mode may have
                         // changed the layout in between.
                         layoutControlGroupÚnico.LayoutMode = DevExpress.XtraLayout.Utils.LayoutMode.Flow;
-                        layoutControlGroupÚnico.HacerOrdenable();
+                        DXApp.Helpers.LayoutControlItemHelper.HacerOrdenable(layoutControlGroupÚnico);
 
                         rbVacia.Click += rbVacia_Click;
                     }
@@ -445,9 +434,9 @@ namespace DXApp.Forms.Eventos.UC
             {
 
                 var toros = db.Animales
-                              .Where(e => e.EstadoAnimalId == (int)enumEstadoAnimal.Vigente
-                                          && e.TipoAnimalId == (int)enumTipoAnimal.Bovino
-                                          && e.Sexo == (int)enumSexo.Macho)
+                              .Where(e => e.EstadoAnimalId == 1
+                                          && e.TipoAnimalId == 10
+                                          && e.Sexo == 1)
                                           .OrderBy(x => x.Nombre)
                                           .ToList();
 
@@ -522,7 +511,7 @@ namespace DXApp.Forms.Eventos.UC
                 // point would fail.
                 listaMedicamento = db.Medicamentos
                     .Include(t=>t.TipoMedicamento)
-                    .Where(e => e.GruposMedicamentos.Any(x => x.ValorReferencia == (int)CDatos.ENUMS.enumMedicamentoGrupo.Tacto))
+                    .Where(e => e.GruposMedicamentos.Any(x => x.ValorReferencia == 8))
                 .OrderBy(x => x.Descripcion)
                 .ToList();
 
@@ -563,10 +552,10 @@ namespace DXApp.Forms.Eventos.UC
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
-            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, (int)enumMedicamentoGrupo.Tacto, listaMedicamento);
-            LlenarRepositorios.BuscarAccion((int)CDatos.ENUMS.enumAccionesAplicable.Hembra, ref sleAccion, listaAccion);
-            LlenarRepositorios.BuscarRechazo((int)CDatos.ENUMS.enumAccionesAplicable.Hembra, ref sleRechazo, listaRechazos);
-            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, ((int)CDatos.ENUMS.enumDiagnosticoTipos.Tacto), listaDiagnosticos);       
+            LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 8, listaMedicamento);
+            LlenarRepositorios.BuscarAccion(2, ref sleAccion, listaAccion);
+            LlenarRepositorios.BuscarRechazo(2, ref sleRechazo, listaRechazos);
+            LlenarRepositorios.BuscarDiagnostico(ref sleDiagnosticos, 1, listaDiagnosticos);       
             LlenarRepositorios.BuscarToros(ref sleToro, listaToros);
             BuscarServicios();
         }

@@ -1,0 +1,208 @@
+namespace DXApp.Forms.Eventos.UC
+{
+    partial class UCCargaCambioLote
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroupÚnico = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.deFecha = new DevExpress.XtraEditors.DateEdit();
+            this.lciFecha = new DevExpress.XtraLayout.LayoutControlItem();
+            this.sleResponsable = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.lciResponsable = new DevExpress.XtraLayout.LayoutControlItem();
+            this.teLoteOrigen = new DevExpress.XtraEditors.TextEdit();
+            this.lciLoteOrigen = new DevExpress.XtraLayout.LayoutControlItem();
+            this.sleLote = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.lciLoteo = new DevExpress.XtraLayout.LayoutControlItem();
+            this.sleAccion = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.lciAccion = new DevExpress.XtraLayout.LayoutControlItem();
+            this.sleRechazo = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.lciRechazo = new DevExpress.XtraLayout.LayoutControlItem();
+            this.meNotas = new DevExpress.XtraEditors.MemoEdit();
+            this.lciNotas = new DevExpress.XtraLayout.LayoutControlItem();
+            this.sliActualizacion = new DevExpress.XtraLayout.SimpleLabelItem();
+            this.dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // deFecha
+            // 
+            this.deFecha.Name = "deFecha";
+            this.dataLayoutControl1.Controls.Add(this.deFecha);
+            // 
+            // lciFecha
+            // 
+            this.lciFecha.Control = this.deFecha;
+            this.lciFecha.Location = new System.Drawing.Point(0, 0);
+            this.lciFecha.Name = "lciFecha";
+            this.lciFecha.Size = new System.Drawing.Size(453, 26);
+            this.lciFecha.Text = "Fecha:";
+            // 
+            // sleResponsable
+            // 
+            this.sleResponsable.Name = "sleResponsable";
+            this.dataLayoutControl1.Controls.Add(this.sleResponsable);
+            // 
+            // lciResponsable
+            // 
+            this.lciResponsable.Control = this.sleResponsable;
+            this.lciResponsable.Location = new System.Drawing.Point(0, 26);
+            this.lciResponsable.Name = "lciResponsable";
+            this.lciResponsable.Size = new System.Drawing.Size(453, 26);
+            this.lciResponsable.Text = "Responsable:";
+            // 
+            // teLoteOrigen
+            // 
+            this.teLoteOrigen.Name = "teLoteOrigen";
+            this.dataLayoutControl1.Controls.Add(this.teLoteOrigen);
+            this.teLoteOrigen.Properties.ReadOnly = true;
+            // 
+            // lciLoteOrigen
+            // 
+            this.lciLoteOrigen.Control = this.teLoteOrigen;
+            this.lciLoteOrigen.Location = new System.Drawing.Point(0, 52);
+            this.lciLoteOrigen.Name = "lciLoteOrigen";
+            this.lciLoteOrigen.Size = new System.Drawing.Size(453, 26);
+            this.lciLoteOrigen.Text = "Lote origen:";
+            // 
+            // sleLote
+            // 
+            this.sleLote.Name = "sleLote";
+            this.dataLayoutControl1.Controls.Add(this.sleLote);
+            // 
+            // lciLoteo
+            // 
+            this.lciLoteo.Control = this.sleLote;
+            this.lciLoteo.Location = new System.Drawing.Point(0, 78);
+            this.lciLoteo.Name = "lciLoteo";
+            this.lciLoteo.Size = new System.Drawing.Size(453, 26);
+            this.lciLoteo.Text = "Lote destino:";
+            // 
+            // sleAccion
+            // 
+            this.sleAccion.Name = "sleAccion";
+            this.dataLayoutControl1.Controls.Add(this.sleAccion);
+            // 
+            // lciAccion
+            // 
+            this.lciAccion.Control = this.sleAccion;
+            this.lciAccion.Location = new System.Drawing.Point(0, 104);
+            this.lciAccion.Name = "lciAccion";
+            this.lciAccion.Size = new System.Drawing.Size(453, 26);
+            this.lciAccion.Text = "Acción:";
+            // 
+            // sleRechazo
+            // 
+            this.sleRechazo.Name = "sleRechazo";
+            this.dataLayoutControl1.Controls.Add(this.sleRechazo);
+            // 
+            // lciRechazo
+            // 
+            this.lciRechazo.Control = this.sleRechazo;
+            this.lciRechazo.Location = new System.Drawing.Point(0, 130);
+            this.lciRechazo.Name = "lciRechazo";
+            this.lciRechazo.Size = new System.Drawing.Size(453, 26);
+            this.lciRechazo.Text = "Rechazo/CUT:";
+            // 
+            // meNotas
+            // 
+            this.meNotas.Name = "meNotas";
+            this.dataLayoutControl1.Controls.Add(this.meNotas);
+            // 
+            // lciNotas
+            // 
+            this.lciNotas.Control = this.meNotas;
+            this.lciNotas.Location = new System.Drawing.Point(0, 156);
+            this.lciNotas.Name = "lciNotas";
+            this.lciNotas.Size = new System.Drawing.Size(453, 60);
+            this.lciNotas.Text = "Notas:";
+            // 
+            // sliActualizacion
+            // 
+            this.sliActualizacion.Location = new System.Drawing.Point(0, 216);
+            this.sliActualizacion.Name = "sliActualizacion";
+            this.sliActualizacion.Size = new System.Drawing.Size(453, 20);
+            this.sliActualizacion.Text = "F.Ult. Actualización";
+            // 
+            // layoutControlGroupÚnico
+            // 
+            this.layoutControlGroupÚnico.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.lciFecha, this.lciResponsable, this.lciLoteOrigen, this.lciLoteo, this.lciAccion, this.lciRechazo, this.lciNotas, this.sliActualizacion });
+            this.layoutControlGroupÚnico.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroupÚnico.Name = "layoutControlGroupÚnico";
+            this.layoutControlGroupÚnico.Size = new System.Drawing.Size(463, 246);
+            // 
+            // Root
+            // 
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlGroupÚnico });
+            this.Root.Name = "Root";
+            // 
+            // dataLayoutControl1
+            // 
+            this.dataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataLayoutControl1.Name = "dataLayoutControl1";
+            this.dataLayoutControl1.Root = this.Root;
+            // 
+            // dxErrorProvider
+            // 
+            this.dxErrorProvider.ContainerControl = this;
+            // 
+            // UCCargaCambioLote
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.dataLayoutControl1);
+            this.Name = "UCCargaCambioLote";
+            this.Size = new System.Drawing.Size(467, 256);
+            ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        public DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupÚnico;
+        public DevExpress.XtraEditors.DateEdit deFecha;
+        public DevExpress.XtraLayout.LayoutControlItem lciFecha;
+        public DevExpress.XtraEditors.SearchLookUpEdit sleResponsable;
+        public DevExpress.XtraLayout.LayoutControlItem lciResponsable;
+        public DevExpress.XtraEditors.TextEdit teLoteOrigen;
+        public DevExpress.XtraLayout.LayoutControlItem lciLoteOrigen;
+        public DevExpress.XtraEditors.SearchLookUpEdit sleLote;
+        public DevExpress.XtraLayout.LayoutControlItem lciLoteo;
+        public DevExpress.XtraEditors.SearchLookUpEdit sleAccion;
+        public DevExpress.XtraLayout.LayoutControlItem lciAccion;
+        public DevExpress.XtraEditors.SearchLookUpEdit sleRechazo;
+        public DevExpress.XtraLayout.LayoutControlItem lciRechazo;
+        public DevExpress.XtraEditors.MemoEdit meNotas;
+        public DevExpress.XtraLayout.LayoutControlItem lciNotas;
+        public DevExpress.XtraLayout.SimpleLabelItem sliActualizacion;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider;
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Resources;
+using CDatos.DataModel;
+using DevExpress.XtraEditors;
+using DXApp.Forms.Eventos;
+using DXApp.Forms.Eventos.UC;
+using DXApp.Forms.GestionCargas;
+using Negocio.Clases;
+using Tests.Gestion;
+using Xunit;
+
+namespace Tests.Eventos
+{
+    /// <summary>
+    /// Las pantallas de eventos que abren sin la base: el editor de una fila de carga devuelve la
+    /// fila editada, y los controles de carga aplican sus propias reglas de fecha y de datos
+    /// requeridos con sus mensajes.
+    /// Sin prueba propia: los editores de cambio de caravana, identificador y cambio de
+    /// establecimiento, que siguen el mismo camino que el de descarte; los editores que al abrirse
+    /// leen medicamentos, lotes o diagnósticos en SQL Server (Castración, Clínica, Desparasitado,
+    /// Destete, Pesada, Podal, Profilaxis, Suplemento, Ubre, Cambio de lote, Aborto, Tacto, Parto,
+    /// Servicio); los controles cuya validación consulta la base (Aborto, Parto, Tacto, Servicio,
+    /// Suplementos, Desparasitado, Pesadas, Castración, Destete, Sanitario, Profilaxis, Podal, Ubre,
+    /// Cambio de caravana); guardar, modificar y eliminar escriben en SQL Server.
+    /// </summary>
+    public class EventosTests
+    {
+        private static readonly DateTime Nacimiento = new DateTime(2022, 5, 1);
+
+        private static readonly ResourceManager Dialogos =
+            new ResourceManager("DXApp.ResxFiles.Dialogos", typeof(UCCargaDescarte).Assembly);
+
+        private static void Catalogos()
+        {
+            RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4, Nombre = "Norte", Activo = true };
+            RepositorioParametros.Establecimientos = new List<Establecimiento>
+            {
+                RepositorioParametros.EstablecimientoActual,
+                new Establecimiento { EstablecimientoId = 7, Nombre = "Sur", Activo = true },
+            };
+            RepositorioParametros.Responsables = new List<Responsable> { new Responsable { ResponsableId = 3, Nombre = "Pérez", Activo = true } };
+            RepositorioParametros.TiposDescarte = new List<TipoDescarte>
+            {
+                new TipoDescarte { TipoDescarteId = 1, Descripcion = "Venta" },
+                new TipoDescarte { TipoDescarteId = 2, Descripcion = "Muerte" },
+            };
+            RepositorioParametros.MotivoDescarte = new List<MotivoDescarte> { new MotivoDescarte { MotivoDescarteId = 5, Descripcion = "Edad", Activo = true } };
+        }
+
+        private static void Invocar(object pantalla, string metodo)
+        {
+            pantalla.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(pantalla, new object[] { null, EventArgs.Empty });
+        }
+
+        private static bool Validos(object pantalla)
+        {
+            return (bool)pantalla.GetType().GetMethod("EstanTodosLosDatosValidos", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(pantalla, null);
+        }
+
+        [Fact]
+        public void EditorDeDescarte_DevuelveLaFilaEditadaComoValidaYAlSalirLaOriginal()
+        {
+            Catalogos();
+            var original = new VM_CargasDescarte
+            {
+                Orden = 2, RP = "A10", AnimalId = 9, Fecha = new DateTime(2024, 3, 10), TipoId = 1, Tipo = "Venta",
+                Peso = 410, Validacion = "Error", CodigoValidacion = 1, ErrorValidacion = "Animal inexistente", OrigenCargaId = 3,
+            };
+
+            using (var editor = new FrmEditarDescarte())
+            {
+                editor.Identificacion = original.RP;
+                editor.CargarEntidadEnControles(original);
+                Assert.Equal(1, editor.sleTipo.EditValue);
+
+                editor.sleTipo.EditValue = 2;
+                editor.sleMotivo.EditValue = 5;
+                editor.sePeso.Value = 395;
+                editor.deFecha.EditValue = new DateTime(2024, 3, 12);
+                Invocar(editor, "sbValidar_Click");
+            }
+
+            VM_CargasDescarte fila = FrmEditarDescarte.Respuesta;
+            Assert.NotSame(original, fila);
+            Assert.Equal(2, fila.TipoId);
+            Assert.Equal("Muerte", fila.Tipo);
+            Assert.Equal(5, fila.MotivoId);
+            Assert.Equal(395, fila.Peso);
+            Assert.Equal(new DateTime(2024, 3, 12), fila.Fecha);
+            Assert.Equal("A10", fila.RP);
+            Assert.Equal(2, fila.Orden);
+            Assert.Equal(3, fila.OrigenCargaId);
+            Assert.Equal("Ok", fila.Validacion);
+            Assert.Equal(0, fila.CodigoValidacion);
+            Assert.Same(fila, fila.EntidadOrigen);
+
+            using (var editor = new FrmEditarDescarte())
+            {
+                editor.CargarEntidadEnControles(original);
+                editor.sePeso.Value = 100;
+                Invocar(editor, "sbSalir_Click");
+            }
+            Assert.Same(original, FrmEditarDescarte.Respuesta);
+        }
+
+        [Fact]
+        public void CargaDeDescarte_SinTipoOAntesDelNacimientoSeRechazaYCompletaSeAcepta()
+        {
+            Catalogos();
+            using (var uc = new UCCargaDescarte())
+            {
+                uc.EsCarga = true;
+                uc.VerboActualDelFormulario = UCCargaDescarte.Verbo.Crear;
+                uc.Bovino = new Animal { AnimalId = 9, RP = "A10", FechaNacimiento = Nacimiento };
+                uc.EntidadPrincipal = new EventoDescarte();
+                Assert.False(uc.HayCambios());
+
+                uc.deFecha.EditValue = Nacimiento.AddDays(-3);
+                Assert.False(Pantalla.Requeridos(uc));
+                Assert.Equal("Ingrese tipo de evento.", Pantalla.Error(uc, "sleTipo"));
+                Assert.False(Validos(uc));
+                Assert.Equal(Dialogos.GetString("FechaEventoAnteriorNacimiento"), Pantalla.Error(uc, "deFecha"));
+
+                uc.CargarCombos();
+                uc.sleTipo.EditValue = 1;
+                uc.deFecha.EditValue = Nacimiento.AddYears(1);
+                Assert.True(uc.HayCambios());
+                Assert.True(Pantalla.Requeridos(uc));
+                Assert.Equal("", Pantalla.Error(uc, "sleTipo"));
+                Assert.True(Validos(uc));
+            }
+        }
+
+        [Fact]
+        public void CargaDeCambioDeEstablecimiento_PideDestinoYNoAceptaUnaFechaFutura()
+        {
+            Catalogos();
+            using (var uc = new UCCargaCambioEstablecimiento())
+            {
+                uc.EsCarga = true;
+                uc.Bovino = new Animal { AnimalId = 9, RP = "A10", FechaNacimiento = Nacimiento };
+                uc.EntidadPrincipal = new EventoCambioEstablecimiento();
+                Assert.Equal("Norte", uc.teEstablecimientoOrigen.Text);
+
+                uc.deFecha.EditValue = DateTime.Today.AddDays(2);
+                Assert.False(Pantalla.Requeridos(uc));
+                Assert.Equal("Ingrese establecimiento destino", Pantalla.Error(uc, "sleEstablecimiento"));
+                Assert.False(Validos(uc));
+                Assert.Equal(Dialogos.GetString("FechasSistemaSuperior"), Pantalla.Error(uc, "deFecha"));
+
+                uc.BuscarEstablecimientos();
+                uc.sleEstablecimiento.EditValue = 7;
+                uc.deFecha.EditValue = DateTime.Today;
+                Assert.True(Pantalla.Requeridos(uc));
+                Assert.True(Validos(uc));
+            }
+        }
+
+        [Fact]
+        public void CargaDeCambioDeLote_SinFechaSeRechazaConElMensajeDelEvento()
+        {
+            using (var uc = new UCCargaCambioLote())
+            {
+                uc.EsCarga = true;
+                uc.EntidadPrincipal = new EventoCambioLote();
+                uc.deFecha.EditValue = null;
+
+                Assert.False(Pantalla.Requeridos(uc));
+                Assert.Equal(DXApp.Forms.Eventos.RexsFiles.FrmCRUDCambioLoteResx.RequeridoFecha, Pantalla.Error(uc, "deFecha"));
+
+                uc.deFecha.EditValue = new DateTime(2024, 3, 10);
+                Assert.True(Pantalla.Requeridos(uc));
+            }
+        }
+    }
+}
