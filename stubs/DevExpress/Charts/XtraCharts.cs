@@ -233,6 +233,12 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>A chart on a form: series over data, titles, legends and a diagram; Windows Forms paints only its background.</summary>
+    /// <summary>The chart's inner padding, a setting only.</summary>
+    public class ChartPadding
+    {
+        public int All { get; set; }
+    }
+
     public class ChartControl : Control, ISupportInitialize
     {
         private Diagram diagram;
@@ -247,6 +253,7 @@ namespace DevExpress.XtraCharts
         public BorderOptions BorderOptions { get; } = new BorderOptions();
         public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); Series.AddRange(value); } }
         public Series SeriesTemplate { get; } = new Series();
+        public new ChartPadding Padding { get; } = new ChartPadding();
         public ChartAnimationMode AnimationStartMode { get; set; }
 
         /// <summary>The diagram fits the first series' view: pies have none, other views an XY diagram.</summary>

@@ -176,6 +176,8 @@ namespace DevExpress.XtraGrid.Columns
 
         protected override void OnClearComplete() { view?.OnColumnsChanged(); }
 
+        public new IEnumerator<GridColumn> GetEnumerator() { return ((IEnumerable<GridColumn>)this).GetEnumerator(); }
+
         IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator()
         {
             foreach (GridColumn c in List) yield return c;

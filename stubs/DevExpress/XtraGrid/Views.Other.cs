@@ -79,10 +79,11 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
     }
 
-    public class BandedGridColumnCollection : CollectionBase
+    public class BandedGridColumnCollection : CollectionBase, IEnumerable<BandedGridColumn>
     {
         public BandedGridColumn this[int index] { get { return (BandedGridColumn)List[index]; } }
         public int Add(BandedGridColumn column) { return List.Add(column); }
+        IEnumerator<BandedGridColumn> IEnumerable<BandedGridColumn>.GetEnumerator() { foreach (BandedGridColumn c in List) yield return c; }
     }
 }
 
