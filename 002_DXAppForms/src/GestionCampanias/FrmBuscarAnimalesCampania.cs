@@ -28,6 +28,19 @@ namespace DXApp.Forms.GestionCampanias
             public int OPcionId { get; set; }
             public string Texto { get; set; }
         }
+
+        // Values of this model's seed data (SeedContainer) under the names the search uses: service
+        // parameters as NServicio reads them, Animal.Sexo, EstadoAnimalId, tacto Resultado and calf
+        // state as the other screens read them, and a rejection's Estado 1 (Realizada).
+        private enum enumParametro { DiasServicioRetenido = 2, DiasServicioRecientePEV = 3 }
+        private enum sexoAnimal { Hembra = 2 }
+        private enum sexo { macho = 1, hembra = 2 }
+        private static class Estado { public enum EstadoAnimal { Activo = 1 } }
+        private enum TipoRespuesta { Vacia = 1, Preñada = 2 }
+        private enum EstadoEvento { Vivo = 1, Muerto = 2 }
+        private enum estadoAccionRechazo { ConRetorno = 1 }
+        // This model has no diagnosis type for an uncertain pregnancy; its ids start at 1, so 0 never matches.
+        private enum TipoDiagnostico { EmbarazadaIncierto = 0 }
         #endregion
 
         #region Variables_Globales   
@@ -280,12 +293,12 @@ namespace DXApp.Forms.GestionCampanias
             // LlenarVMAnimal fills only the fields of columns visible at search time. Fields of
             // hidden columns keep their defaults.
             string[] columnasACargar = gridView1.VisibleColumns.Select(c => c.FieldName).ToArray();
-            // First throws if the establishment lacks any of these four parameters. Each value is
+            // First throws if the establishment lacks either of the two service parameters. Each value is
             // cast to int.
-            int dstoMvo = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)enumParametro.DiasPostPartoCondicionCorporal).Valor;
+            int dstoMvo = 0; // DiasPostPartoCondicionCorporal is not a parameter of this model.
             int diasServicioRecienteMemo = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)enumParametro.DiasServicioRecientePEV).Valor;
             int diasServicioRetenidoMemo = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)enumParametro.DiasServicioRetenido).Valor;
-            int diasProtocoloManadaMemo = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)enumParametro.DiasProtocoloManada).Valor;
+            int diasProtocoloManadaMemo = 0; // DiasProtocoloManada is not a parameter of this model.
             
             DateTime fechaUParto = DateTime.Now;
             EventoParto u_EParto = null;

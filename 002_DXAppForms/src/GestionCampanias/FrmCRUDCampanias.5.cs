@@ -147,7 +147,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz != null)
                                             {
-                                                vm.EPServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.EPServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto1 = qz.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -188,7 +188,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz1 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz1 != null)
                                             {
-                                                vm.ESServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.ESServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto2 = qz1.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -226,7 +226,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz2 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz2 != null)
                                             {
-                                                vm.ETServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.ETServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto3 = qz2.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -265,7 +265,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz3 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz3 != null)
                                             {
-                                                vm.ECServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.ECServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto4 = qz3.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -303,7 +303,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz4 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz4 != null)
                                             {
-                                                vm.EQServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.EQServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto5 = qz4.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -342,7 +342,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz5 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz5 != null)
                                             {
-                                                vm.ESextoServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.ESextoServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto6 = qz5.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -380,7 +380,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz6 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz6 != null)
                                             {
-                                                vm.ESepServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.ESepServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto7 = qz6.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
@@ -418,7 +418,7 @@ namespace DXApp.Forms.GestionCampanias
                                             var qz7 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
                                             if (qz7 != null)
                                             {
-                                                vm.EOtroServicio = EstadosDeEventoServicio.TerminadoEnAborto;
+                                                vm.EOtroServicio = EstadosDeEventoServicio.TerminoEnAborto;
                                                 vm.FAborto8 = qz7.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }

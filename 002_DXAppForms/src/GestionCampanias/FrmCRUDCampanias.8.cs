@@ -15,6 +15,11 @@ namespace DXApp.Forms.GestionCampanias
         /// Screen modes; Inicial is a separate value from the three editing and viewing modes.
         /// </summary>
         public enum Verbo { Consultar, Crear, Modificar, Inicial }
+        // Values of this model (seed data and the other screens) under the names the form uses:
+        // tacto Resultado, Animal.Sexo, and Guardado 1 for a row read from the database.
+        private enum ResultadoDeTacto { Vacía = 1, Preñada = 2 }
+        private enum Tipo_Sexo { Macho = 1, Hembra = 2 }
+        private enum EstadoEntidad { Intacta = 1 }
         public class VMUnico
         {
             public int CampaniaId { get; set; }

@@ -63,7 +63,7 @@ namespace DXApp.Forms.GestionCampanias
                     dxErrorProvider.SetError(cboAnioInicio, "El Año de Inicio no puede ser Inferior al Año de Finalización!");
                     cboAnioInicio.Focus();
                 }
-                else if (int.Parse(cboAnioInicio.EditValue.ToString()) == int.Parse(cboAnioFin.EditValue.ToString()) && !(int.Parse(TxtDias.EditValue.ToString()) < int.Parse(cboMesFin.EditValue.ToString())))
+                else if (int.Parse(cboAnioInicio.EditValue.ToString()) == int.Parse(cboAnioFin.EditValue.ToString()) && !(int.Parse(cboMesInicio.EditValue.ToString()) < int.Parse(cboMesFin.EditValue.ToString())))
                 {
                     dxErrorProvider.SetError(cboMesInicio, "El Mes de Inicio no puede ser Inferior al Mes de Finalización!");
                     cboMesInicio.Focus();
@@ -275,7 +275,7 @@ namespace DXApp.Forms.GestionCampanias
                 // Every group gets the establishment's default target. First throws
                 // InvalidOperationException if no parameter with that reference is loaded, and
                 // that aborts building the whole list.
-                g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                 grupos.Add(g);
             }
             else if (parametros.CantGrupos == 2)
@@ -284,7 +284,7 @@ namespace DXApp.Forms.GestionCampanias
                 g.Inicio = null;
                 g.Fin = parseFechaFinal;
                 g.ResultadoCodigo = -1;
-                g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                 grupos.Add(g);
             }
             else
@@ -300,7 +300,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = fechaInicio.AddDays(6);
                         g.Fin = fechaInicio;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                         // The next block starts seven days on, so blocks never overlap and never
                         // leave a gap.
@@ -314,7 +314,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio =  parseFechaFinal;
                         g.Fin = fechaInicio;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                     else if(fechaInicio.AddDays(6) > DateTime.Now && DateTime.Now != fechaInicio.AddDays(-1))
@@ -323,7 +323,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio =  DateTime.Now;
                         g.Fin = fechaInicio;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                     
@@ -337,7 +337,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = fechaInicio.AddDays(14);
                         g.Fin = fechaInicio;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                         fechaInicio = fechaInicio.AddDays(15);
                        
@@ -349,7 +349,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = parseFechaFinal;
                         g.Fin = fechaInicio;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                     else if (fechaInicio.AddDays(14) > DateTime.Now && DateTime.Now != fechaInicio.AddDays(-1))
@@ -358,7 +358,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Fin = DateTime.Now;
                         g.Inicio = fechaInicio;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                 }
@@ -388,7 +388,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio= DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.Fin = FechaComparar;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                         fechaInicio = fechaInicio.AddDays(30);
                         FechaComparar = fechaInicio.AddDays(30);
@@ -403,7 +403,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Now;
                         g.ResultadoCodigo = -1;
                         g.Fin = DateTime.Parse("01" + "/" + DateTime.Now.Month + "/" + DateTime.Now.Year);
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                 }
@@ -423,7 +423,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.Fin = FechaComparar;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                         fechaInicio = fechaInicio.AddDays(60);
                         FechaComparar = fechaInicio.AddDays(60);
@@ -436,7 +436,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Now;
                         g.ResultadoCodigo = -1;
                         g.Fin = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                 }
@@ -456,7 +456,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.Fin = FechaComparar;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                         fechaInicio = fechaInicio.AddDays(90);
                         FechaComparar = fechaInicio.AddDays(90);
@@ -469,7 +469,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Now;
                         g.ResultadoCodigo = -1;
                         g.Fin = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                 }
@@ -489,7 +489,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.Fin = FechaComparar;
                         g.ResultadoCodigo = -1;
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                         fechaInicio = fechaInicio.AddDays(120);
                         FechaComparar = fechaInicio.AddDays(120);
@@ -502,7 +502,7 @@ namespace DXApp.Forms.GestionCampanias
                         g.Inicio = DateTime.Now;
                         g.ResultadoCodigo = -1;
                         g.Fin = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
-                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)DXApp.RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
+                        g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
                 }

@@ -73,7 +73,7 @@ namespace DXApp.Forms.GestionCampanias
 
             string FechaReferencia = "";
             int nrosecuencia = 1;
-            int diasApto = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)eParametroEstablecimiento.PreDestetarDiasDeAptoParaServicios).Valor;
+            int diasApto = 0; // PreDestetarDiasDeAptoParaServicios is not a parameter of this model.
             int diasrechazo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)eParametroEstablecimiento.DiasEspera).Valor;
             DateTime fechaReferencia = DateTime.Now;
             var detalles = ObtenerViewModel();
