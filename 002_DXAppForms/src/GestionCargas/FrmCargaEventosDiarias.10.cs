@@ -87,7 +87,7 @@ namespace DXApp.Forms.GestionCargas
                             // match in the duplicate check, whatever their time.
                             entidad.Fecha = ucCargaDescarteMasivo.deFecha.DateTime.Date;
                             entidad.Observaciones = ucCargaDescarteMasivo.meNotas.Text;
-                            entidad.Estado = (int)EnumEstado.PENDIENTE;
+                            entidad.Estado = (int)RutinasCargas.EstadoCarga.Pendiente;
                             entidad.OrigenCargaId = 2;
 
                             // A row is skipped if the same RP already has an entry for the same
@@ -150,7 +150,7 @@ namespace DXApp.Forms.GestionCargas
 
             // The event type is fixed to culling and locked, so this form only records culling
             // events.
-            CDatos.DataModel.TipoDeEntidadDeDatosEventoBovino tipoEventoDescarte = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)TipoEventoBovinoEnumerado.DESCARTE).FirstOrDefault();
+            CDatos.DataModel.TipoDeEntidadDeDatosEventoBovino tipoEventoDescarte = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == 10).FirstOrDefault();
             if (tipoEventoDescarte != null)
             {
                 sleEvento.EditValue = tipoEventoDescarte.Id;
@@ -294,9 +294,9 @@ namespace DXApp.Forms.GestionCargas
                                     vmEventoDescarte.ResponsableId = eventoDescarte.ResponsableId;
                                     vmEventoDescarte.Responsable = eventoDescarte.Responsable.Nombre;
                                 }
-                                // Entries loaded from a saved batch are shown as validated. New
+                                // Entries loaded from a saved batch are marked as saved. New
                                 // entries from the form start as pending.
-                                vmEventoDescarte.Estado = (int)EnumEstado.VALIDADO;
+                                vmEventoDescarte.Estado = (int)RutinasCargas.EstadoCarga.Insertado;
 
 
                                 if (!listEntidades.Contains(vmEventoDescarte))
@@ -434,8 +434,8 @@ namespace DXApp.Forms.GestionCargas
                         entidad.Observaciones = filaSeleccionada.Observaciones;
                         // Entries moved from the pending grid are marked as manual input and start
                         // as pending until validation runs.
-                        entidad.OrigenCargaId = (int)TipoMenuCarga.MANUAL;
-                        entidad.Estado = (int)EnumEstado.PENDIENTE;
+                        entidad.OrigenCargaId = (int)VM_CargasCambioLote.OrigenCarga.manual;
+                        entidad.Estado = (int)RutinasCargas.EstadoCarga.Pendiente;
 
                         // This is the same duplicate rule as the bulk path: one entry per RP and
                         // date in the main list.
@@ -579,8 +579,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal.Responsable = vm.Responsable;
             entidadPrincipal.Peso = vm.Peso;
             entidadPrincipal.Observaciones = vm.Obs;
-            entidadPrincipal.OrigenCargaId = (int)TipoMenuCarga.MANUAL;
-            entidadPrincipal.Estado = (int)EnumEstado.PENDIENTE;
+            entidadPrincipal.OrigenCargaId = (int)VM_CargasCambioLote.OrigenCarga.manual;
+            entidadPrincipal.Estado = (int)RutinasCargas.EstadoCarga.Pendiente;
 
             // AnimalId is only set if an animal has been found. Otherwise it stays unset on the
             // new entry.

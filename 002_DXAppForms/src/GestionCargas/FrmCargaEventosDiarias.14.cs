@@ -436,7 +436,7 @@ namespace DXApp.Forms.GestionCargas
 
                         if (animal != null)
                         {
-                            RutinasCargas.ValidaCarga_Destete(entidad, animal);
+                            RutinasCargas.ValidaCarga_Destete(entidad, animal, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                         }
                         else
                         {
@@ -492,7 +492,7 @@ namespace DXApp.Forms.GestionCargas
                     listaEntidades_Destete.RemoveAt(index);
                 // Adds the handler again on every deletion, so OnListChanged runs once per handler
                 // attached so far.
-                listaEntidades_Destete.ListChanged += new ListChangedEventHandler(this.OnListChanged);
+                listaEntidades_Destete.ListChanged += new ListChangedEventHandler(OnListChanged);
 
                 BindingList<VM_CargasDestete> filteredData = (BindingList<VM_CargasDestete>)listaEntidades_Destete;
                 TransferirDatosDeVMAEntidad_Destete();
@@ -596,7 +596,7 @@ namespace DXApp.Forms.GestionCargas
         {
 
             bool existe = false;
-            List<VM_CargasDestete> items = new List<VM_CargasDestete>(listaEntidades_Destete);
+            List<VM_CargasDestete> items = new List<VM_CargasDestete>(listaEntidades_Destete.Cast<VM_CargasDestete>());
 
             List<VM_CargasDestete> query = new List<VM_CargasDestete>();
 

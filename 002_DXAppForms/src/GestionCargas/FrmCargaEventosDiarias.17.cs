@@ -89,7 +89,7 @@ namespace DXApp.Forms.GestionCargas
                 // Bulk mode. Each event type keeps its own list of pending partial entries, and
                 // only the list for the selected event is checked and cleared. Lists for other
                 // event types keep whatever they hold.
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Clinica)// Clinica
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)// Clinica
                 {
                     // There are pending clinical entries. If the user declines to discard them,
                     // rbIndividual is checked again, which re-enters this method through its
@@ -133,7 +133,7 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
 
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Pesada)//Pesada
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)//Pesada
                 {
                     // Same confirm-or-revert rule as the clinical branch, applied to pending
                     // weighing entries.
@@ -173,7 +173,7 @@ namespace DXApp.Forms.GestionCargas
 
                     }
                 }
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Castracion)//Castracion
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)//Castracion
                 {
                     // Same confirm-or-revert rule, applied to pending castration entries.
                     if (listaEntidadesParciales_Castracion.Count > 0)
@@ -211,7 +211,7 @@ namespace DXApp.Forms.GestionCargas
                         sbCancelarSeleccionados.Visible = true;
                     }
                 }
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Descarte)//Descarte
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)//Descarte
                 {
                     // Same confirm-or-revert rule, applied to pending culling entries.
                     if (listaEntidadesParciales_Descarte.Count > 0)
@@ -251,7 +251,7 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
 
-                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Destete)//Destete
+                else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)//Destete
                 {
                     // Same confirm-or-revert rule, applied to pending weaning entries.
                     if (listaEntidadesParciales_Destete.Count > 0)
@@ -426,8 +426,8 @@ namespace DXApp.Forms.GestionCargas
                 rp = teRP.Text;
             if(!String.IsNullOrEmpty(rp)){ 
             // For castration only males are eligible. The first lookup requires Sexo == 1, and the
-            // database fallback passes TipoSexo.Macho.
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Castracion)
+            // database fallback passes CN.tipoSexo.macho.
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
                     // Checks the in-memory listaAnimalesAptos first. If no identifier radio button
                     // is checked, bovino keeps its previous value.
@@ -457,14 +457,14 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (bovino == null)
                     {
-                        if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Castracion)
+                        if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                         {
                             if (rbCaravana.Checked)
-                                bovino = Operatoria.BuscarAnimalExistenteSinDependencias(rp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)TipoSexo.Macho);
+                                bovino = Operatoria.BuscarAnimalExistenteSinDependencias(rp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)CN.tipoSexo.macho);
                             else if (rbIdentificadorElectronico.Checked)
-                                bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", rp, "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)TipoSexo.Macho);
+                                bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", rp, "", RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)CN.tipoSexo.macho);
                             else if (rbTrazabilidad.Checked)
-                                bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", "", rp, RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)TipoSexo.Macho);
+                                bovino = Operatoria.BuscarAnimalExistenteSinDependencias("", "", rp, RepositorioParametros.EstablecimientoActual.EstablecimientoId, (int)CN.tipoSexo.macho);
                         }
                         else
                         {
@@ -487,7 +487,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     dxErrorProvider.SetError(teRP, "");
                     teRP.ForeColor = Color.Blue;
-                    if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Clinica)// Clinica
+                    if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)// Clinica
                     {
                         ucCargaClinica.Bovino = bovino;
                         ucCargaClinica.Enabled = true;
@@ -497,7 +497,7 @@ namespace DXApp.Forms.GestionCargas
                         else
                             ucCargaClinica.EstablecerFocoEnPrimerControl();
                     }
-                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Pesada)// Pesada
+                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)// Pesada
                     {
                         ucCargaPesada.Bovino = bovino;
                         ucCargaPesada.Enabled = true;
@@ -507,12 +507,12 @@ namespace DXApp.Forms.GestionCargas
                         else
                             ucCargaPesada.EstablecerFocoEnPrimerControl();
                     }
-                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Castracion)// Castracion
+                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)// Castracion
                     {
                         // Checked again because an animal already held in bovino may not have come
                         // through either male-only lookup. A non-male gets the same "not found"
                         // error as an unknown tag.
-                        if (bovino.Sexo != (int)TipoSexo.Macho)
+                        if (bovino.Sexo != (int)CN.tipoSexo.macho)
                         {
                             dxErrorProvider.SetError(teRP, resxOwn.GetString("AnimalInexistente"));
                             teRP.Focus();
@@ -530,7 +530,7 @@ namespace DXApp.Forms.GestionCargas
                                 ucCargaCastracion.EstablecerFocoEnPrimerControl();
                         }
                     }
-                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Descarte)// Descarte
+                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)// Descarte
                     {
                         ucCargaDescarte.Bovino = bovino;
                         ucCargaDescarte.Enabled = true;
@@ -540,7 +540,7 @@ namespace DXApp.Forms.GestionCargas
                         else
                             ucCargaDescarte.EstablecerFocoEnPrimerControl();
                     }
-                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Destete)// Destete
+                    else if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)// Destete
                     {
                         ucCargaDestete.Bovino = bovino;
                         ucCargaDestete.Enabled = true;
@@ -668,23 +668,23 @@ namespace DXApp.Forms.GestionCargas
             dxErrorProvider.SetError(deFechaCarga, "");
             if (rbMasiva.Checked)
             {
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Clinica)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)
                 {
                     this.SiguienteMasivo_Clinica();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Pesada)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
                 {
                     this.SiguienteMasivo_Pesada();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Castracion)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                 {
                     this.SiguienteMasivo_Castracion();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Descarte)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
                 {
                     this.SiguienteMasivo_Descarte();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Operaciones.Destete)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
                 {
                     this.SiguienteMasivo_Destete();
                 }

@@ -167,31 +167,31 @@ namespace DXApp.Forms.GestionCargas
             var parametrosEncabezado = "Fecha Carga: " + deFechaCarga.DateTime.ToShortDateString()
                                               + " / Responsable: " + sleResponsable.Text + "Obs: " + meNotas.Text;
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Sanitario)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)
             {
                 ReportGenerator.GenerateReport(gcResultadosDeBusqueda_Clinica, "Carga de Clinicas", parametrosEncabezado + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual.Nombre + " (" + nombreEstablecimiento + ")"
                     , true);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Castración)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
                 ReportGenerator.GenerateReport(gcResultadosDeBusqueda_Castracion, "Carga de Castraciones", parametrosEncabezado + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual.Nombre + " (" + nombreEstablecimiento + ")"
                     , true);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Pesada)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
             {
                 ReportGenerator.GenerateReport(gcResultadosDeBusqueda_Pesada, "Carga de Pesadas", parametrosEncabezado + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual.Nombre + " (" + nombreEstablecimiento + ")"
                     , true);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Descarte)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
             {
                 ReportGenerator.GenerateReport(gcResultadosDeBusqueda_Descarte, "Carga de Descartes", parametrosEncabezado + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual.Nombre + " (" + nombreEstablecimiento + ")"
                     , true);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Destete)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
             {
                 ReportGenerator.GenerateReport(gcResultadosDeBusqueda_Destete, "Carga de Destetes", parametrosEncabezado + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual.Nombre + " (" + nombreEstablecimiento + ")"
                     , true);
@@ -216,7 +216,7 @@ namespace DXApp.Forms.GestionCargas
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Sanitario)   //Clinica
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)   //Clinica
                 {
 
                     // Unless agregaRango is set, an import replaces the current rows instead of
@@ -233,7 +233,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Clinica();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Pesada)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
                 {
 
                     if (!agregaRango)
@@ -246,7 +246,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Pesada();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Castración)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                 {
 
                     if (!agregaRango)
@@ -259,7 +259,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Castracion();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Descarte)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
                 {
                     if (!agregaRango)
                         listaEntidades_Descarte.Clear();
@@ -271,7 +271,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Descarte();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Destete)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
                 {
                     if (!agregaRango)
                         listaEntidades_Destete.Clear();
@@ -321,7 +321,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         private void bbiCabeceraExcel_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Sanitario)   //Clinica
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)   //Clinica
             {
                 // These strings become the template's columns in this order; each event type has
                 // its own list.
@@ -336,7 +336,7 @@ namespace DXApp.Forms.GestionCargas
                 Negocio.Clases.Operatoria.ExportarListaAExcel(propiedades, "CargaClinica");
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Castración)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
                 List<string> propiedades = new List<string>
                 {
@@ -347,7 +347,7 @@ namespace DXApp.Forms.GestionCargas
                 Negocio.Clases.Operatoria.ExportarListaAExcel(propiedades, "CargaCastracion");
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Descarte)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
             {
                 List<string> propiedades = new List<string>
                 {
@@ -358,7 +358,7 @@ namespace DXApp.Forms.GestionCargas
                 Negocio.Clases.Operatoria.ExportarListaAExcel(propiedades, "CargaDescarte");
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Pesada)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
             {
                 List<string> propiedades = new List<string>
                 {
@@ -369,7 +369,7 @@ namespace DXApp.Forms.GestionCargas
 
                 Negocio.Clases.Operatoria.ExportarListaAExcel(propiedades, "CargaPesadas");
             }
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Destete)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
             {
                 List<string> propiedades = new List<string>
                 {
@@ -387,11 +387,11 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         private void CargarAnimales()
         {
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Castración)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
                 List<Animal> misAnimales = AnimalCache.TomarAnimalesActivosEstablecimiento();
 
-                listaAnimalesAptos = misAnimales.Where(x => x.Sexo == (int)TiposMantenedores.Sexo.Macho).ToList();
+                listaAnimalesAptos = misAnimales.Where(x => x.Sexo == (int)CN.tipoSexo.macho).ToList();
             }
             else
             {
@@ -469,7 +469,7 @@ namespace DXApp.Forms.GestionCargas
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Sanitario)   //Clinica
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)   //Clinica
                 {
 
                     if (!agregaRango)
@@ -482,7 +482,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Clinica();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Pesada)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
                 {
 
                     if (!agregaRango)
@@ -495,7 +495,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Pesada();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Descarte)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
                 {
                     if (!agregaRango)
                         listaEntidades_Descarte.Clear();
@@ -507,7 +507,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Descarte();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)CDatos.DataModel.TiposMantenedores.Eventos.Destete)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
                 {
                     if (!agregaRango)
                         listaEntidades_Destete.Clear();

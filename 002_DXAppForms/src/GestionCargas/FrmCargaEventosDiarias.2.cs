@@ -259,27 +259,27 @@ namespace DXApp.Forms.GestionCargas
                 // branch runs its own ValidaInicial check first; sbSiguienteMasivo is clicked only
                 // when the selected event's validation passes, and nothing happens when no event
                 // is selected.
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Entidades.EventosEID.Clinica)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)
                 {
                      if (ValidaInicial_Clinica())
                         sbSiguienteMasivo.PerformClick();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Entidades.EventosEID.Pesada)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
                 {
                     if (ValidaInicial_Pesada())
                         sbSiguienteMasivo.PerformClick();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Entidades.EventosEID.Castracion)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
                 {
                     if (ValidaInicial_Castracion())
                         sbSiguienteMasivo.PerformClick();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Entidades.EventosEID.Descarte)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
                 {
                     if (ValidaInicial_Descarte())
                        sbSiguienteMasivo.PerformClick();
                 }
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Entidades.EventosEID.Destete)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
                 {
                     if (ValidaInicial_Destete())
                         sbSiguienteMasivo.PerformClick();
@@ -399,8 +399,8 @@ namespace DXApp.Forms.GestionCargas
         {
             listaEventos.Clear();
             sleEvento.Properties.View.Columns.Clear();
-            // Tacto and Tacto_Multiple are left out of the events this screen can record.
-            listaEventos = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia != (int)Entidades.EventosEID.Tacto && x.ValorReferencia != (int)Entidades.EventosEID.Tacto_Multiple).ToList();
+            // Tacto (11) is left out of the events this screen can record.
+            listaEventos = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia != 11).ToList();
 
             BindingSource bindingSource = new BindingSource { DataSource = listaEventos };
             sleEvento.Properties.DataSource = bindingSource;

@@ -174,7 +174,7 @@ namespace DXApp.Forms.GestionCargas
 
             // The event type is fixed to the health event and locked, so this screen can only
             // record that type.
-            var ev = Negocio.Clases.RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)TipoDeEntidadEvBovino.EVENTO_SANITARIO).FirstOrDefault();
+            var ev = Negocio.Clases.RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == 9).FirstOrDefault();
 
             if(ev!=null)
             {

@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.Entity;
 using System.Drawing;
@@ -76,7 +77,7 @@ namespace DXApp.Forms.GestionCargas
                         //  1- Animal no se encuentra en el establecimiento
                         if (drAnimal != null)
                         {
-                            RutinasCargas.ValidaCarga_Clinica(entidad, drAnimal);
+                            RutinasCargas.ValidaCarga_Clinica(entidad, drAnimal, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                         }
                         else
                         {

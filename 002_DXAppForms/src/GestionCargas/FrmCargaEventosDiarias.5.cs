@@ -11,6 +11,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid;
 using DXApp.Forms;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;

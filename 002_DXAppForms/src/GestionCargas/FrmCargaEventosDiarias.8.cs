@@ -444,7 +444,7 @@ namespace DXApp.Forms.GestionCargas
 
 						if (animal != null)
 						{
-							RutinasCargas.ValidaCarga_Pesada(entidad, animal);
+							RutinasCargas.ValidaCarga_Pesada(entidad, animal, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 						}
 						else
 						{
@@ -488,7 +488,7 @@ namespace DXApp.Forms.GestionCargas
 				// The scan does not stop at the first match, so when several entries share the RP,
 				// the last one is removed and not necessarily the row that was selected. With no
 				// match, index stays 0 and nothing is removed because encontro is false.
-				foreach (var entidadVM in listaEntidades_Pesada)
+				foreach (VM_CargasPesada entidadVM in listaEntidades_Pesada)
 				{
 					string rp = entidadVM.RP;
 					if (rp == Eliminar.RP)

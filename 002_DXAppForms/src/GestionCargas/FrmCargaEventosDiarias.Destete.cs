@@ -116,7 +116,7 @@ namespace DXApp.Forms.GestionCargas
                                 entidad.CC = sl.GetCellValueAsDouble(i, columnas.FindIndex(x => x == "CondicionCorporal") + 1);
                                 entidad.Peso = sl.GetCellValueAsDouble(i, columnas.FindIndex(x => x == "Peso") + 1);
 
-                                entidad.OrigenCargaId = (int)Enums.OrigenCarga.EXCEL_SW;
+                                entidad.OrigenCargaId = 4;
                                 entidad.Estado = 0;
 
                                 // 01/01/1900 reads the same day-first or month-first, so this
@@ -269,7 +269,7 @@ namespace DXApp.Forms.GestionCargas
                                         entidad.Observaciones = fields[11].Trim();
                                         entidad.CC = cc;
                                         entidad.Estado = 0;
-                                        entidad.OrigenCargaId = (int)Enums.OrigenCarga.EXCEL_HHT;
+                                        entidad.OrigenCargaId = 5;
 
                                         if (ValidaBuscarEnLista_Destete(entidad.RP, entidad.Fecha))
                                         {
@@ -579,31 +579,31 @@ namespace DXApp.Forms.GestionCargas
         {
             object entidadOrigenObj = null;
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Enums.TiposEventos.CLINICA)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)
             {
                 entidadOrigenObj = ((VM_CargasClinica)gvParcial_Clinica.GetFocusedRow()).EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Clinica(entidadOrigenObj);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Enums.TiposEventos.PESADA)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
             {
                 entidadOrigenObj = ((VM_CargasPesada)gvParcial_Pesada.GetFocusedRow()).EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Pesada(entidadOrigenObj);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Enums.TiposEventos.CASTRACION)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
                 entidadOrigenObj = ((VM_CargasCastracion)gvParcial_Castracion.GetFocusedRow()).EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Castracion(entidadOrigenObj);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Enums.TiposEventos.DESCARTE)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
             {
                 entidadOrigenObj = ((VM_CargasDescarte)gvParcial_Descarte.GetFocusedRow()).EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Descarte(entidadOrigenObj);
             }
 
-            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)Enums.TiposEventos.DESTETE)
+            if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
             {
                 entidadOrigenObj = ((VM_CargasDestete)gvParcial_Destete.GetFocusedRow()).EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Destete(entidadOrigenObj);

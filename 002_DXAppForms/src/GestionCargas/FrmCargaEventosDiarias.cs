@@ -20,13 +20,13 @@ namespace DXApp.Forms.GestionCargas
         #region variables
 
         /// <summary>
-        /// The three managers below are separate instances that all read the same
-        /// DXApp.UTILS.Resources type, so they return the same strings and images.
+        /// The three managers below read the load screens', the dialogs' and the lot change's
+        /// strings; the constructor sets them again to the same types.
         /// </summary>
-        ComponentResourceManager resxOwn = new ComponentResourceManager(typeof(DXApp.UTILS.Resources));
+        ComponentResourceManager resxOwn = new ComponentResourceManager(typeof(ResxFiles.FrmCargaEventosResx));
 
-        ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DXApp.UTILS.Resources));
-        ComponentResourceManager resxOwnL = new ComponentResourceManager(typeof(DXApp.UTILS.Resources));
+        ComponentResourceManager resxOwnD = new ComponentResourceManager(typeof(DXApp.ResxFiles.Dialogos));
+        ComponentResourceManager resxOwnL = new ComponentResourceManager(typeof(Forms.Eventos.RexsFiles.FrmCRUDCambioLoteResx));
 
 
         #endregion

@@ -16,6 +16,7 @@ using System.Threading.Tasks;
 using DXApp.Forms.GestionFiltros.FiltrosCargas;
 using System.ComponentModel;
 using DXApp.Forms.GestionFiltros;
+using Negocio.Clases;
 
 namespace DXApp.Forms.GestionCargas
 {

@@ -355,6 +355,63 @@ namespace DXApp.Forms.GestionCargas
             }
         }
 
+        /// <summary>
+        /// With the record-card setting (19) at 2 the reduced card opens; otherwise the male or
+        /// female form, chosen by Sexo.
+        /// </summary>
+        private void ConsultarRegistro(CDatos.DataModel.Animal bovino)
+        {
+            if (bovino == null)
+            {
+                XtraMessageBox.Show("Animal No Encotrado", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if ((int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor == 2)
+                new FrmFichaReducidaAnimal { AnimalSeleccionado = bovino }.Show();
+            else if (bovino.Sexo == 1)
+                ConsultarAnimalMacho(bovino);
+            else
+                ConsultarAnimalHembra(bovino);
+        }
+
+        /// <summary>
+        /// Every animal found by the filter starts out selected, so all of them go into the bulk
+        /// load.
+        /// </summary>
+        public void EjecutarBusquedaAnimales()
+        {
+            for (int i = 0; i < gridView1.RowCount; i++)
+                gridView1.SelectRow(i);
+        }
+
+        /// <summary>
+        /// Shows the individual or the bulk entry page, as the radio button says, and empties the
+        /// filtered animals.
+        /// </summary>
+        private void HabilitarBotonesCarga()
+        {
+            tnpDetalle.PageVisible = false;
+            tnpCargaIndividual.PageVisible = rbIndividual.Checked;
+            tnpCargaMasiva.PageVisible = !rbIndividual.Checked;
+            tabPane1.SelectedPage = rbIndividual.Checked ? tnpCargaIndividual : tnpCargaMasiva;
+            if (rbIndividual.Checked)
+            {
+                lciCerrar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lciAgregar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                bbiImportar.Enabled = true;
+                sbSiguiente.Visible = true;
+            }
+            listEntidadesH.Clear();
+            listEntidadesM.Clear();
+            listaAnimales.Clear();
+            gridControl.DataSource = null;
+            gridControl.DataSource = listaAnimales;
+        }
+
+        protected static void OnListChanged(object sender, ListChangedEventArgs args)
+        {
+        }
+
 
         #endregion
 

@@ -34,7 +34,7 @@ namespace DXApp.Forms.GestionCargas
             #region ID del evento que llega.
             // The event selector is fixed to the tag-change type and locked; if that type is not
             // set up, the selector stays editable.
-            TipoDeEntidadDeDatosEventoBovino evento = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == (int)ParametrosSistema.TipoDeEntidadDeDatosEventoBovino.CambioRP).FirstOrDefault();
+            TipoDeEntidadDeDatosEventoBovino evento = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.Where(x => x.ValorReferencia == 19).FirstOrDefault();
             if (evento != null)
             {
                 sleEvento.EditValue = evento.Id;
@@ -172,9 +172,9 @@ namespace DXApp.Forms.GestionCargas
                                 vm.Responsable = registro.Responsable.Nombre;
                             }
 
-                            // Rows read from the database start in the error state; only rows that
-                            // pass through the pending path start as informative.
-                            vm.Estado = (int)ValidacionEventosEnCargas.Error;
+                            // Rows read from the database are marked as saved; only rows that
+                            // pass through the pending path start as pending.
+                            vm.Estado = (int)RutinasCargas.EstadoCarga.Insertado;
 
                             // Contains uses the VM's own equality, so duplicate rows are dropped
                             // only if that type defines equality on its fields.
@@ -328,8 +328,8 @@ namespace DXApp.Forms.GestionCargas
                         // by old tag and date ignores the time of day.
                         entidad.Fecha = filaSeleccionada.Fecha.Date;
                         entidad.Observaciones = filaSeleccionada.Observaciones;
-                        entidad.OrigenCargaId = (int)RepositorioOrigenesDeEntradaEventos.Manual;
-                        entidad.Estado = (int)ValidacionEventosEnCargas.Informativo;
+                        entidad.OrigenCargaId = (int)VM_CargasCambioLote.OrigenCarga.manual;
+                        entidad.Estado = (int)RutinasCargas.EstadoCarga.Pendiente;
 
                         // A row is skipped if an equal VM is already in this batch or the main
                         // grid already holds the same old tag on the same date, so pressing the
@@ -466,8 +466,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal.Observaciones = vm.Obs;
             entidadPrincipal.ResponsableId = vm.ResponsableId;
             entidadPrincipal.Responsable = vm.Responsable;
-            entidadPrincipal.OrigenCargaId = (int)RepositorioOrigenesDeEntradaEventos.Manual;
-            entidadPrincipal.Estado = (int)ValidacionEventosEnCargas.Informativo;
+            entidadPrincipal.OrigenCargaId = (int)VM_CargasCambioLote.OrigenCarga.manual;
+            entidadPrincipal.Estado = (int)RutinasCargas.EstadoCarga.Pendiente;
 
             if (bovino != null)
                 entidadPrincipal.AnimalId = bovino.AnimalId;
@@ -632,16 +632,16 @@ namespace DXApp.Forms.GestionCargas
                 // The default identification setting for the current establishment decides whether
                 // the text is searched as tag, national ID or the third identifier; Find returns
                 // null and the cast throws if it is missing.
-                int valorBusqueda = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)ParametrosSistema.Identificadores.IdentificacionPorDefecto && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
-                if (valorBusqueda == (int)ParametrosSistema.ValorDefectoIdentificacion.RPExistente) // P.RP
+                int valorBusqueda = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 18 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                if (valorBusqueda == 1) // P.RP
                 {
                     bovino = Operatoria.BuscarAnimalExistente(numeroRp, "", "", RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 }
-                else if (valorBusqueda == (int)ParametrosSistema.ValorDefectoIdentificacion.IDNacionalExistente) // P.IDNac
+                else if (valorBusqueda == 2) // P.IDNac
                 {
                     bovino = Operatoria.BuscarAnimalExistente("", "", numeroRp, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 }
-                else if (valorBusqueda == (int)ParametrosSistema.ValorDefectoIdentificacion.MIExistente) // P.MI
+                else if (valorBusqueda == 3) // P.MI
                 {
                     bovino = Operatoria.BuscarAnimalExistente("", numeroRp, "", RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 }

@@ -150,7 +150,7 @@ namespace DXApp.Forms.GestionCargas
             // First throws if no parameter with this reference exists. The form therefore cannot
             // open without the establishment DG parameter. The value is cast to int before it is
             // handed to the batch control.
-            ucCargaPartoMasivo.DG = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)ExternalDataEnum.Parametros.establecimientoDG).Valor;
+            ucCargaPartoMasivo.DG = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 1).Valor;
 
 
             ucCargaPartoMasivo.BuscarAccionCarga();
@@ -288,8 +288,8 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Fills the event lookup with every bovine event type except baja, nacimiento, retorno de
-        /// baja, alta, pelaje and destete, sorted by description. EditValue is the ValorReferencia
+        /// Fills the event lookup with every bovine event type except destete (17), sorted by
+        /// description. EditValue is the ValorReferencia
         /// of the chosen type.
         /// </summary>
         public void BuscarEventos()
@@ -300,12 +300,7 @@ namespace DXApp.Forms.GestionCargas
             // column.
             sleEvento.Properties.Columns.Clear();
             listaEventos = (from x in RepositorioParametros.TiposDeEntidadDeDatosEventoBovino
-                            where   x.ValorReferencia != (int)ExternalDataEnum.TiposDeEventos.Baja
-                                    && x.ValorReferencia != (int)ExternalDataEnum.TiposDeEventos.Nacimiento
-                                    && x.ValorReferencia != (int)ExternalDataEnum.TiposDeEventos.RetornoBaja
-                                    && x.ValorReferencia != (int)ExternalDataEnum.TiposDeEventos.Alta
-                                    && x.ValorReferencia != (int)ExternalDataEnum.TiposDeEventos.Pelaje
-                                    && x.ValorReferencia != (int)ExternalDataEnum.TiposDeEventos.Destete
+                            where   x.ValorReferencia != 17
                             orderby x.Descripción
                             select x).ToList();
 

@@ -261,7 +261,7 @@ namespace DXApp.Forms.GestionCargas
                                           bovinos.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(entidad.RP, StringComparison.OrdinalIgnoreCase));
                         if (encontrado != null)
                         {
-                            RutinasCargas.ValidaCarga_Profilaxis(entidad, encontrado);
+                            RutinasCargas.ValidaCarga_Profilaxis(entidad, encontrado, Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                         }
                         else
                         {

@@ -33,7 +33,7 @@ namespace DXApp.Forms.GestionCargas
         /// Return in the notes field moves focus to the add button, but only when adding is
         /// currently allowed.
         /// </summary>
-        private void meNotas_CambioRP_KeyDown(object sender, KeyEventArgs e)
+        private void meNotas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode.Equals(Keys.Return))
             {

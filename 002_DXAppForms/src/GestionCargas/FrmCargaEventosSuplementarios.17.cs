@@ -773,6 +773,321 @@ namespace DXApp.Forms.GestionCargas
                 Operatoria.ExportarListaAExcel(headerValues, "CargaPodales");
             }
         }
+    
+
+        /// <summary>
+        /// Code of the selected event (6 deworming, 7 supplement, 5 prophylaxis, 16 hoof, 18
+        /// udder), or 0 when none is chosen.
+        /// </summary>
+        private int EventoSeleccionado()
+        {
+            return sleEvento.EditValue != null && sleEvento.EditValue.ToString() != "" ? int.Parse(sleEvento.EditValue.ToString()) : 0;
+        }
+
+        /// <summary>
+        /// Queues the entry typed for the current RP under the selected event, when its initial
+        /// validation passes, and leaves the tag box empty for the next animal.
+        /// </summary>
+        private void AgregarFilaPendiente()
+        {
+            estaEditando = true;
+            if (string.IsNullOrEmpty(teRP.Text.Trim())) return;
+            int evento = EventoSeleccionado();
+            bool agregado = true;
+            if (evento == 6 && ValidaInicial_Desparacitado()) { agregaRango = true; CargarEnPendientes_Desparacitado(); LimpiarControles_Desparacitado(); ucCargaDesparacitado.Enabled = false; }
+            else if (evento == 7 && ValidaInicial_Suplemento()) { agregaRango = true; CargarEnPendientes_Suplemento(); LimpiarControles_Suplemento(); ucCargaSuplemento.Enabled = false; }
+            else if (evento == 5 && ValidaInicial_Profilaxis()) { agregaRango = true; CargarEnPendientes_Profilaxis(); LimpiarControles_Profilaxis(); ucCargaProfilaxis.Enabled = false; }
+            else if (evento == 16 && ValidaInicial_Podal()) { agregaRango = true; CargarEnPendientes_Podal(); LimpiarControles_Podal(); ucCargaPodal.Enabled = false; }
+            else if (evento == 18 && ValidaInicial_Ubre()) { agregaRango = true; CargarEnPendientes_Ubre(); LimpiarControles_Ubre(); ucCargaUbre.Enabled = false; }
+            else agregado = false;
+            if (agregado)
+            {
+                sbAgregar.Enabled = false;
+                teRP.Text = "";
+                teRP.Focus();
+            }
+            // From the first attempt on, switching between individual and bulk entry and importing
+            // stay locked for this round.
+            rbIndividual.Enabled = false;
+            rbMasiva.Enabled = false;
+            bbiImportar.Enabled = false;
+        }
+
+        private void sbAgregar_Click(object sender, EventArgs e)
+        {
+            AgregarFilaPendiente();
+        }
+
+        /// <summary>
+        /// Returns to the detail page and re-enables Save.
+        /// </summary>
+        private void sbCerrar_Click(object sender, EventArgs e)
+        {
+            LimpiarControles_Desparacitado();
+            LimpiarControles_Suplemento();
+            LimpiarControles_Profilaxis();
+            LimpiarControles_Podal();
+            LimpiarControles_Ubre();
+            tnpDetalle.PageVisible = true;
+            tnpCargaMasiva.PageVisible = false;
+            tnpCargaIndividual.PageVisible = false;
+            tabPane1.SelectedPage = tnpDetalle;
+            sbGuardar.Enabled = true;
+            tabPendientes.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            lciSacarFilaGrillaParcial.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+        }
+
+        /// <summary>
+        /// Removes the focused row of the selected event's grid; with no focused row nothing
+        /// happens.
+        /// </summary>
+        private void sbEliminar_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            object fila;
+            switch (EventoSeleccionado())
+            {
+                case 6: fila = ((VM_CargasDesparacitado)gvResultadosDeBusqueda_Desparacitado.GetFocusedRow())?.EntidadOrigen; if (fila != null) Borrar_Desparacitado(fila); break;
+                case 7: fila = ((VM_CargasSuplemento)gvResultadosDeBusqueda_Suplemento.GetFocusedRow())?.EntidadOrigen; if (fila != null) Borrar_Suplemento(fila); break;
+                case 5: fila = ((VM_CargasProfilaxis)gvResultadosDeBusqueda_Profilaxis.GetFocusedRow())?.EntidadOrigen; if (fila != null) Borrar_Profilaxis(fila); break;
+                case 16: fila = ((VM_CargasPodal)gvResultadosDeBusqueda_Podal.GetFocusedRow())?.EntidadOrigen; if (fila != null) Borrar_Podal(fila); break;
+                case 18: fila = ((VM_CargasUbre)gvResultadosDeBusqueda_Ubre.GetFocusedRow())?.EntidadOrigen; if (fila != null) Borrar_Ubre(fila); break;
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// The form stays disabled behind a wait form while the lists are saved.
+        /// </summary>
+        private async void sbGuardar_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            this.Enabled = false;
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando...");
+            guardado = await GuardarCarga();
+            OcultarfilaBotones(true);
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            Cursor.Current = Cursors.Default;
+            this.Enabled = true;
+        }
+
+        /// <summary>
+        /// Saves every event list that holds rows, then shows only the rows without a blocking
+        /// error. A failed save clears the lists, so the batch has to be entered again; a good one
+        /// drops the cached animals and reloads the indicators.
+        /// </summary>
+        private async System.Threading.Tasks.Task<bool> GuardarCarga()
+        {
+            bool retorno = true;
+            int ResponsableId = 0;
+            if (sleResponsable.EditValue != null && sleResponsable.EditValue.ToString() != "") ResponsableId = int.Parse(sleResponsable.EditValue.ToString());
+            int establecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
+            if (listaEntidades_Desparacitado.Count > 0)
+            {
+                var lista = (System.ComponentModel.BindingList<VM_CargasDesparacitado>)listaEntidades_Desparacitado;
+                retorno &= await RutinasCargas.GuardarCarga_DesparacitadoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, establecimientoId, ResponsableId, meNotas.Text, lista);
+                gcResultadosDeBusqueda_Desparacitado.DataSource = lista.Where(m => m.CodigoValidacion != 1);
+                PonerTotales_Desparacitado();
+            }
+            if (listaEntidades_Suplemento.Count > 0)
+            {
+                var lista = (System.ComponentModel.BindingList<VM_CargasSuplemento>)listaEntidades_Suplemento;
+                retorno &= await RutinasCargas.GuardarCarga_SuplementoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, establecimientoId, ResponsableId, meNotas.Text, lista);
+                gcResultadosDeBusqueda_Suplemento.DataSource = lista.Where(m => m.CodigoValidacion != 1);
+                PonerTotales_Suplemento();
+            }
+            if (listaEntidades_Profilaxis.Count > 0)
+            {
+                var lista = (System.ComponentModel.BindingList<VM_CargasProfilaxis>)listaEntidades_Profilaxis;
+                retorno &= await RutinasCargas.GuardarCarga_ProfilaxisAsync(idCarga, deFechaCarga.DateTime, tipoCarga, establecimientoId, ResponsableId, meNotas.Text, lista);
+                gcResultadosDeBusqueda_Profilaxis.DataSource = lista.Where(m => m.CodigoValidacion != 1);
+                PonerTotales_Profilaxis();
+            }
+            if (listaEntidades_Podal.Count > 0)
+            {
+                var lista = (System.ComponentModel.BindingList<VM_CargasPodal>)listaEntidades_Podal;
+                retorno &= await RutinasCargas.GuardarCarga_PodalAsync(idCarga, deFechaCarga.DateTime, tipoCarga, establecimientoId, ResponsableId, meNotas.Text, lista);
+                gcResultadosDeBusqueda_Podal.DataSource = lista.Where(m => m.CodigoValidacion != 1);
+                PonerTotales_Podal();
+            }
+            if (listaEntidades_Ubre.Count > 0)
+            {
+                var lista = (System.ComponentModel.BindingList<VM_CargasUbre>)listaEntidades_Ubre;
+                retorno &= await RutinasCargas.GuardarCarga_UbreAsync(idCarga, deFechaCarga.DateTime, tipoCarga, establecimientoId, ResponsableId, meNotas.Text, lista);
+                gcResultadosDeBusqueda_Ubre.DataSource = lista.Where(m => m.CodigoValidacion != 1);
+                PonerTotales_Ubre();
+            }
+            if (!retorno)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
+                DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
+                listaEntidades_Desparacitado.Clear();
+                listaEntidades_Suplemento.Clear();
+                listaEntidades_Profilaxis.Clear();
+                listaEntidades_Podal.Clear();
+                listaEntidades_Ubre.Clear();
+            }
+            else
+            {
+                AnimalCache.ClearCacheAnimalesActivos();
+                await DataBases.CargarIndicadoresAnimales();
+            }
+            return retorno;
+        }
+
+        /// <summary>
+        /// Starts adding more animals to the batch: the partial grids are emptied and the batch
+        /// date is copied into every entry control and locked, so new rows carry that date.
+        /// </summary>
+        private void sbAgregarRango_Click(object sender, EventArgs e)
+        {
+            LimpiarControles_Desparacitado();
+            LimpiarControles_Suplemento();
+            LimpiarControles_Profilaxis();
+            LimpiarControles_Podal();
+            LimpiarControles_Ubre();
+            tnpDetalle.PageVisible = false;
+            tnpCargaIndividual.PageVisible = true;
+            tabPane1.SelectedPage = tnpCargaIndividual;
+
+            listaEntidadesParciales_Desparacitado.Clear();
+            gridControlParcial_Desparacitado.DataSource = null;
+            gridControlParcial_Desparacitado.DataSource = listaEntidadesParciales_Desparacitado;
+            listaEntidadesParciales_Suplemento.Clear();
+            gridControlParcial_Suplemento.DataSource = null;
+            gridControlParcial_Suplemento.DataSource = listaEntidadesParciales_Suplemento;
+            listaEntidadesParciales_Profilaxis.Clear();
+            gridControlParcial_Profilaxis.DataSource = null;
+            gridControlParcial_Profilaxis.DataSource = listaEntidadesParciales_Profilaxis;
+            listaEntidadesParciales_Podal.Clear();
+            gridControlParcial_Podal.DataSource = null;
+            gridControlParcial_Podal.DataSource = listaEntidadesParciales_Podal;
+            listaEntidadesParciales_Ubre.Clear();
+            gridControlParcial_Ubre.DataSource = null;
+            gridControlParcial_Ubre.DataSource = listaEntidadesParciales_Ubre;
+
+            HabilitarBotonesCarga();
+
+            ucCargaDesparacitado.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaDesparacitadoMasivo.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaSuplemento.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaSuplementoMasivo.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaProfilaxis.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaProfilaxisMasivo.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaPodal.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaPodalMasivo.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaUbre.deFecha.EditValue = deFechaCarga.EditValue;
+            ucCargaUbreMasivo.deFecha.EditValue = deFechaCarga.EditValue;
+            deFechaCarga.ReadOnly = true;
+
+            agregaRango = true;
+            estaEditando = false;
+            sbSiguiente.Visible = true;
+            rbIndividual.Enabled = true;
+            rbMasiva.Enabled = true;
+            rbIndividual.Visible = true;
+            rbMasiva.Visible = true;
+            bbiImportar.Enabled = true;
+            OcultarfilaBotones(false);
+            teRP.Enabled = true;
+            teRP.Text = "";
+            teRP.Focus();
+        }
+
+        /// <summary>
+        /// Deletes the whole batch of the selected event, with all its events, after the user
+        /// confirms. Nothing is deleted unless the batch exists.
+        /// </summary>
+        private async void bbiBorrarCarga_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            int evento = EventoSeleccionado();
+            var tipo = RepositorioParametros.TiposDeEntidadDeDatosEventoBovino.FirstOrDefault(x => x.ValorReferencia == evento);
+            if (tipo == null) return;
+            DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
+            if (DevExpress.XtraEditors.XtraMessageBox.Show("Desea Borrar la carga de " + tipo.Descripción + " correspondiente al " + deFechaCarga.DateTime.ToShortDateString() + "?\n y todos los eventos asociados \n Esta operación es irreversible", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, DefaultBoolean.True) != DialogResult.Yes || !(idCarga > 0)) return;
+            this.Enabled = false;
+            bool borrado = false;
+            if (evento == 6) borrado = await EliminarEntidad_Desparacitado();
+            if (evento == 7) borrado = await EliminarEntidad_Suplemento();
+            if (evento == 5) borrado = await EliminarEntidad_Profilaxis();
+            if (evento == 16) borrado = await EliminarEntidad_Podal();
+            if (evento == 18) borrado = await EliminarEntidad_Ubre();
+            if (!borrado)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop, DefaultBoolean.True);
+                this.Enabled = true;
+                return;
+            }
+            this.Hide();
+            AnimalCache.ClearCacheAnimalesActivos();
+            await DataBases.CargarIndicadoresAnimales();
+            this.Dispose();
+        }
+
+        /// <summary>
+        /// Opens the animal filter (females only for udder events) and adds what it returns to
+        /// the animal list, all selected.
+        /// </summary>
+        public void sbBuscar_Click(object sender, EventArgs e)
+        {
+            var abierto = MdiChildren.FirstOrDefault(x => x is FrmFiltros);
+            if (abierto != null)
+            {
+                abierto.BringToFront();
+                return;
+            }
+            var frmFiltros = new FrmFiltros();
+            frmFiltros.Origen = 1;
+            bool soloHembras = EventoSeleccionado() == 18;
+            frmFiltros.panelFiltrosDeBusqueda.TipoDeEntidad = soloHembras ? typeof(AnimalHembra) : typeof(Animal);
+            frmFiltros.panelFiltrosDeBusqueda.UCFiltro = soloHembras ? "UCFiltrosSoloHembras" : "UCFiltrosAnimales";
+            frmFiltros.EsHembra = soloHembras;
+            frmFiltros.panelFiltrosDeBusqueda.Filtro = filtro;
+            frmFiltros.ShowDialog();
+            listEntidadesH.Clear();
+            listEntidadesM.Clear();
+            if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
+            {
+                foreach (VM_Animal animal in FrmFiltros.RespuestaFiltroAnimalesCargas)
+                    listaAnimales.Add(animal);
+                gridControl.DataSource = listaAnimales;
+                EjecutarBusquedaAnimales();
+                if (listaAnimales.Count > 0)
+                {
+                    rbIndividual.Enabled = true;
+                    rbMasiva.Enabled = true;
+                    bbiImportar.Enabled = true;
+                }
+            }
+        }
+
+        private void bbNuevoSalir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            LogicaBotonCerrar(true);
+        }
+
+        private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
+        {
+            // Delete clears the person in charge, which GuardarCarga then saves as 0.
+            var lookUp = sender as DevExpress.XtraEditors.LookUpEdit;
+            if (e.KeyCode == Keys.Delete && lookUp != null)
+            {
+                lookUp.ClosePopup();
+                lookUp.EditValue = null;
+            }
+        }
+
+        private void sleResponsable_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.Equals(Keys.Return) && meNotas.Enabled) meNotas.Focus();
+        }
+
+        private void teRP_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter in the tag box runs the animal lookup.
+            if (e.KeyCode.Equals(Keys.Return)) BuscarAnimal();
+        }
     }
 
 

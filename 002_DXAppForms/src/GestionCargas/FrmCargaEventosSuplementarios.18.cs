@@ -24,27 +24,27 @@ namespace DXApp.Forms.GestionCargas
             if (rbCorrectos.Checked)
             {
                 BindingList<VM_CargasDesparacitado> lista = (BindingList<VM_CargasDesparacitado>)listaEntidades_Desparacitado;
-                var x = lista.Where(m => m.CodigoValidacion == (int)EventoDataValidationCode.NoErrores);
+                var x = lista.Where(m => m.CodigoValidacion == 0);
                 gcResultadosDeBusqueda_Desparacitado.DataSource = x;
                 PonerTotales_Desparacitado();
 
                 BindingList<VM_CargasSuplemento> lista2 = (BindingList<VM_CargasSuplemento>)listaEntidades_Suplemento;
-                var Suplementos = lista2.Where(m => m.CodigoValidacion == (int)EventoDataValidationCode.NoErrores);
+                var Suplementos = lista2.Where(m => m.CodigoValidacion == 0);
                 gcResultadosDeBusqueda_Suplemento.DataSource = Suplementos;
                 PonerTotales_Suplemento();
 
                 BindingList<VM_CargasProfilaxis> lista3 = (BindingList<VM_CargasProfilaxis>)listaEntidades_Profilaxis;
-                var Profilaxis = lista3.Where(m => m.CodigoValidacion == (int)EventoDataValidationCode.NoErrores);
+                var Profilaxis = lista3.Where(m => m.CodigoValidacion == 0);
                 gcResultadosDeBusqueda_Profilaxis.DataSource = Profilaxis;
                 PonerTotales_Profilaxis();
 
                 BindingList<VM_CargasUbre> lista4 = (BindingList<VM_CargasUbre>)listaEntidades_Ubre;
-                var Ubre = lista4.Where(m => m.CodigoValidacion == (int)EventoDataValidationCode.NoErrores);
+                var Ubre = lista4.Where(m => m.CodigoValidacion == 0);
                 gcResultadosDeBusqueda_Ubre.DataSource = Ubre;
                 PonerTotales_Ubre();
 
                 BindingList<VM_CargasPodal> lista5 = (BindingList<VM_CargasPodal>)listaEntidades_Podal;
-                var Podal = lista5.Where(m => m.CodigoValidacion == (int)EventoDataValidationCode.NoErrores);
+                var Podal = lista5.Where(m => m.CodigoValidacion == 0);
                 gcResultadosDeBusqueda_Podal.DataSource = Podal;
                 PonerTotales_Podal();
             }
@@ -63,7 +63,7 @@ namespace DXApp.Forms.GestionCargas
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
                 // int.Parse throws on a non-numeric value; the catch below shows it.
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)sinonimoEvento.Podal)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 16)
                 {
                     // Without agregaRango the import replaces the list instead of appending.
                     if (!agregaRango) listaEntidades_Podal.Clear();
@@ -72,7 +72,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Podal();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)sinonimoEvento.Ubre)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 18)
                 {
                     if (!agregaRango) listaEntidades_Ubre.Clear();
                     await ImportarSW_Ubre();
@@ -80,7 +80,7 @@ namespace DXApp.Forms.GestionCargas
                     PonerTotales_Ubre();
                 }
 
-                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == (int)sinonimoEvento.Profilaxis)
+                if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 5)
                 {
                     if (!agregaRango) listaEntidades_Profilaxis.Clear();
                     await ImportarSW_Profilaxis();

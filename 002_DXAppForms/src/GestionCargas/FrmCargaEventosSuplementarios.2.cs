@@ -191,7 +191,7 @@ namespace DXApp.Forms.GestionCargas
             lcTitulo.Text = "Desparacitado";
             // buscar la necesidad de carga para este evento
             var necesidad = Negocio.Clases.RepositorioParametros.TiposDeEntidadDeDatosEventoBovino
-                .Where(x => x.ValorReferencia == (int)EntidadesConNecesidadDeCargaEnum.Desparasito).FirstOrDefault();
+                .Where(x => x.ValorReferencia == 6).FirstOrDefault();
             // If the deworming event type is not configured, the event selector stays editable and
             // unset.
             if (necesidad != null)

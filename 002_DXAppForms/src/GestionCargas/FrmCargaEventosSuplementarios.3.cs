@@ -459,7 +459,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Throws if no load type has the deworming reference value, because tipo would be
                 // null.
-                TipoCarga tipo = c.TiposCarga.Where(x => x.ValorReferencia == (int)eTipoCarga.Desparacitadoss).FirstOrDefault();
+                TipoCarga tipo = c.TiposCarga.Where(x => x.ValorReferencia == 6).FirstOrDefault();
                 tipoCarga = tipo.TipoCargaId;
             }
             tabEvento.SelectedTabPage = carga_Desparacitado;

@@ -60,7 +60,7 @@ namespace DXApp.Forms.GestionCargas
                         if (animal != null)
                         {
                             // El RP fue válido, llamar a las funciones de validación
-                            RutinasCargas.ValidaCarga_Desparacitado(entidad, animal);
+                            RutinasCargas.ValidaCarga_Desparacitado(entidad, animal, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                         }
                         else
                         {

@@ -354,8 +354,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Find returns null when the establishment has no ManejoMenu parameter, and the
                 // cast then throws. This setting must exist for every establishment.
-                var manejoM = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == (int)TipoMH.Parámetro.ManejoMenu && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
-                if (manejoM == (int)TipoMH.ManejoMenu.ManejoMenu_Dos)
+                var manejoM = (int)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                if (manejoM == 2)
                 {
                     var chForm1 = MdiChildren.FirstOrDefault(x => x is FrmFichaReducidaAnimal);
                     if (chForm1 != null)
@@ -374,7 +374,7 @@ namespace DXApp.Forms.GestionCargas
                 }
                 else
                 {
-                    if (bovino.Sexo == (int)TipoSexo.Macho)
+                    if (bovino.Sexo == (int)CN.tipoSexo.macho)
                     {
                         var chForm1 = MdiChildren.FirstOrDefault(x => x is FrmCRUDMacho);
                         if (chForm1 != null)
@@ -577,7 +577,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Requires a TiposCarga row for the supplement type; if there is none, tipoX is
                 // null and reading TipoCargaId throws.
-                var tipoX = db.TiposCarga.Where(x => x.ValorReferencia == (int)TipoMH.TipoCarga.Suplemento).FirstOrDefault();
+                var tipoX = db.TiposCarga.Where(x => x.ValorReferencia == 7).FirstOrDefault();
                 tipoCarga = tipoX.TipoCargaId;
             }
             tabEvento.SelectedTabPage = carga_Suplemento;

@@ -120,7 +120,7 @@ namespace DXApp.Forms.GestionCargas
 
                         if (animalInDb != null)
                         {
-                            RutinasCargas.ValidaCarga_Suplemento(entidad, animalInDb);
+                            RutinasCargas.ValidaCarga_Suplemento(entidad, animalInDb, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                         }
                         else
                         {

@@ -463,7 +463,7 @@ namespace DXApp.Forms.GestionCargas
 
             using (CDatos.Model d = new CDatos.Model())
             {
-                filtro = d.FiltrosDeBusqueda.Where(x => x.ClassNameEntidadDeDatos == nameof(Animal) && x.ClassNameFiltro == nameof(DXApp.Forms.GestionFiltros.UCFiltrosAnimales)).FirstOrDefault();
+                filtro = d.FiltrosDeBusqueda.Where(x => x.ClassNameEntidadDeDatos == nameof(Animal) && x.ClassNameFiltro == nameof(DXApp.Forms.GestionFiltros.FiltrosAnimales.UCFiltrosAnimales)).FirstOrDefault();
             }
 
             ucCargaProfilaxis.Enabled = false;

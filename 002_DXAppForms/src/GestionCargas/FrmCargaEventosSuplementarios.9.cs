@@ -29,7 +29,7 @@ namespace DXApp.Forms.GestionCargas
         /// BindingList&lt;VM_CargasProfilaxis&gt; or the cast throws, and any exception is
         /// swallowed, leaving the list as far as it got.
         /// </summary>
-        public void BuscarConsulta_Profilaxis(IBindingList listaDeEntidadesGenerica, string[] columnasACargar, DataModel.Carga carga)
+        public void BuscarConsulta_Profilaxis(IBindingList listaDeEntidadesGenerica, string[] columnasACargar, CDatos.DataModel.Carga carga)
         {
             try
             {
@@ -490,7 +490,7 @@ namespace DXApp.Forms.GestionCargas
         /// match throw on the property read, and the catch swallows it, leaving the rest of the
         /// fields unset.
         /// </summary>
-        private void LlenarVM_Profilaxis(VM_CargasProfilaxis vm, DataModel.EventoProfilaxis entidadOrigen, string[] columnasACargar)
+        private void LlenarVM_Profilaxis(VM_CargasProfilaxis vm, CDatos.DataModel.EventoProfilaxis entidadOrigen, string[] columnasACargar)
         {
             try
             {
@@ -527,7 +527,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (entidadOrigen.MedicamentoId > 0)
                     {
-                        DataModel.Medicamento cIATECont = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
+                        CDatos.DataModel.Medicamento cIATECont = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
                         vm.Medicamento = cIATECont.Descripcion;
                     }
                 }
@@ -543,7 +543,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (entidadOrigen.ResponsableId > 0)
                     {
-                        DataModel.Responsable cIATECont = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
+                        CDatos.DataModel.Responsable cIATECont = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
                         vm.Responsable = cIATECont.Nombre;
                     }
                 }

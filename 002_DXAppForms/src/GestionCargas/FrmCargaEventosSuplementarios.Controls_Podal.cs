@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Negocio;
-using Negocio.Clases.Validaciones.Enum;
 using DXApp.Forms.Eventos.UC;
 
 namespace DXApp.Forms.GestionCargas

@@ -88,6 +88,14 @@ namespace DXApp.Forms.GestionCargas
         private List<Animal> listEntidadesH { get; set; }
         private List<Animal> listEntidadesM { get; set; }
         private List<Responsable> listaResponsables { get; set; }
+        private List<int> animalesSeleccionados;
+        private List<TipoDeEntidadDeDatosEventoBovino> listaEventos;
+        private CDatos.DataModel.FiltroDeBusqueda filtro;
+        public VMUnico_Desparacitado EntidadOrigen_Desparacitado;
+        public VMUnico_Suplemento EntidadOrigen_Suplemento;
+        public VMUnico_Profilaxis EntidadOrigen_Profilaxis;
+        public VMUnico_Podal EntidadOrigen_Podal;
+        public VMUnico_Ubre EntidadOrigen_Ubre;
 
         private EventoDesparacitado entidadPrincipal_Desparacitado = null;
         protected IBindingList listaEntidades_Desparacitado { get; set; }
@@ -526,5 +534,103 @@ namespace DXApp.Forms.GestionCargas
 
         }
 
+        /// <summary>
+        /// Single-entry row models, one per event: what the entry control holds for one animal,
+        /// each lookup as an Id plus its display text, both null when nothing is chosen.
+        /// </summary>
+        public class VMUnico_Desparacitado
+        {
+            public int? EstablecimientoId { get; set; }
+            public string RP { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Obs { get; set; }
+            public double? CC { get; set; }
+            public int? ResponsableId { get; set; }
+            public string Responsable { get; set; }
+            public int? LoteDestinoId { get; set; }
+            public string LoteDestino { get; set; }
+            public int? MedicamentoId { get; set; }
+            public string Medicamento { get; set; }
+            public int? AccionId { get; set; }
+            public string Accion { get; set; }
+            public int? RechazoId { get; set; }
+            public string Rechazo { get; set; }
+        }
+
+        public class VMUnico_Suplemento
+        {
+            public int? EstablecimientoId { get; set; }
+            public string RP { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Obs { get; set; }
+            public double? CC { get; set; }
+            public int? ResponsableId { get; set; }
+            public string Responsable { get; set; }
+            public int? LoteDestinoId { get; set; }
+            public string LoteDestino { get; set; }
+            public int? MedicamentoId { get; set; }
+            public string Medicamento { get; set; }
+            public int? AccionId { get; set; }
+            public string Accion { get; set; }
+            public int? RechazoId { get; set; }
+            public string Rechazo { get; set; }
+        }
+
+        public class VMUnico_Profilaxis
+        {
+            public int? EstablecimientoId { get; set; }
+            public string RP { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Obs { get; set; }
+            public double? CC { get; set; }
+            public int? ResponsableId { get; set; }
+            public string Responsable { get; set; }
+            public int? LoteDestinoId { get; set; }
+            public string LoteDestino { get; set; }
+            public int? MedicamentoId { get; set; }
+            public string Medicamento { get; set; }
+            public int? AccionId { get; set; }
+            public string Accion { get; set; }
+            public int? RechazoId { get; set; }
+            public string Rechazo { get; set; }
+        }
+
+        public class VMUnico_Podal
+        {
+            public int? EstablecimientoId { get; set; }
+            public string RP { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Obs { get; set; }
+            public double? CC { get; set; }
+            public int? ResponsableId { get; set; }
+            public string Responsable { get; set; }
+            public int? DiagnosticoId { get; set; }
+            public string Diagnostico { get; set; }
+            public int? MedicamentoId { get; set; }
+            public string Medicamento { get; set; }
+            public int? AccionId { get; set; }
+            public string Accion { get; set; }
+            public int? RechazoId { get; set; }
+            public string Rechazo { get; set; }
+        }
+
+        public class VMUnico_Ubre
+        {
+            public int? EstablecimientoId { get; set; }
+            public string RP { get; set; }
+            public DateTime Fecha { get; set; }
+            public string Obs { get; set; }
+            public double? CC { get; set; }
+            public int? ResponsableId { get; set; }
+            public string Responsable { get; set; }
+            public int? DiagnosticoId { get; set; }
+            public string Diagnostico { get; set; }
+            public int? MedicamentoId { get; set; }
+            public string Medicamento { get; set; }
+            public int? AccionId { get; set; }
+            public string Accion { get; set; }
+            public int? RechazoId { get; set; }
+            public string Rechazo { get; set; }
+        }
     }
 }
