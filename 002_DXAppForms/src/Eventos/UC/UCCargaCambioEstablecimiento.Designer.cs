@@ -36,8 +36,7 @@ namespace DXApp.Forms.Eventos.UC
             this.lciFecha = new DevExpress.XtraLayout.LayoutControlItem();
             this.sleResponsable = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.lciResponsable = new DevExpress.XtraLayout.LayoutControlItem();
-            this.teEstablecimientoOrigen = new DevExpress.XtraEditors.TextEdit();
-            this.lciEstablecimientoOrigen = new DevExpress.XtraLayout.LayoutControlItem();
+            this.teEstablecimientoOrigen = new DevExpress.XtraLayout.SimpleLabelItem();
             this.sleEstablecimiento = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.lciEstablecimiento = new DevExpress.XtraLayout.LayoutControlItem();
             this.teNuevoRP = new DevExpress.XtraEditors.TextEdit();
@@ -83,17 +82,10 @@ namespace DXApp.Forms.Eventos.UC
             // 
             // teEstablecimientoOrigen
             // 
+            this.teEstablecimientoOrigen.Location = new System.Drawing.Point(0, 52);
             this.teEstablecimientoOrigen.Name = "teEstablecimientoOrigen";
-            this.dataLayoutControl1.Controls.Add(this.teEstablecimientoOrigen);
-            this.teEstablecimientoOrigen.Properties.ReadOnly = true;
-            // 
-            // lciEstablecimientoOrigen
-            // 
-            this.lciEstablecimientoOrigen.Control = this.teEstablecimientoOrigen;
-            this.lciEstablecimientoOrigen.Location = new System.Drawing.Point(0, 52);
-            this.lciEstablecimientoOrigen.Name = "lciEstablecimientoOrigen";
-            this.lciEstablecimientoOrigen.Size = new System.Drawing.Size(453, 26);
-            this.lciEstablecimientoOrigen.Text = "Establecimiento origen:";
+            this.teEstablecimientoOrigen.Size = new System.Drawing.Size(453, 26);
+            this.teEstablecimientoOrigen.Text = "Establecimiento origen:";
             // 
             // sleEstablecimiento
             // 
@@ -182,7 +174,7 @@ namespace DXApp.Forms.Eventos.UC
             // 
             // layoutControlGroupÚnico
             // 
-            this.layoutControlGroupÚnico.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.lciFecha, this.lciResponsable, this.lciEstablecimientoOrigen, this.lciEstablecimiento, this.lciNuevoRP, this.lciPeso, this.lciAccion, this.lciRechazo, this.lciNotas, this.sliActualizacion });
+            this.layoutControlGroupÚnico.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.lciFecha, this.lciResponsable, this.teEstablecimientoOrigen, this.lciEstablecimiento, this.lciNuevoRP, this.lciPeso, this.lciAccion, this.lciRechazo, this.lciNotas, this.sliActualizacion });
             this.layoutControlGroupÚnico.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroupÚnico.Name = "layoutControlGroupÚnico";
             this.layoutControlGroupÚnico.Size = new System.Drawing.Size(463, 298);
@@ -222,8 +214,7 @@ namespace DXApp.Forms.Eventos.UC
         public DevExpress.XtraLayout.LayoutControlItem lciFecha;
         public DevExpress.XtraEditors.SearchLookUpEdit sleResponsable;
         public DevExpress.XtraLayout.LayoutControlItem lciResponsable;
-        public DevExpress.XtraEditors.TextEdit teEstablecimientoOrigen;
-        public DevExpress.XtraLayout.LayoutControlItem lciEstablecimientoOrigen;
+        public DevExpress.XtraLayout.SimpleLabelItem teEstablecimientoOrigen;
         public DevExpress.XtraEditors.SearchLookUpEdit sleEstablecimiento;
         public DevExpress.XtraLayout.LayoutControlItem lciEstablecimiento;
         public DevExpress.XtraEditors.TextEdit teNuevoRP;

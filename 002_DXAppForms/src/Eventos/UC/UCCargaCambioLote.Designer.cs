@@ -36,8 +36,7 @@ namespace DXApp.Forms.Eventos.UC
             this.lciFecha = new DevExpress.XtraLayout.LayoutControlItem();
             this.sleResponsable = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.lciResponsable = new DevExpress.XtraLayout.LayoutControlItem();
-            this.teLoteOrigen = new DevExpress.XtraEditors.TextEdit();
-            this.lciLoteOrigen = new DevExpress.XtraLayout.LayoutControlItem();
+            this.teLoteOrigen = new DevExpress.XtraLayout.SimpleLabelItem();
             this.sleLote = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.lciLoteo = new DevExpress.XtraLayout.LayoutControlItem();
             this.sleAccion = new DevExpress.XtraEditors.SearchLookUpEdit();
@@ -79,17 +78,10 @@ namespace DXApp.Forms.Eventos.UC
             // 
             // teLoteOrigen
             // 
+            this.teLoteOrigen.Location = new System.Drawing.Point(0, 52);
             this.teLoteOrigen.Name = "teLoteOrigen";
-            this.dataLayoutControl1.Controls.Add(this.teLoteOrigen);
-            this.teLoteOrigen.Properties.ReadOnly = true;
-            // 
-            // lciLoteOrigen
-            // 
-            this.lciLoteOrigen.Control = this.teLoteOrigen;
-            this.lciLoteOrigen.Location = new System.Drawing.Point(0, 52);
-            this.lciLoteOrigen.Name = "lciLoteOrigen";
-            this.lciLoteOrigen.Size = new System.Drawing.Size(453, 26);
-            this.lciLoteOrigen.Text = "Lote origen:";
+            this.teLoteOrigen.Size = new System.Drawing.Size(453, 26);
+            this.teLoteOrigen.Text = "Lote origen:";
             // 
             // sleLote
             // 
@@ -152,7 +144,7 @@ namespace DXApp.Forms.Eventos.UC
             // 
             // layoutControlGroupÚnico
             // 
-            this.layoutControlGroupÚnico.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.lciFecha, this.lciResponsable, this.lciLoteOrigen, this.lciLoteo, this.lciAccion, this.lciRechazo, this.lciNotas, this.sliActualizacion });
+            this.layoutControlGroupÚnico.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.lciFecha, this.lciResponsable, this.teLoteOrigen, this.lciLoteo, this.lciAccion, this.lciRechazo, this.lciNotas, this.sliActualizacion });
             this.layoutControlGroupÚnico.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroupÚnico.Name = "layoutControlGroupÚnico";
             this.layoutControlGroupÚnico.Size = new System.Drawing.Size(463, 246);
@@ -192,8 +184,7 @@ namespace DXApp.Forms.Eventos.UC
         public DevExpress.XtraLayout.LayoutControlItem lciFecha;
         public DevExpress.XtraEditors.SearchLookUpEdit sleResponsable;
         public DevExpress.XtraLayout.LayoutControlItem lciResponsable;
-        public DevExpress.XtraEditors.TextEdit teLoteOrigen;
-        public DevExpress.XtraLayout.LayoutControlItem lciLoteOrigen;
+        public DevExpress.XtraLayout.SimpleLabelItem teLoteOrigen;
         public DevExpress.XtraEditors.SearchLookUpEdit sleLote;
         public DevExpress.XtraLayout.LayoutControlItem lciLoteo;
         public DevExpress.XtraEditors.SearchLookUpEdit sleAccion;
