@@ -24,7 +24,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using System.Windows.Threading;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 
 using System.Globalization;
