@@ -16,7 +16,6 @@ using Negocio.Clases;
 using CDatos;
 using System.Data.Entity;
 using DevExpress.XtraEditors.Repository;
-using System.Windows.Interop;
 using FluentFTP;
 using DevExpress.XtraReports;
 using System.ComponentModel.Design;

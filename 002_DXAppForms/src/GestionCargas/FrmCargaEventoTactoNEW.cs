@@ -316,9 +316,9 @@ namespace DXApp.Forms.GestionCargas
                             }
                         }
 
-                        // ValidaCargaTactoAsync first clears Validacion, CodigoValidacion and
-                        // ErrorValidacion on every record, so its results replace those set in the
-                        // loop above.
+                        // ValidaCargaTactoAsync marks unknown animals and males as errors; on the
+                        // rest, ValidaCarga_Tacto leaves the rows already marked as errors above
+                        // as they are.
                         await ValidaCargaTactoAsync(listaImportada);
 
                         BindingList<VM_CargasTacto> listVM = (BindingList<VM_CargasTacto>)listaEntidades;
