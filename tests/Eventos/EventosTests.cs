@@ -170,7 +170,7 @@ namespace Tests.Eventos
                 uc.deFecha.EditValue = null;
 
                 Assert.False(Pantalla.Requeridos(uc));
-                Assert.Equal(DXApp.Forms.Eventos.RexsFiles.FrmCRUDCambioLoteResx.RequeridoFecha, Pantalla.Error(uc, "deFecha"));
+                Assert.Equal(global::DXApp.Forms.Eventos.RexsFiles.FrmCRUDCambioLoteResx.RequeridoFecha, Pantalla.Error(uc, "deFecha"));
 
                 uc.deFecha.EditValue = new DateTime(2024, 3, 10);
                 Assert.True(Pantalla.Requeridos(uc));

@@ -73,7 +73,7 @@ namespace Tests.Gestion
                 frm.PrepararFormulario(FrmCRUDMotivoDescarte.Verbo.Crear, ref motivo, null);
                 Pantalla.Texto(frm, "teDescripcion", " ");
                 Assert.False(Pantalla.Requeridos(frm));
-                Assert.Equal(DXApp.Forms.GestionMotivosDescartes.ResxFiles.FrmCRUDMotivoDescarteResx.RequeridoNombre, Pantalla.Error(frm, "teDescripcion"));
+                Assert.Equal(global::DXApp.Forms.GestionMotivosDescartes.ResxFiles.FrmCRUDMotivoDescarteResx.RequeridoNombre, Pantalla.Error(frm, "teDescripcion"));
 
                 Pantalla.Texto(frm, "teDescripcion", "Edad");
                 Assert.True(Pantalla.Requeridos(frm));
@@ -90,7 +90,7 @@ namespace Tests.Gestion
                 frm.PrepararFormulario(FrmCRUDPropietarioExterno.Verbo.Crear, ref propietario, null);
                 Pantalla.Texto(frm, "teNombre", "");
                 Assert.False(Pantalla.Requeridos(frm));
-                Assert.Equal(DXApp.Forms.GestionPropietariosExternos.ResxFiles.FrmCRUDPropietarioExternoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+                Assert.Equal(global::DXApp.Forms.GestionPropietariosExternos.ResxFiles.FrmCRUDPropietarioExternoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
 
                 Pantalla.Texto(frm, "teNombre", "La Esperanza S.A.");
                 Assert.True(Pantalla.Requeridos(frm));
@@ -113,9 +113,9 @@ namespace Tests.Gestion
                 Pantalla.Campo<DevExpress.XtraEditors.BaseEdit>(frm, "sleNivelAcceso").EditValue = null;
 
                 Assert.False(Pantalla.Requeridos(frm));
-                Assert.Equal(DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
-                Assert.Equal(DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoPWD, Pantalla.Error(frm, "tePWD"));
-                Assert.Equal(DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoAcceso, Pantalla.Error(frm, "sleNivelAcceso"));
+                Assert.Equal(global::DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+                Assert.Equal(global::DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoPWD, Pantalla.Error(frm, "tePWD"));
+                Assert.Equal(global::DXApp.Forms.GestionUsuarios.ResxFiles.FrmCRUDUsuariosResx.RequeridoAcceso, Pantalla.Error(frm, "sleNivelAcceso"));
 
                 Pantalla.Texto(frm, "teLogin", "jperez");
                 Pantalla.Texto(frm, "tePWD", "clave");
@@ -133,7 +133,7 @@ namespace Tests.Gestion
                 frm.PrepararFormulario(FrmCRUDContacto.Verbo.Crear, ref contacto, null);
                 Pantalla.Texto(frm, "teNombre", "");
                 Assert.False(Pantalla.Requeridos(frm));
-                Assert.Equal(DXApp.Forms.GestionPropietarios.ResxFiles.FrmCRUDContactoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+                Assert.Equal(global::DXApp.Forms.GestionPropietarios.ResxFiles.FrmCRUDContactoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
 
                 Pantalla.Texto(frm, "teNombre", "Ana Gómez");
                 Assert.True(Pantalla.Requeridos(frm));
@@ -149,7 +149,7 @@ namespace Tests.Gestion
                 frm.PrepararFormulario(FrmCRUDContactoEstablecimiento.Verbo.Crear, ref contacto, null);
                 Pantalla.Texto(frm, "teNombre", "");
                 Assert.False(Pantalla.Requeridos(frm));
-                Assert.Equal(DXApp.Forms.GestionEstablecimientos.ResxFiles.FrmCRUDContactoEstablecimientoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
+                Assert.Equal(global::DXApp.Forms.GestionEstablecimientos.ResxFiles.FrmCRUDContactoEstablecimientoResx.RequeridoNombre, Pantalla.Error(frm, "teNombre"));
 
                 Pantalla.Texto(frm, "teNombre", "Capataz");
                 Assert.True(Pantalla.Requeridos(frm));

@@ -4,18 +4,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
 using DevExpress.UserSkins;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
-using DevExpress.XtraBars.ApplicationMenu;
 using System.Security.Cryptography;
-using DevExpress.XtraEditors.Filtering.Templates;
 using Newtonsoft.Json;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Ribbon.Customization;
 using Newtonsoft.Json.Linq;
 using Conexion;
 

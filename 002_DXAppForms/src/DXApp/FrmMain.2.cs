@@ -118,7 +118,7 @@ namespace DXApp
             {
                 Forms.GestionMedicamentos.FrmCRUDMedicamento frmMedicamento = new Forms.GestionMedicamentos.FrmCRUDMedicamento();
                 CDatos.DataModel.Medicamento medicamento = null;
-                frmMedicamento.PrepararFormulario(Forms.GestionMedicamentos.FrmCRUDMedicamento.Verbo.Crear, ref medicamento);
+                frmMedicamento.PrepararFormulario(Forms.GestionMedicamentos.FrmCRUDMedicamento.Verbo.Crear, ref medicamento, 0);
                 DialogResult resultado = frmMedicamento.ShowDialog();
             }
         }

@@ -36,7 +36,6 @@ using System.Data.Entity;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static CDatos.DataModel.Dashboard;
 
 
 namespace DXApp

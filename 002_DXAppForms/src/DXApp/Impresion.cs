@@ -12,10 +12,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
 using System;
 using DevExpress.Drawing.Printing;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 
 
 namespace DXApp

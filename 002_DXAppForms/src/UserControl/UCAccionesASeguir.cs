@@ -261,7 +261,7 @@ namespace DXApp.Forms.UserControl
                 {
                     frmCria.BovinoMacho = Bovino; ;
                 }
-                frmCria.Show();
+                frmCria.ShowDialog();
 
                 int Resp = Eventos.FrmMotivoAcciones.Respuesta;
 

@@ -254,6 +254,11 @@ namespace DevExpress.XtraCharts
         public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); Series.AddRange(value); } }
         public Series SeriesTemplate { get; } = new Series();
         public new ChartPadding Padding { get; } = new ChartPadding();
+
+        public ChartControl()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
         public ChartAnimationMode AnimationStartMode { get; set; }
 
         /// <summary>The diagram fits the first series' view: pies have none, other views an XY diagram.</summary>

@@ -83,8 +83,11 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+
         public PanelControl()
         {
             Appearance = new DevExpress.Utils.AppearanceObject();
@@ -95,8 +98,11 @@ namespace DevExpress.XtraEditors
         public bool ShowCaption { get; set; }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+
         public GroupControl()
         {
             Appearance = new DevExpress.Utils.AppearanceObject();
