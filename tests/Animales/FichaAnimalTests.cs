@@ -14,36 +14,12 @@ using Xunit;
 namespace Tests.Animales
 {
     /// <summary>
-    /// The animal card (job B2) and the animal and bull record sheets (B2, C2), on entities built
-    /// in the test: the rules that run without the database.
+    /// The animal and bull record sheets (B2, C2), on entities built in the test. The animal card
+    /// itself loads its lookups from SQL Server in its constructor, so it has no test here.
     /// </summary>
     public class FichaAnimalTests
     {
-        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        [Fact]
-        public void FichaAnimal_PideIdentificacionYNacimiento_YMideLaEdadDeUnDescartadoHastaElDescarte()
-        {
-            RepositorioParametros.Razas = new List<Raza> { new Raza { RazaId = 1, Descripcion = "Angus" } };
-            using (var frm = new FrmFichaAnimalNEW(1))
-            {
-                MethodInfo requeridos = typeof(FrmFichaAnimalNEW).GetMethod("EstanTodosLosDatosRequeridos", Privado);
-                var sinDatos = new FrmFichaAnimalNEW.VMUnico { FechaNacimiento = new DateTime(1950, 1, 1) };
-                Assert.False((bool)requeridos.Invoke(frm, new object[] { sinDatos }));
-                Assert.Equal(FrmCRUDHembraResx.RequeridoCaravana, Pantalla.Error(frm, "teRP"));
-                Assert.Equal(FrmCRUDHembraResx.RequeridoNacimiento, Pantalla.Error(frm, "deNacimiento"));
-
-                var conTrazabilidad = new FrmFichaAnimalNEW.VMUnico { Trazabilidad = "AR123", FechaNacimiento = new DateTime(2020, 1, 10) };
-                Assert.True((bool)requeridos.Invoke(frm, new object[] { conTrazabilidad }));
-                Assert.Equal("", Pantalla.Error(frm, "teRP"));
-
-                var descartada = new Animal { FechaNacimiento = new DateTime(2020, 1, 10), EstadoAnimalId = 2 };
-                descartada.Descartes.Add(new EventoDescarte { Fecha = new DateTime(2022, 3, 15) });
-                typeof(FrmFichaAnimalNEW).GetField("entidadPrincipal", Privado).SetValue(frm, descartada);
-                typeof(FrmFichaAnimalNEW).GetMethod("CalcularEdad", Privado).Invoke(frm, null);
-                Assert.Equal("2a  2m  5d", Pantalla.Campo<Control>(frm, "slEdad").Text);
-            }
-        }
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         [Fact]
         public void Reportes_DeHembraMachoYToro_GraficanUnPuntoPorPesada()

@@ -98,7 +98,8 @@ namespace Tests.Reportes
         [Fact]
         public void PartosProyectado_OrdenaLosRPPorSuNumeroYNoComoTexto()
         {
-            using (var frm = new FrmListadoPartosProyectado())
+            // The screen's constructor reads the database; the sort rule needs none of it.
+            var frm = (FrmListadoPartosProyectado)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FrmListadoPartosProyectado));
             {
                 var columna = new GridColumn { FieldName = "RP" };
                 Func<string, string, int> comparar = (a, b) =>
