@@ -70,6 +70,8 @@ namespace Tests.CargasMovil
             RutinasMovil.NroSecuencia = new Random().Next(10000, 99999);
             RutinasMovil.BDMovil = "0000042";
             RutinasMovil.gruposMovil.Clear();
+            // Lo que el inicio carga desde la base y la pantalla lista.
+            RepositorioParametros.Responsables = new List<Responsable>();
 
             // El archivo que deja el móvil: cabecera y una línea por evento, campos separados por ';'.
             string archivo = "NOVEDADES140124153000.TXT";
