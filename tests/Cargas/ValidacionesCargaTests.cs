@@ -20,6 +20,9 @@ namespace Tests.Cargas
         {
             RepositorioParametros.Responsables = new List<Responsable>();
             RepositorioParametros.Medicamentos = new List<Medicamento>();
+            // The checks open a context, as the program does once a database is chosen; none of
+            // these rows reaches a query.
+            global::CDatos.ConexionActual.EstablecerConexion("Criar", "localhost");
         }
 
         private static Animal Vaca(int sexo = 2)
