@@ -31,17 +31,6 @@ namespace DXApp.Forms.Eventos
             Inicial
         }
 
-        // Enumeración pública para los estados de búsqueda
-        public enum EstadoBusqueda
-        {
-            Oculto,
-            Inicial,
-            Buscando,
-            SinResultados,
-            ConResultados,
-            ItemSeleccionado
-        }
-
         private System.ComponentModel.ComponentResourceManager resxOwn;
         private System.ComponentModel.ComponentResourceManager resxOwnD;
 
@@ -53,10 +42,6 @@ namespace DXApp.Forms.Eventos
         CDatos.DataModel.Animal bovino;
         private object parámetros;
         private Verbo verboActualDelFormulario;
-        public int? IdEntidadPrincipal
-        {
-            get { return idEntidadPrincipal; }
-        }
 
         public Verbo VerboActualDelFormulario
         {
@@ -94,8 +79,6 @@ namespace DXApp.Forms.Eventos
                     }
                 }
             }
-
-            CargarInformacionAdicional();
 
             switch (estadoABMC)
             {
@@ -138,12 +121,6 @@ namespace DXApp.Forms.Eventos
             // The control stays disabled until the user switches to Modificar.
             ucCargaPata.Enabled = false;
         }
-
-
-        public void CargarInformacionAdicional()
-        {
-        }
-
 
         #region Estado de 'formulario'
 
@@ -275,12 +252,6 @@ namespace DXApp.Forms.Eventos
         #endregion
 
         private bool puedeCerrarFormulario = true;
-
-
-
-
-
-
 
         private void sbEliminar_ElementClick(object sender, NavElementEventArgs e)
         {
@@ -439,8 +410,7 @@ namespace DXApp.Forms.Eventos
 
                             if (!ucCargaPata.GuardarEntidad())
                             {
-                                // Resets the buttons to the Crear defaults, which
-                                // sbValidar_ElementClick may have altered.
+                                // Resets the buttons to the Crear defaults.
                                 CambiarEstado(Verbo.Crear);
                                 XtraMessageBox.SmartTextWrap = true;
                                 XtraMessageBox.Show(
@@ -550,35 +520,13 @@ namespace DXApp.Forms.Eventos
             LogicaBotonCerrar(true);
         }
 
-        private void sbValidar_ElementClick(object sender, NavElementEventArgs e)
-        {
-
-            // Validating re-shows the save button for the current mode. In Consultar nothing
-            // changes.
-            if (ucCargaPata.Validar())
-            {
-                if (verboActualDelFormulario == Verbo.Crear)
-                    sbGuardarNuevo.Visible = true;
-                else if (verboActualDelFormulario == Verbo.Modificar)
-                    sbGuardarCambios.Visible = true;
-            }
-
-        }
-
         #region Controls
         public System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.ToolbarForm.ToolbarFormControl toolbarFormControl1;
         private DevExpress.XtraBars.TabFormControl tabFormControl1;
         private DevExpress.XtraBars.TabFormPage tabFormPage1;
         private DevExpress.XtraBars.TabFormContentContainer tabFormContentContainer1;
         public DevExpress.XtraEditors.LabelControl lcTitulo;
         public DXApp.Forms.Eventos.UC.UCCargaPata ucCargaPata;
-
-        private System.Windows.Forms.StatusStrip statusStrip1;
 
         #endregion
 
@@ -640,21 +588,9 @@ namespace DXApp.Forms.Eventos
             DevExpress.Utils.ToolTipItem toolTipItem5 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.SuperToolTip superToolTip6 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem6 = new DevExpress.Utils.ToolTipItem();
-            DevExpress.XtraEditors.TileItemElement tileBarItemElement1 = new DevExpress.XtraEditors.TileItemElement();
-            DevExpress.XtraEditors.TileItemElement tileBarItemElement2 = new DevExpress.XtraEditors.TileItemElement();
-            DevExpress.XtraEditors.TileItemElement tileBarItemElement3 = new DevExpress.XtraEditors.TileItemElement();
-            DevExpress.XtraEditors.TileItemElement tileBarItemElement4 = new DevExpress.XtraEditors.TileItemElement();
-            DevExpress.XtraEditors.TileItemElement tileBarItemElement5 = new DevExpress.XtraEditors.TileItemElement();
-            DevExpress.XtraEditors.TileItemElement tileBarItemElement6 = new DevExpress.XtraEditors.TileItemElement();
             tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            statusStrip1 = new System.Windows.Forms.StatusStrip();
             lcTitulo = new DevExpress.XtraEditors.LabelControl();
             ucCargaPata = new UC.UCCargaPata();
-            barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
-            barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
-            barDockControlTop = new DevExpress.XtraBars.BarDockControl();
-            toolbarFormControl1 = new DevExpress.XtraBars.ToolbarForm.ToolbarFormControl();
             tabFormControl1 = new DevExpress.XtraBars.TabFormControl();
             tabFormPage1 = new DevExpress.XtraBars.TabFormPage();
             tabFormContentContainer1 = new DevExpress.XtraBars.TabFormContentContainer();
@@ -665,32 +601,16 @@ namespace DXApp.Forms.Eventos
             sbGuardarCambios = new DevExpress.XtraBars.Navigation.NavButton();
             sbEliminar = new DevExpress.XtraBars.Navigation.NavButton();
             sbNuevoSalir = new DevExpress.XtraBars.Navigation.NavButton();
-            tileNavCategory3 = new DevExpress.XtraBars.Navigation.TileNavCategory();
-            tileNavItem1 = new DevExpress.XtraBars.Navigation.TileNavItem();
-            tileNavItem2 = new DevExpress.XtraBars.Navigation.TileNavItem();
-            tileNavItem3 = new DevExpress.XtraBars.Navigation.TileNavItem();
-            tileNavItem4 = new DevExpress.XtraBars.Navigation.TileNavItem();
-            tileNavItem5 = new DevExpress.XtraBars.Navigation.TileNavItem();
-            ((System.ComponentModel.ISupportInitialize)toolbarFormControl1).BeginInit();
             tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)tabFormControl1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tileNavPane1).BeginInit();
             SuspendLayout();
-            // 
-            // toolbarFormControl1
-            // 
-            toolbarFormControl1.Location = new System.Drawing.Point(5, 46);
-            toolbarFormControl1.Name = "toolbarFormControl1";
-            toolbarFormControl1.Size = new System.Drawing.Size(471, 0);
-            toolbarFormControl1.TabIndex = 104;
-            toolbarFormControl1.TabStop = false;
             // 
             // tableLayoutPanel1
             // 
             tableLayoutPanel1.ColumnCount = 1;
             tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             tableLayoutPanel1.Controls.Add(tileNavPane1, 0, 0);
-            tableLayoutPanel1.Controls.Add(statusStrip1, 0, 3);
             tableLayoutPanel1.Controls.Add(lcTitulo, 0, 1);
             tableLayoutPanel1.Controls.Add(ucCargaPata, 0, 2);
             tableLayoutPanel1.Dock = DockStyle.Fill;
@@ -703,14 +623,6 @@ namespace DXApp.Forms.Eventos
             tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
             tableLayoutPanel1.Size = new System.Drawing.Size(471, 498);
             tableLayoutPanel1.TabIndex = 103;
-            // 
-            // statusStrip1
-            // 
-            statusStrip1.Location = new System.Drawing.Point(0, 476);
-            statusStrip1.Name = "statusStrip1";
-            statusStrip1.Size = new System.Drawing.Size(471, 22);
-            statusStrip1.TabIndex = 115;
-            statusStrip1.Text = "statusStrip1";
             // 
             // lcTitulo
             // 
@@ -746,38 +658,6 @@ namespace DXApp.Forms.Eventos
             ucCargaPata.Size = new System.Drawing.Size(467, 268);
             ucCargaPata.TabIndex = 53;
             ucCargaPata.VerboActualDelFormulario = Forms.Eventos.UC.UCCargaPata.Verbo.Consultar;
-            // 
-            // barDockControlLeft
-            // 
-            barDockControlLeft.CausesValidation = false;
-            barDockControlLeft.Dock = DockStyle.Left;
-            barDockControlLeft.Location = new System.Drawing.Point(5, 46);
-            barDockControlLeft.Manager = null;
-            barDockControlLeft.Size = new System.Drawing.Size(0, 498);
-            // 
-            // barDockControlRight
-            // 
-            barDockControlRight.CausesValidation = false;
-            barDockControlRight.Dock = DockStyle.Right;
-            barDockControlRight.Location = new System.Drawing.Point(476, 46);
-            barDockControlRight.Manager = null;
-            barDockControlRight.Size = new System.Drawing.Size(0, 498);
-            // 
-            // barDockControlBottom
-            // 
-            barDockControlBottom.CausesValidation = false;
-            barDockControlBottom.Dock = DockStyle.Bottom;
-            barDockControlBottom.Location = new System.Drawing.Point(5, 544);
-            barDockControlBottom.Manager = null;
-            barDockControlBottom.Size = new System.Drawing.Size(471, 0);
-            // 
-            // barDockControlTop
-            // 
-            barDockControlTop.CausesValidation = false;
-            barDockControlTop.Dock = DockStyle.Top;
-            barDockControlTop.Location = new System.Drawing.Point(5, 46);
-            barDockControlTop.Manager = null;
-            barDockControlTop.Size = new System.Drawing.Size(471, 0);
             // 
             // tabFormControl1
             // 
@@ -820,7 +700,6 @@ namespace DXApp.Forms.Eventos
             tileNavPane1.Buttons.Add(sbGuardarCambios);
             tileNavPane1.Buttons.Add(sbEliminar);
             tileNavPane1.Buttons.Add(sbNuevoSalir);
-            tileNavPane1.Categories.AddRange(new DevExpress.XtraBars.Navigation.TileNavCategory[] { tileNavCategory3 });
             tileNavPane1.DefaultCategory.Name = "tileNavCategory1";
             tileNavPane1.DefaultCategory.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
             tileNavPane1.Dock = DockStyle.Fill;
@@ -937,72 +816,12 @@ namespace DXApp.Forms.Eventos
             // 
             toolTipItem6.Text = "Cerrar";
             // 
-            // tileNavCategory3
-            // 
-            tileNavCategory3.Caption = "tileNavCategory3";
-            tileNavCategory3.Items.AddRange(new DevExpress.XtraBars.Navigation.TileNavItem[] { tileNavItem1, tileNavItem2, tileNavItem3, tileNavItem4, tileNavItem5 });
-            tileNavCategory3.Name = "tileNavCategory3";
-            tileNavCategory3.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileBarItemElement1.Text = "tileNavCategory3";
-            tileNavCategory3.Tile.Elements.Add(tileBarItemElement1);
-            tileNavCategory3.Tile.Name = "tileBarItem2";
-            // 
-            // tileNavItem1
-            // 
-            tileNavItem1.Caption = "tileNavItem1";
-            tileNavItem1.Name = "tileNavItem1";
-            tileNavItem1.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileBarItemElement2.Text = "tileNavItem1";
-            tileNavItem1.Tile.Elements.Add(tileBarItemElement2);
-            tileNavItem1.Tile.Name = "tileBarItem1";
-            // 
-            // tileNavItem2
-            // 
-            tileNavItem2.Caption = "tileNavItem2";
-            tileNavItem2.Name = "tileNavItem2";
-            tileNavItem2.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileBarItemElement3.Text = "tileNavItem2";
-            tileNavItem2.Tile.Elements.Add(tileBarItemElement3);
-            tileNavItem2.Tile.Name = "tileBarItem3";
-            // 
-            // tileNavItem3
-            // 
-            tileNavItem3.Caption = "tileNavItem3";
-            tileNavItem3.Name = "tileNavItem3";
-            tileNavItem3.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileBarItemElement4.Text = "tileNavItem3";
-            tileNavItem3.Tile.Elements.Add(tileBarItemElement4);
-            tileNavItem3.Tile.Name = "tileBarItem4";
-            // 
-            // tileNavItem4
-            // 
-            tileNavItem4.Caption = "tileNavItem4";
-            tileNavItem4.Name = "tileNavItem4";
-            tileNavItem4.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileBarItemElement5.Text = "tileNavItem4";
-            tileNavItem4.Tile.Elements.Add(tileBarItemElement5);
-            tileNavItem4.Tile.Name = "tileBarItem5";
-            // 
-            // tileNavItem5
-            // 
-            tileNavItem5.Caption = "tileNavItem5";
-            tileNavItem5.Name = "tileNavItem5";
-            tileNavItem5.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileBarItemElement6.Text = "tileNavItem5";
-            tileNavItem5.Tile.Elements.Add(tileBarItemElement6);
-            tileNavItem5.Tile.Name = "tileBarItem6";
-            // 
             // FrmEventoPodalUC
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(481, 549);
-            Controls.Add(toolbarFormControl1);
             Controls.Add(tableLayoutPanel1);
-            Controls.Add(barDockControlLeft);
-            Controls.Add(barDockControlRight);
-            Controls.Add(barDockControlBottom);
-            Controls.Add(barDockControlTop);
             Controls.Add(tabFormContentContainer1);
             Controls.Add(tabFormControl1);
             MaximizeBox = false;
@@ -1012,7 +831,6 @@ namespace DXApp.Forms.Eventos
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             TabFormControl = tabFormControl1;
             Text = "Carga Patología Podal...";
-            ((System.ComponentModel.ISupportInitialize)toolbarFormControl1).EndInit();
             tableLayoutPanel1.ResumeLayout(false);
             tableLayoutPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)tabFormControl1).EndInit();
@@ -1037,11 +855,5 @@ namespace DXApp.Forms.Eventos
         private DevExpress.XtraBars.Navigation.NavButton sbEliminar;
         private DevExpress.XtraBars.Navigation.NavButton sbNuevoSalir;
         public DevExpress.XtraBars.Navigation.TileNavPane tileNavPane1;
-        private DevExpress.XtraBars.Navigation.TileNavCategory tileNavCategory3;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem1;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem2;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem3;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem4;
-        private DevExpress.XtraBars.Navigation.TileNavItem tileNavItem5;
     }
 }

@@ -34,9 +34,6 @@ namespace DXApp.Forms.Eventos.UC
         private List<Medicamento> listaMedicamento { get; set; }
         private List<Rechazo> listaRechazos { get; set; }
         private Animal bovino;
-
-        private DateTime fechaEntidad;
-        private FocoControles f;
         private int? cargaId = null;
         /// <summary>
         /// EstanTodosLosDatosValidos writes these flags and messages. GuardarEntidad and
@@ -108,7 +105,6 @@ namespace DXApp.Forms.Eventos.UC
                 resxOwnL = new System.ComponentModel.ComponentResourceManager(typeof(RexsFiles.FrmCRUDCambioLoteResx));
                 resxOwnD = new System.ComponentModel.ComponentResourceManager(typeof(ResxFiles.Dialogos));
 
-                f = new FocoControles();
 
                 if (!EsCarga)
                 {
@@ -202,48 +198,6 @@ namespace DXApp.Forms.Eventos.UC
             listaRechazos = new List<Rechazo>();
             sleRechazo.Properties.DataSource = listaRechazos;
         }
-
-        /// <summary>
-        /// Metodo para cargar en lista los responsables activos y asignar DataSource
-        /// </summary>
-        public void BuscarResponsable()
-        {
-            // Columns are cleared first so that loading again does not duplicate them.
-            sleResponsable.Properties.View.Columns.Clear();
-            // Active responsables come from the shared RepositorioParametros list, not from the
-            // database.
-            listaResponsables = RepositorioParametros.Responsables.Where(x => x.Activo == true).ToList();
-            var bindingList = new BindingSource() { DataSource = listaResponsables };
-            sleResponsable.Properties.DataSource = bindingList;
-
-            sleResponsable.Properties.DisplayMember = "Nombre";
-            sleResponsable.Properties.ValueMember = "ResponsableId";
-
-            sleResponsable.Properties.View.Columns.AddVisible("Numero").Caption = "Número";
-            sleResponsable.Properties.View.Columns.AddVisible("Nombre").Caption = "Responsable";
-
-        }
-
-        /// <summary>
-        /// Metodo para cargar en lista las acciones según el sexo del animal y asignar DataSource
-        /// </summary>
-        private void BuscarAccion()
-        {
-            sleAccion.Properties.View.Columns.Clear();
-            // Sexo 2 selects acciones flagged for females; any other value uses the male flag.
-            if (bovino.Sexo == 2)
-                listaAccion = RepositorioParametros.Acciones.Where(e => e.AplicableAHembra == true && e.Activo == true).ToList();
-            else
-                listaAccion = RepositorioParametros.Acciones.Where(e => e.AplicableAMacho == true && e.Activo == true).ToList();
-            var bindingList = new BindingSource() { DataSource = listaAccion };
-            sleAccion.Properties.DataSource = bindingList;
-            sleAccion.Properties.DisplayMember = "Detalle";
-            sleAccion.Properties.ValueMember = "AccionId";
-
-            sleAccion.Properties.View.Columns.AddVisible("Detalle").Caption = "Acción";
-            sleAccion.Properties.View.Columns.AddVisible("GrupoAccion.Descripcion").Caption = "Grupo";
-            sleAccion.Properties.View.Columns.AddField("AccionId").Caption = "AccionId";
-        }
         /// <summary>
         /// Metodo para cargar combo de accion en la carga...
         /// </summary>
@@ -272,60 +226,6 @@ namespace DXApp.Forms.Eventos.UC
 
             sleRechazo.Properties.View.Columns.AddVisible("Detalle").Caption = "Motivo Rechazo/CUT";
         }
-        /// <summary>
-        /// Metodo para cargar los de en lista de Motivos de Rechazos y asignar DataSource
-        /// </summary>
-        private void BuscarRechazo()
-        {
-            sleRechazo.Properties.View.Columns.Clear();
-            // The list is split the same way as in BuscarAccion. The caption reads Motivo Rechazo
-            // only for Sexo 1, so a value other than 1 or 2 gets the male list with the Cut
-            // caption.
-            if (bovino.Sexo == 2)
-                listaRechazos = RepositorioParametros.Rechazos.Where(e => e.AplicableAHembra == true && e.Activo == true).ToList();
-            else
-                listaRechazos = RepositorioParametros.Rechazos.Where(e => e.AplicableAMacho == true && e.Activo == true).ToList();
-
-            var bindingList = new BindingSource() { DataSource = listaRechazos };
-            sleRechazo.Properties.DataSource = bindingList;
-            sleRechazo.Properties.DisplayMember = "Detalle";
-            sleRechazo.Properties.ValueMember = "RechazoId";
-            if (bovino.Sexo == 1)
-                sleRechazo.Properties.View.Columns.AddVisible("Detalle").Caption = "Motivo Rechazo";
-            else
-                sleRechazo.Properties.View.Columns.AddVisible("Detalle").Caption = "Motivo Cut";
-
-            sleRechazo.Properties.View.Columns.AddField("RechazoId").Caption = "RechazoId";
-        }
-
-        /// <summary>
-        /// Metodo para cargar en lista los medicamentos y asignar DataSource
-        /// </summary>
-        public void BuscarMedicamento()
-        {
-            sleMedicamento.Properties.View.Columns.Clear();
-
-
-            // TipoMedicamento is included, and the list materialized inside the using, because the
-            // Tipo column binds TipoMedicamento.Descripcion after the context is disposed.
-            using (Model db = ConexionActual.CrearDbContext())
-            {
-                // Only active medicamentos in a group with ValorReferencia 4, sorted by
-                // description.
-                listaMedicamento = db.Medicamentos.Include(t => t.TipoMedicamento).Where(e => e.Activo == true && e.GruposMedicamentos.Any(x => x.ValorReferencia == 4)).OrderBy(x => x.Descripcion).ToList();
-
-                var bindingList = new BindingSource() { DataSource = listaMedicamento };
-
-                sleMedicamento.Properties.DataSource = bindingList;
-                sleMedicamento.Properties.DisplayMember = "Descripcion";
-                sleMedicamento.Properties.ValueMember = "MedicamentoId";
-
-                sleMedicamento.Properties.View.Columns.AddVisible("Codigo").Caption = "Código";
-                sleMedicamento.Properties.View.Columns.AddVisible("Descripcion").Caption = "Nombre";
-                sleMedicamento.Properties.View.Columns.AddVisible("TipoMedicamento.Descripcion").Caption = "Tipo";
-                sleMedicamento.Properties.View.Columns.AddVisible("DiasProtocolo").Caption = "Días";
-            }
-        }
         public void CargarCombos()
         {
             LlenarRepositorios.BuscarResponsable(ref sleResponsable, listaResponsables);
@@ -351,8 +251,6 @@ namespace DXApp.Forms.Eventos.UC
         public void CargarEntidadEnControles()
         {
             deFecha.EditValue = entidadPrincipal.Fecha;
-            // fechaEntidad keeps the stored date apart from the editor's value.
-            fechaEntidad = entidadPrincipal.Fecha;
             if (entidadPrincipal.ResponsableId.GetValueOrDefault() > 0) sleResponsable.EditValue = entidadPrincipal.ResponsableId; else sleResponsable.EditValue = null;
             meNotas.Text = entidadPrincipal.Observaciones;
             // The combos hold the chosen acción, lot and rechazo, not the ids of the linked
@@ -1010,7 +908,6 @@ namespace DXApp.Forms.Eventos.UC
                                     ltm.EventoPrincipalId = entidadPrincipal.DesparacitadoId;
                                     ltm.CargaId = -1;
                                     ltm.AnimalId = entidadPrincipal.AnimalId;
-                                    ltm.AnimalId = entidadPrincipal.AnimalId;
                                     ltm.CuerpoEvento = "Cambio lote a " + sleLote.Text;
                                     ltm.Fecha = entidadPrincipal.Fecha;
                                     ltm.error = errorLoteo + "/ Evento: Loteo asociado a carga Desparacitado /" + entidadPrincipal.Fecha.ToString();
@@ -1043,7 +940,6 @@ namespace DXApp.Forms.Eventos.UC
                                     rzm.NombreEventoPrincipal = "Desparacitado";
                                     rzm.EventoPrincipalId = entidadPrincipal.DesparacitadoId;
                                     rzm.AnimalId = entidadPrincipal.AnimalId;
-                                    rzm.AnimalId = entidadPrincipal.AnimalId;
                                     rzm.Fecha = entidadPrincipal.Fecha;
                                     rzm.CuerpoEvento = "Rechazo/CUT " + sleRechazo.Text;
                                     rzm.error = errorRechazo + "/ Evento: Rechazo/CUT asociado a carga Desparacitado /" + entidadPrincipal.Fecha.ToString();
@@ -1074,7 +970,6 @@ namespace DXApp.Forms.Eventos.UC
                                     acm.NombreEvento = "Accion a Seguir";
                                     acm.NombreEventoPrincipal = "Desparacitado";
                                     acm.EventoPrincipalId = entidadPrincipal.DesparacitadoId;
-                                    acm.AnimalId = entidadPrincipal.AnimalId;
                                     acm.AnimalId = entidadPrincipal.AnimalId;
                                     acm.Fecha = entidadPrincipal.Fecha;
                                     acm.CuerpoEvento = "Accion " + sleAccion.Text;
@@ -1249,7 +1144,6 @@ namespace DXApp.Forms.Eventos.UC
                                             der.FechaBorrado = DateTime.Now;
                                             der.NombreEvento = "Accion a Seguir";
                                             der.AnimalId = entidadPrincipal.AnimalId;
-                                            der.AnimalId = entidadPrincipal.AnimalId;
                                             db.LogBorradoEventos.Add(der);
                                             db.SaveChanges();
                                             db.AccionesASeguir.Remove(pers);
@@ -1337,7 +1231,6 @@ namespace DXApp.Forms.Eventos.UC
                                     ltm.EventoPrincipalId = entidadPrincipal.DesparacitadoId;
                                     ltm.CargaId = -1;
                                     ltm.AnimalId = entidadPrincipal.AnimalId;
-                                    ltm.AnimalId = entidadPrincipal.AnimalId;
                                     ltm.CuerpoEvento = "Cambio lote a " + sleLote.Text;
                                     ltm.Fecha = entidadPrincipal.Fecha;
                                     ltm.error = errorLoteo + "/ Evento: Loteo asociado a carga Desparacitado /" + entidadPrincipal.Fecha.ToString();
@@ -1367,7 +1260,6 @@ namespace DXApp.Forms.Eventos.UC
                                     rzm.NombreEventoPrincipal = "Desparacitado";
                                     rzm.EventoPrincipalId = entidadPrincipal.DesparacitadoId;
                                     rzm.AnimalId = entidadPrincipal.AnimalId;
-                                    rzm.AnimalId = entidadPrincipal.AnimalId;
                                     rzm.Fecha = entidadPrincipal.Fecha;
                                     rzm.CuerpoEvento = "Rechazo/CUT " + sleRechazo.Text;
                                     rzm.error = errorRechazo + "/ Evento: Rechazo/CUT asociado a carga Desparacitado /" + entidadPrincipal.Fecha.ToString();
@@ -1396,7 +1288,6 @@ namespace DXApp.Forms.Eventos.UC
                                     acm.NombreEvento = "Accion a Seguir";
                                     acm.NombreEventoPrincipal = "Desparacitado";
                                     acm.EventoPrincipalId = entidadPrincipal.DesparacitadoId;
-                                    acm.AnimalId = entidadPrincipal.AnimalId;
                                     acm.AnimalId = entidadPrincipal.AnimalId;
                                     acm.Fecha = entidadPrincipal.Fecha;
                                     acm.CuerpoEvento = "Accion " + sleAccion.Text;
@@ -1587,30 +1478,6 @@ namespace DXApp.Forms.Eventos.UC
             }
         }
 
-        private void sleResponsable_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void sleMedicamento_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void sleLote_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void sleAccion_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void sleRechazo_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void meNotas_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
         /// <summary>
         /// Llama a Formulario responsable en Modo crear..
         /// </summary>
@@ -1644,8 +1511,8 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         private void MasMedicamento()
         {
-            // Reloads with the same filter and order as BuscarMedicamento, and also replaces the
-            // shared RepositorioParametros.Medicamentos.
+            // Reloads the medicamentos of the same group as CargarCombos, sorted by description, and
+            // also replaces the shared RepositorioParametros.Medicamentos.
             FrmCRUDMedicamento frmCRUDMedicamento = new FrmCRUDMedicamento();
             Medicamento medicamento = null;
             frmCRUDMedicamento.PrepararFormulario(FrmCRUDMedicamento.Verbo.Crear, ref medicamento, 2, null);
@@ -1698,8 +1565,7 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         private void MasAccion()
         {
-            // Reloads every active acción into the shared list, without the sex filter that
-            // BuscarAccion applies.
+            // Reloads every active acción into the shared list, without a sex filter.
             FrmCRUDAccion frmCRUDAccion = new FrmCRUDAccion();
             Accion accion = null;
             frmCRUDAccion.PrepararFormulario(FrmCRUDAccion.Verbo.Crear, ref accion, null);
@@ -1717,8 +1583,7 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         private void MasRechazo()
         {
-            // Reloads every active rechazo into the shared list, without the sex filter that
-            // BuscarRechazo applies.
+            // Reloads every active rechazo into the shared list, without a sex filter.
             FrmCRUDRechazo frmCRUDRechazo = new FrmCRUDRechazo();
             Rechazo rechazo = null;
             frmCRUDRechazo.PrepararFormulario(FrmCRUDRechazo.Verbo.Crear, ref rechazo, null);

@@ -109,7 +109,6 @@ namespace DXApp.Forms.Eventos.UC
             sliActualizacion = new DevExpress.XtraLayout.SimpleLabelItem();
             lciFecha = new DevExpress.XtraLayout.LayoutControlItem();
             dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(components);
-            errorProvider = new System.Windows.Forms.ErrorProvider(components);
             ((System.ComponentModel.ISupportInitialize)panelControl2).BeginInit();
             panelControl2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)dataLayoutControl1).BeginInit();
@@ -141,7 +140,6 @@ namespace DXApp.Forms.Eventos.UC
             ((System.ComponentModel.ISupportInitialize)sliActualizacion).BeginInit();
             ((System.ComponentModel.ISupportInitialize)lciFecha).BeginInit();
             ((System.ComponentModel.ISupportInitialize)dxErrorProvider).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)errorProvider).BeginInit();
             SuspendLayout();
             // 
             // panelControl2
@@ -555,10 +553,6 @@ namespace DXApp.Forms.Eventos.UC
             // 
             dxErrorProvider.ContainerControl = this;
             // 
-            // errorProvider
-            // 
-            errorProvider.ContainerControl = this;
-            // 
             // UCCargaPesadas
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -601,7 +595,6 @@ namespace DXApp.Forms.Eventos.UC
             ((System.ComponentModel.ISupportInitialize)sliActualizacion).EndInit();
             ((System.ComponentModel.ISupportInitialize)lciFecha).EndInit();
             ((System.ComponentModel.ISupportInitialize)dxErrorProvider).EndInit();
-            ((System.ComponentModel.ISupportInitialize)errorProvider).EndInit();
             ResumeLayout(false);
         }
 
@@ -622,7 +615,6 @@ namespace DXApp.Forms.Eventos.UC
         private DevExpress.XtraLayout.LayoutControlItem lciRechazo;
         private DevExpress.XtraLayout.LayoutControlItem lciNotas;
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider;
-        private System.Windows.Forms.ErrorProvider errorProvider;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
         private DevExpress.XtraLayout.LayoutControlItem lciFecha;
         #region Propiedades y Eventos
