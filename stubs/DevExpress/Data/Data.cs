@@ -39,7 +39,6 @@ namespace DevExpress.Data
         public object TotalValue { get; set; }
         public object FieldValue { get; set; }
         public int RowHandle { get; set; }
-        public int GroupRowHandle { get; set; }
         public bool TotalValueReady { get; set; }
         public object Row { get; set; }
     }

@@ -191,11 +191,6 @@ namespace DevExpress.XtraBars.Navigation
 
         internal void RaiseElementClick() { ElementClick?.Invoke(this, new ElementClickEventArgs()); }
 
-        /// <summary>Raises ContextButtonClick for a context button of an element, as a click on it does.</summary>
-        public void PerformContextButtonClick(DevExpress.Utils.ContextItem item)
-        {
-            ContextButtonClick?.Invoke(this, new DevExpress.Utils.ContextItemClickEventArgs(item));
-        }
 
         private void Agregar(TreeNodeCollection nodos, IEnumerable<AccordionControlElement> elementos)
         {
@@ -209,10 +204,23 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
+        /// <summary>
+        /// A left click runs the element; a right click lists the element's shown context buttons,
+        /// and picking one raises ContextButtonClick for it.
+        /// </summary>
         protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
         {
             base.OnNodeMouseClick(e);
-            (e.Node.Tag as AccordionControlElement)?.PerformClick();
+            var elemento = e.Node.Tag as AccordionControlElement;
+            if (elemento == null) return;
+            if (e.Button != MouseButtons.Right) { elemento.PerformClick(); return; }
+            var menu = new ContextMenuStrip();
+            foreach (var boton in elemento.ContextButtons.Where(b => b.Visibility != DevExpress.Utils.ContextItemVisibility.Hidden))
+            {
+                var item = boton;
+                menu.Items.Add(item.Name ?? item.Tag?.ToString(), null, (o, a) => ContextButtonClick?.Invoke(this, new DevExpress.Utils.ContextItemClickEventArgs(item)));
+            }
+            if (menu.Items.Count > 0) menu.Show(this, e.Location);
         }
 
         public void BeginInit() { }
