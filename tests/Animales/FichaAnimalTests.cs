@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using CDatos.DataModel;
 using DevExpress.XtraReports.UI;
 using DXApp.Forms.GestionAnimales;
-using DXApp.Forms.GestionAnimales.ResxFiles;
 using Negocio.Clases;
-using Tests.Gestion;
 using Xunit;
 
 namespace Tests.Animales
