@@ -19,7 +19,7 @@ namespace Tests.Gestion
     /// </summary>
     public class ImportarTests
     {
-        private static string Libro(string nombre, string[] cabecera, params object[][] filas)
+        internal static string Libro(string nombre, string[] cabecera, params object[][] filas)
         {
             var doc = new SLDocument();
             for (int c = 0; c < cabecera.Length; c++) doc.SetCellValue(1, c + 1, cabecera[c]);

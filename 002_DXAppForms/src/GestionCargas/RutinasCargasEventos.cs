@@ -1097,14 +1097,14 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Stores the imported medicines still pending, each linked to the groups (General 1,
-        /// Suplemento 2, Profilaxis 3, Desparacitado 4, Castración 5, Ubre 6, Pata 7, Reproductivo 8)
+        /// Suplemento 2, Profilaxis 3, Desparacitado 4, Castración 5, Pata 6, Ubre 7, Reproductivo 8)
         /// whose list holds it.
         /// </summary>
         public static bool GuardarCargaMedicamentos(BindingList<VM_Medicamentos> listaEntidades, BindingList<VM_Medicamentos> listaGeneral, BindingList<VM_Medicamentos> listaSuplemento,
             BindingList<VM_Medicamentos> listaProfilaxis, BindingList<VM_Medicamentos> listaDesparacitado, BindingList<VM_Medicamentos> listaCastracion,
             BindingList<VM_Medicamentos> listaUbre, BindingList<VM_Medicamentos> listaPata, BindingList<VM_Medicamentos> listaReproductivo)
         {
-            var grupos = new[] { listaGeneral, listaSuplemento, listaProfilaxis, listaDesparacitado, listaCastracion, listaUbre, listaPata, listaReproductivo };
+            var grupos = new[] { listaGeneral, listaSuplemento, listaProfilaxis, listaDesparacitado, listaCastracion, listaPata, listaUbre, listaReproductivo };
             try
             {
                 using (var db = ConexionActual.CrearDbContext())

@@ -118,7 +118,7 @@ namespace DXApp.Forms.GestionDiagnosticos
                             }
                             #endregion
                             else
-                                entidad.SubtipoDiagnosticoId = subtipoencontrado.TipoDiagnosticoId;
+                                entidad.SubtipoDiagnosticoId = subtipoencontrado.SubTipoDiagnosticoId;
 
                         }
                         #endregion

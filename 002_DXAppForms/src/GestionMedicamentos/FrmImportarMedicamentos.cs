@@ -396,7 +396,7 @@ namespace DXApp.Forms.GestionMedicamentos
                             // still added to the preview, marked "Error" with CodigoValidacion 1.
                             if (ValidaBuscarEnLista(medicamento.Descripcion, medicamento.TipoMedicamento))
                             {
-                                medicamento.ErrorValidacion = "Ya existe el medicameto en la carga. ";
+                                medicamento.ErrorValidacion = "Ya existe el medicamento en la carga. ";
                                 medicamento.CodigoValidacion = 1;
                                 medicamento.Validacion = "Error";
                             }
