@@ -51,11 +51,13 @@ namespace Tests.DXApp
                 Assert.Equal("Su Licencia de Uso Vence el: " + RepositorioParametros.FechaCaducidad.ToShortDateString(),
                     Pantalla.Campo<BarStaticItem>(principal, "bsLicencia").Caption);
 
-                // The accordion lists its elements; "Elegir establecimiento" opens the chooser and,
-                // closed without a choice, leaves no establishment in the status bar.
+                // The window bears the program's name and the accordion lists its elements under
+                // the modules' titles; "Elegir establecimiento" opens the chooser and, closed
+                // without a choice, leaves no establishment in the status bar.
+                Assert.Equal("CRIAR", principal.Text);
                 var menu = Pantalla.Campo<AccordionControl>(principal, "accordionControl1");
                 var elegir = Pantalla.Campo<AccordionControlElement>(principal, "FrmElegirEstablecimiento");
-                Assert.Contains(Nodos(menu.Nodes), n => n.Tag == elegir);
+                Assert.Equal(principal.ObtenerTituloModulo(elegir.Name), Nodos(menu.Nodes).Single(n => n.Tag == elegir).Text);
                 principal.bsiEstablecimientoActual.Caption = "";
                 dialogos.Clear();
                 elegir.PerformClick();
