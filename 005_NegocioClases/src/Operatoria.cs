@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Data.Entity;
 using System.Windows.Forms;
 
@@ -175,12 +176,13 @@ namespace Negocio.Clases
         /// <summary>
         /// Looks up an animal of the establishment by the first non-empty identifier, in this
         /// order: RP (any case), electronic ID, trazabilidad. A sexo of -1 takes either sex. The
-        /// lactations, campaigns, lot, culling and establishment changes come loaded. Null when
-        /// nothing matches, every identifier is empty, or the query fails.
+        /// lactations, campaigns, lot, culling and establishment changes come loaded, with the
+        /// collections named in incluir (those the caller reads once the context is closed). Null
+        /// when nothing matches, every identifier is empty, or the query fails.
         /// </summary>
-        public static Animal BuscarAnimalExistente(string rp, string idElectronico, string trazabilidad, int establecimientoId, int sexo = -1)
+        public static Animal BuscarAnimalExistente(string rp, string idElectronico, string trazabilidad, int establecimientoId, int sexo = -1, params Expression<Func<Animal, object>>[] incluir)
         {
-            return BuscarAnimal(rp, idElectronico, trazabilidad, establecimientoId, sexo, true);
+            return BuscarAnimal(rp, idElectronico, trazabilidad, establecimientoId, sexo, true, incluir);
         }
 
         /// <summary>
@@ -191,7 +193,7 @@ namespace Negocio.Clases
             return BuscarAnimal(rp, idElectronico, trazabilidad, establecimientoId, sexo, false);
         }
 
-        private static Animal BuscarAnimal(string rp, string idElectronico, string trazabilidad, int establecimientoId, int sexo, bool conDependencias)
+        private static Animal BuscarAnimal(string rp, string idElectronico, string trazabilidad, int establecimientoId, int sexo, bool conDependencias, params Expression<Func<Animal, object>>[] incluir)
         {
             try
             {
@@ -200,6 +202,8 @@ namespace Negocio.Clases
                     IQueryable<Animal> animales = contexto.Animales;
                     if (conDependencias)
                         animales = animales.Include(b => b.Lactancias).Include(b => b.Campanias).Include(b => b.CambiosLote).Include(b => b.Descartes).Include(b => b.CambiosEstablecimiento);
+                    foreach (var camino in incluir)
+                        animales = animales.Include(camino);
                     animales = animales.Where(x => x.EstablecimientoId == establecimientoId);
                     if (sexo != -1)
                         animales = animales.Where(x => x.Sexo == sexo);

@@ -1364,7 +1364,7 @@ namespace DXApp.Forms.GestionCargas
                             // than once.
                             foreach (var lactancia in listaLactanciasPartos)
                             {
-                                lactancia.FechaFin = null;
+                                lactancia.FechaCierre = null;
                                 listaLactanciasAAbrir.Add(lactancia);
                             }
 

@@ -199,7 +199,7 @@ namespace DXApp.Forms.GestionCargas
             superToolTip3.Items.Add(toolTipItem3);
             this.bbiBorrarCarga.SuperTip = superToolTip3;
             this.bbiBorrarCarga.Visible = false;
-            this.bbiBorrarCarga.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.bbiCabeceraExcel_ElementClick);
+            this.bbiBorrarCarga.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.bbiBorrarCarga_ElementClick);
             // 
             // bbiCabeceraExcel
             // 
@@ -211,6 +211,7 @@ namespace DXApp.Forms.GestionCargas
             toolTipItem4.Text = "Generar Plantilla Excel";
             superToolTip4.Items.Add(toolTipItem4);
             this.bbiCabeceraExcel.SuperTip = superToolTip4;
+            this.bbiCabeceraExcel.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.bbiCabeceraExcel_ElementClick);
             // 
             // bbiCaravana
             // 

@@ -418,7 +418,7 @@ namespace DXApp.Forms.GestionCargas
                             // Reabrir lactancias relacionadas
                             foreach (var lactancia in listaLactanciasPartos)
                             {
-                                lactancia.FechaFin = null;
+                                lactancia.FechaCierre = null;
                                 listaLactanciasAAbrir.Add(lactancia);
                             }
 

@@ -282,6 +282,47 @@ namespace DXApp.Forms.GestionCargas
             return responsable;
         }
 
+        /// <summary>The discard reason of a row: as ResponsableNuevo, a name not yet stored is created once per batch.</summary>
+        private static MotivoDescarte MotivoDescarteNuevo(Dictionary<string, MotivoDescarte> nuevos, string descripcion, int? motivoId)
+        {
+            if (string.IsNullOrEmpty(descripcion) || motivoId.HasValue) return null;
+            string clave = descripcion.ToUpperInvariant();
+            if (!nuevos.TryGetValue(clave, out MotivoDescarte motivo))
+            {
+                motivo = new MotivoDescarte { Descripcion = descripcion, Activo = true };
+                nuevos.Add(clave, motivo);
+            }
+            return motivo;
+        }
+
+        /// <summary>
+        /// As the single weaning does: the calf's slot of its birth points at the weaning, which
+        /// takes the calf's age in days; once every calf of the birth is weaned, the birth is
+        /// marked weaned on that date and the mother's lactation is closed then. True when it is.
+        /// </summary>
+        private static bool DestetarCria(EventoParto parto, int criaId, EventoDestete destete)
+        {
+            destete.Dias = (destete.Fecha - parto.Fecha).Days;
+            if (parto.Cria1Id == criaId) parto.DesteteCria1 = destete;
+            if (parto.Cria2Id == criaId) parto.DesteteCria2 = destete;
+            if (parto.Cria3Id == criaId) parto.DesteteCria3 = destete;
+            if (parto.Cria4Id == criaId) parto.DesteteCria4 = destete;
+            if (parto.Cria5Id == criaId) parto.DesteteCria5 = destete;
+            if (SinDestete(parto.Cria1Id, parto.DesteteCria1Id, parto.DesteteCria1) || SinDestete(parto.Cria2Id, parto.DesteteCria2Id, parto.DesteteCria2)
+                || SinDestete(parto.Cria3Id, parto.DesteteCria3Id, parto.DesteteCria3) || SinDestete(parto.Cria4Id, parto.DesteteCria4Id, parto.DesteteCria4)
+                || SinDestete(parto.Cria5Id, parto.DesteteCria5Id, parto.DesteteCria5))
+                return false;
+            parto.Destetado = true;
+            parto.FechaDestetado = destete.Fecha;
+            if (parto.Lactancia != null) parto.Lactancia.FechaCierre = destete.Fecha;
+            return true;
+        }
+
+        private static bool SinDestete(int? criaId, int? desteteId, EventoDestete destete)
+        {
+            return criaId > 0 && desteteId == null && destete == null;
+        }
+
         #endregion Eventos asociados
 
         #region Eventos por tipo
@@ -747,24 +788,37 @@ namespace DXApp.Forms.GestionCargas
                 vm => { vm.ErrorValidacion = "Insertado"; vm.Validacion = "Insertado"; vm.Estado = 1; });
         }
 
-        public static Task<bool> GuardarCarga_DescarteAsync(int idCarga, DateTime FechaCarga, int tipoCarga, int EstablecimientoId, int ResponsableId, string OBS, BindingList<VM_CargasDescarte> listaEntidades)
+        /// <summary>
+        /// A reason not yet stored is created once per load; the discarded animals are then marked
+        /// so (state 2), which deleting the load reverses.
+        /// </summary>
+        public static async Task<bool> GuardarCarga_DescarteAsync(int idCarga, DateTime FechaCarga, int tipoCarga, int EstablecimientoId, int ResponsableId, string OBS, BindingList<VM_CargasDescarte> listaEntidades)
         {
             var filas = listaEntidades.Where(x => x.CodigoValidacion != 1 && x.Estado == 0).ToList();
-            return GuardarEventosAsync<VM_CargasDescarte, EventoDescarte>("Descarte", idCarga, FechaCarga, tipoCarga, EstablecimientoId, ResponsableId, OBS, filas,
+            var nuevosMotivos = new Dictionary<string, MotivoDescarte>();
+            bool guardo = await GuardarEventosAsync<VM_CargasDescarte, EventoDescarte>("Descarte", idCarga, FechaCarga, tipoCarga, EstablecimientoId, ResponsableId, OBS, filas,
                 (db, vm, carga, nuevos) =>
                 {
                     EventoDescarte evento = CrearDescarte(db, vm, carga);
                     if (vm.Peso > 0) evento.Pesada = CrearEventoPesadaAsociado(vm.AnimalId.Value, vm.Fecha, vm.Peso.Value, "Asociado a Descarte " + vm.Fecha.ToString(), 0, carga);
                     evento.Responsable = ResponsableNuevo(nuevos, vm.Responsable, vm.ResponsableId);
+                    evento.MotivoDescarte = MotivoDescarteNuevo(nuevosMotivos, vm.Motivo, vm.MotivoId);
                     return evento;
                 },
                 vm => { vm.ErrorValidacion = "Insertado"; vm.Validacion = "Insertado"; vm.Estado = 1; });
+            if (guardo) Indicadores.ActualizarIDElectronico(filas.Select(x => new Animal { AnimalId = x.AnimalId.Value }).ToList(), 0);
+            return guardo;
         }
 
-        public static Task<bool> GuardarCarga_DesteteAsync(int idCarga, DateTime FechaCarga, int tipoCarga, int EstablecimientoId, int ResponsableId, string OBS, BindingList<VM_CargasDestete> listaEntidades)
+        /// <summary>
+        /// Each calf is marked weaned on its mother's birth (DestetarCria); her indicators are then
+        /// recomputed, as deleting the load does.
+        /// </summary>
+        public static async Task<bool> GuardarCarga_DesteteAsync(int idCarga, DateTime FechaCarga, int tipoCarga, int EstablecimientoId, int ResponsableId, string OBS, BindingList<VM_CargasDestete> listaEntidades)
         {
             var filas = listaEntidades.Where(x => x.CodigoValidacion != 1 && x.Estado == 0).ToList();
-            return GuardarEventosAsync<VM_CargasDestete, EventoDestete>("Destete", idCarga, FechaCarga, tipoCarga, EstablecimientoId, ResponsableId, OBS, filas,
+            var madres = new List<Animal>();
+            bool guardo = await GuardarEventosAsync<VM_CargasDestete, EventoDestete>("Destete", idCarga, FechaCarga, tipoCarga, EstablecimientoId, ResponsableId, OBS, filas,
                 (db, vm, carga, nuevos) =>
                 {
                     EventoDestete evento = CrearDestete(db, vm, carga);
@@ -772,9 +826,13 @@ namespace DXApp.Forms.GestionCargas
                     if (vm.Peso > 0) evento.Pesada = CrearEventoPesadaAsociado(vm.AnimalId.Value, vm.Fecha, vm.Peso.Value, obs, 0, carga);
                     if (vm.LoteDestinoId > 0) evento.CambioLote = CrearEventoCambioLoteAsociado(vm.AnimalId.Value, vm.Fecha, vm.LoteDestinoId.Value, obs, carga);
                     evento.Responsable = ResponsableNuevo(nuevos, vm.Responsable, vm.ResponsableId);
+                    EventoParto parto = db.Animales.Where(x => x.AnimalId == vm.AnimalId).Select(x => x.PartoNacimiento).Include(x => x.Lactancia).FirstOrDefault();
+                    if (parto != null && DestetarCria(parto, vm.AnimalId.Value, evento)) madres.Add(new Animal { AnimalId = parto.AnimalId ?? 0 });
                     return evento;
                 },
                 vm => { vm.ErrorValidacion = "Insertado"; vm.Validacion = "Insertado"; vm.Estado = 1; });
+            if (guardo && madres.Count > 0) Indicadores.ActualizarIndicadoresAnimal(madres);
+            return guardo;
         }
 
         public static Task<bool> GuardarCarga_DesparacitadoAsync(int idCarga, DateTime FechaCarga, int tipoCarga, int EstablecimientoId, int ResponsableId, string OBS, BindingList<VM_CargasDesparacitado> listaEntidades)
@@ -1408,6 +1466,8 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public static bool ValidaAnimalCarga(VM_AltaMasiva entidad, int EstablecimientoId)
         {
+            // A tag repeated inside the file was already marked as an error (code 1) by the import.
+            if (entidad.CodigoValidacion == 1) return false;
             entidad.ErrorValidacion = "Ok";
             entidad.CodigoValidacion = 0;
             entidad.Validacion = "Ok";

@@ -59,10 +59,11 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         {
             if (!ValidaInicial()) return;
             string caravana = teRP.Text.Trim();
-            // La caravana se busca como RP, identificador electrónico o trazabilidad, en ese orden.
-            Animal bovino = Operatoria.BuscarAnimalExistente(caravana, null, null, EstablecimientoId)
-                ?? Operatoria.BuscarAnimalExistente(null, caravana, null, EstablecimientoId)
-                ?? Operatoria.BuscarAnimalExistente(null, null, caravana, EstablecimientoId);
+            // La caravana se busca como RP, identificador electrónico o trazabilidad, en ese orden,
+            // con los eventos que lee la validación, pues el contexto queda cerrado.
+            Animal bovino = Operatoria.BuscarAnimalExistente(caravana, null, null, EstablecimientoId, -1, b => b.Suplementos)
+                ?? Operatoria.BuscarAnimalExistente(null, caravana, null, EstablecimientoId, -1, b => b.Suplementos)
+                ?? Operatoria.BuscarAnimalExistente(null, null, caravana, EstablecimientoId, -1, b => b.Suplementos);
             VM_CargasSuplemento vm = CrearRegistro(bovino);
             if (vm == null)
             {

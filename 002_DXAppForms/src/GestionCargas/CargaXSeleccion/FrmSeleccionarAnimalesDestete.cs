@@ -5,6 +5,7 @@ using Negocio.Clases;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -58,7 +59,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 {
                     // Un animal ya presente en la grilla no se repite.
                     if (listaAnimales.Any(x => x.AnimalId == animal.AnimalId)) continue;
-                    animal.EntidadOrigen = dbContext.Animales.FirstOrDefault(x => x.AnimalId == animal.AnimalId);
+                    // Con los eventos que lee la validación al agregar, cuando el contexto ya está cerrado.
+                    animal.EntidadOrigen = dbContext.Animales.Include(x => x.Destetes).Include(x => x.Descartes).FirstOrDefault(x => x.AnimalId == animal.AnimalId);
                     listaAnimales.Add(animal);
                 }
             }
