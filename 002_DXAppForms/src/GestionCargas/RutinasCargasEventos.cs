@@ -282,14 +282,17 @@ namespace DXApp.Forms.GestionCargas
             return responsable;
         }
 
-        /// <summary>The discard reason of a row: as ResponsableNuevo, a name not yet stored is created once per batch.</summary>
+        /// <summary>
+        /// The discard reason of a row: as ResponsableNuevo, a name not yet stored is created once per
+        /// batch, active and shown, as a new reason is by default.
+        /// </summary>
         private static MotivoDescarte MotivoDescarteNuevo(Dictionary<string, MotivoDescarte> nuevos, string descripcion, int? motivoId)
         {
             if (string.IsNullOrEmpty(descripcion) || motivoId.HasValue) return null;
             string clave = descripcion.ToUpperInvariant();
             if (!nuevos.TryGetValue(clave, out MotivoDescarte motivo))
             {
-                motivo = new MotivoDescarte { Descripcion = descripcion, Activo = true };
+                motivo = new MotivoDescarte { Descripcion = descripcion, Activo = true, Visualizar = 1 };
                 nuevos.Add(clave, motivo);
             }
             return motivo;
