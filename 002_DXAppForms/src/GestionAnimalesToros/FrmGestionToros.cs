@@ -37,10 +37,7 @@ namespace DXApp.Forms.GestionAnimalesToros
             var lista = new List<VM_Toros>();
             using (Model context = ConexionActual.CrearDbContext())
             {
-                var toros = context.Animales.Include(t => t.Raza1)
-                    .Where(t => t.TipoAnimalId == 10 && t.Sexo == 1)
-                    .OrderBy(t => t.Apodo).ThenBy(t => t.Nombre)
-                    .ToList();
+                var toros = ConsultaToros(context.Animales).ToList();
                 foreach (var toro in toros)
                 {
                     lista.Add(new VM_Toros
@@ -61,6 +58,17 @@ namespace DXApp.Forms.GestionAnimalesToros
                 }
             }
             gcResultadosDeBusqueda.DataSource = lista;
+        }
+
+        /// <summary>
+        /// The bulls with what the card reads (breed and discards), detached like the animal card's
+        /// entity: the card is opened after the context is disposed, so nothing may load lazily.
+        /// </summary>
+        private static IQueryable<Animal> ConsultaToros(IQueryable<Animal> animales)
+        {
+            return animales.Include(t => t.Raza1).Include(t => t.Descartes).AsNoTracking()
+                .Where(t => t.TipoAnimalId == 10 && t.Sexo == 1)
+                .OrderBy(t => t.Apodo).ThenBy(t => t.Nombre);
         }
 
         private void AbrirFicha(FrmFichaToroNEW.Verbo verbo, Animal toro)
