@@ -163,6 +163,92 @@ namespace DXApp.Forms.GestionAnimales
             this.xrLabel7,
             this.xrTEventos,
             this.xrLabel2});
+            // 
+            // Tables: the header (RP, state), the identification, establishment and lot, origin and weaning,
+            // the weighings and the events' heading; the events' rows are added by CargarListaEventos.
+            // 
+            this.xrTable5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow18 });
+            this.xrTableRow18.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell31, this.xrTableCell32 });
+            this.xrTable6.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow19, this.xrTableRow22, this.xrTableRow23, this.xrTableRow24, this.xrTableRow25, this.xrTableRow26 });
+            this.xrTableRow19.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell33, this.xrTableCell1 });
+            this.xrTableRow22.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell35, this.xrTableCell2 });
+            this.xrTableRow23.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell37, this.xrTableCell38 });
+            this.xrTableRow24.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell41, this.xrTableCell43 });
+            this.xrTableRow25.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.xrTableCell45 });
+            this.xrTableRow26.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell3, this.xrTableCell4 });
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow2, this.xrTableRow3 });
+            this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell7, this.xrTableCell8 });
+            this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell18, this.xrTableCell20 });
+            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow4, this.xrTableRow5 });
+            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell10, this.xrTableCell11, this.xrTableCell12 });
+            this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell13, this.xrTableCell14 });
+            this.xrTable8.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow9, this.xrTableRow1, this.xrTableRow10, this.xrTableRow20, this.xrTableRow21, this.xrTableRow6 });
+            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell46, this.xrTableCell47 });
+            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell5, this.xrTableCell6 });
+            this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell48, this.xrTableCell50 });
+            this.xrTableRow20.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell51, this.xrTableCell52 });
+            this.xrTableRow21.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell53, this.xrTableCell54 });
+            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell9, this.xrTableCell15 });
+            this.xrTEventos.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow8 });
+            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell24, this.xrTableCell49, this.xrTableCell25, this.xrTableCell42 });
+            // 
+            // Captions
+            // 
+            this.xrLabel1.Text = "FICHA DE ANIMALES: (MACHO)";
+            this.xrLabel7.Text = "Documento generado automáticamente por Cria-R Gestión de Rodeos";
+            this.xrTableCell33.Text = "Trazabilidad";
+            this.xrTableCell35.Text = "ID. Electr.";
+            this.xrTableCell37.Text = "Tipo Animal";
+            this.xrTableCell41.Text = "F. Nacimiento";
+            this.xrTableCell44.Text = "Edad";
+            this.xrTableCell3.Text = "Raza";
+            this.xrTableCell7.Text = "Establecimiento";
+            this.xrTableCell18.Text = "Lote";
+            this.xrTableCell10.Text = "Origen";
+            this.xrTableCell13.Text = "Destete";
+            this.xrLabel10.Text = "ULT. CLINICA";
+            this.xrLabel24.Text = "CASTRACIÓN";
+            this.xrLabel12.Text = "PESADAS";
+            this.xrLabel4.Text = "ULT. PESADA";
+            this.xrTableCell46.Text = "Peso al Nacimiento";
+            this.xrTableCell5.Text = "Ganacia Diaria desde el Nacimiento";
+            this.xrTableCell48.Text = "Peso al Destete";
+            this.xrTableCell51.Text = "Días Parto/Destete";
+            this.xrTableCell53.Text = "Ganacia Diaria Parto/Destete";
+            this.xrTableCell9.Text = "Ganacia Diaria desde el Destete";
+            this.xrTableCell24.Text = "Fecha";
+            this.xrTableCell49.Text = "Evento";
+            this.xrTableCell25.Text = "Valor de Referencia";
+            this.xrTableCell42.Text = "Detalle";
+            // 
+            // Values: the animal's fields from the report's DataSource (VMAnimalMacho), the weighings' from bindingSourcePesada
+            // 
+            this.xrTableCell31.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "RP") });
+            this.xrTableCell32.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Estado") });
+            this.xrTableCell1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Trazabilidad") });
+            this.xrTableCell2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "IDElectronico") });
+            this.xrTableCell38.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "TipoAnimal") });
+            this.xrTableCell43.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "FechaNacimiento") });
+            this.xrTableCell45.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Edad") });
+            this.xrTableCell4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "RazaPredominante") });
+            this.xrTableCell8.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "EstablecimientoActual") });
+            this.xrTableCell20.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "LoteActual") });
+            this.xrTableCell11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Origen") });
+            this.xrTableCell12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "OrigenBiologico") });
+            this.xrTableCell14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Destete") });
+            this.xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UltClinica") });
+            this.xrLabel13.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Castracion") });
+            this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "IR") });
+            this.xrLabel34.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UltPesaje") });
+            this.xrTableCell47.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", this.bindingSourcePesada, "PesoNacimiento") });
+            this.xrTableCell6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", this.bindingSourcePesada, "GDNacimiento") });
+            this.xrTableCell50.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", this.bindingSourcePesada, "PesoDestete") });
+            this.xrTableCell52.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", this.bindingSourcePesada, "DPartoDestete") });
+            this.xrTableCell54.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", this.bindingSourcePesada, "GDPartoDestete") });
+            this.xrTableCell15.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", this.bindingSourcePesada, "GDDestete") });
+            this.bindingSource.DataSource = typeof(CDatos.DataModel.VMAnimalMacho);
+            this.bindingSourcePesada.DataSource = typeof(CDatos.DataModel.VMPesada);
+            this.bindingSourceEventos.DataSource = typeof(CDatos.DataModel.VMEventoReporte);
             this.Detail.Name = "Detail";
             // 
             // ReporteFichaAnimalMacho
@@ -175,6 +261,7 @@ namespace DXApp.Forms.GestionAnimales
             this.GroupHeader4,
             this.GroupHeader5,
             this.PageHeader});
+            this.DataSource = this.bindingSource;
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
             this.baseControlStyle});
         }
