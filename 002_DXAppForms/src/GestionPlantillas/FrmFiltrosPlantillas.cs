@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -95,8 +98,18 @@ namespace DXApp.Forms.GestionFiltros
                 else if (TipoDeEntidad == typeof(PropietarioExterno)) RespuestaPlantillaPropietarioExterno = Buscar<PropietarioExterno>(model);
                 else if (TipoDeEntidad == typeof(MotivoDescarte)) RespuestaPlantillaMotivoDescarte = Buscar<MotivoDescarte>(model);
                 else if (TipoDeEntidad == typeof(Usuario)) respuestaPlantillaUsuario = Buscar<Usuario>(model);
-                else if (TipoDeEntidad == typeof(EventoPesada)) RespuestaListadoPesadas = Buscar<EventoPesada>(model).Select(x => CopiarA<VM_ListadoPesadas>(x)).ToList();
-                else if (TipoDeEntidad == typeof(EventoTacto)) RespuestaListadoTactos = Buscar<EventoTacto>(model).Select(x => CopiarA<VM_ListadoTactos>(x)).ToList();
+                else if (TipoDeEntidad == typeof(EventoPesada))
+                {
+                    Dictionary<int, EventoPesada> pesadas = Buscar<EventoPesada>(model).ToDictionary(x => x.PesadaId);
+                    RespuestaListadoPesadas = LeerFilas("CargarVMPesadas", "@PesadasIds", pesadas.Keys, FilaPesada);
+                    RespuestaListadoPesadas.ForEach(x => x.EntidadOrigen = pesadas[x.PesadaId]);
+                }
+                else if (TipoDeEntidad == typeof(EventoTacto))
+                {
+                    Dictionary<int, EventoTacto> tactos = Buscar<EventoTacto>(model).ToDictionary(x => x.TactoId);
+                    RespuestaListadoTactos = LeerFilas("CargarVMProyectadoPartos", "@TactosIds", tactos.Keys, FilaTacto);
+                    RespuestaListadoTactos.ForEach(x => { x.EntidadOrigen = tactos[x.TactoId]; x.Fecha = x.EntidadOrigen.Fecha; });
+                }
                 else if (TipoDeEntidad == typeof(VMEventoAnimal)) RespuestaListadoEventos = Buscar<VMEventoAnimal>(model).Select(x => CopiarA<VM_ListadoEventos>(x)).ToList();
             }
             if (panelFiltrosDeBusqueda.FiltrosAplicados != null)
@@ -114,9 +127,17 @@ namespace DXApp.Forms.GestionFiltros
         /// </summary>
         private List<T> Buscar<T>(Model model) where T : class
         {
-            IQueryable<T> query = model.Set<T>();
+            return panelFiltrosDeBusqueda.GetQuery<T>(DelEstablecimientoActual<T>(model.Set<T>())).ToList();
+        }
+
+        /// <summary>
+        /// The rows of the current establishment when T belongs to one; the establishments
+        /// themselves are all kept.
+        /// </summary>
+        private static IQueryable<T> DelEstablecimientoActual<T>(IQueryable<T> query)
+        {
             PropertyInfo establecimiento = typeof(T).GetProperty("EstablecimientoId");
-            if (establecimiento != null && RepositorioParametros.EstablecimientoActual != null
+            if (typeof(T) != typeof(Establecimiento) && establecimiento != null && RepositorioParametros.EstablecimientoActual != null
                 && (establecimiento.PropertyType == typeof(int) || establecimiento.PropertyType == typeof(int?)))
             {
                 ParameterExpression x = Expression.Parameter(typeof(T), "x");
@@ -124,7 +145,114 @@ namespace DXApp.Forms.GestionFiltros
                     Expression.Constant(RepositorioParametros.EstablecimientoActual.EstablecimientoId, establecimiento.PropertyType));
                 query = query.Where(Expression.Lambda<Func<T, bool>>(igual, x));
             }
-            return panelFiltrosDeBusqueda.GetQuery<T>(query).ToList();
+            return query;
+        }
+
+        /// <summary>
+        /// The rows a stored procedure builds for the given ids, passed as dbo.AnimalIdTableType,
+        /// as the services and births lists read theirs.
+        /// </summary>
+        private static List<TVM> LeerFilas<TVM>(string procedimiento, string parametro, IEnumerable<int> ids, Func<IDataRecord, TVM> fila)
+        {
+            var filas = new List<TVM>();
+            using (SqlConnection connection = new SqlConnection(Operatoria.ObtenerCadenaDeConexion()))
+            using (SqlCommand command = new SqlCommand(procedimiento, connection))
+            {
+                connection.Open();
+                command.CommandType = CommandType.StoredProcedure;
+                var tabla = new DataTable();
+                tabla.Columns.Add("AnimalId", typeof(int));
+                foreach (int id in ids)
+                    tabla.Rows.Add(id);
+                var valor = command.Parameters.AddWithValue(parametro, tabla);
+                valor.SqlDbType = SqlDbType.Structured;
+                valor.TypeName = "dbo.AnimalIdTableType";
+                using (SqlDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                        filas.Add(fila(reader));
+            }
+            return filas;
+        }
+
+        /// <summary>
+        /// A weighings row from CargarVMPesadas: the weighing, the animal, its parents and the
+        /// indicators' weights and gains.
+        /// </summary>
+        private static VM_ListadoPesadas FilaPesada(IDataRecord reader)
+        {
+            return new VM_ListadoPesadas
+            {
+                PesadaId = Convert.ToInt32(reader["PesadaId"]),
+                AnimalId = Convert.ToInt32(reader["AnimalId"]),
+                RP = Operatoria.ObtenerValorValido(reader, "RP", "Trazabilidad", "IdentificadorElectronico"),
+                Trazabilidad = reader["Trazabilidad"].ToString(),
+                IdentificadorElectronico = reader["IdentificadorElectronico"].ToString(),
+                TipoAnimal = reader["TipoAnimal"].ToString(),
+                Sexo = reader["Sexo"].ToString(),
+                Lote = reader["Lote"].ToString(),
+                FechaNacimiento = Convert.ToDateTime(reader["FechaNacimiento"]),
+                Madre = Operatoria.ObtenerValorValido(reader, "MadreN", "MadreRP", "MadreI", "MadreT", "MadreX"),
+                Padre = Operatoria.ObtenerValorValido(reader, "PadreN", "PadreNH", "PadreA", "PadreR", "PadreX"),
+                Fecha = Convert.ToDateTime(reader["Fecha"]),
+                Peso = Convert.ToDouble(reader["Peso"]),
+                FechaPAnterior = reader["FechaPAnterior"] as DateTime?,
+                PesoPAnterior = Numero(reader["PesoPAnterior"]),
+                DiasPA = Operatoria.ConvertirCeroANullInt(reader["Dias"]),
+                Ganancia = reader["Ganancia"] as double?,
+                PesoAlNacer = Numero(reader["PesoNacimiento"]),
+                GananciaNacimiento = Numero(reader["GDNacimiento"]),
+                PesoDestete = Numero(reader["PesoDestete"]),
+                FechaDestete = reader["FechaDestete"] as DateTime?,
+                DPartoDestete = Operatoria.ConvertirCeroANullInt(reader["DPartoDestete"]),
+                GDPartoDestete = Numero(reader["GDPartoDestete"]),
+                GananciaDestete = Numero(reader["GDDestete"]),
+                PesoAjustado205 = Numero(reader["PesoAjustado205"])
+            };
+        }
+
+        /// <summary>
+        /// A projected-births row from CargarVMProyectadoPartos: the check, its service and bull,
+        /// and the animal's type and lots by which the board groups.
+        /// </summary>
+        private static VM_ListadoTactos FilaTacto(IDataRecord reader)
+        {
+            return new VM_ListadoTactos
+            {
+                TactoId = Convert.ToInt32(reader["TactoId"]),
+                AnimalId = Convert.ToInt32(reader["AnimalId"]),
+                ServicioId = Operatoria.ConvertirCeroANullInt(reader["ServicioId"]),
+                RP = Operatoria.ObtenerValorValido(reader, "RP", "Trazabilidad", "IdentificadorElectronico"),
+                FechaNacimiento = Convert.ToDateTime(reader["FechaNacimiento"]),
+                Raza = reader["Raza"].ToString(),
+                EstadoAnimal = reader["EstadoAnimal"].ToString(),
+                TipoAnimal = reader["TipoAnimal"].ToString(),
+                TipoAnimalId = Operatoria.ConvertirCeroANullInt(reader["TipoAnimalId"]),
+                Lote = reader["Lote"].ToString(),
+                LoteId = Operatoria.ConvertirCeroANullInt(reader["LoteId"]),
+                LoteServicio = reader["LoteServicio"].ToString(),
+                LoteServicioId = Operatoria.ConvertirCeroANullInt(reader["LoteServicioId"]),
+                FechaProbableParto = reader["FechaProbableParto"] as DateTime?,
+                DG = Operatoria.ConvertirCeroANullInt(reader["DG"]),
+                TipoServicio = reader["TipoServicio"].ToString(),
+                TipoServicioId = Operatoria.ConvertirCeroANullInt(reader["TipoServicioId"]),
+                TipoSemen = reader["TipoSemen"].ToString(),
+                TipoSemenId = Operatoria.ConvertirCeroANullInt(reader["TipoSemenId"]),
+                ToroId = Operatoria.ConvertirCeroANullInt(reader["ToroId"]),
+                ToroS = Operatoria.ObtenerValorValido(reader, "NombreT", "HBAT", "NAABT", "ApodoT", "RegistroT"),
+                CCServicio = Operatoria.ConvertirCeroANull(reader["CCServicio"]),
+                FechaServicio = reader["FechaServicio"] as DateTime?,
+                CUT = reader["CUT"].ToString(),
+                IPC = Operatoria.ConvertirCeroANullInt(reader["IPC"])
+            };
+        }
+
+        /// <summary>
+        /// A weight or gain, numeric or the indicators' text (written with a point): null when
+        /// missing or 0.
+        /// </summary>
+        private static double? Numero(object valor)
+        {
+            return valor == DBNull.Value ? null : Operatoria.ConvertirCeroANull(Convert.ToDouble(valor, CultureInfo.InvariantCulture));
         }
 
         /// <summary>

@@ -4,8 +4,8 @@ using CDatos.DataModel;
 namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {
     /// <summary>
-    /// Fila del listado de pesadas: los datos del animal y de la pesada que llena LlenarVMAsyncOLD y
-    /// que muestran la grilla y el tablero de pesadas.
+    /// Fila del listado de pesadas: los datos del animal y de la pesada, con la pesada anterior, como
+    /// los devuelve CargarVMPesadas, que muestran la grilla y el tablero de pesadas.
     /// </summary>
     public class VM_ListadoPesadas
     {
@@ -19,8 +19,13 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         public DateTime FechaNacimiento { get; set; }
         public string Madre { get; set; }
         public string Padre { get; set; }
+        public string Lote { get; set; }
         public DateTime Fecha { get; set; }
         public double Peso { get; set; }
+        public DateTime? FechaPAnterior { get; set; }
+        public double? PesoPAnterior { get; set; }
+        public int? DiasPA { get; set; }
+        public double? Ganancia { get; set; }
         public double? PesoAlNacer { get; set; }
         public double? GananciaNacimiento { get; set; }
         public double? PesoDestete { get; set; }

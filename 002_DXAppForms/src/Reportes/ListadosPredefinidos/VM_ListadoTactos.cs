@@ -10,6 +10,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
     /// </summary>
     public class VM_ListadoTactos
     {
+        public int TactoId { get; set; }
         public int AnimalId { get; set; }
         [Display(Name = nameof(Fecha), ResourceType = typeof(FrmListadoTactosResx), AutoGenerateField = true)]
         public DateTime Fecha { get; set; }
