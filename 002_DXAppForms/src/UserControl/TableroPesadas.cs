@@ -6,7 +6,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {
     /// <summary>
     /// The printable summary of a weighings list: the establishment, the filters applied and the
-    /// figures of the summary tab, over the weighings listed.
+    /// figures of the summary tab, printed once (the report has no data source, so its detail band
+    /// is not repeated per weighing).
     /// </summary>
     public class TableroPesadas : XtraReport
     {
@@ -35,7 +36,6 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
         public void LlenarReporteConDatos(List<VM_ListadoPesadas> lista, string total, string promPeso, string promPeso2, string promGD, string promDias, string promGDN, string filtro, string establecimiento, string filtroAplicado)
         {
-            DataSource = lista;
             xlEstablecimiento.Text = establecimiento.ToUpper();
             xlFiltro.Text = "BÚSQUEDA: " + filtro.ToUpper() + "\nFILTROS: " + filtroAplicado.ToUpper();
             xlResumen.Text = "Pesadas: " + total
