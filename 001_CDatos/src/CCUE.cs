@@ -583,6 +583,18 @@ namespace CDatos
             sql = SP.SPScripts.ActualizarGenealogiaDesdeAnimalSP;
             model.Database.ExecuteSqlCommand(sql);
 
+            string name31 = "CargarVMProyectadoEventos";
+            bool existe31 = model.Database.SqlQuery<int>(
+                "SELECT COUNT(*) FROM sys.objects WHERE type = 'P' AND name = @p0", name31).FirstOrDefault() > 0;
+
+            if (existe31)
+            {
+                var deleteSql = $"DROP PROCEDURE [dbo].[{name31}]";
+                model.Database.ExecuteSqlCommand(deleteSql);
+            }
+            sql = SP.SPScripts.CargarVMProyectadoEventosSP;
+            model.Database.ExecuteSqlCommand(sql);
+
 
             // Indexes are added last, after the procedures are installed; each index is guarded by
             // its own existence check, so running this again on every startup does not fail.

@@ -66,6 +66,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                         // as a table-valued parameter instead of trying to convert it to a scalar.
                         parameter.SqlDbType = SqlDbType.Structured;
                         parameter.TypeName = "dbo.AnimalIdTableType";
+                        // The period the filter chose (the panel's default: the last 30 days), the end day included.
+                        command.Parameters.AddWithValue("@FechaDesde", panelFiltrosBusqueda.FechaDesde.Date);
+                        command.Parameters.AddWithValue("@FechaHasta", panelFiltrosBusqueda.FechaHasta.Date.AddDays(1));
 
                         using (SqlDataReader reader = command.ExecuteReader())
                         {
@@ -78,6 +81,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                                 VM_ListadoEventos VMEvento = new VM_ListadoEventos
                                 {
                                     EventoId = Convert.ToInt32(reader["EventoId"]),
+                                    TipoEventoId = Convert.ToInt32(reader["EventoId"]),
+                                    Evento = reader["Evento"].ToString(),
+                                    Fecha = Convert.ToDateTime(reader["Fecha"]),
                                     TipoAnimalId = Operatoria.ConvertirCeroANullInt(reader["TipoAnimalId"]),
                                     TipoAnimal = reader["TipoAnimal"].ToString(),
                                     TipoServicioId = Operatoria.ConvertirCeroANullInt(reader["TipoServicioId"]),

@@ -13,9 +13,10 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados
 {
     /// <summary>
     /// Filtro del listado por período: deja los eventos cuya fecha cae entre las fechas elegidas. Una fecha
-    /// vacía no filtra.
+    /// vacía no filtra. Sobre los animales que le da la búsqueda del listado no recorta nada: el período
+    /// pasa por ObtenerFechaDesde y ObtenerFechaHasta al procedimiento que trae sus eventos.
     /// </summary>
-    public partial class UCFiltroListadoEventos : XtraUserControl, IFiltroBusqueda<VMEventoAnimal>, INonGenericFiltroFrmBusqueda
+    public partial class UCFiltroListadoEventos : XtraUserControl, IFiltroBusqueda<VMEventoAnimal>, IFiltroBusqueda<Animal>, INonGenericFiltroFrmBusqueda
     {
         [DataContract]
         public class StateModel : INotifyPropertyChanged
@@ -70,22 +71,35 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados
         /// </summary>
         public IQueryable<VMEventoAnimal> GetQuery(IQueryable<VMEventoAnimal> query)
         {
-            filtrosAplicados.Clear();
-            string aplicado = "";
+            DescribirPeriodo();
             if (stateModel.DatetimeDesde.HasValue)
             {
                 DateTime desde = stateModel.DatetimeDesde.Value.Date;
-                aplicado = $"Entre Fechas: ({desde:dd/MM/yyyy}";
                 query = query.Where(p => p.Fecha >= desde);
             }
             if (stateModel.DatetimeHasta.HasValue)
             {
                 DateTime hasta = stateModel.DatetimeHasta.Value.Date.AddDays(1);
-                aplicado += $" y: {stateModel.DatetimeHasta.Value:dd/MM/yyyy}) ";
                 query = query.Where(p => p.Fecha < hasta);
             }
-            filtrosAplicados.Add(aplicado);
             return query;
+        }
+
+        public IQueryable<Animal> GetQuery(IQueryable<Animal> query)
+        {
+            DescribirPeriodo();
+            return query;
+        }
+
+        private void DescribirPeriodo()
+        {
+            filtrosAplicados.Clear();
+            string aplicado = "";
+            if (stateModel.DatetimeDesde.HasValue)
+                aplicado = $"Entre Fechas: ({stateModel.DatetimeDesde.Value.Date:dd/MM/yyyy}";
+            if (stateModel.DatetimeHasta.HasValue)
+                aplicado += $" y: {stateModel.DatetimeHasta.Value:dd/MM/yyyy}) ";
+            filtrosAplicados.Add(aplicado);
         }
 
         public byte[] GetState()
