@@ -174,8 +174,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     // objects. They stay usable after the context is disposed, but lazy loading
                     // does not work on them.
                     dbContext.Configuration.ProxyCreationEnabled = false;
-                    // An animal is included only if every listed event collection has at least one
-                    // entry and it belongs to the current establishment. After that, the panel
+                    // An animal is included if it has at least one of the listed events and it
+                    // belongs to the current establishment (no animal has both an abortion and a
+                    // castration, so requiring every event would list nothing). After that, the panel
                     // filters narrow the query further.
                     var animales = dbContext.Animales
                         .Include(a => a.CambiosLote)
@@ -192,20 +193,20 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                         .Include(a => a.Destetes)
                         .Include(a => a.Ubres)
                         .Include(a => a.CambiosRP)
-                        .Where(p => p.Profilaxis.Any() &&
-                        p.CambiosLote.Any() &&
-                        p.Desparacitados.Any() &&
-                        p.Suplementos.Any() &&
-                        p.Pesadas.Any() &&
-                        p.EventosSanitarios.Any() &&
-                        (p.Descartes.Any()) &&
-                        p.Tactos.Any() &&
-                        p.Servicios.Any() &&
-                        p.Abortos.Any() &&
-                        p.Castraciones.Any() &&
-                        p.Podales.Any() &&
-                        p.Destetes.Any() &&
-                        p.Ubres.Any() &&
+                        .Where(p => (p.Profilaxis.Any() ||
+                        p.CambiosLote.Any() ||
+                        p.Desparacitados.Any() ||
+                        p.Suplementos.Any() ||
+                        p.Pesadas.Any() ||
+                        p.EventosSanitarios.Any() ||
+                        (p.Descartes.Any()) ||
+                        p.Tactos.Any() ||
+                        p.Servicios.Any() ||
+                        p.Abortos.Any() ||
+                        p.Castraciones.Any() ||
+                        p.Podales.Any() ||
+                        p.Destetes.Any() ||
+                        p.Ubres.Any()) &&
                         p.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId &&
                         p.AnimalId != null).OrderByDescending(x => x.RP).ThenBy(x => x.FechaNacimiento).AsNoTracking();
 
