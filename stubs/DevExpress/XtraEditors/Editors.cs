@@ -125,6 +125,23 @@ namespace DevExpress.XtraEditors
                 inner.Focus();
         }
 
+        private bool entered;
+
+        /// <summary>Enter is raised once: Mono raises it again as the focus passes on to the hosted control.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (entered)
+                return;
+            entered = true;
+            base.OnEnter(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            entered = false;
+            base.OnLeave(e);
+        }
+
         public event EventHandler EditValueChanged;
 
         [Bindable(true)]
@@ -234,7 +251,7 @@ namespace DevExpress.XtraEditors
             textBox.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             textBox.CharacterCasing = Properties.CharacterCasing;
             textBox.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
-            string text = Focused || textBox.Focused ? Convert.ToString(EditValue) : Properties.GetDisplayText(EditValue);
+            string text = Focused || textBox.Focused ? Properties.GetEditText(EditValue) : Properties.GetDisplayText(EditValue);
             if (textBox.Text != text)
                 textBox.Text = text;
         }
@@ -596,24 +613,21 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A date editor on a DateTimePicker; an empty value shows the picker unchecked.</summary>
+    /// <summary>
+    /// A date editor: the date is typed into the text box as the short date shows it, or picked from a calendar that
+    /// its button drops down; empty text is no date.
+    /// </summary>
     public class DateEdit : PopupBaseEdit
     {
-        private readonly DateTimePicker picker;
+        private readonly Button dropButton;
+        private ToolStripDropDown dropDown;
+        private MonthCalendar calendar;
 
         public DateEdit()
         {
-            TextBox.Visible = false;
-            picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false, Dock = DockStyle.Fill };
-            Host(picker);
-            picker.BringToFront();
-            picker.ValueChanged += (s, e) =>
-            {
-                if (!Updating)
-                    SetEditValue(picker.Checked ? (object)picker.Value.Date : null, false);
-            };
-            picker.DropDown += (s, e) => ShowPopup();
-            picker.CloseUp += (s, e) => ClosePopup();
+            dropButton = new Button { Text = "v", Dock = DockStyle.Right, Width = 22, TabStop = false };
+            dropButton.Click += (s, e) => ShowPopup();
+            Controls.Add(dropButton);
         }
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -649,44 +663,50 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        protected override void UpdateEditor()
+        /// <summary>The date is selected on entering, so that a date typed replaces it.</summary>
+        protected override void OnEnter(EventArgs e)
         {
-            if (picker == null)
-                return;
-            picker.Enabled = !Properties.ReadOnly;
-            picker.MaxDate = DateTimePicker.MaximumDateTime;
-            picker.MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
-            if (Properties.MaxValue >= picker.MinDate)
-                picker.MaxDate = Properties.MaxValue;
-            if (!string.IsNullOrEmpty(Properties.DisplayFormat.FormatString))
+            base.OnEnter(e);
+            SelectAll();
+        }
+
+        /// <summary>A date left half typed gives way to the value's.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            RefreshEditor();
+            base.OnLeave(e);
+        }
+
+        protected override void OpenDropDown()
+        {
+            if (calendar == null)
             {
-                picker.Format = DateTimePickerFormat.Custom;
-                picker.CustomFormat = Properties.DisplayFormat.FormatString;
+                calendar = new MonthCalendar { MaxSelectionCount = 1 };
+                calendar.DateSelected += (s, e) => { EditValue = e.Start.Date; dropDown.Close(); };
+                dropDown = new ToolStripDropDown();
+                dropDown.Items.Add(new ToolStripControlHost(calendar));
+                dropDown.Closed += (s, e) => ClosePopup();
             }
-            object value = EditValue;
-            bool empty = value == null || value == DBNull.Value || Equals(value, Properties.NullDate) || !(value is DateTime) && !(value is string);
-            if (empty)
-            {
-                picker.Checked = false;
-                return;
-            }
-            DateTime date = DateTime;
-            if (date >= picker.MinDate && date <= picker.MaxDate)
-                picker.Value = date;
-            picker.Checked = true;
+            calendar.MinDate = DateTimePicker.MinimumDateTime;
+            calendar.MaxDate = DateTimePicker.MaximumDateTime;
+            if (Properties.MinValue > calendar.MinDate)
+                calendar.MinDate = Properties.MinValue.Date;
+            if (Properties.MaxValue >= calendar.MinDate)
+                calendar.MaxDate = Properties.MaxValue.Date;
+            if (EditValue is DateTime && Properties.InRange(DateTime))
+                calendar.SetDate(DateTime.Date);
+            dropDown.Show(this, new Point(0, Height));
+        }
+
+        protected override void CloseDropDown()
+        {
+            if (dropDown != null && dropDown.Visible)
+                dropDown.Close();
         }
 
         public override string Text
         {
-            get
-            {
-                object value = EditValue;
-                if (value == null || value == DBNull.Value || Equals(value, Properties.NullDate))
-                    return "";
-                if (value is DateTime && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString))
-                    return ((DateTime)value).ToShortDateString();
-                return Properties.GetDisplayText(value);
-            }
+            get { return Properties.GetDisplayText(EditValue); }
             set
             {
                 DateTime date;
@@ -710,6 +730,13 @@ namespace DevExpress.XtraEditors
             {
                 if (!Updating)
                     SetEditValue(spinner.Value, false);
+            };
+            // NumericUpDown takes what is typed only when it validates; the value follows the keys at once.
+            spinner.TextChanged += (s, e) =>
+            {
+                decimal typed;
+                if (!Updating && spinner.ContainsFocus && decimal.TryParse(spinner.Text, out typed))
+                    SetEditValue(typed, false);
             };
             EditValue = 0m;
         }
@@ -769,12 +796,26 @@ namespace DevExpress.XtraEditors
             spinner.Maximum = limited ? Properties.MaxValue : decimal.MaxValue;
             decimal value = Value;
             spinner.Value = Math.Min(spinner.Maximum, Math.Max(spinner.Minimum, value));
+            if (EditValue == null)
+                spinner.Text = "";
         }
 
         public override string Text
         {
             get { return Properties.GetDisplayText(EditValue); }
             set { EditValue = value; }
+        }
+
+        /// <summary>The number is selected on entering, so that a number typed replaces it.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            SelectAll();
+        }
+
+        public override void SelectAll()
+        {
+            spinner.Select(0, spinner.Text.Length);
         }
     }
 

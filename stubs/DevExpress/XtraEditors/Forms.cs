@@ -237,7 +237,10 @@ namespace DevExpress.XtraEditors
             {
                 label.Text = value;
                 if (AutoSizeMode != LabelAutoSizeMode.None && Dock == DockStyle.None)
+                {
                     Width = Math.Max(Width, label.PreferredWidth + Padding.Horizontal);
+                    Height = Math.Max(Height, label.PreferredHeight + Padding.Vertical);
+                }
                 OnTextChanged(EventArgs.Empty);
             }
         }

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
@@ -99,12 +100,18 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public int MaxLength { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
-        public bool UseSystemPasswordChar { get; set; }
+        private bool useSystemPasswordChar;
+
+        public bool UseSystemPasswordChar
+        {
+            get { return useSystemPasswordChar; }
+            set { useSystemPasswordChar = value; if (OwnerEdit != null) OwnerEdit.OnPropertiesChanged(); }
+        }
         public DevExpress.Utils.HorzAlignment HorzAlignment { get; set; }
         public DevExpress.Utils.DefaultBoolean UseAdvancedMode { get; set; }
 
         /// <summary>Numeric masks give decimal values, date masks DateTime values; other text stays a string.</summary>
-        internal object ParseText(string text)
+        internal virtual object ParseText(string text)
         {
             bool numeric = MaskSettings.IsNumeric || Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric;
             bool date = Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTime || Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
@@ -120,6 +127,12 @@ namespace DevExpress.XtraEditors.Repository
                     return moment;
             }
             return text;
+        }
+
+        /// <summary>The text a value is edited in.</summary>
+        internal virtual string GetEditText(object value)
+        {
+            return Convert.ToString(value);
         }
     }
 
@@ -326,6 +339,41 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return maxValue; }
             set { maxValue = value; if (OwnerEdit != null) OwnerEdit.OnPropertiesChanged(); }
+        }
+
+        /// <summary>True when the day lies within MinValue and MaxValue; their times are not compared.</summary>
+        internal bool InRange(DateTime date)
+        {
+            return (MinValue == DateTime.MinValue || date.Date >= MinValue.Date) && (MaxValue == DateTime.MinValue || date.Date <= MaxValue.Date);
+        }
+
+        /// <summary>
+        /// A whole date typed as the short date shows it (dd/MM/yyyy in the program), with or without separators and
+        /// within the limits, is the value; empty text is no date; a date still being typed leaves the value as it is.
+        /// </summary>
+        internal override object ParseText(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+                return null;
+            string pattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            DateTime date;
+            if (DateTime.TryParseExact(text.Trim(), new[] { pattern, pattern.Replace("/", "") }, CultureInfo.CurrentCulture, DateTimeStyles.None, out date) && InRange(date))
+                return date;
+            return OwnerEdit == null ? null : OwnerEdit.EditValue;
+        }
+
+        public override string GetDisplayText(object editValue)
+        {
+            if (editValue == null || editValue == DBNull.Value || Equals(editValue, NullDate))
+                return "";
+            if (editValue is DateTime && string.IsNullOrEmpty(DisplayFormat.FormatString))
+                return ((DateTime)editValue).ToShortDateString();
+            return base.GetDisplayText(editValue);
+        }
+
+        internal override string GetEditText(object value)
+        {
+            return GetDisplayText(value);
         }
     }
 
