@@ -718,12 +718,37 @@ namespace DevExpress.XtraEditors
     /// <summary>A number editor on a NumericUpDown; EditValue and Value are decimal.</summary>
     public class SpinEdit : ButtonEdit
     {
-        private readonly NumericUpDown spinner;
+        /// <summary>A NumericUpDown that shows no number for an empty value.</summary>
+        private sealed class Spinner : NumericUpDown
+        {
+            internal void Show(decimal? value)
+            {
+                if (value.HasValue)
+                {
+                    Value = Math.Min(Maximum, Math.Max(Minimum, value.Value));
+                    UpdateEditText();
+                }
+                else
+                {
+                    Text = "";
+                }
+            }
+
+            /// <summary>An empty text is no number: it is left as it is when the control validates or loses the focus.</summary>
+            protected override void OnTextChanged(EventArgs e)
+            {
+                if (Text.Length == 0)
+                    UserEdit = false;
+                base.OnTextChanged(e);
+            }
+        }
+
+        private readonly Spinner spinner;
 
         public SpinEdit()
         {
             TextBox.Visible = false;
-            spinner = new NumericUpDown { Dock = DockStyle.Fill, Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2 };
+            spinner = new Spinner { Dock = DockStyle.Fill, Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2 };
             Host(spinner);
             spinner.BringToFront();
             spinner.ValueChanged += (s, e) =>
@@ -735,7 +760,11 @@ namespace DevExpress.XtraEditors
             spinner.TextChanged += (s, e) =>
             {
                 decimal typed;
-                if (!Updating && spinner.ContainsFocus && decimal.TryParse(spinner.Text, out typed))
+                if (Updating || !spinner.ContainsFocus)
+                    return;
+                if (spinner.Text.Trim().Length == 0)
+                    SetEditValue(null, false);
+                else if (decimal.TryParse(spinner.Text, out typed))
                     SetEditValue(typed, false);
             };
             EditValue = 0m;
@@ -794,10 +823,7 @@ namespace DevExpress.XtraEditors
             bool limited = Properties.MinValue != 0m || Properties.MaxValue != 0m;
             spinner.Minimum = limited ? Properties.MinValue : decimal.MinValue;
             spinner.Maximum = limited ? Properties.MaxValue : decimal.MaxValue;
-            decimal value = Value;
-            spinner.Value = Math.Min(spinner.Maximum, Math.Max(spinner.Minimum, value));
-            if (EditValue == null)
-                spinner.Text = "";
+            spinner.Show(EditValue == null || EditValue == DBNull.Value ? (decimal?)null : Value);
         }
 
         public override string Text
