@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraEditors (not served by any registry): the editors, each a Windows Forms control hosting the
-// Windows Forms control that does the editing (TextBox, ComboBox, DateTimePicker, NumericUpDown, CheckBox, PictureBox),
-// so that they share one BaseEdit with its EditValue as the callers need.
+// Windows Forms control that does the editing (TextBox, ComboBox, NumericUpDown, CheckBox, PictureBox; a MonthCalendar
+// drops down for dates), so that they share one BaseEdit with its EditValue as the callers need.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

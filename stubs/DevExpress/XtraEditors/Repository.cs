@@ -89,6 +89,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        private bool useSystemPasswordChar;
+
         public RepositoryItemTextEdit()
         {
             Mask = new DevExpress.XtraEditors.Mask.MaskProperties();
@@ -100,7 +102,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public int MaxLength { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
-        private bool useSystemPasswordChar;
 
         public bool UseSystemPasswordChar
         {
