@@ -69,6 +69,7 @@ namespace DXApp.Forms.Eventos
             this.tileNavItem5 = new DevExpress.XtraBars.Navigation.TileNavItem();
             this.SuspendLayout();
             this.seDG.Name = "seDG";
+            this.seDG.Properties.IsFloatValue = false;
             this.sleToro.Name = "sleToro";
             this.sleServicio.Name = "sleServicio";
             this.sleResponsable.Name = "sleResponsable";

@@ -80,6 +80,7 @@ namespace DXApp.Forms.Eventos
             this.tileNavItem5 = new DevExpress.XtraBars.Navigation.TileNavItem();
             this.SuspendLayout();
             this.seDG.Name = "seDG";
+            this.seDG.Properties.IsFloatValue = false;
             this.sleResponsable.Name = "sleResponsable";
             this.sleMedicamento.Name = "sleMedicamento";
             this.sleLote.Name = "sleLote";

@@ -79,6 +79,8 @@ namespace DXApp.Forms.Eventos.UC
             this.meNotas.Name = "meNotas";
             this.sleDiagnosticos.Name = "sleDiagnosticos";
             this.seDG.Name = "seDG";
+            // Days of gestation are whole days: int.Parse(seDG.Text) reads them on Enter.
+            this.seDG.Properties.IsFloatValue = false;
             this.sleServicio.Name = "sleServicio";
             this.sleToro.Name = "sleToro";
             this.cboUbre.Name = "cboUbre";
