@@ -515,8 +515,51 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A lookup searched by the text typed: a list under it keeps the rows whose shown columns contain the text.</summary>
     public class SearchLookUpEdit : LookUpEditBase
     {
+        private readonly TextBox search = new TextBox();
+        private readonly ListBox list = new ListBox { IntegralHeight = false, Visible = false };
+        private List<object> found = new List<object>();
+
+        public SearchLookUpEdit()
+        {
+            // The search box stands where the lookup's list was.
+            foreach (ComboBox combo in Controls.OfType<ComboBox>())
+                combo.Visible = false;
+            search.TextChanged += (s, e) =>
+            {
+                if (!Updating && search.Focused)
+                    ShowFound(search.Text);
+            };
+            // Handled before the editor's own keys, so Enter picks the row instead of moving on.
+            search.KeyDown += (s, e) =>
+            {
+                if (!list.Visible)
+                    return;
+                if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+                    list.SelectedIndex = Math.Max(0, Math.Min(found.Count - 1, list.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1)));
+                else if (e.KeyCode == Keys.Enter)
+                    Pick(list.SelectedIndex);
+                else if (e.KeyCode == Keys.Escape)
+                    ClosePopup();
+                else
+                    return;
+                e.Handled = true;
+            };
+            Host(search);
+            search.BringToFront();
+            list.MouseClick += (s, e) => Pick(list.IndexFromPoint(e.Location));
+            // Leaving the editor for anything but its list closes the list; text that chose no row gives way to the value's.
+            EventHandler left = (s, e) => BeginInvoke((Action)(() =>
+            {
+                if (!search.Focused && !list.Focused)
+                    ClosePopup();
+            }));
+            search.Leave += left;
+            list.Leave += left;
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemSearchLookUpEdit();
@@ -525,6 +568,72 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSearchLookUpEdit Properties
         {
             get { return (RepositoryItemSearchLookUpEdit)base.Properties; }
+        }
+
+        /// <summary>The hosted box has no arrow of its own: the Combo button opens the whole list.</summary>
+        protected override bool ShowsButton(ButtonPredefines kind)
+        {
+            return true;
+        }
+
+        protected override void OnButtonPressed(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown)
+            {
+                search.Focus();
+                ShowFound("");
+            }
+            base.OnButtonPressed(button);
+        }
+
+        protected override void UpdateEditor()
+        {
+            base.UpdateEditor();
+            search.ReadOnly = Properties.ReadOnly;
+            search.Text = Text;
+        }
+
+        private void ShowFound(string text)
+        {
+            var columns = Properties.View.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.FieldName)
+                .Concat(new[] { Properties.DisplayMember }).ToList();
+            found = Properties.GetRows().Where(r => columns.Any(c =>
+                Properties.FormatText(RepositoryItemLookUpEditBase.GetMemberValue(r, c)).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
+            list.BeginUpdate();
+            list.Items.Clear();
+            list.Items.AddRange(found.Select(r => (object)Properties.FormatText(RepositoryItemLookUpEditBase.GetMemberValue(r, Properties.DisplayMember))).ToArray());
+            list.EndUpdate();
+            list.SelectedIndex = found.Count > 0 ? 0 : -1;
+            if (IsPopupOpen)
+                OpenDropDown();
+            else
+                ShowPopup();
+        }
+
+        private void Pick(int index)
+        {
+            if (index >= 0 && index < found.Count)
+                SetEditValue(Properties.GetKeyValue(found[index]), true);
+            ClosePopup();
+            search.Focus();
+        }
+
+        protected override void OpenDropDown()
+        {
+            var form = FindForm();
+            if (form == null)
+                return;
+            list.Parent = form;
+            var at = form.PointToClient(PointToScreen(new Point(0, search.Bottom)));
+            list.Bounds = new Rectangle(at.X, at.Y, Math.Max(Width, 150), list.ItemHeight * Math.Max(1, Math.Min(found.Count, Properties.DropDownRows)) + 4);
+            list.Visible = true;
+            list.BringToFront();
+        }
+
+        protected override void CloseDropDown()
+        {
+            list.Visible = false;
+            RefreshEditor();
         }
     }
 

@@ -12,6 +12,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         private bool visible;
         private int visibleIndex = -1;
+        private int width = 75;
+        private string caption;
 
         public GridColumn()
         {
@@ -20,10 +22,20 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; }
         public string FieldName { get; set; } = "";
-        public string Caption { get; set; }
+        public string Caption
+        {
+            get { return caption; }
+            set { if (caption == value) return; caption = value; View?.OnColumnChanged(this); }
+        }
+
         public string ToolTip { get; set; }
         public object Tag { get; set; }
-        public int Width { get; set; } = 75;
+        public int Width
+        {
+            get { return width; }
+            set { if (width == value) return; width = value; View?.OnColumnWidthChanged(this); }
+        }
+
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
         public ColumnView View { get; internal set; }
@@ -56,7 +68,7 @@ namespace DevExpress.XtraGrid.Columns
                 visible = value;
                 if (value && visibleIndex < 0) visibleIndex = View == null ? 0 : View.Columns.Count(c => c != this && c.Visible);
                 if (!value) visibleIndex = -1;
-                View?.OnColumnsChanged();
+                View?.OnColumnPositionChanged(this);
             }
         }
 
@@ -67,7 +79,7 @@ namespace DevExpress.XtraGrid.Columns
             {
                 visibleIndex = value < 0 ? -1 : value;
                 visible = value >= 0;
-                View?.OnColumnsChanged();
+                View?.OnColumnPositionChanged(this);
             }
         }
 

@@ -31,6 +31,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ViewCaption { get; set; }
         internal bool IsFocusedView { get { return gridControl != null && gridControl.MainView == this; } }
 
+        // A detail view belongs to its grid without being one of its views.
+        internal void AttachAsDetail(GridControl grid) { gridControl = grid; }
+
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
@@ -66,6 +69,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private object focusedRow;
         private readonly List<int> selected = new List<int>();
         private GridColumn focusedColumn;
+        private int initCount;
+        private bool focusFromGrid;
+        private string findFilterText = "";
 
         public ColumnView()
         {
@@ -101,6 +107,31 @@ namespace DevExpress.XtraGrid.Views.Base
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
 
         internal bool RowsBuilt { get { return rowsValid; } }
+
+        // A detail view shows the rows of its master row's relation instead of the grid's data source.
+        internal bool IsDetail { get; set; }
+        internal object DetailSource { get; set; }
+
+        private object SourceList() { return IsDetail ? DetailSource : GridControl?.GetDataList(); }
+
+        // While the designer initializes the view, changes to its columns raise no events.
+        public override void BeginInit() { initCount++; }
+        public override void EndInit() { if (initCount > 0) initCount--; }
+
+        // The find panel's text: the rows kept are those whose shown cells contain it.
+        internal string FindFilterText
+        {
+            get { return findFilterText; }
+            set
+            {
+                value = value ?? "";
+                if (value == findFilterText) return;
+                findFilterText = value;
+                InvalidateRows(false);
+                RefreshGridIfMain();
+                ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
         internal virtual bool IsMultiSelect { get { return false; } }
 
         internal List<GridColumn> GetVisibleColumns()
@@ -118,21 +149,44 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowsValid) RefreshGridIfMain();
         }
 
+        // Column events carry the column as sender, as the handlers read it; ColumnWidthChanged carries it in its arguments.
+        internal void OnColumnPositionChanged(GridColumn column)
+        {
+            OnColumnsChanged();
+            if (initCount == 0) ColumnPositionChanged?.Invoke(column, EventArgs.Empty);
+        }
+
+        internal void OnColumnWidthChanged(GridColumn column)
+        {
+            if (GridControl == null || !GridControl.ResizingColumn) OnColumnsChanged();
+            if (initCount == 0) ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(column));
+        }
+
+        internal void OnColumnChanged(GridColumn column)
+        {
+            OnColumnsChanged();
+            if (initCount == 0) ColumnChanged?.Invoke(column, EventArgs.Empty);
+        }
+
         internal override void InvalidateRows(bool dataSourceChanged)
         {
+            // The selected records stay selected when the rows are sorted, filtered or refreshed.
+            var selectedRows = dataSourceChanged || !rowsValid ? new HashSet<object>() : new HashSet<object>(selected.Where(IsDataRow).Select(GetRow));
             rowsValid = false;
             if (dataSourceChanged)
             {
-                sourceList = GridControl?.GetDataList();
+                sourceList = SourceList();
                 if (Columns.Count == 0 && sourceList != null) PopulateColumns();
             }
             EnsureRows();
+            selected.Clear();
+            for (int h = 0; h < order.Count && selectedRows.Count > 0; h++)
+                if (selectedRows.Contains(source[order[h]])) selected.Add(h);
             // The focused row stays on the same record when the rows are sorted or refreshed.
             int kept = dataSourceChanged || focusedRow == null ? -1 : order.FindIndex(i => ReferenceEquals(source[i], focusedRow));
             int newHandle = order.Count == 0 ? GridControl.InvalidRowHandle
                 : kept >= 0 ? kept : (focusedRowHandle >= 0 && focusedRowHandle < order.Count && !dataSourceChanged ? focusedRowHandle : 0);
-            if (dataSourceChanged) selected.Clear();
-            selected.RemoveAll(h => h >= order.Count);
+            if (dataSourceChanged && IsMultiSelect && !KeepsSelectionOnFocus && IsDataRow(newHandle)) selected.Add(newHandle);
             SetFocus(newHandle, true);
         }
 
@@ -141,9 +195,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowsValid) return;
             rowsValid = true;
             if (GridControl == null) { source = new List<object>(); order = new List<int>(); return; }
-            if (sourceList == null) sourceList = GridControl.GetDataList();
+            if (sourceList == null) sourceList = SourceList();
             source = DataHelper.GetRows(sourceList);
             order = Enumerable.Range(0, source.Count).ToList();
+            if (findFilterText.Length > 0)
+            {
+                var shown = GetVisibleColumns();
+                order = order.Where(i => shown.Any(c => FormatCell(c, DataHelper.GetValue(source[i], c.FieldName))
+                    .IndexOf(findFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
+            }
             var sortColumns = Columns.Cast<GridColumn>()
                 .Where(c => c.SortOrder != DevExpress.Data.ColumnSortOrder.None || c.GroupIndex >= 0)
                 .OrderBy(c => c.GroupIndex >= 0 ? c.GroupIndex : int.MaxValue).ThenBy(c => c.SortIndex).ToList();
@@ -181,12 +241,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object prevRow = focusedRow;
             focusedRowHandle = handle;
             focusedRow = IsDataRow(handle) ? GetRow(handle) : null;
-            if (IsMultiSelect && IsDataRow(handle) && !KeepsSelectionOnFocus)
-            {
-                selected.Clear();
-                selected.Add(handle);
-            }
-            if (IsFocusedView) GridControl.SyncFocusToGrid();
+            if (IsFocusedView && !focusFromGrid) GridControl.SyncFocusToGrid();
             if (prev != handle || (force && !ReferenceEquals(prevRow, focusedRow)))
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
         }
@@ -211,8 +266,21 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (value != GridControl.InvalidRowHandle && order.Count > 0)
                     value = Math.Max(0, Math.Min(value, order.Count - 1));
                 else if (order.Count == 0) value = GridControl.InvalidRowHandle;
+                // Focus moved by code selects the focused row alone; a click's selection is read from the grid.
+                if (IsMultiSelect && !KeepsSelectionOnFocus && !focusFromGrid && value != focusedRowHandle && IsDataRow(value))
+                {
+                    selected.Clear();
+                    selected.Add(value);
+                }
                 SetFocus(value, false);
             }
+        }
+
+        internal void FocusFromGrid(int handle)
+        {
+            focusFromGrid = true;
+            try { FocusedRowHandle = handle; }
+            finally { focusFromGrid = false; }
         }
 
         public GridColumn FocusedColumn
@@ -242,9 +310,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
-            if (column == null) return "";
-            object value = GetRowCellValue(rowHandle, column);
-            string text = value == null || value == DBNull.Value ? "" : column.DisplayFormat.GetDisplayText(value);
+            return column == null ? "" : FormatCell(column, GetRowCellValue(rowHandle, column));
+        }
+
+        // A check box's text is "Checked" or "Unchecked".
+        private string FormatCell(GridColumn column, object value)
+        {
+            string text = value == null || value == DBNull.Value ? ""
+                : value is bool b && (column.ColumnEdit == null || column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit) ? (b ? "Checked" : "Unchecked")
+                : column.DisplayFormat.GetDisplayText(value);
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs(column, value, text);
@@ -289,6 +363,11 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseSelectionChanged(CollectionChangeAction.Add, rowHandle);
         }
 
+        internal void UnselectRow(int rowHandle)
+        {
+            if (selected.Remove(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle);
+        }
+
         public void SelectAll()
         {
             selected.Clear();
@@ -306,7 +385,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             selected.Clear();
             selected.AddRange(handles.OrderBy(h => h));
-            RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
+            SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
 
         private void RaiseSelectionChanged(CollectionChangeAction action, int row)
@@ -317,7 +396,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void PopulateColumns()
         {
-            var props = DataHelper.GetItemProperties(sourceList ?? GridControl?.GetDataList(), source.Count > 0 ? source : DataHelper.GetRows(sourceList ?? GridControl?.GetDataList()));
+            var props = DataHelper.GetItemProperties(sourceList ?? SourceList(), source.Count > 0 ? source : DataHelper.GetRows(sourceList ?? SourceList()));
             Columns.Clear();
             int i = 0;
             foreach (PropertyDescriptor pd in props)

@@ -2,6 +2,7 @@
 // DataGridView. Options and appearances only change looks: they keep their value.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -49,25 +50,99 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool KeepsSelectionOnFocus { get { return OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
 
         public bool IsGroupRow(int rowHandle) { return rowHandle < 0 && rowHandle != GridControl.InvalidRowHandle; }
-        public bool GetMasterRowExpanded(int rowHandle) { return false; }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
         public void ExpandAllGroups() { }
-        public void ExportToXlsx(string filePath) { }
-        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { }
+        public void ExportToXlsx(string filePath) { ExcelExport.Write(this, filePath); }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { ExcelExport.Write(this, filePath); }
         public void ExportToPdf(string filePath) { }
+
+        // Master-detail: a row's relation is a list property of the row; its detail view is made from the template of
+        // the level named after the relation (or from the relation's fields) when the user expands the row.
+        private readonly Dictionary<object, GridView> details = new Dictionary<object, GridView>();
+        private GridView pattern;
+        private GridLevelNode level;
+        private int relationIndex;
+
+        public bool GetMasterRowExpanded(int rowHandle) { return ExpandedDetail(rowHandle) != null; }
+
+        public BaseView GetDetailView(int rowHandle, int relationIndex)
+        {
+            var detail = ExpandedDetail(rowHandle);
+            return detail != null && detail.relationIndex == relationIndex ? detail : null;
+        }
+
+        internal GridView ExpandedDetail(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            GridView detail;
+            return row != null && details.TryGetValue(row, out detail) ? detail : null;
+        }
+
+        internal bool HasDetail(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            return row != null && DataHelper.GetRelations(row).Any(r => (r.GetValue(row) as IList)?.Count > 0);
+        }
+
+        internal override void InvalidateRows(bool dataSourceChanged)
+        {
+            if (dataSourceChanged) details.Clear();
+            base.InvalidateRows(dataSourceChanged);
+        }
+
+        // The user's expand action: opens the first relation of the row that has rows, or closes the open one.
+        internal void ToggleMasterRow(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null) return;
+            if (details.Remove(row)) { GridControl.RefreshGrid(); return; }
+            var relations = DataHelper.GetRelations(row);
+            int index = relations.FindIndex(r => (r.GetValue(row) as IList)?.Count > 0);
+            if (index < 0) return;
+            var node = (level ?? GridControl.LevelTree).Nodes.FirstOrDefault(n => n.RelationName == relations[index].Name);
+            var template = node?.LevelTemplate as GridView;
+            var detail = new GridView { IsDetail = true, DetailSource = relations[index].GetValue(row), pattern = template, level = node ?? new GridLevelNode(), relationIndex = index };
+            detail.AttachAsDetail(GridControl);
+            if (template == null) detail.PopulateColumns();
+            else
+                foreach (GridColumn c in template.Columns)
+                {
+                    var copy = new GridColumn { Name = c.Name, FieldName = c.FieldName, Caption = c.Caption, Width = c.Width, VisibleIndex = c.VisibleIndex };
+                    copy.DisplayFormat.FormatType = c.DisplayFormat.FormatType;
+                    copy.DisplayFormat.FormatString = c.DisplayFormat.FormatString;
+                    detail.Columns.Add(copy);
+                }
+            detail.InvalidateRows(true);
+            details[row] = detail;
+            GridControl.RefreshGrid();
+            // A detail view raises the handlers given to its level's template.
+            (pattern ?? this).MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, index));
+        }
 
         // Groups are not drawn by the stand-in: a group row has no summaries of its own.
         // The colours the RowStyle handlers give a row are shown on its DataGridView row.
-        internal void ApplyRowStyle(DataGridViewRow row)
+        internal void ApplyRowStyle(DataGridViewRow row, int rowHandle)
         {
             if (RowStyle == null) return;
-            var e = new RowStyleEventArgs(row.Index, new DevExpress.Utils.AppearanceObject());
+            var e = new RowStyleEventArgs(rowHandle, new DevExpress.Utils.AppearanceObject());
             RowStyle(this, e);
             if (!e.Appearance.BackColor.IsEmpty) row.DefaultCellStyle.BackColor = e.Appearance.BackColor;
             if (!e.Appearance.ForeColor.IsEmpty) row.DefaultCellStyle.ForeColor = e.Appearance.ForeColor;
         }
 
         public Hashtable GetGroupSummaryValues(int rowHandle) { return new Hashtable(); }
+
+        // The footer cell of a column: its summaries in their DisplayFormat, whose HTML tags format and are not shown;
+        // the CustomDrawFooterCell handlers give its alignment.
+        internal string FooterText(GridColumn column, out DevExpress.Utils.HorzAlignment alignment)
+        {
+            var e = new FooterCellCustomDrawEventArgs { Column = column };
+            CustomDrawFooterCell?.Invoke(this, e);
+            alignment = e.Appearance.TextOptions.HAlignment;
+            var texts = from i in column.Summary.Cast<GridColumnSummaryItem>()
+                        let value = i.SummaryValue
+                        select value == null ? "" : string.IsNullOrEmpty(i.DisplayFormat) ? value.ToString() : string.Format(i.DisplayFormat, value);
+            return System.Text.RegularExpressions.Regex.Replace(string.Join(" ", texts), "<[^>]*>", "");
+        }
 
         // A right click on the grid asks the handlers for its menu; the hit tells whether a row was clicked.
         internal void RaisePopupMenuShowing(Point point)
