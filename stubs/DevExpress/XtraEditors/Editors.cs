@@ -529,7 +529,7 @@ namespace DevExpress.XtraEditors
                 combo.Visible = false;
             search.TextChanged += (s, e) =>
             {
-                if (!Updating && search.Focused)
+                if (!Updating)
                     ShowFound(search.Text);
             };
             // Handled before the editor's own keys, so Enter picks the row instead of moving on.
