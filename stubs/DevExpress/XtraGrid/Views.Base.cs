@@ -402,9 +402,8 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (PropertyDescriptor pd in props)
             {
                 if (!pd.IsBrowsable) continue;
-                var c = new GridColumn { FieldName = pd.Name, Name = "col" + pd.Name, Caption = pd.DisplayName };
-                Columns.Add(c);
-                c.VisibleIndex = i++;
+                // Placed before it joins the view: populating raises no column events.
+                Columns.Add(new GridColumn { FieldName = pd.Name, Name = "col" + pd.Name, Caption = pd.DisplayName, VisibleIndex = i++ });
             }
         }
 
