@@ -103,7 +103,7 @@ namespace DXApp.Forms.GestionCargas
         private int dias = 0;
 
         //Parcial
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         private List<String> columnasCargadas;
 

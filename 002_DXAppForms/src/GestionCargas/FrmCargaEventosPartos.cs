@@ -403,7 +403,7 @@ namespace DXApp.Forms.GestionCargas
 
         List<Responsable> listaResponsables { get; set; }
 
-        List<int> animalesSeleccionados { get; set; }
+        List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         List<EventoServicio> serviciosDisponibles { get; set; }
 

@@ -59,7 +59,7 @@ namespace DXApp.Forms.GestionCargas
         private bool eliminarPlus = false;
 
         private Animal bovino = new Animal();
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         public Carga carga = new Carga();
         private int idCarga = -1;

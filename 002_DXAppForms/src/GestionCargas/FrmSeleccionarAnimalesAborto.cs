@@ -55,7 +55,7 @@ namespace DXApp.Forms.GestionCargas
         List<Medicamento> listaMedicamento { get; set; }
         List<Rechazo> listaRechazos { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        List<int> animalesSeleccionados { get; set; }
+        List<int> animalesSeleccionados { get; set; } = new List<int>();
         List<VMToro> listaToros { get; set; }
 
         /// <summary>

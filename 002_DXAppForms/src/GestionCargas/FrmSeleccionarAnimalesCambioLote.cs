@@ -89,7 +89,7 @@ namespace DXApp.Forms.GestionCargas
 
 
         protected IBindingList listaAnimales { get ; set; }
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         Dictionary<int, VM_Animal> selectedAnimals = new Dictionary<int, VM_Animal>();
 

@@ -977,7 +977,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             }
         }
 
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         private void bbiReclutar_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {

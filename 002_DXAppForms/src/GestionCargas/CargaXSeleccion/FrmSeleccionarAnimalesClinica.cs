@@ -119,7 +119,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private List<Rechazo> listaRechazos { get; set; }
         private List<Diagnostico> listaDiagnosticos { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        private System.Collections.Generic.List<int> animalesSeleccionados { get; set; }
+        private System.Collections.Generic.List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         /// <summary>
         /// Static, like establecimientoID: shared across instances, not owned by one.

@@ -39,7 +39,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private List<MotivoDescarte> listaMotivos { get; set; }
         protected IBindingList listaAnimales { get; set; }
 
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         private static BindingList<VM_CargasDescarte> _listalistaEntidades { get; set; }
 

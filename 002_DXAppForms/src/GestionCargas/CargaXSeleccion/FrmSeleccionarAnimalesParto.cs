@@ -106,7 +106,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private List<CDatos.DataModel.Accion> listaAccion { get; set; }
         private List<CDatos.DataModel.Rechazo> listaRechazos { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
         private List<CDatos.DataModel.VMToro> listaToros { get; set; }
         private List<CDatos.EventoCalostrado> listaCalostro { get; set; }
         private List<CDatos.DataModel.TamanioCria> listaTamanio { get; set; }

@@ -29,7 +29,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private List<Rechazo> listaRechazos { get; set; }
         private List<Diagnostico> listaDiagnosticos { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
 
         private static BindingList<VM_CargasPodal> _listalistaEntidades { get; set; }
 

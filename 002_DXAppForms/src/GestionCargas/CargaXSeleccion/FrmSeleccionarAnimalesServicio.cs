@@ -124,7 +124,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         List<Rechazo> listaRechazos { get; set; }
         List<AtributoServicio> listaAtributos { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        List<int> animalesSeleccionados { get; set; }
+        List<int> animalesSeleccionados { get; set; } = new List<int>();
         List<VMToro> listaToros { get; set; }
         List<Animal> toros { get; set; }
         private static BindingList<VM_CargasServicio> _listalistaEntidades { get; set; }

@@ -32,7 +32,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private List<Medicamento> listaMedicamento { get; set; }
         private List<Rechazo> listaRechazos { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
         private List<VMToro> listaToros { get; set; }
         private List<EventoServicio> listaServicios { get; set; }
         private List<VMServicio> serviciosDisponibles { get; set; }

@@ -231,7 +231,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         private List<CDatos.DataModel.Diagnostico> listaDiagnosticos { get; set; }
         private string identificacion { get; set; }
         protected IBindingList listaAnimales { get; set; }
-        private List<int> animalesSeleccionados { get; set; }
+        private List<int> animalesSeleccionados { get; set; } = new List<int>();
         private static BindingList<VM_CargasUbre> _listalistaEntidades { get; set; }
 
 
