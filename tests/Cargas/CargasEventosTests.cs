@@ -2,14 +2,19 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Threading;
 using CDatos.DataModel;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionCargas;
+using DXApp.Forms.GestionCargas.CargaXCaravana;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
 using Tests.Gestion;
 using Xunit;
@@ -18,10 +23,10 @@ namespace Tests.Cargas
 {
     /// <summary>
     /// Event entry beyond the row rules: the births screen's buttons, the alta of animals read from
-    /// a file, the by-selection dialogs' Agregar, and what saving a weaning does to the birth.
-    /// Without a test: the by-tag dialogs' Agregar, which looks the tag up in SQL Server first
-    /// (three connection timeouts here), and the save of a discard, whose effect on the animal is
-    /// an UPDATE on the server.
+    /// a file, the by-selection dialogs' Agregar, what saving a weaning does to the birth, and the
+    /// events that the by-tag and by-selection dialogs load with the animal before their context
+    /// closes, read from the SQL they send: EF's interception answers it, so no server is reached.
+    /// Without a test: the save of a discard, whose effect on the animal is an UPDATE on the server.
     /// </summary>
     public class CargasEventosTests
     {
@@ -143,6 +148,114 @@ namespace Tests.Cargas
             Assert.True(parto.Destetado);
             Assert.Equal(segundo.Fecha, parto.FechaDestetado);
             Assert.Equal(segundo.Fecha, lactancia.FechaCierre);
+        }
+
+        /// <summary>
+        /// Stands between EF and SQL Server for the test's own thread (screens left by other tests
+        /// may still query on theirs): the connection is taken as open on a 2008 R2 server (so EF
+        /// asks nothing more to choose its SQL), and each query is recorded and answered with no
+        /// rows.
+        /// </summary>
+        private sealed class SinServidor : DbCommandInterceptor, IDbConnectionInterceptor
+        {
+            public readonly List<string> Consultas = new List<string>();
+            private readonly Thread hilo = Thread.CurrentThread;
+            private bool DelTest => Thread.CurrentThread == hilo;
+            public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { if (!DelTest) return; Consultas.Add(c.CommandText); i.Result = new DataTable().CreateDataReader(); }
+            public void StateGetting(DbConnection c, DbConnectionInterceptionContext<ConnectionState> i) { if (DelTest) i.Result = ConnectionState.Open; }
+            public void ServerVersionGetting(DbConnection c, DbConnectionInterceptionContext<string> i) { if (DelTest) i.Result = "10.50.1600"; }
+            public void StateGot(DbConnection c, DbConnectionInterceptionContext<ConnectionState> i) { }
+            public void ServerVersionGot(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void Opening(DbConnection c, DbConnectionInterceptionContext i) { }
+            public void Opened(DbConnection c, DbConnectionInterceptionContext i) { }
+            public void Closing(DbConnection c, DbConnectionInterceptionContext i) { }
+            public void Closed(DbConnection c, DbConnectionInterceptionContext i) { }
+            public void BeginningTransaction(DbConnection c, BeginTransactionInterceptionContext i) { }
+            public void BeganTransaction(DbConnection c, BeginTransactionInterceptionContext i) { }
+            public void EnlistingTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { }
+            public void EnlistedTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { }
+            public void ConnectionStringGetting(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void ConnectionStringGot(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void ConnectionStringSetting(DbConnection c, DbConnectionPropertyInterceptionContext<string> i) { }
+            public void ConnectionStringSet(DbConnection c, DbConnectionPropertyInterceptionContext<string> i) { }
+            public void ConnectionTimeoutGetting(DbConnection c, DbConnectionInterceptionContext<int> i) { }
+            public void ConnectionTimeoutGot(DbConnection c, DbConnectionInterceptionContext<int> i) { }
+            public void DatabaseGetting(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void DatabaseGot(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void DataSourceGetting(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void DataSourceGot(DbConnection c, DbConnectionInterceptionContext<string> i) { }
+            public void Disposing(DbConnection c, DbConnectionInterceptionContext i) { }
+            public void Disposed(DbConnection c, DbConnectionInterceptionContext i) { }
+        }
+
+        /// <summary>
+        /// The SQL that accion sends, with EF joined to no server: the connection names one that
+        /// can't be reached, is taken as open, and every command is answered with no rows.
+        /// </summary>
+        private static List<string> Consultas(Action accion)
+        {
+            global::CDatos.ConexionActual.EstablecerConexion("Criar", "sin-servidor");
+            var sinServidor = new SinServidor();
+            DbInterception.Add(sinServidor);
+            try
+            {
+                // Model's constructor installs the migrations initializer; with none, that
+                // connection counts as initialized for the contexts the screen opens after.
+                using (var contexto = global::CDatos.ConexionActual.CrearDbContext())
+                {
+                    System.Data.Entity.Database.SetInitializer<global::CDatos.Model>(null);
+                    contexto.Database.Initialize(false);
+                }
+                sinServidor.Consultas.Clear();
+                accion();
+                return sinServidor.Consultas;
+            }
+            finally
+            {
+                DbInterception.Remove(sinServidor);
+            }
+        }
+
+        [Fact]
+        public void PorCaravana_AgregarBuscaLaCaravanaConLosEventosQueLeeSuValidacion()
+        {
+            // The tag is looked up as RP, electronic id and traceability; the context is closed
+            // before the rule reads the animal's events, so each lookup must bring them.
+            void Agregar(XtraForm dialogo, string tabla)
+            {
+                using (dialogo)
+                {
+                    Pantalla.Texto(dialogo, "teRP", "T7");
+                    var consultas = Consultas(() => Invocar(dialogo, dialogo.GetType(), "sbAgregar_Click", null, EventArgs.Empty));
+                    Assert.Equal(3, consultas.Count);
+                    Assert.All(consultas, c => Assert.Contains("JOIN [dbo].[" + tabla + "]", c));
+                }
+            }
+            Agregar(new FrmCargaCaravanaPesada(new BindingList<VM_CargasPesada>()), "Br_Pesadas");
+            Agregar(new FrmCargaCaravanaDesparacitado(new BindingList<VM_CargasDesparacitado>()), "Br_Desparacitados");
+            Agregar(new FrmCargaCaravanaProfilaxis(new BindingList<VM_CargasProfilaxis>()), "Br_Profilaxis");
+            Agregar(new FrmCargaCaravanaSuplemento(new BindingList<VM_CargasSuplemento>()), "Br_Suplementos");
+        }
+
+        [Fact]
+        public void PorSeleccion_ReclutarTraeCadaAnimalConLosEventosQueLeeSuValidacion()
+        {
+            void Reclutar(XtraForm dialogo, string tabla)
+            {
+                using (dialogo)
+                {
+                    // Reclutar opens the filter dialog modally; it is closed as its window's close
+                    // box does, leaving the answer of its last search: animal 7.
+                    FrmFiltros.RespuestaFiltroAnimalesCargas = new BindingList<VM_Animal> { new VM_Animal { AnimalId = 7, RP = "T7" } };
+                    List<string> consultas = null;
+                    Pantalla.ElegirArchivo(null, () => consultas = Consultas(() => Invocar(dialogo, dialogo.GetType(), "bbiReclutar_ElementClick", null, null)));
+                    Assert.Contains(consultas, c => c.Contains("FROM [dbo].[Br_Animales]") && c.Contains("JOIN [dbo].[" + tabla + "]"));
+                }
+            }
+            Reclutar(new FrmSeleccionarAnimalesDestete(new BindingList<VM_CargasDestete>()), "Br_Destete");
+            Reclutar(new FrmSeleccionarAnimalesDesparacitado(new BindingList<VM_CargasDesparacitado>()), "Br_Desparacitados");
+            Reclutar(new FrmSeleccionarAnimalesProfilaxis(new BindingList<VM_CargasProfilaxis>()), "Br_Profilaxis");
+            Reclutar(new FrmSeleccionarAnimalesSuplemento(new BindingList<VM_CargasSuplemento>()), "Br_Suplementos");
         }
     }
 }
