@@ -85,6 +85,27 @@ namespace DevExpress.XtraBars
             ItemClick?.Invoke(this, new ItemClickEventArgs(this));
             Manager?.RaiseItemClick(this);
         }
+
+        /// <summary>What the item's shortcut does: the same as a click.</summary>
+        internal virtual void EjecutarAtajo() { PerformClick(); }
+
+        /// <summary>The control that shows the item on a ribbon or status bar: a button that raises ItemClick.</summary>
+        internal virtual Control CrearVista()
+        {
+            var boton = new Button { AutoSize = true };
+            boton.Click += (s, e) => PerformClick();
+            return Vincular(boton);
+        }
+
+        /// <summary>The view shows the item's Caption and follows its Enabled and Visibility.</summary>
+        internal Control Vincular(Control vista)
+        {
+            vista.Text = Caption;
+            vista.Enabled = Enabled;
+            vista.Visible = Visibility != BarItemVisibility.Never;
+            vistas.Add(vista);
+            return vista;
+        }
     }
 
     public class BarButtonItem : BarItem
@@ -106,6 +127,13 @@ namespace DevExpress.XtraBars
 
     public class BarStaticItem : BarItem
     {
+        /// <summary>A static item shows its Caption as a label; a click on it raises ItemClick.</summary>
+        internal override Control CrearVista()
+        {
+            var etiqueta = new Label { AutoSize = true, Anchor = AnchorStyles.Left };
+            etiqueta.Click += (s, e) => PerformClick();
+            return Vincular(etiqueta);
+        }
     }
 
     public class BarCheckItem : BarItem
@@ -118,9 +146,14 @@ namespace DevExpress.XtraBars
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
     }
 
+    /// <summary>
+    /// An item that hosts the editor its Edit describes, beside its Caption: the editor shows EditValue, and a value
+    /// chosen in a list, or typed and confirmed with Enter or by leaving the editor, becomes EditValue.
+    /// </summary>
     public class BarEditItem : BarItem
     {
         private object editValue;
+        private readonly List<DevExpress.XtraEditors.BaseEdit> editores = new List<DevExpress.XtraEditors.BaseEdit>();
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; }
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
@@ -128,9 +161,73 @@ namespace DevExpress.XtraBars
         public object EditValue
         {
             get { return editValue; }
-            set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            set
+            {
+                if (Equals(editValue, value)) return;
+                editValue = value;
+                editores.ForEach(e => e.EditValue = value);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
         public event EventHandler EditValueChanged;
+
+        /// <summary>The shortcut of an edit item puts the focus in its editor.</summary>
+        internal override void EjecutarAtajo() { editores.FirstOrDefault(e => e.Visible)?.Focus(); }
+
+        internal override Control CrearVista()
+        {
+            var editor = EditorDeAjustes.Crear(Edit);
+            if (editor == null) return base.CrearVista();
+            editor.Width = EditWidth > 0 ? EditWidth : 120;
+            editor.EditValue = editValue;
+            editores.Add(editor);
+            if (editor is DevExpress.XtraEditors.LookUpEditBase) editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
+            editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) EditValue = editor.EditValue; };
+            editor.Leave += (s, e) => EditValue = editor.EditValue;
+            var vista = new VistaDeEditor();
+            vista.Controls.Add(editor);
+            return Vincular(vista);
+        }
+
+        /// <summary>The item's caption followed by its editor.</summary>
+        private sealed class VistaDeEditor : FlowLayoutPanel
+        {
+            private readonly Label titulo = new Label { AutoSize = true, Anchor = AnchorStyles.Left };
+            public VistaDeEditor() { AutoSize = true; WrapContents = false; Controls.Add(titulo); }
+            public override string Text { get { return titulo.Text; } set { titulo.Text = value; } }
+        }
+    }
+
+    /// <summary>
+    /// Editors built on given settings (a repository item) rather than on new ones, so that what the program later
+    /// sets on those settings (a lookup's data source and members, key handlers) reaches the editor shown.
+    /// </summary>
+    internal static class EditorDeAjustes
+    {
+        [ThreadStatic] private static DevExpress.XtraEditors.Repository.RepositoryItem ajustes;
+
+        private sealed class Lista : DevExpress.XtraEditors.LookUpEdit
+        {
+            protected override DevExpress.XtraEditors.Repository.RepositoryItem CreateRepositoryItem() { return ajustes; }
+        }
+
+        private sealed class Texto : DevExpress.XtraEditors.TextEdit
+        {
+            protected override DevExpress.XtraEditors.Repository.RepositoryItem CreateRepositoryItem() { return ajustes; }
+        }
+
+        /// <summary>A lookup for lookup settings, a text editor for other text settings; null for anything else.</summary>
+        internal static DevExpress.XtraEditors.BaseEdit Crear(DevExpress.XtraEditors.Repository.RepositoryItem edit)
+        {
+            ajustes = edit;
+            try
+            {
+                if (edit is DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit) return new Lista();
+                if (edit is DevExpress.XtraEditors.Repository.RepositoryItemTextEdit) return new Texto();
+                return null;
+            }
+            finally { ajustes = null; }
+        }
     }
 
     public class BarItemLink
@@ -188,6 +285,14 @@ namespace DevExpress.XtraBars
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(BarItem item) { ItemClick?.Invoke(this, new ItemClickEventArgs(item)); }
+
+        /// <summary>Runs the shown item whose ItemShortcut is these keys; false when there is none.</summary>
+        internal bool EjecutarAtajo(Keys teclas)
+        {
+            var item = Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == teclas && i.Visibility != BarItemVisibility.Never);
+            item?.EjecutarAtajo();
+            return item != null;
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }

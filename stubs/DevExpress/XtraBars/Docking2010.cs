@@ -50,7 +50,7 @@ namespace DevExpress.XtraBars.Docking2010
         public void AddRange(DevExpress.XtraEditors.ButtonPanel.IBaseButton[] buttons) { base.AddRange(buttons); owner.MostrarBotones(); }
     }
 
-    /// <summary>Shows its buttons as Windows Forms buttons that follow the buttons' Caption, Visible and Enabled; a click raises ButtonClick with the button.</summary>
+    /// <summary>Shows its buttons as Windows Forms buttons that follow the buttons' Caption (else Tag), Visible and Enabled; a click raises ButtonClick with the button, then the panel's Click.</summary>
     public class WindowsUIButtonPanel : FlowLayoutPanel
     {
         public WindowsUIButtonPanel() { Buttons = new WindowsUIButtonCollection(this); }
@@ -58,10 +58,11 @@ namespace DevExpress.XtraBars.Docking2010
         public ContentAlignment ContentAlignment { get; set; }
         public event ButtonEventHandler ButtonClick;
 
-        /// <summary>Raises ButtonClick for a button of the panel, as a click on it does.</summary>
+        /// <summary>Raises ButtonClick for a button of the panel, then the panel's Click, as a click on it does.</summary>
         public void PerformClick(DevExpress.XtraEditors.ButtonPanel.IBaseButton button)
         {
             ButtonClick?.Invoke(this, new ButtonEventArgs(button));
+            OnClick(EventArgs.Empty);
         }
 
         internal void MostrarBotones()
@@ -81,8 +82,10 @@ namespace DevExpress.XtraBars.Docking2010
         {
             foreach (Control boton in Controls)
             {
-                var p = ((DevExpress.XtraEditors.ButtonPanel.IBaseButton)boton.Tag).Properties;
-                if (boton.Text != p.Caption) boton.Text = p.Caption;
+                var b = (DevExpress.XtraEditors.ButtonPanel.IBaseButton)boton.Tag;
+                var p = b.Properties;
+                var texto = string.IsNullOrEmpty(p.Caption) ? Convert.ToString(b.Tag) : p.Caption;
+                if (boton.Text != texto) boton.Text = texto;
                 if (boton.Visible != p.Visible) boton.Visible = p.Visible;
                 if (boton.Enabled != p.Enabled) boton.Enabled = p.Enabled;
             }

@@ -38,7 +38,20 @@ namespace DevExpress.XtraBars.Navigation
         private bool enabled = true, visible = true;
         internal Button boton;
         public string Name { get; set; }
-        public string Caption { get { return caption; } set { caption = value; if (boton != null) boton.Text = value; } }
+        public string Caption { get { return caption; } set { caption = value; if (boton != null) boton.Text = Texto; } }
+
+        /// <summary>The text of the SuperTip, else the Name: the element's tooltip.</summary>
+        internal string Ayuda
+        {
+            get
+            {
+                var texto = SuperTip == null ? "" : string.Join(" ", SuperTip.Items.Select(i => (i.Text ?? "").Trim()).Where(t => t != ""));
+                return texto != "" ? texto : Name;
+            }
+        }
+
+        /// <summary>What the element's button reads: its Caption, else its tooltip.</summary>
+        internal string Texto { get { return string.IsNullOrEmpty(caption) ? Ayuda : caption; } }
         public bool Enabled { get { return enabled; } set { enabled = value; if (boton != null) boton.Enabled = value; } }
         public bool Visible { get { return visible; } set { visible = value; if (boton != null) boton.Visible = value; } }
         public object Tag { get; set; }
@@ -89,9 +102,10 @@ namespace DevExpress.XtraBars.Navigation
         public List<TileNavItem> Items { get; } = new List<TileNavItem>();
     }
 
-    /// <summary>Shows its buttons as Windows Forms buttons; a click raises the element's ElementClick.</summary>
+    /// <summary>Shows its buttons as Windows Forms buttons with the elements' text and tooltip; a click raises the element's ElementClick.</summary>
     public class TileNavPane : FlowLayoutPanel, ISupportInitialize
     {
+        private readonly ToolTip ayuda = new ToolTip();
         public List<NavElement> Buttons { get; } = new List<NavElement>();
         public List<TileNavCategory> Categories { get; } = new List<TileNavCategory>();
         public TileNavCategory DefaultCategory { get; } = new TileNavCategory();
@@ -104,8 +118,9 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var element in Buttons)
             {
                 var elemento = element;
-                elemento.boton = new Button { Text = elemento.Caption, AutoSize = true, Enabled = elemento.Enabled, Visible = elemento.Visible };
+                elemento.boton = new Button { Text = elemento.Texto, AutoSize = true, Enabled = elemento.Enabled, Visible = elemento.Visible };
                 elemento.boton.Click += (s, e) => elemento.PerformClick();
+                ayuda.SetToolTip(elemento.boton, elemento.Ayuda);
                 Controls.Add(elemento.boton);
             }
         }

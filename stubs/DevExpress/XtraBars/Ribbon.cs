@@ -21,6 +21,12 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public Control NavigationControl { get; set; }
+
+        /// <summary>A key that is the ItemShortcut of one of the ribbon's items runs that item.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return (Ribbon != null && Ribbon.Manager.EjecutarAtajo(keyData)) || base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     public class RibbonPageGroup : Component
@@ -57,7 +63,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowTouchUISelectorInSearchMenu { get; set; } = true;
     }
 
-    /// <summary>The ribbon: shows the item links of its visible pages' groups as buttons that raise the items' ItemClick.</summary>
+    /// <summary>The ribbon: shows the item links of its visible pages' groups, then its page-header item links, each as its item's view.</summary>
     public class RibbonControl : FlowLayoutPanel, ISupportInitialize
     {
         public RibbonControl() { Dock = DockStyle.Top; AutoSize = true; Manager = new BarManager { Form = this }; }
@@ -85,16 +91,9 @@ namespace DevExpress.XtraBars.Ribbon
         private void MostrarItems()
         {
             Controls.Clear();
-            foreach (var page in Pages.Where(p => p.Visible))
-                foreach (var group in page.Groups.Where(g => g.Visible))
-                    foreach (var link in group.ItemLinks)
-                    {
-                        var item = link.Item;
-                        var boton = new Button { Text = item.Caption, AutoSize = true, Enabled = item.Enabled, Visible = item.Visibility != BarItemVisibility.Never };
-                        boton.Click += (s, e) => item.PerformClick();
-                        item.vistas.Add(boton);
-                        Controls.Add(boton);
-                    }
+            var links = Pages.Where(p => p.Visible).SelectMany(p => p.Groups.Where(g => g.Visible)).SelectMany(g => g.ItemLinks);
+            foreach (var link in links.Concat(PageHeaderItemLinks))
+                Controls.Add(link.Item.CrearVista());
         }
 
         public void BeginInit() { }
@@ -106,10 +105,19 @@ namespace DevExpress.XtraBars.Ribbon
         public ApplicationMenu(IContainer container) : base(container) { }
     }
 
+    /// <summary>Shows its item links, each as its item's view, once it is shown.</summary>
     public class RibbonStatusBar : FlowLayoutPanel
     {
         public RibbonStatusBar() { Dock = DockStyle.Bottom; Height = 24; }
         public RibbonControl Ribbon { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Controls.Clear();
+            foreach (var link in ItemLinks)
+                Controls.Add(link.Item.CrearVista());
+        }
     }
 }

@@ -126,7 +126,20 @@ namespace DevExpress.XtraEditors
         {
             base.OnHandleCreated(e);
             int right = Width - 4;
-            foreach (DevExpress.XtraEditors.ButtonPanel.IBaseButton button in CustomHeaderButtons)
+            foreach (var shown in HeaderButtons(CustomHeaderButtons, b => CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(b))))
+            {
+                Controls.Add(shown);
+                shown.BringToFront();
+                right -= shown.Width;
+                shown.Location = new Point(right, 0);
+            }
+        }
+
+        /// <summary>One button per visible header button, reading its caption (else its tag); pressing one hands its header button to press.</summary>
+        internal static System.Collections.Generic.List<Button> HeaderButtons(DevExpress.XtraEditors.ButtonPanel.BaseButtonCollection buttons, Action<DevExpress.XtraEditors.ButtonPanel.IBaseButton> press)
+        {
+            var shownButtons = new System.Collections.Generic.List<Button>();
+            foreach (DevExpress.XtraEditors.ButtonPanel.IBaseButton button in buttons)
             {
                 if (!button.Properties.Visible)
                     continue;
@@ -136,15 +149,13 @@ namespace DevExpress.XtraEditors
                     AutoSize = true,
                     Anchor = AnchorStyles.Top | AnchorStyles.Right,
                     Enabled = button.Properties.Enabled,
-                    TabStop = false,
-                    Tag = button
+                    TabStop = false
                 };
-                shown.Click += (s, a) => CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs((DevExpress.XtraEditors.ButtonPanel.IBaseButton)((Control)s).Tag));
-                Controls.Add(shown);
-                shown.BringToFront();
-                right -= shown.Width;
-                shown.Location = new Point(right, 0);
+                shown.Size = shown.PreferredSize;
+                shown.Click += (s, a) => press(button);
+                shownButtons.Add(shown);
             }
+            return shownButtons;
         }
     }
 

@@ -59,23 +59,33 @@ namespace DevExpress.XtraLayout
                         TextRenderer.DrawText(e.Graphics, h.Key.Text ?? h.Key.Name, h.Key == tabs.SelectedTabPage ? new Font(Font, FontStyle.Bold) : Font, h.Value, ForeColor);
                     }
                 }
-                else if (item is LayoutControlItem || item is SimpleLabelItem)
+                else if (item is LayoutControlItem controlItem && !controlItem.CaptionBounds().IsEmpty)
                 {
-                    var size = item is SimpleLabelItem ? item.Shown.Size : item.CaptionSize();
-                    if (size.IsEmpty || !item.TextVisible || string.IsNullOrEmpty(item.Text)) continue;
-                    TextRenderer.DrawText(e.Graphics, item.Text, item.AppearanceItemCaption.Font, new Rectangle(item.Shown.Location, new Size(size.Width, item.TextLocation == DevExpress.Utils.Locations.Top ? size.Height : item.Shown.Height)),
-                        ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                    TextRenderer.DrawText(e.Graphics, item.Text, item.AppearanceItemCaption.Font, controlItem.CaptionBounds(), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
                 }
             }
         }
 
+        // A click on a tab header selects its page; a click on an item outside its control (its caption) raises the item's Click.
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
             if (root == null) return;
             foreach (var tabs in root.AllItems().OfType<TabbedGroup>().Where(t => !t.IsHidden))
                 foreach (var h in tabs.Headers())
-                    if (h.Value.Contains(e.Location)) { tabs.SelectedTabPage = h.Key; PerformLayout(); }
+                    if (h.Value.Contains(e.Location)) { tabs.SelectedTabPage = h.Key; PerformLayout(); return; }
+            ItemAt(e.Location)?.PerformClick();
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            ItemAt(e.Location)?.PerformDoubleClick();
+        }
+
+        private LayoutControlItem ItemAt(Point point)
+        {
+            return root?.AllItems().OfType<LayoutControlItem>().FirstOrDefault(i => !i.IsHidden && i.Shown.Contains(point));
         }
     }
 
@@ -176,7 +186,8 @@ namespace DevExpress.XtraLayout
             {
                 if (visibility == value) return;
                 visibility = value;
-                OnShownChanged();
+                // A tab page shown or hidden can change which page of its group is shown.
+                if (this is LayoutGroup g && g.TabOwner != null) g.TabOwner.OnShownChanged(); else OnShownChanged();
                 Owner?.PerformLayout();
             }
         }
@@ -252,9 +263,7 @@ namespace DevExpress.XtraLayout
             get { return control; }
             set
             {
-                if (control != null) control.DoubleClick -= Control_DoubleClick;
                 control = value;
-                if (value != null) value.DoubleClick += Control_DoubleClick;
                 if (value != null && Owner != null && value.Parent == null) Owner.Controls.Add(value);
                 OnShownChanged();
             }
@@ -262,7 +271,13 @@ namespace DevExpress.XtraLayout
 
         public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.TopLeft;
 
-        private void Control_DoubleClick(object sender, EventArgs e) { PerformDoubleClick(); }
+        // Where the caption is drawn: the whole item for a label item, else the caption's size at the item's left (or top).
+        internal Rectangle CaptionBounds()
+        {
+            var size = this is SimpleLabelItem ? Shown.Size : CaptionSize();
+            if (size.IsEmpty || !TextVisible || string.IsNullOrEmpty(Text)) return Rectangle.Empty;
+            return new Rectangle(Shown.Location, new Size(size.Width, TextLocation == DevExpress.Utils.Locations.Top ? size.Height : Shown.Height));
+        }
 
         internal override void SetOwner(LayoutControl owner)
         {
@@ -366,9 +381,33 @@ namespace DevExpress.XtraLayout
         }
     }
 
+    // Shows one button per visible header button at the group's top right, as GroupControl does; pressing one raises CustomButtonClick.
     public class LayoutControlGroup : LayoutGroup
     {
+        private List<Button> headerButtons = new List<Button>();
+        private int headerButtonsShown;
+
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+
+        internal override void Arrange(Point origin)
+        {
+            base.Arrange(origin);
+            if (Owner == null) return;
+            if (headerButtonsShown != CustomHeaderButtons.Count)
+            {
+                headerButtonsShown = CustomHeaderButtons.Count;
+                headerButtons.ForEach(b => b.Dispose());
+                headerButtons = DevExpress.XtraEditors.GroupControl.HeaderButtons(CustomHeaderButtons, b => CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(b)));
+                foreach (var b in headerButtons) { b.Anchor = AnchorStyles.None; Owner.Controls.Add(b); b.BringToFront(); }
+            }
+            int right = Shown.Right;
+            foreach (var b in headerButtons)
+            {
+                right -= b.Width;
+                b.Location = new Point(right, Shown.Y);
+                b.Visible = !IsHidden;
+            }
+        }
     }
 
     public class TabbedGroup : LayoutItemContainer
@@ -385,10 +424,10 @@ namespace DevExpress.XtraLayout
 
         public event DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventHandler CustomHeaderButtonClick;
 
-        // Only the selected page's controls are shown.
+        // Only the selected page's controls are shown; while the selected page is hidden, the first shown page is.
         public LayoutGroup SelectedTabPage
         {
-            get { return selectedTabPage ?? (TabPages.Count > 0 ? TabPages[0] : null); }
+            get { return selectedTabPage != null && selectedTabPage.Visibility == LayoutVisibility.Always ? selectedTabPage : TabPages.Cast<LayoutGroup>().FirstOrDefault(p => p.Visibility == LayoutVisibility.Always); }
             set
             {
                 selectedTabPage = value;
@@ -425,7 +464,7 @@ namespace DevExpress.XtraLayout
             int x = Shown.X;
             foreach (LayoutGroup p in TabPages)
             {
-                if (p.Visibility == LayoutVisibility.Never) continue;
+                if (p.Visibility != LayoutVisibility.Always) continue;
                 int w = TextRenderer.MeasureText(p.Text ?? p.Name ?? "", AppearanceGroup.Font).Width + 16;
                 headers.Add(new KeyValuePair<LayoutGroup, Rectangle>(p, new Rectangle(x, Shown.Y, w, HeaderHeight)));
                 x += w;

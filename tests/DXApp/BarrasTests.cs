@@ -1,0 +1,240 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CDatos.DataModel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraLayout;
+using DXApp;
+using DXApp.Forms.Eventos.UC;
+using DXApp.Forms.Movil.Configurar;
+using DXApp.Forms.UserControl;
+using DXApp.Movil;
+using Negocio.Clases;
+using Tests.Gestion;
+using Xunit;
+
+namespace Tests.DXApp
+{
+    /// <summary>
+    /// The bars, toolbars and layouts of the program's screens as a user works them: the main window's
+    /// header items and keys, a list screen's toolbar, the tag-change panel, the "keep this value" locks
+    /// of the entry controls and the calf groups' header buttons.
+    /// </summary>
+    public class BarrasTests
+    {
+        [Fact]
+        public void PantallaPrincipal_LaCabeceraBuscaElAnimalPorElCriterioElegidoYF6PideElEstablecimiento()
+        {
+            var dialogos = new List<string>();
+            RepositorioParametros.Establecimientos = new List<Establecimiento> { new Establecimiento { EstablecimientoId = 1, Nombre = "La Esperanza" } };
+            RepositorioParametros.EstablecimientoActual = null;
+            // A window of its own: CPrimario's one window is PantallaPrincipalTests'.
+            var principal = new FrmMain();
+            using (CerrarDialogos(dialogos))
+            {
+                try
+                {
+                    principal.Show();
+
+                    // Once an establishment is chosen, the start loads the criteria and the animals.
+                    RepositorioParametros.EstablecimientoActual = RepositorioParametros.Establecimientos[0];
+                    RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>
+                    {
+                        new Parametro { Referencia = 18, Valor = 0, Descripcion = "Criterio Busqueda Animal" },
+                        new Parametro { Referencia = 19, Valor = 1, Descripcion = "Tipo Ficha" },
+                    };
+                    AnimalCache.listaAnimalesEstablecimiento = new List<Animal>
+                    {
+                        new Animal { AnimalId = 11, RP = "A11", Trazabilidad = "T-011", IdentificadorElectronico = "E11", Sexo = 1, FechaNacimiento = new DateTime(2020, 3, 1) },
+                        new Animal { AnimalId = 12, RP = "B12", Trazabilidad = "T-012", IdentificadorElectronico = "E12", Sexo = 2, FechaNacimiento = new DateTime(2021, 4, 2) },
+                    };
+                    principal.CargarCriterioBusqueda();
+                    principal.CargarListaAnimales();
+
+                    // The header shows the criterion and the animal lookups, listing by tag.
+                    ComboBox criterio = Lista(principal.ribbonControl1, Pantalla.Campo<RepositoryItemLookUpEdit>(principal, "repositoryItemLookUpEdit3"));
+                    ComboBox animales = Lista(principal.ribbonControl1, Pantalla.Campo<RepositoryItemLookUpEdit>(principal, "repositoryItemLookUpEdit1"));
+                    Assert.Equal(new[] { "A11", "B12" }, animales.Items.Cast<string>().ToArray());
+
+                    // Choosing "Trazabilidad" lists the traceability codes; choosing one searches that animal,
+                    // whose card is read from the database.
+                    criterio.SelectedIndex = criterio.Items.IndexOf("Trazabilidad");
+                    Assert.Equal(new[] { "T-011", "T-012" }, animales.Items.Cast<string>().ToArray());
+                    Exception sinBase = Record.Exception(() => animales.SelectedIndex = 1);
+                    Assert.Equal(12, Pantalla.Campo<int>(principal, "idAni"));
+                    Assert.IsType<InvalidOperationException>(sinBase);
+
+                    // F6 asks for an establishment when none is chosen; closed without a choice, the status
+                    // bar says so.
+                    RepositorioParametros.EstablecimientoActual = null;
+                    dialogos.Clear();
+                    Message f6 = Message.Create(principal.Handle, 0x100, (IntPtr)Keys.F6, IntPtr.Zero);
+                    Assert.True(principal.PreProcessMessage(ref f6));
+                    Assert.Equal(new[] { "FrmElegirEstablecimiento" }, dialogos);
+                    Assert.Contains("Establecimiento de Trabajo: Ninguno", Pantalla.Campo<Control>(principal, "ribbonStatusBar1").Controls.Cast<Control>().Select(c => c.Text));
+                }
+                finally
+                {
+                    principal.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void GruposMovil_LaBarraSeLeeYEditarAbreElGrupoEnfocado()
+        {
+            RutinasMovil.gruposMovil.Clear();
+            RutinasMovil.gruposMovil.Add(new GrupoMovil { GrupoId = 1, Codigo = 1, Nombre = "Norte", emailPrincipal = "norte@campo.com", emails = new List<EmailGrupo>() });
+            RutinasMovil.gruposMovil.Add(new GrupoMovil { GrupoId = 2, Codigo = 2, Nombre = "Sur", emailPrincipal = "sur@campo.com", emails = new List<EmailGrupo>() });
+            var pantalla = new FrmGrupoMovil();
+            GrupoMovil entidad = new GrupoMovil();
+            pantalla.PrepararFormulario(FrmGrupoMovil.Verbo.Consultar, ref entidad);
+            try
+            {
+                pantalla.Show();
+                // The buttons have only an image and a SuperTip: they read the SuperTip's text.
+                var barra = Pantalla.Campo<Control>(pantalla, "tnap");
+                Func<string[]> botones = () => barra.Controls.Cast<Control>().Where(b => b.Visible).Select(b => b.Text).ToArray();
+                Assert.Equal(new[] { "Nuevo", "Editar", "Cerrar" }, botones());
+
+                Pantalla.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(pantalla, "gridView").FocusedRowHandle = 1;
+                barra.Controls.Cast<Button>().Single(b => b.Text == "Editar").PerformClick();
+                Assert.Equal("Sur", Pantalla.Campo<TextEdit>(pantalla, "teNombre").Text);
+                Assert.Contains("Guardar Cambios", botones());
+            }
+            finally
+            {
+                pantalla.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CambiosDeCaravana_ElBotonDelPanelAbreUnCambioNuevo()
+        {
+            var dialogos = new List<string>();
+            RepositorioParametros.Responsables = new List<Responsable> { new Responsable { ResponsableId = 3, Nombre = "Pérez", Activo = true } };
+            using (var ventana = new Form())
+            using (CerrarDialogos(dialogos))
+            {
+                var cambios = new UCCambioRP { Dock = DockStyle.Fill };
+                ventana.Controls.Add(cambios);
+                ventana.Show();
+
+                Button nuevo = Pantalla.Campo<Control>(cambios, "windowsUIButtonPanel1").Controls.OfType<Button>().Single();
+                // The grid's reload after the dialog needs the card's animal, which this test has not.
+                Record.Exception(() => nuevo.PerformClick());
+                Assert.Equal(new[] { "FrmEventoCambioRPUC" }, dialogos);
+            }
+        }
+
+        [Fact]
+        public void Cargas_ElRotuloBloqueaElValorParaElProximoAnimalYLoDesbloquea()
+        {
+            // A click on the caption locks the editor; clearing for the next animal keeps its value.
+            using (var ventana = new Form())
+            {
+                var pata = new UCCargaPata { Dock = DockStyle.Fill };
+                ventana.Controls.Add(pata);
+                ventana.Show();
+                pata.seCondicionCorporal.EditValue = 3m;
+                pata.meNotas.Text = "renguea";
+
+                Clic(pata, pata.seCondicionCorporal, "OnMouseClick");
+                Assert.False(pata.seCondicionCorporal.Enabled);
+                pata.LimpiarControles();
+                Assert.Equal(3m, pata.seCondicionCorporal.EditValue);
+                Assert.Equal("", pata.meNotas.Text);
+
+                Clic(pata, pata.seCondicionCorporal, "OnMouseClick");
+                Assert.True(pata.seCondicionCorporal.Enabled);
+            }
+
+            // Where the lock is on a double click, a double click on the caption locks and unlocks.
+            using (var ventana = new Form())
+            {
+                var tacto = new UCCargaTacto { Dock = DockStyle.Fill };
+                ventana.Controls.Add(tacto);
+                ventana.Show();
+                var condicion = Pantalla.Campo<Control>(tacto, "seCondicionCorporal");
+
+                Clic(tacto, condicion, "OnMouseDoubleClick");
+                Assert.False(condicion.Enabled);
+                Clic(tacto, condicion, "OnMouseDoubleClick");
+                Assert.True(condicion.Enabled);
+            }
+        }
+
+        [Fact]
+        public void Partos_LosBotonesDelGrupoDeLaCriaLaLimpianOLaQuitan()
+        {
+            using (var ventana = new Form())
+            {
+                var parto = new UCCargaParto { Dock = DockStyle.Fill };
+                ventana.Controls.Add(parto);
+                ventana.Show();
+                var cria = Pantalla.Campo<LayoutControlGroup>(parto, "lcgCria2");
+                Pantalla.Campo<TabbedControlGroup>(parto, "tcgCrias").SelectedTabPage = cria;
+                var caravana = Pantalla.Campo<TextEdit>(parto, "teRPCria2");
+                caravana.Text = "RP77";
+                int crias = Pantalla.Campo<int>(parto, "criasVisibles");
+
+                // The shown group's header has its two buttons: "Limpiar Cría" clears the calf, the other
+                // (with no caption, it reads its tag) removes it.
+                var cabecera = caravana.Parent.Controls.OfType<Button>().Where(b => b.Visible && (b.Text == "Limpiar Cría" || b.Text == "Delete")).ToList();
+                Assert.Equal(2, cabecera.Count);
+                cabecera.Single(b => b.Text == "Limpiar Cría").PerformClick();
+                Assert.Equal("", caravana.Text);
+
+                cabecera.Single(b => b.Text == "Delete").PerformClick();
+                Assert.False(cria.Visible);
+                Assert.Equal(crias - 1, Pantalla.Campo<int>(parto, "criasVisibles"));
+                Assert.DoesNotContain(cabecera, b => b.Visible);
+            }
+        }
+
+        /// <summary>The list that a header lookup with these settings shows.</summary>
+        private static ComboBox Lista(Control cabecera, RepositoryItemLookUpEdit ajustes)
+        {
+            var editor = Descendientes(cabecera).OfType<LookUpEdit>().Single(e => e.Properties == ajustes);
+            return editor.Controls.OfType<ComboBox>().Single();
+        }
+
+        /// <summary>A click (or double click) of the mouse on the caption of the layout item that holds editor.</summary>
+        private static void Clic(Control pantalla, Control editor, string evento)
+        {
+            var layout = Descendientes(pantalla).OfType<LayoutControl>().First(l => l.Contains(editor));
+            var punto = new Point(editor.Left - 8, editor.Top + editor.Height / 2);
+            typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(layout, new object[] { new MouseEventArgs(MouseButtons.Left, evento == "OnMouseClick" ? 1 : 2, punto.X, punto.Y, 0) });
+        }
+
+        /// <summary>Closes every modal dialog as it opens and notes its type, until disposed.</summary>
+        private static IDisposable CerrarDialogos(List<string> dialogos)
+        {
+            var reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    dialogos.Add(f.GetType().Name);
+                    f.Close();
+                }
+            };
+            reloj.Start();
+            return reloj;
+        }
+
+        private static IEnumerable<Control> Descendientes(Control c)
+        {
+            foreach (Control hijo in c.Controls)
+            {
+                yield return hijo;
+                foreach (Control nieto in Descendientes(hijo)) yield return nieto;
+            }
+        }
+    }
+}
