@@ -38,9 +38,13 @@ namespace DevExpress.XtraEditors.ButtonPanel
 
     public class ButtonCollectionBase<T> : List<T>
     {
+        /// <summary>Raised when buttons are added, so that a group already shown shows them.</summary>
+        public event EventHandler Changed;
+
         public void AddRange(T[] buttons)
         {
             base.AddRange(buttons);
+            Changed?.Invoke(this, EventArgs.Empty);
         }
     }
 

@@ -387,6 +387,8 @@ namespace DevExpress.XtraLayout
         private List<Button> headerButtons = new List<Button>();
         private int headerButtonsShown;
 
+        public LayoutControlGroup() { CustomHeaderButtons.Changed += (s, e) => Owner?.PerformLayout(); }
+
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
 
         internal override void Arrange(Point origin)
