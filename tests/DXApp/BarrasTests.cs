@@ -117,13 +117,10 @@ namespace Tests.DXApp
         {
             var dialogos = new List<string>();
             RepositorioParametros.Responsables = new List<Responsable> { new Responsable { ResponsableId = 3, Nombre = "Pérez", Activo = true } };
-            using (var ventana = new Form())
+            var cambios = new UCCambioRP();
+            using (Ventana(cambios))
             using (CerrarDialogos(dialogos))
             {
-                var cambios = new UCCambioRP { Dock = DockStyle.Fill };
-                ventana.Controls.Add(cambios);
-                ventana.Show();
-
                 Button nuevo = Pantalla.Campo<Control>(cambios, "windowsUIButtonPanel1").Controls.OfType<Button>().Single();
                 // The grid's reload after the dialog needs the card's animal, which this test has not.
                 Record.Exception(() => nuevo.PerformClick());
@@ -135,11 +132,9 @@ namespace Tests.DXApp
         public void Cargas_ElRotuloBloqueaElValorParaElProximoAnimalYLoDesbloquea()
         {
             // A click on the caption locks the editor; clearing for the next animal keeps its value.
-            using (var ventana = new Form())
+            var pata = new UCCargaPata();
+            using (Ventana(pata))
             {
-                var pata = new UCCargaPata { Dock = DockStyle.Fill };
-                ventana.Controls.Add(pata);
-                ventana.Show();
                 pata.seCondicionCorporal.EditValue = 3m;
                 pata.meNotas.Text = "renguea";
 
@@ -154,11 +149,9 @@ namespace Tests.DXApp
             }
 
             // Where the lock is on a double click, a double click on the caption locks and unlocks.
-            using (var ventana = new Form())
+            var tacto = new UCCargaTacto();
+            using (Ventana(tacto))
             {
-                var tacto = new UCCargaTacto { Dock = DockStyle.Fill };
-                ventana.Controls.Add(tacto);
-                ventana.Show();
                 var condicion = Pantalla.Campo<Control>(tacto, "seCondicionCorporal");
 
                 Clic(tacto, condicion, "OnMouseDoubleClick");
@@ -171,11 +164,9 @@ namespace Tests.DXApp
         [Fact]
         public void Partos_LosBotonesDelGrupoDeLaCriaLaLimpianOLaQuitan()
         {
-            using (var ventana = new Form())
+            var parto = new UCCargaParto();
+            using (Ventana(parto))
             {
-                var parto = new UCCargaParto { Dock = DockStyle.Fill };
-                ventana.Controls.Add(parto);
-                ventana.Show();
                 var cria = Pantalla.Campo<LayoutControlGroup>(parto, "lcgCria2");
                 Pantalla.Campo<TabbedControlGroup>(parto, "tcgCrias").SelectedTabPage = cria;
                 var caravana = Pantalla.Campo<TextEdit>(parto, "teRPCria2");
@@ -194,6 +185,16 @@ namespace Tests.DXApp
                 Assert.Equal(crias - 1, Pantalla.Campo<int>(parto, "criasVisibles"));
                 Assert.DoesNotContain(cabecera, b => b.Visible);
             }
+        }
+
+        /// <summary>A window showing the user control, as its screen does.</summary>
+        private static Form Ventana(Control control)
+        {
+            var ventana = new Form();
+            control.Dock = DockStyle.Fill;
+            ventana.Controls.Add(control);
+            ventana.Show();
+            return ventana;
         }
 
         /// <summary>The list that a header lookup with these settings shows.</summary>
