@@ -186,7 +186,8 @@ namespace DevExpress.XtraGrid.Views.Base
             int kept = dataSourceChanged || focusedRow == null ? -1 : order.FindIndex(i => ReferenceEquals(source[i], focusedRow));
             int newHandle = order.Count == 0 ? GridControl.InvalidRowHandle
                 : kept >= 0 ? kept : (focusedRowHandle >= 0 && focusedRowHandle < order.Count && !dataSourceChanged ? focusedRowHandle : 0);
-            if (dataSourceChanged && IsMultiSelect && !KeepsSelectionOnFocus && IsDataRow(newHandle)) selected.Add(newHandle);
+            // A row that gets the focus as the rows come (none was focused before) is selected too.
+            if ((dataSourceChanged || !IsDataRow(focusedRowHandle)) && IsMultiSelect && !KeepsSelectionOnFocus && IsDataRow(newHandle) && !selected.Contains(newHandle)) selected.Add(newHandle);
             SetFocus(newHandle, true);
         }
 
