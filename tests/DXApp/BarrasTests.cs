@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -10,9 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DXApp;
 using DXApp.Forms.Eventos.UC;
-using DXApp.Forms.Movil.Configurar;
 using DXApp.Forms.UserControl;
-using DXApp.Movil;
 using Negocio.Clases;
 using Tests.Gestion;
 using Xunit;
@@ -21,8 +19,8 @@ namespace Tests.DXApp
 {
     /// <summary>
     /// The bars, toolbars and layouts of the program's screens as a user works them: the main window's
-    /// header items and keys, a list screen's toolbar, the tag-change panel, the "keep this value" locks
-    /// of the entry controls and the calf groups' header buttons.
+    /// header items and keys, the tag-change panel, the "keep this value" locks of the entry controls and
+    /// the calf groups' header buttons (a list screen's toolbar: PantallaPrincipalTests, FrmGrupoMovil).
     /// </summary>
     public class BarrasTests
     {
@@ -81,34 +79,6 @@ namespace Tests.DXApp
                 {
                     principal.Dispose();
                 }
-            }
-        }
-
-        [Fact]
-        public void GruposMovil_LaBarraSeLeeYEditarAbreElGrupoEnfocado()
-        {
-            RutinasMovil.gruposMovil.Clear();
-            RutinasMovil.gruposMovil.Add(new GrupoMovil { GrupoId = 1, Codigo = 1, Nombre = "Norte", emailPrincipal = "norte@campo.com", emails = new List<EmailGrupo>() });
-            RutinasMovil.gruposMovil.Add(new GrupoMovil { GrupoId = 2, Codigo = 2, Nombre = "Sur", emailPrincipal = "sur@campo.com", emails = new List<EmailGrupo>() });
-            var pantalla = new FrmGrupoMovil();
-            GrupoMovil entidad = new GrupoMovil();
-            pantalla.PrepararFormulario(FrmGrupoMovil.Verbo.Consultar, ref entidad);
-            try
-            {
-                pantalla.Show();
-                // The buttons have only an image and a SuperTip: they read the SuperTip's text.
-                var barra = Pantalla.Campo<Control>(pantalla, "tnap");
-                Func<string[]> botones = () => barra.Controls.Cast<Control>().Where(b => b.Visible).Select(b => b.Text).ToArray();
-                Assert.Equal(new[] { "Nuevo", "Editar", "Cerrar" }, botones());
-
-                Pantalla.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(pantalla, "gridView").FocusedRowHandle = 1;
-                barra.Controls.Cast<Button>().Single(b => b.Text == "Editar").PerformClick();
-                Assert.Equal("Sur", Pantalla.Campo<TextEdit>(pantalla, "teNombre").Text);
-                Assert.Contains("Guardar Cambios", botones());
-            }
-            finally
-            {
-                pantalla.Dispose();
             }
         }
 

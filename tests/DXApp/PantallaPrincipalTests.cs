@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+﻿using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CDatos.DataModel;
@@ -104,8 +104,12 @@ namespace Tests.DXApp
                 Assert.Equal(2, grilla.RowCount);
                 Assert.Equal("Sur", grilla.GetRowCellValue(1, "Nombre"));
 
+                // The toolbar's buttons have only an image and a SuperTip: they read the SuperTip's text.
+                var barra = Pantalla.Campo<Control>(pantalla, "tnap").Controls.OfType<Button>().Where(b => b.Visible).ToList();
+                Assert.Equal(new[] { "Nuevo", "Editar", "Consultar" }, barra.Select(b => b.Text).Take(3));
+
                 grilla.FocusedRowHandle = 1;
-                pantalla.bbiConsultar.PerformClick();
+                barra.Single(b => b.Text == "Consultar").PerformClick();
                 Assert.Equal("Sur", Pantalla.Campo<TextEdit>(pantalla, "teNombre").Text);
                 Assert.Equal("sur@campo.com", Pantalla.Campo<TextEdit>(pantalla, "teEmail").Text);
             }
