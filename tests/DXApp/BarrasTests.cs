@@ -170,14 +170,14 @@ namespace Tests.DXApp
         /// <summary>The list that a header lookup with these settings shows.</summary>
         private static ComboBox Lista(Control cabecera, RepositoryItemLookUpEdit ajustes)
         {
-            var editor = Descendientes(cabecera).OfType<LookUpEdit>().Single(e => e.Properties == ajustes);
+            var editor = Pantalla.Descendientes(cabecera).OfType<LookUpEdit>().Single(e => e.Properties == ajustes);
             return editor.Controls.OfType<ComboBox>().Single();
         }
 
         /// <summary>A click (or double click) of the mouse on the caption of the layout item that holds editor.</summary>
         private static void Clic(Control pantalla, Control editor, string evento)
         {
-            var layout = Descendientes(pantalla).OfType<LayoutControl>().First(l => l.Contains(editor));
+            var layout = Pantalla.Descendientes(pantalla).OfType<LayoutControl>().First(l => l.Contains(editor));
             var punto = new Point(editor.Left - 8, editor.Top + editor.Height / 2);
             typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(layout, new object[] { new MouseEventArgs(MouseButtons.Left, evento == "OnMouseClick" ? 1 : 2, punto.X, punto.Y, 0) });
@@ -197,15 +197,6 @@ namespace Tests.DXApp
             };
             reloj.Start();
             return reloj;
-        }
-
-        private static IEnumerable<Control> Descendientes(Control c)
-        {
-            foreach (Control hijo in c.Controls)
-            {
-                yield return hijo;
-                foreach (Control nieto in Descendientes(hijo)) yield return nieto;
-            }
         }
     }
 }

@@ -81,7 +81,7 @@ namespace Tests.Gestion
             return otroDialogo;
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendientes(Control c)
+        public static System.Collections.Generic.IEnumerable<Control> Descendientes(Control c)
         {
             foreach (Control hijo in c.Controls)
             {

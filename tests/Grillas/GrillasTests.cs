@@ -39,15 +39,6 @@ namespace Tests.Grillas
             return grilla.Controls.OfType<DataGridView>().Single();
         }
 
-        private static IEnumerable<Control> Descendientes(Control c)
-        {
-            foreach (Control hijo in c.Controls)
-            {
-                yield return hijo;
-                foreach (Control nieto in Descendientes(hijo)) yield return nieto;
-            }
-        }
-
         /// <summary>A click on a cell: the mouse button makes it the current cell, its release clicks it.</summary>
         private static void Clic(DataGridView tabla, int fila, int columna)
         {
@@ -252,10 +243,10 @@ namespace Tests.Grillas
             using (var frm = CatalogoWeb())
             {
                 var grilla = Pantalla.Campo<GridControl>(frm, "gcResultadosDeBusqueda");
-                Func<string> total = () => Descendientes(grilla).OfType<Label>().Select(l => l.Text).First(t => t.StartsWith("Total"));
+                Func<string> total = () => Pantalla.Descendientes(grilla).OfType<Label>().Select(l => l.Text).First(t => t.StartsWith("Total"));
                 Assert.Equal("Total: 3", total());
 
-                Descendientes(grilla).OfType<TextBox>().Single().Text = "negr";
+                Pantalla.Descendientes(grilla).OfType<TextBox>().Single().Text = "negr";
                 Esperar();
 
                 Assert.Equal(2, Pantalla.Campo<GridView>(frm, "gvResultadosDeBusqueda").RowCount);
@@ -271,7 +262,7 @@ namespace Tests.Grillas
                 var centro = Pantalla.Campo<SearchLookUpEdit>(frm, "sleCentro");
                 var texto = centro.Controls.OfType<TextBox>().Single(t => t.Visible);
                 texto.Text = "iav";
-                Assert.Equal(new object[] { "CIAVT" }, Descendientes(frm).OfType<ListBox>().Single(l => l.Visible).Items.Cast<object>().ToArray());
+                Assert.Equal(new object[] { "CIAVT" }, Pantalla.Descendientes(frm).OfType<ListBox>().Single(l => l.Visible).Items.Cast<object>().ToArray());
 
                 Tecla(texto, Keys.Enter);
 
