@@ -59,12 +59,12 @@ namespace Tests.DXApp
                     Assert.Equal(new[] { "A11", "B12" }, animales.Items.Cast<string>().ToArray());
 
                     // Choosing "Trazabilidad" lists the traceability codes; choosing one searches that animal,
-                    // whose card is read from the database.
+                    // whose card is read from the database: none is set, or (after other tests set one) none answers.
                     criterio.SelectedIndex = criterio.Items.IndexOf("Trazabilidad");
                     Assert.Equal(new[] { "T-011", "T-012" }, animales.Items.Cast<string>().ToArray());
                     Exception sinBase = Record.Exception(() => animales.SelectedIndex = 1);
                     Assert.Equal(12, Pantalla.Campo<int>(principal, "idAni"));
-                    Assert.IsType<InvalidOperationException>(sinBase);
+                    Assert.True(sinBase is InvalidOperationException || sinBase is System.Data.Entity.Core.EntityException, sinBase?.ToString());
 
                     // F6 asks for an establishment when none is chosen; closed without a choice, the status
                     // bar says so.
