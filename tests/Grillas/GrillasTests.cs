@@ -94,6 +94,8 @@ namespace Tests.Grillas
                 var local = Pantalla.Campo<GridView>(frm, "bandedGridViewLocal");
                 var tabla = Tabla(Pantalla.Campo<GridControl>(frm, "gridControlLocal"));
                 int fila = Enumerable.Range(0, local.RowCount).Single(r => (string)local.GetRowCellValue(r, "FieldName") == "Apodo");
+                // The grid takes the wide column of the layout: the names are seen beside their boxes.
+                Assert.InRange(tabla.GetColumnDisplayRectangle(Columna(tabla, "Caption"), true).Right, 1, tabla.ClientSize.Width);
 
                 Clic(tabla, fila, Columna(tabla, "Visible"));
                 Assert.True(apodo.Visible);
