@@ -153,15 +153,16 @@ namespace Tests.Cargas
         /// <summary>
         /// Stands between EF and SQL Server for the test's own thread (screens left by other tests
         /// may still query on theirs): the connection is taken as open on a 2008 R2 server (so EF
-        /// asks nothing more to choose its SQL), and each query is recorded and answered with no
-        /// rows.
+        /// asks nothing more to choose its SQL), and each query is recorded and answered with the
+        /// rows of Respuesta.
         /// </summary>
         private sealed class SinServidor : DbCommandInterceptor, IDbConnectionInterceptor
         {
             public readonly List<string> Consultas = new List<string>();
+            public DataTable Respuesta;
             private readonly Thread hilo = Thread.CurrentThread;
             private bool DelTest => Thread.CurrentThread == hilo;
-            public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { if (!DelTest) return; Consultas.Add(c.CommandText); i.Result = new DataTable().CreateDataReader(); }
+            public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { if (!DelTest) return; Consultas.Add(c.CommandText); i.Result = Respuesta.CreateDataReader(); }
             public void StateGetting(DbConnection c, DbConnectionInterceptionContext<ConnectionState> i) { if (DelTest) i.Result = ConnectionState.Open; }
             public void ServerVersionGetting(DbConnection c, DbConnectionInterceptionContext<string> i) { if (DelTest) i.Result = "10.50.1600"; }
             public void StateGot(DbConnection c, DbConnectionInterceptionContext<ConnectionState> i) { }
@@ -190,12 +191,13 @@ namespace Tests.Cargas
 
         /// <summary>
         /// The SQL that accion sends, with EF joined to no server: the connection names one that
-        /// can't be reached, is taken as open, and every command is answered with no rows.
+        /// can't be reached, is taken as open, and every command is answered with the rows of
+        /// respuesta, or none.
         /// </summary>
-        private static List<string> Consultas(Action accion)
+        internal static List<string> Consultas(Action accion, DataTable respuesta = null)
         {
             global::CDatos.ConexionActual.EstablecerConexion("Criar", "sin-servidor");
-            var sinServidor = new SinServidor();
+            var sinServidor = new SinServidor { Respuesta = respuesta ?? new DataTable() };
             DbInterception.Add(sinServidor);
             try
             {

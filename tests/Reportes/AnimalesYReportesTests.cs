@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
@@ -19,6 +20,7 @@ using DXApp.Forms.GestionFiltros;
 using DXApp.Forms.GestionFiltros.FiltrosListados;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio.Clases;
+using Tests.Cargas;
 using Tests.Gestion;
 using Xunit;
 
@@ -39,14 +41,20 @@ namespace Tests.Reportes
             return tipo.GetMethod(metodo, Privado).Invoke(null, argumentos);
         }
 
-        /// <summary>One row of a stored procedure's result, as the reader hands it on.</summary>
-        private static IDataRecord Registro(params (string Columna, object Valor)[] columnas)
+        /// <summary>A result of one row, as a stored procedure or a query would give it.</summary>
+        private static DataTable Tabla(params (string Columna, object Valor)[] columnas)
         {
             var tabla = new DataTable();
             foreach (var c in columnas)
                 tabla.Columns.Add(c.Columna, c.Valor == DBNull.Value ? typeof(object) : c.Valor.GetType());
             tabla.Rows.Add(columnas.Select(c => c.Valor).ToArray());
-            IDataReader reader = tabla.CreateDataReader();
+            return tabla;
+        }
+
+        /// <summary>One row of a stored procedure's result, as the reader hands it on.</summary>
+        private static IDataRecord Registro(params (string Columna, object Valor)[] columnas)
+        {
+            IDataReader reader = Tabla(columnas).CreateDataReader();
             reader.Read();
             return reader;
         }
@@ -202,18 +210,25 @@ namespace Tests.Reportes
             Assert.Contains(Controles(tablero.Bands.OfType<DetailBand>().Single()), c => c.Text != null && c.Text.StartsWith("Pesadas: 3"));
         }
 
+        /// <summary>The form's filter panel, holding the period filter set to March 2025.</summary>
+        private static UCPanelFiltrosBusqueda PanelConMarzo(Form frm, string nombre)
+        {
+            var panel = Pantalla.Campo<UCPanelFiltrosBusqueda>(frm, nombre);
+            var estado = new MemoryStream();
+            new DataContractSerializer(typeof(UCFiltroListadoEventos.StateModel)).WriteObject(estado,
+                new UCFiltroListadoEventos.StateModel { DatetimeDesde = new DateTime(2025, 3, 1), DatetimeHasta = new DateTime(2025, 3, 31) });
+            var filtro = new UCFiltroListadoEventos();
+            filtro.SetState(estado.ToArray());
+            Pantalla.Campo<Control>(panel, "flpFiltrosDeBusqueda").Controls.Add(filtro);
+            return panel;
+        }
+
         [Fact]
         public void EventosEnUnPeriodo_ElFiltroTomaLosAnimalesDeLaBusquedaYLeDaElPeriodoAlPanel()
         {
             using (var frm = new FrmEventosEnUnPeriodo())
             {
-                var panel = Pantalla.Campo<UCPanelFiltrosBusqueda>(frm, "panelFiltrosBusqueda");
-                var estado = new MemoryStream();
-                new DataContractSerializer(typeof(UCFiltroListadoEventos.StateModel)).WriteObject(estado,
-                    new UCFiltroListadoEventos.StateModel { DatetimeDesde = new DateTime(2025, 3, 1), DatetimeHasta = new DateTime(2025, 3, 31) });
-                var filtro = new UCFiltroListadoEventos();
-                filtro.SetState(estado.ToArray());
-                Pantalla.Campo<Control>(panel, "flpFiltrosDeBusqueda").Controls.Add(filtro);
+                var panel = PanelConMarzo(frm, "panelFiltrosBusqueda");
                 var animales = new List<Animal> { new Animal { AnimalId = 1 }, new Animal { AnimalId = 2 } };
 
                 var buscados = panel.GetQuery(animales.AsQueryable());
@@ -221,6 +236,44 @@ namespace Tests.Reportes
                 Assert.Equal(new[] { 1, 2 }, buscados.Select(a => a.AnimalId));
                 Assert.Equal("Entre Fechas: (01/03/2025 y: 31/03/2025) ", panel.FiltrosAplicados.First());
                 Assert.Equal(new[] { new DateTime(2025, 3, 1), new DateTime(2025, 3, 31) }, new[] { panel.FechaDesde, panel.FechaHasta });
+            }
+        }
+
+        [Fact]
+        public void EventosEnUnPeriodo_FiltrarLeeDelProcedimientoLosEventosDeLosAnimalesFiltradosEnElPeriodo()
+        {
+            FieldInfo ejecutar = typeof(FrmFiltrosPlantillas).GetField("Ejecutar", Privado);
+            object original = ejecutar.GetValue(null);
+            Type tipo = FrmFiltrosPlantillas.TipoDeEntidad;
+            SqlCommand llamada = null;
+            var evento = Tabla(("EventoId", 12), ("Evento", "Servicio"), ("Fecha", new DateTime(2025, 3, 10)), ("TipoAnimalId", 3),
+                ("TipoAnimal", "Vaquillona"), ("TipoServicioId", 1), ("Lote", "Entore"), ("LoteId", 4), ("ToroId", 0), ("AnimalId", 2),
+                ("RP", DBNull.Value), ("Trazabilidad", "AR9"), ("IdentificadorElectronico", DBNull.Value), ("EstadoAnimal", "Activo"),
+                ("NombreT", DBNull.Value), ("HBAT", DBNull.Value), ("NAABT", DBNull.Value), ("ApodoT", DBNull.Value), ("RegistroT", DBNull.Value));
+            var filtrados = Tabla(("AnimalId", 1));
+            filtrados.Rows.Add(2);
+            ejecutar.SetValue(null, (Func<SqlCommand, IDataReader>)(c => { llamada = c; return evento.CreateDataReader(); }));
+            try
+            {
+                FrmFiltrosPlantillas.TipoDeEntidad = typeof(VMEventoAnimal);
+                using (var dialogo = new FrmFiltrosPlantillas())
+                {
+                    PanelConMarzo(dialogo, "panelFiltrosDeBusqueda");
+                    CargasEventosTests.Consultas(dialogo.Ejectuar, filtrados);
+                }
+
+                Assert.Equal("CargarVMProyectadoEventos", llamada.CommandText);
+                Assert.Equal(new[] { 1, 2 }, ((DataTable)llamada.Parameters["@TactosIds"].Value).Rows.Cast<DataRow>().Select(r => (int)r["AnimalId"]));
+                Assert.Equal(new object[] { new DateTime(2025, 3, 1), new DateTime(2025, 4, 1) },
+                    new[] { llamada.Parameters["@FechaDesde"].Value, llamada.Parameters["@FechaHasta"].Value });
+                var fila = FrmFiltrosPlantillas.RespuestaListadoEventos.Single();
+                Assert.Equal(new object[] { 12, 12, 2, "AR9", 3, null, "Servicio", new DateTime(2025, 3, 10) },
+                    new object[] { fila.EventoId, fila.TipoEventoId, fila.AnimalId, fila.RP, fila.TipoAnimalId, fila.ToroId, fila.Evento, fila.Fecha });
+            }
+            finally
+            {
+                ejecutar.SetValue(null, original);
+                FrmFiltrosPlantillas.TipoDeEntidad = tipo;
             }
         }
     }

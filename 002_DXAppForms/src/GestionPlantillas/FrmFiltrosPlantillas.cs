@@ -110,7 +110,13 @@ namespace DXApp.Forms.GestionFiltros
                     RespuestaListadoTactos = LeerFilas("CargarVMProyectadoPartos", "@TactosIds", tactos.Keys, FilaTacto);
                     RespuestaListadoTactos.ForEach(x => { x.EntidadOrigen = tactos[x.TactoId]; x.Fecha = x.EntidadOrigen.Fecha; });
                 }
-                else if (TipoDeEntidad == typeof(VMEventoAnimal)) RespuestaListadoEventos = Buscar<VMEventoAnimal>(model).Select(x => CopiarA<VM_ListadoEventos>(x)).ToList();
+                else if (TipoDeEntidad == typeof(VMEventoAnimal))
+                {
+                    // As the screen's own search: the events of the filtered animals in the panel's period, the end day included.
+                    List<int> animales = panelFiltrosDeBusqueda.GetQuery(DelEstablecimientoActual(model.Set<Animal>())).Select(x => x.AnimalId).ToList();
+                    RespuestaListadoEventos = LeerFilas("CargarVMProyectadoEventos", "@TactosIds", animales, FrmEventosEnUnPeriodo.FilaEvento,
+                        new SqlParameter("@FechaDesde", panelFiltrosDeBusqueda.FechaDesde.Date), new SqlParameter("@FechaHasta", panelFiltrosDeBusqueda.FechaHasta.Date.AddDays(1)));
+                }
             }
             if (panelFiltrosDeBusqueda.FiltrosAplicados != null)
                 Filtros = string.Join(" / ", panelFiltrosDeBusqueda.FiltrosAplicados);
@@ -149,16 +155,20 @@ namespace DXApp.Forms.GestionFiltros
         }
 
         /// <summary>
-        /// The rows a stored procedure builds for the given ids, passed as dbo.AnimalIdTableType,
-        /// as the services and births lists read theirs.
+        /// Opens the command's connection and runs it.
         /// </summary>
-        private static List<TVM> LeerFilas<TVM>(string procedimiento, string parametro, IEnumerable<int> ids, Func<IDataRecord, TVM> fila)
+        private static Func<SqlCommand, IDataReader> Ejecutar = command => { command.Connection.Open(); return command.ExecuteReader(); };
+
+        /// <summary>
+        /// The rows a stored procedure builds for the given ids, passed as dbo.AnimalIdTableType,
+        /// and its other parameters, as the services and births lists read theirs.
+        /// </summary>
+        private static List<TVM> LeerFilas<TVM>(string procedimiento, string parametro, IEnumerable<int> ids, Func<IDataRecord, TVM> fila, params SqlParameter[] otros)
         {
             var filas = new List<TVM>();
             using (SqlConnection connection = new SqlConnection(Operatoria.ObtenerCadenaDeConexion()))
             using (SqlCommand command = new SqlCommand(procedimiento, connection))
             {
-                connection.Open();
                 command.CommandType = CommandType.StoredProcedure;
                 var tabla = new DataTable();
                 tabla.Columns.Add("AnimalId", typeof(int));
@@ -167,7 +177,8 @@ namespace DXApp.Forms.GestionFiltros
                 var valor = command.Parameters.AddWithValue(parametro, tabla);
                 valor.SqlDbType = SqlDbType.Structured;
                 valor.TypeName = "dbo.AnimalIdTableType";
-                using (SqlDataReader reader = command.ExecuteReader())
+                command.Parameters.AddRange(otros);
+                using (IDataReader reader = Ejecutar(command))
                     while (reader.Read())
                         filas.Add(fila(reader));
             }
@@ -253,21 +264,6 @@ namespace DXApp.Forms.GestionFiltros
         private static double? Numero(object valor)
         {
             return valor == DBNull.Value ? null : Operatoria.ConvertirCeroANull(Convert.ToDouble(valor, CultureInfo.InvariantCulture));
-        }
-
-        /// <summary>
-        /// A list row carries the event's values under the same names.
-        /// </summary>
-        private static TVM CopiarA<TVM>(object origen) where TVM : new()
-        {
-            TVM vm = new TVM();
-            foreach (PropertyInfo destino in typeof(TVM).GetProperties().Where(p => p.CanWrite))
-            {
-                PropertyInfo fuente = origen.GetType().GetProperty(destino.Name);
-                if (fuente != null && destino.PropertyType.IsAssignableFrom(fuente.PropertyType))
-                    destino.SetValue(vm, fuente.GetValue(origen));
-            }
-            return vm;
         }
     }
 }

@@ -78,23 +78,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                                 if (reader["FechaDescarte"] != DBNull.Value)
                                     fechaDescarte = Convert.ToDateTime(reader["FechaDescarte"]);
 
-                                VM_ListadoEventos VMEvento = new VM_ListadoEventos
-                                {
-                                    EventoId = Convert.ToInt32(reader["EventoId"]),
-                                    TipoEventoId = Convert.ToInt32(reader["EventoId"]),
-                                    Evento = reader["Evento"].ToString(),
-                                    Fecha = Convert.ToDateTime(reader["Fecha"]),
-                                    TipoAnimalId = Operatoria.ConvertirCeroANullInt(reader["TipoAnimalId"]),
-                                    TipoAnimal = reader["TipoAnimal"].ToString(),
-                                    TipoServicioId = Operatoria.ConvertirCeroANullInt(reader["TipoServicioId"]),
-                                    Lote = reader["Lote"].ToString(),
-                                    LoteId = Operatoria.ConvertirCeroANullInt(reader["LoteId"]),
-                                    ToroId = Operatoria.ConvertirCeroANullInt(reader["ToroId"]),
-                                    AnimalId = Convert.ToInt32(reader["AnimalId"]),
-                                    RP = Operatoria.ObtenerValorValido(reader, new[] { "RP", "Trazabilidad", "IdentificadorElectronico" }),
-                                    EstadoAnimal = reader["EstadoAnimal"].ToString(),
-                                    Toro = Operatoria.ObtenerValorValido(reader, new[] { "NombreT", "HBAT", "NAABT", "ApodoT", "RegistroT" })
-                                };
+                                VM_ListadoEventos VMEvento = FilaEvento(reader);
 
                                 VMEventos.Add(VMEvento);
                             }
@@ -111,6 +95,30 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 // list.
                 return null;
             }
+        }
+
+        /// <summary>
+        /// A row of CargarVMProyectadoEventos, as the screen's search and the filter dialog read it.
+        /// </summary>
+        internal static VM_ListadoEventos FilaEvento(IDataRecord reader)
+        {
+            return new VM_ListadoEventos
+            {
+                EventoId = Convert.ToInt32(reader["EventoId"]),
+                TipoEventoId = Convert.ToInt32(reader["EventoId"]),
+                Evento = reader["Evento"].ToString(),
+                Fecha = Convert.ToDateTime(reader["Fecha"]),
+                TipoAnimalId = Operatoria.ConvertirCeroANullInt(reader["TipoAnimalId"]),
+                TipoAnimal = reader["TipoAnimal"].ToString(),
+                TipoServicioId = Operatoria.ConvertirCeroANullInt(reader["TipoServicioId"]),
+                Lote = reader["Lote"].ToString(),
+                LoteId = Operatoria.ConvertirCeroANullInt(reader["LoteId"]),
+                ToroId = Operatoria.ConvertirCeroANullInt(reader["ToroId"]),
+                AnimalId = Convert.ToInt32(reader["AnimalId"]),
+                RP = Operatoria.ObtenerValorValido(reader, new[] { "RP", "Trazabilidad", "IdentificadorElectronico" }),
+                EstadoAnimal = reader["EstadoAnimal"].ToString(),
+                Toro = Operatoria.ObtenerValorValido(reader, new[] { "NombreT", "HBAT", "NAABT", "ApodoT", "RegistroT" })
+            };
         }
 
         /// <summary>

@@ -5,8 +5,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 {
     /// <summary>
     /// Fila del listado de eventos en un período: un evento de un animal, como lo devuelve
-    /// CargarVMProyectadoEventos, con los códigos por los que se arman los totales, y los datos del
-    /// evento que copia el diálogo de filtros.
+    /// CargarVMProyectadoEventos, con los códigos por los que se arman los totales y los datos del
+    /// evento.
     /// </summary>
     public class VM_ListadoEventos
     {

@@ -12,11 +12,11 @@ using DXApp.Helpers;
 namespace DXApp.Forms.GestionFiltros.FiltrosListados
 {
     /// <summary>
-    /// Filtro del listado por período: deja los eventos cuya fecha cae entre las fechas elegidas. Una fecha
-    /// vacía no filtra. Sobre los animales que le da la búsqueda del listado no recorta nada: el período
-    /// pasa por ObtenerFechaDesde y ObtenerFechaHasta al procedimiento que trae sus eventos.
+    /// Filtro del listado por período. Sobre los animales que le dan la búsqueda del listado o el diálogo de
+    /// filtros no recorta nada: el período pasa por ObtenerFechaDesde y ObtenerFechaHasta al procedimiento
+    /// que trae sus eventos.
     /// </summary>
-    public partial class UCFiltroListadoEventos : XtraUserControl, IFiltroBusqueda<VMEventoAnimal>, IFiltroBusqueda<Animal>, INonGenericFiltroFrmBusqueda
+    public partial class UCFiltroListadoEventos : XtraUserControl, IFiltroBusqueda<Animal>, INonGenericFiltroFrmBusqueda
     {
         [DataContract]
         public class StateModel : INotifyPropertyChanged
@@ -66,32 +66,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados
         public DateTime ObtenerFechaHasta() => stateModel.DatetimeHasta ?? DateTime.MinValue;
         public int? ObtenerEstado() => null;
 
-        /// <summary>
-        /// La fecha hasta se corre un día y se compara con menor estricto, así entra el día entero.
-        /// </summary>
-        public IQueryable<VMEventoAnimal> GetQuery(IQueryable<VMEventoAnimal> query)
-        {
-            DescribirPeriodo();
-            if (stateModel.DatetimeDesde.HasValue)
-            {
-                DateTime desde = stateModel.DatetimeDesde.Value.Date;
-                query = query.Where(p => p.Fecha >= desde);
-            }
-            if (stateModel.DatetimeHasta.HasValue)
-            {
-                DateTime hasta = stateModel.DatetimeHasta.Value.Date.AddDays(1);
-                query = query.Where(p => p.Fecha < hasta);
-            }
-            return query;
-        }
-
         public IQueryable<Animal> GetQuery(IQueryable<Animal> query)
-        {
-            DescribirPeriodo();
-            return query;
-        }
-
-        private void DescribirPeriodo()
         {
             filtrosAplicados.Clear();
             string aplicado = "";
@@ -100,6 +75,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados
             if (stateModel.DatetimeHasta.HasValue)
                 aplicado += $" y: {stateModel.DatetimeHasta.Value:dd/MM/yyyy}) ";
             filtrosAplicados.Add(aplicado);
+            return query;
         }
 
         public byte[] GetState()
