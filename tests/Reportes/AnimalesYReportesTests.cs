@@ -81,7 +81,8 @@ namespace Tests.Reportes
             var toros = ((IQueryable<Animal>)Estatico(typeof(FrmGestionToros), "ConsultaToros", animales)).ToList();
 
             Assert.Equal(new[] { 3, 1 }, toros.Select(t => t.AnimalId));
-            Assert.Contains("Descartes", animales.Incluidos);
+            // The list shows the breed; the card reads the discards, the lot and the photo after the context is gone.
+            Assert.Equal(new[] { "Descartes", "Imagen", "LoteActual", "Raza1" }, animales.Incluidos.OrderBy(r => r));
             Assert.True(animales.SinSeguimiento);
         }
 

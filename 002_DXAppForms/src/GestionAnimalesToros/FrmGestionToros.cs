@@ -61,12 +61,13 @@ namespace DXApp.Forms.GestionAnimalesToros
         }
 
         /// <summary>
-        /// The bulls with what the card reads (breed and discards), detached like the animal card's
-        /// entity: the card is opened after the context is disposed, so nothing may load lazily.
+        /// The bulls with what the card reads (breed, discards, lot and photo), detached like the
+        /// animal card's entity: the card is opened after the context is disposed, so nothing may
+        /// load lazily.
         /// </summary>
         private static IQueryable<Animal> ConsultaToros(IQueryable<Animal> animales)
         {
-            return animales.Include(t => t.Raza1).Include(t => t.Descartes).AsNoTracking()
+            return animales.Include(t => t.Raza1).Include(t => t.Descartes).Include(t => t.LoteActual).Include(t => t.Imagen).AsNoTracking()
                 .Where(t => t.TipoAnimalId == 10 && t.Sexo == 1)
                 .OrderBy(t => t.Apodo).ThenBy(t => t.Nombre);
         }
