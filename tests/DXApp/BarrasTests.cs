@@ -53,18 +53,44 @@ namespace Tests.DXApp
                     principal.CargarCriterioBusqueda();
                     principal.CargarListaAnimales();
 
-                    // The header shows the criterion and the animal lookups, listing by tag.
-                    ComboBox criterio = Lista(principal.ribbonControl1, Pantalla.Campo<RepositoryItemLookUpEdit>(principal, "repositoryItemLookUpEdit3"));
-                    ComboBox animales = Lista(principal.ribbonControl1, Pantalla.Campo<RepositoryItemLookUpEdit>(principal, "repositoryItemLookUpEdit1"));
-                    Assert.Equal(new[] { "A11", "B12" }, animales.Items.Cast<string>().ToArray());
+                    // The header shows the criterion and the animal lookups; typed text suggests the animals
+                    // whose tag starts with it.
+                    ComboBox criterio = Editor(principal.ribbonControl1, Pantalla.Campo<RepositoryItemLookUpEdit>(principal, "repositoryItemLookUpEdit3")).Controls.OfType<ComboBox>().Single();
+                    LookUpEdit animales = Editor(principal.ribbonControl1, Pantalla.Campo<RepositoryItemLookUpEdit>(principal, "repositoryItemLookUpEdit1"));
+                    TextBox texto = animales.Controls.OfType<TextBox>().Single(t => t.Visible);
+                    Func<string[]> sugeridos = () => Pantalla.Descendientes(principal).OfType<ListBox>().Where(l => l.Visible).SelectMany(l => l.Items.Cast<string>()).ToArray();
+                    texto.Text = "b";
+                    Assert.Equal(new[] { "B12" }, sugeridos());
 
-                    // Choosing "Trazabilidad" lists the traceability codes; choosing one searches that animal,
-                    // whose card is read from the database: none is set, or (after other tests set one) none answers.
+                    // Choosing "Trazabilidad" suggests the traceability codes. Typing keeps the text and chooses
+                    // no animal, not even one whose code is typed whole.
                     criterio.SelectedIndex = criterio.Items.IndexOf("Trazabilidad");
-                    Assert.Equal(new[] { "T-011", "T-012" }, animales.Items.Cast<string>().ToArray());
-                    Exception sinBase = Record.Exception(() => animales.SelectedIndex = 1);
+                    texto.Text = "T-01";
+                    Assert.Equal(new[] { "T-011", "T-012" }, sugeridos());
+                    Assert.Null(Record.Exception(() => texto.Text = "T-012"));
+                    Assert.Equal("T-012", animales.Text);
+                    Assert.Equal(0, Pantalla.Campo<int>(principal, "idAni"));
+
+                    // Enter searches the typed code, whose card is read from the database: none is set, or
+                    // (after other tests set one) none answers.
+                    Exception sinBase = Tecla(texto, Keys.Enter);
                     Assert.Equal(12, Pantalla.Campo<int>(principal, "idAni"));
                     Assert.True(sinBase is InvalidOperationException || sinBase is System.Data.Entity.Core.EntityException, sinBase?.ToString());
+
+                    // A suggestion picked with the arrows and Enter chooses its animal, which is searched.
+                    texto.Text = "T-01";
+                    Assert.Null(Tecla(texto, Keys.Down));
+                    sinBase = Tecla(texto, Keys.Enter);
+                    Assert.Equal(11, Pantalla.Campo<int>(principal, "idAni"));
+                    Assert.Equal(11, Pantalla.Campo<DevExpress.XtraBars.BarEditItem>(principal, "bbiBusquedaA").EditValue);
+                    Assert.Equal("T-011", animales.Text);
+                    Assert.Empty(sugeridos());
+                    Assert.True(sinBase is InvalidOperationException || sinBase is System.Data.Entity.Core.EntityException, sinBase?.ToString());
+
+                    // Enter on a suggestion only picks it: the animal already chosen, picked again, is not searched.
+                    texto.Text = "T-01";
+                    Tecla(texto, Keys.Down);
+                    Assert.Null(Tecla(texto, Keys.Enter));
 
                     // F6 asks for an establishment when none is chosen; closed without a choice, the status
                     // bar says so.
@@ -167,11 +193,18 @@ namespace Tests.DXApp
             return ventana;
         }
 
-        /// <summary>The list that a header lookup with these settings shows.</summary>
-        private static ComboBox Lista(Control cabecera, RepositoryItemLookUpEdit ajustes)
+        /// <summary>The header lookup with these settings.</summary>
+        private static LookUpEdit Editor(Control cabecera, RepositoryItemLookUpEdit ajustes)
         {
-            var editor = Pantalla.Descendientes(cabecera).OfType<LookUpEdit>().Single(e => e.Properties == ajustes);
-            return editor.Controls.OfType<ComboBox>().Single();
+            return Pantalla.Descendientes(cabecera).OfType<LookUpEdit>().Single(e => e.Properties == ajustes);
+        }
+
+        /// <summary>A key pressed in control; what its handlers threw, if anything.</summary>
+        private static Exception Tecla(Control control, Keys tecla)
+        {
+            Exception error = Record.Exception(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new KeyEventArgs(tecla) }));
+            return (error as TargetInvocationException)?.InnerException ?? error;
         }
 
         /// <summary>A click (or double click) of the mouse on the caption of the layout item that holds editor.</summary>

@@ -506,8 +506,48 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// A lookup. With SearchMode AutoSuggest it takes typed text instead: a list under it suggests the rows whose shown
+    /// text matches the text by PopupFilterMode, and EditValue changes only when one of them is picked.
+    /// </summary>
     public class LookUpEdit : LookUpEditBase
     {
+        private readonly TextBox typed = new TextBox();
+        private readonly ListBox suggested = new ListBox { IntegralHeight = false, Visible = false };
+        private List<object> matches = new List<object>();
+
+        public LookUpEdit()
+        {
+            typed.TextChanged += (s, e) =>
+            {
+                if (!Updating)
+                    Suggest(typed.Text);
+            };
+            // Handled before the editor's own keys: Enter on a suggestion picks it and goes no further.
+            typed.KeyDown += (s, e) =>
+            {
+                if (!suggested.Visible)
+                    return;
+                if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+                    suggested.SelectedIndex = Math.Max(0, Math.Min(matches.Count - 1, suggested.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1)));
+                else if (e.KeyCode == Keys.Enter && suggested.SelectedIndex >= 0)
+                    Pick(suggested.SelectedIndex);
+                else if (e.KeyCode == Keys.Escape)
+                    ClosePopup();
+                else
+                    return;
+                e.Handled = true;
+            };
+            suggested.MouseClick += (s, e) => Pick(suggested.IndexFromPoint(e.Location));
+            EventHandler left = (s, e) => BeginInvoke((Action)(() =>
+            {
+                if (!typed.Focused && !suggested.Focused)
+                    ClosePopup();
+            }));
+            typed.Leave += left;
+            suggested.Leave += left;
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemLookUpEdit();
@@ -516,6 +556,114 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEdit Properties
         {
             get { return (RepositoryItemLookUpEdit)base.Properties; }
+        }
+
+        private bool Suggests
+        {
+            get { return Properties.SearchMode == SearchMode.AutoSuggest; }
+        }
+
+        /// <summary>What was typed; a value set or picked shows its text.</summary>
+        public override string Text
+        {
+            get { return Suggests ? typed.Text : base.Text; }
+            set { base.Text = value; }
+        }
+
+        protected override void UpdateEditor()
+        {
+            base.UpdateEditor();
+            if (!Suggests)
+                return;
+            if (typed.Parent == null)
+            {
+                // The text box stands where the lookup's list was.
+                foreach (ComboBox combo in Controls.OfType<ComboBox>())
+                    combo.Visible = false;
+                Host(typed);
+                typed.BringToFront();
+            }
+            typed.ReadOnly = Properties.ReadOnly;
+            if (EditValue != null)
+            {
+                typed.Text = base.Text;
+                typed.SelectAll();
+            }
+        }
+
+        /// <summary>A key that the suggestions took is not the editor's.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (!e.Handled)
+                base.OnKeyDown(e);
+        }
+
+        /// <summary>The text box has no arrow of its own: the Combo button opens the whole list.</summary>
+        protected override bool ShowsButton(ButtonPredefines kind)
+        {
+            return Suggests || base.ShowsButton(kind);
+        }
+
+        protected override void OnButtonPressed(EditorButton button)
+        {
+            if (Suggests && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown))
+            {
+                typed.Focus();
+                Suggest("");
+            }
+            base.OnButtonPressed(button);
+        }
+
+        private void Suggest(string text)
+        {
+            Func<object, string> shown = r => Properties.FormatText(RepositoryItemLookUpEditBase.GetMemberValue(r, Properties.DisplayMember));
+            bool contains = Properties.PopupFilterMode == PopupFilterMode.Contains;
+            matches = Properties.GetRows().Where(r => contains
+                ? shown(r).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0
+                : shown(r).StartsWith(text, StringComparison.CurrentCultureIgnoreCase)).ToList();
+            suggested.BeginUpdate();
+            suggested.Items.Clear();
+            suggested.Items.AddRange(matches.Select(shown).ToArray());
+            suggested.EndUpdate();
+            if (matches.Count == 0)
+                ClosePopup();
+            else if (IsPopupOpen)
+                OpenDropDown();
+            else
+                ShowPopup();
+        }
+
+        private void Pick(int index)
+        {
+            ClosePopup();
+            typed.Focus();
+            if (index >= 0 && index < matches.Count)
+                SetEditValue(Properties.GetKeyValue(matches[index]), true);
+        }
+
+        protected override void OpenDropDown()
+        {
+            if (!Suggests)
+            {
+                base.OpenDropDown();
+                return;
+            }
+            var form = FindForm();
+            if (form == null)
+                return;
+            suggested.Parent = form;
+            var at = form.PointToClient(PointToScreen(new Point(0, Height)));
+            suggested.Bounds = new Rectangle(at.X, at.Y, Math.Max(Width, 150), suggested.ItemHeight * Math.Max(1, Math.Min(matches.Count, Properties.DropDownRows)) + 4);
+            suggested.Visible = true;
+            suggested.BringToFront();
+        }
+
+        protected override void CloseDropDown()
+        {
+            if (Suggests)
+                suggested.Visible = false;
+            else
+                base.CloseDropDown();
         }
     }
 
