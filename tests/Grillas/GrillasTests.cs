@@ -6,12 +6,14 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CDatos.DataModel;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionFiltros;
+using DXApp.Forms.GestionLotes;
 using DXApp.Forms.Plantillas;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio.Clases;
@@ -23,7 +25,8 @@ namespace Tests.Grillas
 {
     /// <summary>
     /// The grids of the project's screens as a user works them: the screen is shown, its grid
-    /// filled, and the clicks and keys reach the grid's own table as the mouse and keyboard do.
+    /// filled, and the clicks and keys reach the grid's own table as the mouse and keyboard do;
+    /// and the toolbar above a list screen's grid.
     /// </summary>
     public class GrillasTests
     {
@@ -268,6 +271,47 @@ namespace Tests.Grillas
 
                 Assert.Equal(3, centro.EditValue);
                 Assert.Equal("CIAVT", centro.Text);
+            }
+        }
+
+        [Fact]
+        public void GestionDeLotes_AlAnchoQueDejaLaPantallaPrincipal_LaBarraMuestraCadaBotonYLosDeLaDerechaALaDerecha()
+        {
+            // The width the main window leaves a screen on a 1600 px display; its search finds no database.
+            using (var frm = new FrmGestionLotes { Width = 1274 })
+            {
+                Invocar(frm, "InicializarListaDeEntidades");
+                frm.Show();
+                Esperar();
+                var barra = Pantalla.Campo<TileNavPane>(frm, "tileNavPane1");
+                var botones = barra.Controls.OfType<Button>().ToList();
+                Assert.Equal(barra.Buttons.Count, botones.Count);
+                Action cadaBotonSeVe = () =>
+                {
+                    var vistos = botones.Where(b => b.Visible).ToList();
+                    foreach (Button b in vistos)
+                    {
+                        Assert.True(barra.ClientRectangle.Contains(b.Bounds), b.Text + " " + b.Bounds);
+                        Assert.True(b.Width >= b.Text.Split(' ').Max(p => TextRenderer.MeasureText(p, b.Font).Width), b.Text);
+                        Assert.DoesNotContain(vistos, otro => otro != b && otro.Bounds.IntersectsWith(b.Bounds));
+                    }
+                };
+                cadaBotonSeVe();
+
+                var derecha = botones.Where((b, i) => barra.Buttons[i].Alignment == NavButtonAlignment.Right).ToList();
+                Assert.Equal(new[] { "Ocultar / Mostrar Panel Lateral", "Salir de Gestión de Lotes" }, derecha.Select(b => b.Text));
+                Assert.True(derecha.Min(b => b.Left) > botones.Except(derecha).Max(b => b.Right));
+                Assert.InRange(derecha.Last().Right, barra.ClientSize.Width - 5, barra.ClientSize.Width);
+
+                // Opened for choosing a lot, the new, edit and view buttons hide and the others close up;
+                // back to managing lots, they show again.
+                int izquierda = botones[0].Left;
+                Invocar(frm, "CambiarTipoDeBusqueda", FrmGestionLotes.TipoDeBusqueda.ParaSeleccion);
+                Assert.Equal(izquierda, botones.First(b => b.Visible).Left);
+                cadaBotonSeVe();
+                Invocar(frm, "CambiarTipoDeBusqueda", FrmGestionLotes.TipoDeBusqueda.ParaABMC);
+                Assert.Equal(izquierda, botones[0].Left);
+                cadaBotonSeVe();
             }
         }
     }

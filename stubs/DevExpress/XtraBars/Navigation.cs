@@ -102,9 +102,13 @@ namespace DevExpress.XtraBars.Navigation
         public List<TileNavItem> Items { get; } = new List<TileNavItem>();
     }
 
-    /// <summary>Shows its buttons as Windows Forms buttons with the elements' text and tooltip; a click raises the element's ElementClick.</summary>
-    public class TileNavPane : FlowLayoutPanel, ISupportInitialize
+    /// <summary>
+    /// Shows its buttons as Windows Forms buttons with the elements' text and tooltip, in one row of the pane's height:
+    /// NavButtonAlignment.Right (or Far) ones at the right, the others from the left; a click raises the element's ElementClick.
+    /// </summary>
+    public class TileNavPane : Panel, ISupportInitialize
     {
+        private const int Margen = 3, Relleno = 12;
         private readonly ToolTip ayuda = new ToolTip();
         public List<NavElement> Buttons { get; } = new List<NavElement>();
         public List<TileNavCategory> Categories { get; } = new List<TileNavCategory>();
@@ -118,11 +122,52 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var element in Buttons)
             {
                 var elemento = element;
-                elemento.boton = new Button { Text = elemento.Texto, AutoSize = true, Enabled = elemento.Enabled, Visible = elemento.Visible };
+                elemento.boton = new Button { Text = elemento.Texto, Enabled = elemento.Enabled, Visible = elemento.Visible };
                 elemento.boton.Click += (s, e) => elemento.PerformClick();
                 ayuda.SetToolTip(elemento.boton, elemento.Ayuda);
                 Controls.Add(elemento.boton);
             }
+        }
+
+        /// <summary>Each button is as wide as its text on one line; where the row wouldn't fit, on two lines.</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            var visibles = Buttons.Where(b => b.boton != null && b.Visible).ToList();
+            var anchos = visibles.Select(b => AnchoDeTexto(b.Texto, false)).ToList();
+            if (anchos.Sum() + Margen * (visibles.Count + 1) > ClientSize.Width)
+                anchos = visibles.Select(b => AnchoDeTexto(b.Texto, true)).ToList();
+            int alto = ClientSize.Height - 2 * Margen;
+            int izquierda = Margen;
+            int derecha = ClientSize.Width - Enumerable.Range(0, visibles.Count).Where(i => ALaDerecha(visibles[i])).Sum(i => anchos[i] + Margen);
+            for (int i = 0; i < visibles.Count; i++)
+            {
+                if (ALaDerecha(visibles[i]))
+                {
+                    visibles[i].boton.SetBounds(derecha, Margen, anchos[i], alto);
+                    derecha += anchos[i] + Margen;
+                }
+                else
+                {
+                    visibles[i].boton.SetBounds(izquierda, Margen, anchos[i], alto);
+                    izquierda += anchos[i] + Margen;
+                }
+            }
+        }
+
+        private static bool ALaDerecha(NavElement elemento)
+        {
+            return elemento.Alignment == NavButtonAlignment.Right || elemento.Alignment == NavButtonAlignment.Far;
+        }
+
+        /// <summary>The width a button needs for its text on one line, or on two lines split at the space that leaves them narrowest.</summary>
+        private int AnchoDeTexto(string texto, bool dosLineas)
+        {
+            int ancho = TextRenderer.MeasureText(texto, Font).Width;
+            if (dosLineas)
+                for (int i = texto.IndexOf(' '); i >= 0; i = texto.IndexOf(' ', i + 1))
+                    ancho = Math.Min(ancho, Math.Max(TextRenderer.MeasureText(texto.Substring(0, i), Font).Width, TextRenderer.MeasureText(texto.Substring(i + 1), Font).Width));
+            return ancho + Relleno;
         }
 
         public void BeginInit() { }
