@@ -152,14 +152,14 @@ namespace CDatos.DataModel.SP
 					CASE 
 						WHEN tap.CantidadPartos = 0 AND (tap.NroPartosHistoricos IS NULL OR tap.NroPartosHistoricos = 0) THEN 
 							CASE WHEN tap.DiasDesdeNacimiento <= tap.ParMin THEN 'Ternera' ELSE 'Vaquillona' END
-						WHEN tap.CantidadPartos = 1 AND (tap.NroPartosHistoricos IS NULL OR tap.NroPartosHistoricos = 0) THEN 'Vaca Primer Parto'
+						WHEN tap.CantidadPartos + tap.NroPartosHistoricos = 1 THEN 'Vaca Primer Parto'
 						ELSE 'Vaca + 1 Parto'
 					END AS TipoAnimal,
 					
 CASE 
 						WHEN tap.CantidadPartos = 0 AND (tap.NroPartosHistoricos IS NULL OR tap.NroPartosHistoricos = 0) THEN 
 							CASE WHEN tap.DiasDesdeNacimiento <= tap.ParMin THEN 4 ELSE 3 END
-						WHEN tap.CantidadPartos = 1 AND (tap.NroPartosHistoricos IS NULL OR tap.NroPartosHistoricos = 0)  THEN 2
+						WHEN tap.CantidadPartos + tap.NroPartosHistoricos = 1 THEN 2
 						ELSE 1
 					END AS TipoAnimalId,
 					-- Último Lote Antes de la Fecha del parto
@@ -238,17 +238,17 @@ CASE
 						OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY -- Alternativa a TOP 1 para claridad				
 					) uls				-- OUTER APPLY para Pesadas (más eficiente que WITH)
 				OUTER APPLY (
-					SELECT TOP 1 p.Fecha AS Pesada_1, p.Peso AS KgPesada_1
-					FROM Br_Pesadas p
-					WHERE p.AnimalId = A.AnimalId AND p.Fecha < S.Fecha AND p.Peso > 0
-					ORDER BY p.Fecha DESC
+					SELECT TOP 1 pe.Fecha AS Pesada_1, pe.Peso AS KgPesada_1
+					FROM Br_Pesadas pe
+					WHERE pe.AnimalId = A.AnimalId AND pe.Fecha < P.Fecha AND pe.Peso > 0
+					ORDER BY pe.Fecha DESC
 				) pa
 
 				OUTER APPLY (
-					SELECT TOP 1 p.Fecha AS Pesada1, p.Peso AS KgPesada1
-					FROM Br_Pesadas p
-					WHERE p.AnimalId = A.AnimalId AND p.Fecha > S.Fecha AND p.Peso > 0
-					ORDER BY p.Fecha ASC
+					SELECT TOP 1 pe.Fecha AS Pesada1, pe.Peso AS KgPesada1
+					FROM Br_Pesadas pe
+					WHERE pe.AnimalId = A.AnimalId AND pe.Fecha > P.Fecha AND pe.Peso > 0
+					ORDER BY pe.Fecha ASC
 				) pp
 				-- OUTER APPLY para Condición Corporal
 					OUTER APPLY (
