@@ -74,6 +74,7 @@ namespace CDatos.DataModel.SP
                 INNER JOIN Br_Animales ani ON cl.AnimalId = ani.AnimalId
                 WHERE cl.Fecha >= @FechaDesde AND cl.Fecha < @FechaHasta
                   AND ani.EstablecimientoId = @EstablecimientoId
+                  AND (@EstadoAnimalId IS NULL OR ani.EstadoAnimalId = @EstadoAnimalId)
                   AND (@LoteId IS NULL OR ani.LoteActualId = @LoteId)
                   AND (NOT EXISTS (SELECT 1 FROM @TipoEventoIds) OR 6 IN (SELECT AnimalId FROM @TipoEventoIds))
             ), 0)
