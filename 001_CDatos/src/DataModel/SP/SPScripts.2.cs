@@ -189,7 +189,7 @@ namespace CDatos.DataModel.SP
 				END
 
 
-				SET @NroServiciosTmp = (SELECT COUNT(*) FROM Br_Servicios WHERE AnimalId = @AnimalId AND Fecha > COALESCE(@UltimoParto, @UltimoAborto, (SELECT FechaNacimiento FROM Br_Animales WHERE AnimalId = @AnimalId)));
+				SET @NroServiciosTmp = (SELECT COUNT(*) FROM Br_Servicios WHERE AnimalId = @AnimalId AND Fecha > COALESCE(CASE WHEN @UltimoAborto > @UltimoParto THEN @UltimoAborto ELSE @UltimoParto END, @UltimoAborto, (SELECT FechaNacimiento FROM Br_Animales WHERE AnimalId = @AnimalId)));
 				if (@FechaUltimoServicioTmp IS NOT NULL)
 				BEGIN
 				     EXEC CalcularEstadoServicio  @ultimoServicioId,@parametroDudosoReciente,@parametroDudoso,@estadoServicio OUTPUT;
