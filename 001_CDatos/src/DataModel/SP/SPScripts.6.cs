@@ -126,7 +126,7 @@ namespace CDatos.DataModel.SP
 
 						SELECT TOP 1 @pServicioPostParto = s.Fecha
 					FROM BR_Servicios s
-					WHERE s.AnimalId = @animalId AND s.Fecha > @uPartoFecha
+					WHERE s.AnimalId = @animalId AND s.Fecha > @uPartoFecha AND s.Fecha <= @fecha
 					ORDER BY s.Fecha ;
 					if @pServicioPostParto IS NOT NULL
 					BEGIN 
@@ -393,11 +393,11 @@ namespace CDatos.DataModel.SP
 				-- Actualizar la relación en la tabla Partos
 				UPDATE p
 				SET 
-					Cria1Id = CASE WHEN g.CriaIndex = 1 THEN g.CriaId ELSE p.Cria1Id END,
-					Cria2Id = CASE WHEN g.CriaIndex = 2 THEN g.CriaId ELSE p.Cria2Id END,
-					Cria3Id = CASE WHEN g.CriaIndex = 3 THEN g.CriaId ELSE p.Cria3Id END,
-					Cria4Id = CASE WHEN g.CriaIndex = 4 THEN g.CriaId ELSE p.Cria4Id END,
-					Cria5Id = CASE WHEN g.CriaIndex = 5 THEN g.CriaId ELSE p.Cria5Id END
+					Cria1Id = COALESCE((SELECT MAX(g2.CriaId) FROM #TempGenealogia g2 WHERE g2.PartoId = p.PartoId AND g2.CriaIndex = 1), p.Cria1Id),
+					Cria2Id = COALESCE((SELECT MAX(g2.CriaId) FROM #TempGenealogia g2 WHERE g2.PartoId = p.PartoId AND g2.CriaIndex = 2), p.Cria2Id),
+					Cria3Id = COALESCE((SELECT MAX(g2.CriaId) FROM #TempGenealogia g2 WHERE g2.PartoId = p.PartoId AND g2.CriaIndex = 3), p.Cria3Id),
+					Cria4Id = COALESCE((SELECT MAX(g2.CriaId) FROM #TempGenealogia g2 WHERE g2.PartoId = p.PartoId AND g2.CriaIndex = 4), p.Cria4Id),
+					Cria5Id = COALESCE((SELECT MAX(g2.CriaId) FROM #TempGenealogia g2 WHERE g2.PartoId = p.PartoId AND g2.CriaIndex = 5), p.Cria5Id)
 				FROM BR_Partos p
 				INNER JOIN #TempGenealogia g ON p.PartoId = g.PartoId;
 
