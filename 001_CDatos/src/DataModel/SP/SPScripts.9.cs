@@ -227,13 +227,13 @@ namespace CDatos.DataModel.SP
 					CASE 
 						WHEN ta.CantidadPartos = 0 AND (ta.NroPartosHistoricos IS NULL OR ta.NroPartosHistoricos = 0) THEN 
 							CASE WHEN ta.DiasDesdeNacimiento <= ta.ParMin THEN 'Ternera' ELSE 'Vaquillona' END
-						WHEN ta.CantidadPartos = 1 AND (ta.NroPartosHistoricos IS NULL OR ta.NroPartosHistoricos = 0) THEN 'Vaca Primer Parto'
+						WHEN ta.CantidadPartos + ta.NroPartosHistoricos = 1 THEN 'Vaca Primer Parto'
 						ELSE 'Vaca + 1 Parto'
 					END AS TipoAnimal,
 					CASE 
 						WHEN ta.CantidadPartos = 0 AND (ta.NroPartosHistoricos IS NULL OR ta.NroPartosHistoricos = 0) THEN 
 							CASE WHEN ta.DiasDesdeNacimiento <= ta.ParMin THEN 4 ELSE 3 END
-						WHEN ta.CantidadPartos = 1 OR ta.NroPartosHistoricos = 1 THEN 2
+						WHEN ta.CantidadPartos + ta.NroPartosHistoricos = 1 THEN 2
 						ELSE 1
 					END AS TipoAnimalId,
 					-- Último Lote Antes de la Fecha del Servicio
