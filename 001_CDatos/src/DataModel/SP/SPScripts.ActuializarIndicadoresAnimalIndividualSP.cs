@@ -84,8 +84,8 @@ namespace CDatos.DataModel.SP
 						END AS Sexo,
 						a.Peso,
 						ta.Descripcion AS TipoAnimal,
-						COUNT(p.PartoId) AS CantPartos,
-						COUNT(ab.AbortoId) AS CantAbortos,
+						COUNT(DISTINCT p.PartoId) AS CantPartos,
+						COUNT(DISTINCT ab.AbortoId) AS CantAbortos,
 						a.FechaNacimiento,
 						a.EstablecimientoId
 
@@ -291,7 +291,7 @@ namespace CDatos.DataModel.SP
 									DECLARE @DESCARTECRIA3 DATETIME;
 									DECLARE @DESCARTECRIA4 DATETIME;
 									DECLARE @DESCARTECRIA5 DATETIME;
-									DECLARE @DESCARTADA INT=1;
+									DECLARE @DESCARTADA INT=CASE WHEN @Cria1Id > 0 OR @Cria2Id > 0 OR @Cria3Id > 0 OR @Cria4Id > 0 OR @Cria5Id > 0 THEN 1 ELSE 0 END;
 									--busco si todas las crias tienen descartes.....
 									if (@Cria1Id > 0)
 									BEGIN
@@ -328,23 +328,23 @@ namespace CDatos.DataModel.SP
 										WHERE AnimalId=@Cria5Id
 										ORDER BY FECHA DESC
 									END
-									if @DESCARTECRIA1 IS NULL
+									if @Cria1Id > 0 AND @DESCARTECRIA1 IS NULL
 									BEGIN
 										SET @DESCARTADA = 0;
 									END
-									if @DESCARTECRIA2 IS NULL
+									if @Cria2Id > 0 AND @DESCARTECRIA2 IS NULL
 									BEGIN
 										SET @DESCARTADA = 0;
 									END
-									if @DESCARTECRIA3 IS NULL
+									if @Cria3Id > 0 AND @DESCARTECRIA3 IS NULL
 									BEGIN
 										SET @DESCARTADA = 0;
 									END
-									if @DESCARTECRIA4 IS NULL
+									if @Cria4Id > 0 AND @DESCARTECRIA4 IS NULL
 									BEGIN
 										SET @DESCARTADA = 0;
 									END
-									if @DESCARTECRIA5 IS NULL
+									if @Cria5Id > 0 AND @DESCARTECRIA5 IS NULL
 									BEGIN
 										SET @DESCARTADA = 0;
 									END
@@ -406,7 +406,7 @@ namespace CDatos.DataModel.SP
 						BEGIN
 							-- Si el animal está descartado, calcular la edad hasta la fecha de descarte
 							DECLARE @Years INT, @Months INT, @Days INT;
-							SET @Years = DATEDIFF(YEAR, @FechaNacimiento, @FechaDescarte);
+							SET @Years = DATEDIFF(MONTH, @FechaNacimiento, @FechaDescarte) / 12;
 							SET @Months = DATEDIFF(MONTH, @FechaNacimiento, @FechaDescarte) % 12;
 							SET @Days = DATEDIFF(DAY, DATEADD(MONTH, DATEDIFF(MONTH, @FechaNacimiento, @FechaDescarte), @FechaNacimiento), @FechaDescarte);
 							-- Ajustar los días negativos
@@ -428,7 +428,7 @@ namespace CDatos.DataModel.SP
 							BEGIN
 								-- Si el animal está activo, calcular la edad hasta la fecha actual
 								DECLARE @YearsCurrent INT, @MonthsCurrent INT, @DaysCurrent INT;
-								SET @YearsCurrent = DATEDIFF(YEAR, @FechaNacimiento, GETDATE());
+								SET @YearsCurrent = DATEDIFF(MONTH, @FechaNacimiento, GETDATE()) / 12;
 								SET @MonthsCurrent = DATEDIFF(MONTH, @FechaNacimiento, GETDATE()) % 12;
 								SET @DaysCurrent = DATEDIFF(DAY, DATEADD(MONTH, DATEDIFF(MONTH, @FechaNacimiento, GETDATE()), @FechaNacimiento), GETDATE());
 								-- Ajustar los días negativos
@@ -478,7 +478,7 @@ namespace CDatos.DataModel.SP
 						END
 						IF @DPartoDestete >0
 						BEGIN
-						SET @PesoAjustado205=ROUND(((((ISNULL(@PesoDestete, 0) - ISNULL(@PesoNacimiento, 0)) * 205) + ISNULL(@PesoNacimiento, 0)) / NULLIF(@DPartoDestete, 0)), 2) 
+						SET @PesoAjustado205=ROUND((((ISNULL(@PesoDestete, 0) - ISNULL(@PesoNacimiento, 0)) / NULLIF(@DPartoDestete, 0)) * 205) + ISNULL(@PesoNacimiento, 0), 2) 
 						--PRINT ' @PesoAjustado205 = ' + CAST( @PesoAjustado205 AS VARCHAR(100));
 						END
 						-- Insertar los indicadores en la tabla Br_IndicadoresAnimal
