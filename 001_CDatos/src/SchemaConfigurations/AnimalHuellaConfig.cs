@@ -17,21 +17,21 @@ namespace CDatos.SchemaConfigurations
             // farm that still has fingerprints fails instead of removing those fingerprint rows.
             this.HasOptional(t => t.Animal)
                    .WithMany(l => l.AnimalesHuellas)
-                   .WillCascadeOnDelete(false)
-                   .HasForeignKey(idTipo => idTipo.AnimalId);
+                   .HasForeignKey(idTipo => idTipo.AnimalId)
+                   .WillCascadeOnDelete(false);
             this.HasOptional(t => t.Lote)
                   .WithMany(l => l.AnimalesHuellas)
-                  .WillCascadeOnDelete(false)
-                  .HasForeignKey(idTipo => idTipo.LoteId);
+                  .HasForeignKey(idTipo => idTipo.LoteId)
+                  .WillCascadeOnDelete(false);
             this.HasOptional(t => t.Tropa)
                       .WithMany(l => l.AnimalesHuellas)
-                      .WillCascadeOnDelete(false)
-                      .HasForeignKey(idTipo => idTipo.TropaId);
+                      .HasForeignKey(idTipo => idTipo.TropaId)
+                      .WillCascadeOnDelete(false);
 
             this.HasOptional(t => t.Establecimiento)
                      .WithMany(l => l.AnimalesHuellas)
-                     .WillCascadeOnDelete(false)
-                     .HasForeignKey(idTipo => idTipo.EstablecimientoId);
+                     .HasForeignKey(idTipo => idTipo.EstablecimientoId)
+                     .WillCascadeOnDelete(false);
         }
     }
 }
