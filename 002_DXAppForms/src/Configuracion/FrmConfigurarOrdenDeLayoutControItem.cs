@@ -108,14 +108,14 @@ namespace DXApp.Forms.Configuracion
             using (Model db = ConexionActual.CrearDbContext())
             {
                 var tipoDeDatoDelFormulario = (this.layoutControlGroup.Owner as LayoutControl).ParentForm.GetType().Name;
+                var nombreDelLayoutControlGroup = this.layoutControlGroup.Name;
                 var vmsDataSource = vms.OrderBy(vm => vm.LayoutControlItemOrder).ToArray();
-                for (int i = 0; i < layoutControlGroup.Items.Count; i++)
+                for (int i = 0; i < vmsDataSource.Length; i++)
                 {
                     var nombreDeLayoutControlItem = vmsDataSource[i].LayoutControlItemName;
                     var nombreDeLayout = vmsDataSource[i].LayoutControlItemText;
-                    // The match ignores the group name, so item names must be unique across the
-                    // form's groups.
-                    var ordenYVisibilidadDeLayoutControlItem = db.OrdenesYVisibilidadDeLayoutControlItem.First(l => l.FormType == tipoDeDatoDelFormulario && l.LayoutControlItemName == nombreDeLayoutControlItem);
+                    // The match includes the group name, so only this group's row is updated.
+                    var ordenYVisibilidadDeLayoutControlItem = db.OrdenesYVisibilidadDeLayoutControlItem.First(l => l.FormType == tipoDeDatoDelFormulario && l.LayoutControlGroupName == nombreDelLayoutControlGroup && l.LayoutControlItemName == nombreDeLayoutControlItem);
                     ordenYVisibilidadDeLayoutControlItem.Order = i;
                     ordenYVisibilidadDeLayoutControlItem.Visible = vmsDataSource[i].LayoutControlItemVisible;
                     db.Entry(ordenYVisibilidadDeLayoutControlItem).State = EntityState.Modified;
