@@ -318,8 +318,8 @@ namespace DXApp {
           
                 // EditValue can still be null here if the establishment has no parameters, because
                 // CargarCriterioBusqueda only sets it when ParametrosEstablecimiento is not empty;
-                // ToString on null then throws.
-                int busPor = int.Parse(this.cboCriterioBusquedaAnimal.EditValue.ToString());
+                // the Todos criterion is then used.
+                int busPor = this.cboCriterioBusquedaAnimal.EditValue != null ? int.Parse(this.cboCriterioBusquedaAnimal.EditValue.ToString()) : (int)CN.tipoCritBusqueda.todos;
                 
                 foreach (Animal item in listAnimales) {
                     VM_Animal v = new VM_Animal();
@@ -394,8 +394,9 @@ namespace DXApp {
             CargarListaAnimales();
         }
         private void bbiBusquedaA_EditValueChanged(object sender, EventArgs e) {
-            // A null EditValue would throw here; the value is the AnimalId, because it is the
+            // A null EditValue is ignored; the value is the AnimalId, because it is the
             // lookup's ValueMember.
+            if (this.bbiBusquedaA.EditValue == null) return;
             idAni = int.Parse(this.bbiBusquedaA.EditValue.ToString());
             BuscarAnimal();
         }
@@ -563,8 +564,9 @@ namespace DXApp {
             int IdMovil = 0;
             if (RepositorioParametros.Rechazos != null && RepositorioParametros.Acciones != null) {
                 // Numbering continues after the combined count of actions and rejections, so with
-                // 5 actions and 3 rejections the first unnumbered item gets 9. Only items whose
-                // IdMovil is null receive a number, so already-numbered items keep theirs.
+                // 5 actions and 3 rejections the first unnumbered item gets 9, or after the highest
+                // number already given when that is higher. Only items whose IdMovil is null
+                // receive a number, so already-numbered items keep theirs.
                 IdMovil = RepositorioParametros.Acciones.Count + RepositorioParametros.Rechazos.Count + 1;
             }
             else if (RepositorioParametros.Rechazos != null) {
@@ -572,6 +574,10 @@ namespace DXApp {
             } else if (RepositorioParametros.Acciones != null) {
                 IdMovil = RepositorioParametros.Acciones.Count + 1;
             }
+            int maxAsignado = Math.Max(
+                RepositorioParametros.Acciones?.Max(a => (int?)a.IdMovil) ?? 0,
+                RepositorioParametros.Rechazos?.Max(r => (int?)r.IdMovil) ?? 0);
+            IdMovil = Math.Max(IdMovil, maxAsignado + 1);
            
             // Actions are numbered before rejections, so rejections always get the higher numbers
             // from the shared counter. Each item is saved on its own as soon as it is numbered, so
