@@ -120,9 +120,10 @@ namespace DXApp
             {
                 this.FormBorderStyle = FormBorderStyle.None;
                 ribbonControl1.Visible = false;
-                // Assumes a document is open; ActiveDocument is read without a null check, so the
-                // toggle needs an active document form to maximize or restore.
-                documentManager1.View.ActiveDocument.Form.WindowState = FormWindowState.Maximized;
+                // The active document form, when there is one, is maximized; with no open document
+                // only the main form and ribbon change.
+                if (documentManager1.View.ActiveDocument != null)
+                    documentManager1.View.ActiveDocument.Form.WindowState = FormWindowState.Maximized;
                 isFullScreen = true;
                 bbiPantallaCompleta.Caption = "Salir de Pantalla Completa";
             }
@@ -130,7 +131,8 @@ namespace DXApp
             {
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 ribbonControl1.Visible = true;
-                documentManager1.View.ActiveDocument.Form.WindowState = FormWindowState.Normal;
+                if (documentManager1.View.ActiveDocument != null)
+                    documentManager1.View.ActiveDocument.Form.WindowState = FormWindowState.Normal;
                 isFullScreen = false;
                 bbiPantallaCompleta.Caption = "Ver Pantalla Completa";
             }
