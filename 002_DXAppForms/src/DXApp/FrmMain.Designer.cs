@@ -253,7 +253,6 @@ namespace DXApp
             else
                 baseAUtilizar = FrmElegirBase.NewDatabaseName;
 
-            Repositorio.BaseAUtilizar = baseAUtilizar;
             bool crearBase = FrmElegirBase.CrearBase;
             string error = null;
 
@@ -263,6 +262,8 @@ namespace DXApp
                 this.Enabled = true;
                 return;
             }
+
+            Repositorio.BaseAUtilizar = baseAUtilizar;
 
             try
             {
@@ -298,11 +299,13 @@ namespace DXApp
                 }
                 else
                 {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                     XtraMessageBox.Show(error, "Error al cambiar de base");
                 }
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show("Ocurrió un error al cambiar de base: " + ex.Message);
             }
             finally
