@@ -152,6 +152,14 @@ namespace DXApp
             string path = Path.Combine(Application.StartupPath, "GridLayouts",
                 $"{formName}_{view.Name}.json");
             if (File.Exists(path)) File.Delete(path);
+
+            if (RepositorioParametros.UsuarioActual != null)
+            {
+                string usuario = RepositorioParametros.UsuarioActual.Login;
+                string userPath = Path.Combine(Application.StartupPath, "GridLayouts",
+                    $"{formName}_{view.Name}_{usuario}.json");
+                if (File.Exists(userPath)) File.Delete(userPath);
+            }
         }
 
         /// <summary>
