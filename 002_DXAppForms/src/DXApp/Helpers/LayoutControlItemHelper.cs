@@ -63,10 +63,9 @@ namespace DXApp.Helpers
 
                 foreach (var nombreDeLayoutControlItemARemoverDeDB in nombresDeLayoutControlItemEliminadosEnDB) //Remover si no existe
                 {
-                    // This lookup matches on form type and item name but not group name, so with
-                    // the same item name in two groups of one form it can pick the other group's
-                    // row.
-                    var ordenYVisibilidad = fc.OrdenesYVisibilidadDeLayoutControlItem.Where(c => c.FormType == tipoDeDatoDelFormulario && c.LayoutControlItemName == nombreDeLayoutControlItemARemoverDeDB).First();
+                    // This lookup matches on form type, group name and item name, so only this
+                    // group's row is picked.
+                    var ordenYVisibilidad = fc.OrdenesYVisibilidadDeLayoutControlItem.Where(c => c.FormType == tipoDeDatoDelFormulario && c.LayoutControlGroupName == nombreDelLayoutControlGroup && c.LayoutControlItemName == nombreDeLayoutControlItemARemoverDeDB).First();
                     fc.OrdenesYVisibilidadDeLayoutControlItem.Remove(ordenYVisibilidad);
                 }
                 fc.SaveChanges();
