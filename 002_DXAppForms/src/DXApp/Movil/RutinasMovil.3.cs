@@ -84,6 +84,7 @@ namespace DXApp.Movil
         {
           LotesMovil t = new LotesMovil();
           t.LoteId = item.LoteId;
+          t.EstablecimientoId = EstId;
           t.NroOrdenMovil = nroorden;
           nroorden++;
           lotes.Add(t);
