@@ -375,10 +375,8 @@ namespace DXApp.Movil
                 if (tac.ResponsableId > 0) vm_tacto.detalle_realizado = vm_tacto.detalle_realizado + "; Responsable: " +
                         Negocio.Clases.RepositorioParametros.Responsables.FirstOrDefault(x => x.ResponsableId == tac.ResponsableId).Nombre;
 
-                // For pregnant checks the expected calving date must be present. .Value throws
-                // when FechaProbableParto is null, and the catch in the caller then ends the whole
-                // export.
-                if (tac.Resultado == 2)
+                // For pregnant checks the expected calving date is added when it is recorded.
+                if (tac.Resultado == 2 && tac.FechaProbableParto.HasValue)
                 {
                     DateTime p = tac.FechaProbableParto.Value;
                     vm_tacto.detalle_realizado = vm_tacto.detalle_realizado + "; (Fecha P.Parto: " + p.ToShortDateString() + ")";
