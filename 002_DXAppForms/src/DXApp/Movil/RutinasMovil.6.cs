@@ -296,17 +296,19 @@ namespace DXApp.Movil
                 sw.WriteLine("Puerto=" + puerto);
             }
         }
+        private static Stopwatch cronometroTransferencia = new Stopwatch();
+
         public static void IniciarTransferencia()
         {
-            Stopwatch stopwatch = Stopwatch.StartNew();
+            Stopwatch stopwatch = cronometroTransferencia = Stopwatch.StartNew();
             // A fresh Stopwatch reads about zero here, so BeginTransfer is set to roughly 0.
             BeginTransfer = stopwatch.ElapsedMilliseconds / 1000f;
         }
 
         public static float FinalizarTransferencia()
         {
-            // Stopping right after starting means the returned time is about 0 seconds.
-            Stopwatch stopwatch = Stopwatch.StartNew();
+            // Stops the timer started in IniciarTransferencia and returns the elapsed seconds.
+            Stopwatch stopwatch = cronometroTransferencia;
             stopwatch.Stop();
             float endTransfer = stopwatch.ElapsedMilliseconds / 1000f;
 
