@@ -225,9 +225,10 @@ namespace DXApp.Movil
                         {
                             // Revertir la transacción en caso de error
                             transaction.Rollback();
-                            // After a rollback the failure is only logged. The caller is not told
-                            // that nothing was saved.
+                            // After a rollback the failure is shown to the user, since nothing was
+                            // saved.
                             Console.WriteLine("Error al guardar los datos: " + ex.Message);
+                            MessageBox.Show("Error al guardar los datos: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -236,6 +237,7 @@ namespace DXApp.Movil
                     // This covers opening the file or starting the transaction, for example when
                     // swmovil.mdb is missing or locked.
                     Console.WriteLine("Error al conectar con la base de datos: " + ey.Message);
+                    MessageBox.Show("Error al conectar con la base de datos: " + ey.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
