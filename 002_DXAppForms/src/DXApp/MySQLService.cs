@@ -154,6 +154,7 @@ namespace DXApp
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
+                    throw;
                 }
             }
             return torosEncontrados;

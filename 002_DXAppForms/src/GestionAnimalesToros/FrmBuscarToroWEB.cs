@@ -194,7 +194,9 @@ namespace DXApp.Forms.GestionAnimalesToros
             else if (cboCriterio.Text == "Registro Internacional")
                 campo = 6 ;
 
-            listaEntidades = MySQLService.BuscarToros(teApodo.Text,centro,campo);
+            // A failed search is told to the user and the previous results stay.
+            try { listaEntidades = MySQLService.BuscarToros(teApodo.Text,centro,campo); }
+            catch (Exception ex) { XtraMessageBox.Show("Error: " + ex.Message, this.Text); return; }
                 gcResultadosDeBusqueda.DataSource = listaEntidades;
             // Setting the sort order on Tor_Apodo goes through CustomColumnSort, because that
             // column's SortMode is Custom.
