@@ -456,7 +456,7 @@ namespace DXApp
             if (e.Error == null)
             {
                 // Comprobamos si el formulario sigue abierto antes de cerrarlo
-                if (actualizandoForm != null)
+                if (actualizandoForm != null && !actualizandoForm.IsDisposed && actualizandoForm.IsHandleCreated)
                 {
                     actualizandoForm.Invoke(new Action(() =>
                     {
