@@ -195,8 +195,7 @@ namespace DXApp.TareasDeIncio
                 {
                     id=CrearFiltroParaPlantilla("Generico", plantilla.VMId);
                     // The id is checked only for being positive. A VMId with no entity mapping
-                    // still returns the newest filter's key, and the template is linked to that
-                    // filter.
+                    // returns -1, and the template is left without a filter.
                     if (id > 0)
                     {
                         plantilla.FiltroId = id;
@@ -293,17 +292,18 @@ namespace DXApp.TareasDeIncio
             }
 
             FiltroDeBusqueda ultimoFiltro;
+            if (AgregarFiltros.Count == 0)
+                return -1;
             using (Model cx = ConexionActual.CrearDbContext())
             {
                 cx.FiltrosDeBusqueda.AddRange(AgregarFiltros);
                 cx.SaveChanges();
                 // The returned key is the highest FiltroId in the table after the save. When no
-                // filter was added, it belongs to whichever filter already has the highest key.
+                // filter is added, -1 is returned before this point.
                 ultimoFiltro = cx.FiltrosDeBusqueda.OrderByDescending(x => x.FiltroId).FirstOrDefault();
             }
 
-            // If the table is empty and nothing was added, ultimoFiltro is null and this line
-            // throws.
+            // A filter was added above, so the table is not empty here.
             return ultimoFiltro.FiltroId;
         }
 
