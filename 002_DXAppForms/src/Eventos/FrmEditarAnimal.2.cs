@@ -228,9 +228,9 @@ namespace DXApp.Forms.Eventos
 
                 lciRazaN2.Enabled = true;
 
-                // Proportion 1 must already hold a value here, since ToString on a null EditValue
-                // throws. Breed 2 gets the remainder, so 12 for breed 1 gives 4 for breed 2.
-                if (int.Parse(this.swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
+                // An empty proportion 1 is handled like 16. Breed 2 gets the remainder, so 12 for
+                // breed 1 gives 4 for breed 2.
+                if (this.swLUE_ProporciónRaza1.EditValue != null && this.swLUE_ProporciónRaza1.EditValue.ToString() != "" && int.Parse(this.swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
                 {
                     this.swLUE_ProporciónRaza2.EditValue = 16 - int.Parse(this.swLUE_ProporciónRaza1.EditValue.ToString());
                 }
@@ -262,15 +262,15 @@ namespace DXApp.Forms.Eventos
                 lciRazaN3.Enabled = true;
 
 
-                // Proportions 1 and 2 must both hold values. Breed 3 gets what they leave, so 8
-                // and 4 give 4 for breed 3.
-                if (int.Parse(this.swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(this.swLUE_ProporciónRaza2.EditValue.ToString()) != 16)
+                // An empty proportion 1 or 2 is handled like 16. Breed 3 gets what they leave,
+                // so 8 and 4 give 4 for breed 3.
+                if (proporcionDeRaza1 != null && proporcionDeRaza2 != null && int.Parse(this.swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(this.swLUE_ProporciónRaza2.EditValue.ToString()) < 16)
                 {
                     this.swLUE_ProporciónRaza3.EditValue = 16 - (int.Parse(this.swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(this.swLUE_ProporciónRaza2.EditValue.ToString()));
                 }
                 else
                 {
-                    // If breeds 1 and 2 already add up to 16, breed 3 starts at 1 sixteenth.
+                    // If breeds 1 and 2 already add up to 16 or more, breed 3 starts at 1 sixteenth.
                     this.swLUE_ProporciónRaza3.EditValue = 1;
                 }
 
