@@ -695,7 +695,7 @@ namespace DXApp.Forms.Eventos
                     // Assigning EditValue inside its own EditValueChanged handler can run this
                     // handler again. A value equal to the current one should not raise the event
                     // again.
-                    sleServicio.EditValue = serviciosDisponibles.FirstOrDefault(x => x.ServicioId == servicioId).ServicioId;
+                    sleServicio.EditValue = serviciosDisponibles.FirstOrDefault(x => x.ServicioId == servicioId)?.ServicioId;
 
                     if (sleServicio.EditValue != null)
                     {
