@@ -164,6 +164,7 @@ namespace DXApp.Forms.Eventos
             this.sbLimpiarCria4.StyleController = this.dataLayoutControl1;
             this.sbLimpiarCria4.TabIndex = 70;
             this.sbLimpiarCria4.Text = "Limpiar";
+            this.sbLimpiarCria4.Click += new System.EventHandler(this.sbLimpiarCria4_Click);
             //
             // sbLimpiarCria5
             //
