@@ -864,6 +864,7 @@ namespace DXApp.Forms.Eventos
             if (this.sleTipoSemen.EditValue != null && this.sleTipoSemen.EditValue.ToString() != "") eventoRetorno.TipoSemenId = int.Parse(this.sleTipoSemen.EditValue.ToString());
             if (this.sleMedicamento.EditValue != null && this.sleMedicamento.EditValue.ToString() != "") eventoRetorno.MedicamentoId = int.Parse(this.sleMedicamento.EditValue.ToString());
             if (this.sleTipo.EditValue != null && this.sleTipo.EditValue.ToString() != "") eventoRetorno.TipoId = int.Parse(this.sleTipo.EditValue.ToString());
+            if (this.sleAtributo.EditValue != null && this.sleAtributo.EditValue.ToString() != "") eventoRetorno.AtributoId = int.Parse(this.sleAtributo.EditValue.ToString());
             if (this.sleRechazo.EditValue != null && this.sleRechazo.EditValue.ToString() != "") eventoRetorno.RechazoId = int.Parse(this.sleRechazo.EditValue.ToString());
 
             this.deFecha.EditValue = eventoRetorno.Fecha;
