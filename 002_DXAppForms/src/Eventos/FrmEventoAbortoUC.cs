@@ -112,7 +112,7 @@ namespace DXApp.Forms.Eventos
                 if (this.VerboActualDelFormulario == Verbo.Crear)
                     this.Guardar();
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
-                    this.Guardar();
+                    this.LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false; // Restablecer la bandera del evento para futuras pulsaciones
             }
