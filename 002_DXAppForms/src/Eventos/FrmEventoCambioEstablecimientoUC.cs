@@ -117,7 +117,7 @@ namespace DXApp.Forms.Eventos
                 if (this.VerboActualDelFormulario == Verbo.Crear)
                     Guardar();
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false;
             }
