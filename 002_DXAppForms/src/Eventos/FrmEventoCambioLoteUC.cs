@@ -63,13 +63,11 @@ namespace DXApp.Forms.Eventos
             if (!eventoManejado)
             {
                 eventoManejado = true;
-                // Guardar only saves in Crear. In Modificar it shows the action-not-allowed
-                // message.
                 if (VerboActualDelFormulario == Verbo.Crear)
                     Guardar();
                 else
                 if (VerboActualDelFormulario == Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false;
             }//TuControlUsuario_TeclaMasPresionada
@@ -148,15 +146,15 @@ namespace DXApp.Forms.Eventos
             {
                 if (bovino != null)
                 {
-                    var cambios = db.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId).ToList();
+                    var cambios = db.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId).OrderBy(x => x.Fecha).ToList();
                     // If the animal has no moves, the buttons stay as CambiarEstado left them.
                     if(cambios.Count() > 0)
                     {
                         var ultimo = cambios.LastOrDefault();
                         // Hide every action except Cerrar when the last move loaded for this
                         // animal is not the record shown. Only the animal's latest move may be
-                        // edited, deleted or followed by a new one. The list has no ordering
-                        // applied, so "last" is the final row the query returns.
+                        // edited, deleted or followed by a new one. The list is ordered by
+                        // Fecha, so "last" is the move with the latest date.
                         if (ultimo.CambioLoteId != entidadPrincipal.CambioLoteId)
                         {
                             sbAbrirNuevo.Visible = false;
