@@ -90,7 +90,7 @@ namespace DXApp.Forms.Eventos
                 }
                 else if (VerboActualDelFormulario == Verbo.Modificar)
                 {
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
                 }
 
                 eventoManejado = false;
