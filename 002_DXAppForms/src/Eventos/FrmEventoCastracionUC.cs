@@ -101,7 +101,7 @@ namespace DXApp.Forms.Eventos
                 if (this.VerboActualDelFormulario == Verbo.Crear)
                     Guardar();
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
 
                 // Reset only after Guardar returns. Any exception that escaped Guardar would leave
                 // the flag set and block later key presses.
