@@ -101,7 +101,7 @@ namespace DXApp.Forms.Eventos
 
                 // In Consultar or Inicial the key press does nothing.
                 if (this.VerboActualDelFormulario == Verbo.Crear) this.Guardar();
-                else if (VerboActualDelFormulario == Verbo.Modificar) this.Guardar();
+                else if (VerboActualDelFormulario == Verbo.Modificar) this.LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false;
             }
