@@ -104,7 +104,7 @@ namespace DXApp.Forms.Eventos
                 }
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
                 {
-                    this.Guardar();
+                    this.LogicaBotonCrearYModificarEntidad();
                 }
                 eventoManejado = false;
             }
