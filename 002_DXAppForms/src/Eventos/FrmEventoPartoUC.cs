@@ -61,7 +61,7 @@ namespace DXApp.Forms.Eventos
                 if (this.VerboActualDelFormulario == Verbo.Crear)
                     Guardar();
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false;
             }
