@@ -86,7 +86,7 @@ namespace DXApp.Forms.Eventos
                     Guardar();
 
                 else if (VerboActualDelFormulario == FrmEventoProfilaxisUC.Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false;
             }
