@@ -92,7 +92,7 @@ namespace DXApp.Forms.Eventos
                 if (this.VerboActualDelFormulario == Verbo.Crear)
                     Guardar();
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
 
                      
                 // Cleared without a finally block. Errors inside the save are caught in
