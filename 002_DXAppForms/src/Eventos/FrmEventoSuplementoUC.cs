@@ -71,7 +71,7 @@ namespace DXApp.Forms.Eventos
                 if (VerboActualDelFormulario == Verbo.Crear)
                     Guardar();
                 else if (VerboActualDelFormulario == Verbo.Modificar)
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
                 eventoManejado = false;
             }
         }
