@@ -17,6 +17,7 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         public bool GuardarEntidad()
         {
+            bool guardado = false;
             try
             {
                 bool bRet = true;
@@ -198,6 +199,7 @@ namespace DXApp.Forms.Eventos.UC
                                 // this line run once the rows are committed, so they are not
                                 // covered by the rollback.
                                 trans.Commit();
+                                guardado = true;
                                 System.Diagnostics.Trace.TraceInformation("Aborto Guardado... Animal(" + nombreAnimal+" /Fecha "+ entidadPrincipal.Fecha.ToString() + ")" + DateTime.Now.ToString() + " Usuario: " + RepositorioParametros.UsuarioActual.Login);
                                 // A null id fails the "> 0" test, so only actions that were
                                 // actually created are passed on for marking earlier actions.
@@ -256,8 +258,8 @@ namespace DXApp.Forms.Eventos.UC
             }
             catch (Exception ex)
             {
-
-                return false;
+                System.Diagnostics.Trace.TraceError(ex.ToString());
+                return guardado;
             }
         }
     }
