@@ -41,13 +41,15 @@ namespace DXApp.Forms.Eventos.UC
                     if (Validar())
                     {
                         //BORRO EL EVENTO Y SUS RELACIONADOS
-                        using (var contextTransaction = ctx.Database.BeginTransaction())
+                        int? accionEjecutadaId = null;
+                        var transaccionGeneral = ctx.Database.BeginTransaction();
                         {
+                            var contextTransaction = transaccionGeneral;
                             try
                             {                                
-                                // Deletion runs in its own transaction and commits before the
-                                // insert starts, so if the insert fails the old event and its
-                                // linked records stay deleted.
+                                // Deletion shares one transaction with the insert below, so if
+                                // the insert fails the old event and its linked records are
+                                // kept.
                                 var item = ctx.Abortos.Where(mr => mr.AbortoId == entidadPrincipal.AbortoId).FirstOrDefault();
                                 if (item != null)
                                 {
@@ -114,7 +116,10 @@ namespace DXApp.Forms.Eventos.UC
                                         // the surrounding checks use the field; both must refer to
                                         // the same event for the right action to be removed.
                                         var cut = ctx.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (cut != null)
+                                        // An executed action is kept and linked again.
+                                        if (cut != null && cut.Estado == 1)
+                                            accionEjecutadaId = cut.AccionASeguirId;
+                                        else if (cut != null)
                                         {
                                             var log2 = new LogBorradoEvento();
                                             log2.CuerpoCarga = cuerpoCarga;
@@ -148,7 +153,6 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                 }
-                                contextTransaction.Commit();
                                 // Clearing the entity detaches it from the deleted row; the insert
                                 // phase below depends on CargarNuevaEntidadEnPropiedad building a
                                 // new one.
@@ -171,11 +175,11 @@ namespace DXApp.Forms.Eventos.UC
                         }
                         //FIN BORRADO
                         //COMIENZO ALTA
-                        using (var contextTransaction = ctx.Database.BeginTransaction())
+                        using (var contextTransaction = transaccionGeneral)
                         {
                             try
                             {
-                                // entidadPrincipal was set to null after the delete commit, so a
+                                // entidadPrincipal was set to null after the delete phase, so a
                                 // fresh instance has to be loaded here before the view values are
                                 // copied onto it again.
                                 CargarNuevaEntidadEnPropiedad();
@@ -228,7 +232,8 @@ namespace DXApp.Forms.Eventos.UC
                                     loteo.EstablecimientoId = entidadPrincipal.EstablecimientoId;
                                     loteo.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     CDatos.DataModel.EventoCambioLote eventoAnterior = null;
-                                    eventoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                    // Read through this transaction: another connection would wait on the rows deleted above.
+                                    eventoAnterior = ctx.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
                                     // With no earlier lot change found, LoteOrigenId stays unset.
                                     if (eventoAnterior != null)
                                         loteo.LoteOrigenId = eventoAnterior.LoteDestinoId;
@@ -287,7 +292,7 @@ namespace DXApp.Forms.Eventos.UC
                                     ctx.SaveChanges();
                                 }
                                 //ALTA DE ACCION ASOCIADA Y CONTROL DE ERRORES
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
                                 {
                                     var accionCut = new CDatos.DataModel.EventoAccionASeguir();
                                     accionCut.AnimalId = entidadPrincipal.AnimalId;
@@ -319,6 +324,7 @@ namespace DXApp.Forms.Eventos.UC
                                 }
                                 //ACTUALIZO EVENTO ABORTO CON IDS DE SERVICIO Y ACCION Y COMMITEO
                                 ctx.Abortos.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 ctx.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 ctx.SaveChanges();
                                 // Marking earlier actions and updating the reproductive state run
