@@ -34,7 +34,7 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         private void sleMedicamento_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit s = sender as LookUpEdit;
+            SearchLookUpEdit s = sender as SearchLookUpEdit;
             if (e.KeyCode == Keys.Delete)
             {
                 s.ClosePopup();
