@@ -182,7 +182,7 @@ namespace DXApp.Forms.Eventos.UC
                 accionE = db.AccionesASeguir.Where(e => e.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
                 // An action in Estado 1, shown as executed, keeps its AccionId. Picking a
                 // different action in the editor only produces a warning.
-                if (accionE != null && accionE.Estado == 1 && accionE.AccionId != int.Parse(sleAccion.EditValue.ToString()))
+                if (accionE != null && accionE.Estado == 1 && (sleAccion.EditValue == null || accionE.AccionId != int.Parse(sleAccion.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -221,7 +221,7 @@ namespace DXApp.Forms.Eventos.UC
             using (var db = ConexionActual.CrearDbContext())
             {
                 rechazoE = db.AccionesRechazos.Where(e => e.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
-                if (rechazoE != null && rechazoE.Estado == 1 && rechazoE.RechazoId != int.Parse(sleRechazo.EditValue.ToString()))
+                if (rechazoE != null && rechazoE.Estado == 1 && (sleRechazo.EditValue == null || rechazoE.RechazoId != int.Parse(sleRechazo.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null)
@@ -549,6 +549,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception ex)
                         {
                             dbcc.Rollback();
+                            DevuelveValores = false;
                         }
                     }
                 }
