@@ -585,6 +585,7 @@ namespace DXApp.Forms.Eventos.UC
                         {
 
                             transaction.Rollback();
+                            return false;
                         }
                     }
 
@@ -684,9 +685,9 @@ namespace DXApp.Forms.Eventos.UC
         }
 
         /// <summary>
-        /// Editing is a delete followed by an insert. The old record is logged and removed in one
-        /// transaction, then a new one is written in a second transaction on the same context. The
-        /// first transaction is already committed when the second one starts.
+        /// Editing is a delete followed by an insert. The old record is logged and removed, then a
+        /// new one is written, all in one transaction on the same context. The transaction is
+        /// committed only after the new record is written.
         /// </summary>
         public bool ModificarEntidad()
         {
@@ -774,7 +775,6 @@ namespace DXApp.Forms.Eventos.UC
                                         conexion.SaveChanges();
                                     }
                                 }
-                                transaction.Commit();
                                 entidadPrincipal = null;
                             }
                             catch (System.Data.Entity.Validation.DbEntityValidationException e)
@@ -789,13 +789,9 @@ namespace DXApp.Forms.Eventos.UC
                                 transaction.Rollback();
                                 return false;
                             }
-                        }
-
-                        using (var transaction = conexion.Database.BeginTransaction())
-                        {
                             try
                             {
-                                // entidadPrincipal was set to null after the first commit, so a
+                                // entidadPrincipal was set to null after the removal, so a
                                 // fresh instance is needed before TransferirDatosDeVMAEntidad
                                 // writes to it.
                                 CargarNuevaEntidadEnPropiedad();
@@ -872,10 +868,13 @@ namespace DXApp.Forms.Eventos.UC
             // Empty text becomes null. Text of only spaces trims to an empty string, not null.
             item.Notas = string.IsNullOrEmpty(this.meNotas.Text) ? null : this.meNotas.Text.Trim();
 
-            // The previous tag is taken from whatever text the label holds right now.
+            // The previous tag is taken from the text the label holds right now.
             // CargarEntidadEnControles writes it with a "Caravana Anterior " prefix, while a date
-            // change writes the bare tag.
-            item.RPAnterior = string.IsNullOrEmpty(this.teRPOrigen.Text) ? null : this.teRPOrigen.Text.Trim();
+            // change writes the bare tag; the prefix is dropped here.
+            string rpOrigen = this.teRPOrigen.Text ?? string.Empty;
+            if (rpOrigen.StartsWith("Caravana Anterior "))
+                rpOrigen = rpOrigen.Substring("Caravana Anterior ".Length);
+            item.RPAnterior = string.IsNullOrEmpty(rpOrigen) ? null : rpOrigen.Trim();
             item.RPNuevo = string.IsNullOrEmpty(this.teRPNuevo.Text) ? null : this.teRPNuevo.Text.Trim();
 
 
