@@ -596,6 +596,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception)
                         {
                             transaccion.Rollback();
+                            correcto = false;
                         }
                     }
                 }
