@@ -906,6 +906,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception)
                         {
                             dbTransaction.Rollback();
+                            resultado = false;
                         }
 
 
@@ -1098,6 +1099,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 partoDestete.DesteteCria5Id = entidadPrincipal.DesteteId;
                                         }
                                       
+                                        ContextoLocal.SaveChanges();
                                         // The birth counts as weaned only when every occupied calf
                                         // slot (id greater than 0) has a weaning. Example: twins
                                         // sit in Cria1Id and Cria2Id, and weaning only the first
@@ -1341,9 +1343,9 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         public bool ModificarEntidad()
         {
-            // An edit is done as a delete and a re-create. The first transaction removes the
+            // An edit is done as a delete and a re-create, in one transaction. It first removes the
             // stored weaning together with its linked weight and lot change, writes a deletion log
-            // for each, and reopens the birth. The second transaction inserts a weaning built from
+            // for each, and reopens the birth. It then inserts a weaning built from
             // the controls, using the same steps as GuardarEntidad. Exceptions other than
             // DbEntityValidationException reach the outer catch and return false, and disposing an
             // uncommitted DbContextTransaction rolls it back.
@@ -1361,13 +1363,13 @@ namespace DXApp.Forms.Eventos.UC
                 using (var ContextoLocal = ConexionActual.CrearDbContext())
                 {
                     // Validar has to run before any row is removed. It fills esCria and
-                    // partoDesteteId, which the second transaction uses to pick the birth, and
+                    // partoDesteteId, which the insert uses to pick the birth, and
                     // HayColision passes the current DesteteId with the date.
                     if (Validar())
                     {
 
 
-                        using (DbContextTransaction dbTransaction = ((CDatos.Model)ContextoLocal).Database.BeginTransaction())
+                        DbContextTransaction dbTransaction = ((CDatos.Model)ContextoLocal).Database.BeginTransaction();
                         {
                             try
                             {
@@ -1495,7 +1497,6 @@ namespace DXApp.Forms.Eventos.UC
                                         Operatoria.ActualizarCondicionNNBovino(mad);
 
                                 }
-                                dbTransaction.Commit();
 
                                 // entidadPrincipal is dropped here and rebuilt by
                                 // CargarNuevaEntidadEnPropiedad below. The insert therefore starts
@@ -1522,7 +1523,7 @@ namespace DXApp.Forms.Eventos.UC
                         }
 
 
-                        using (DbContextTransaction dbTransaction = ((CDatos.Model)ContextoLocal).Database.BeginTransaction())
+                        using (dbTransaction)
                         {
                             try
                             {
@@ -1596,7 +1597,8 @@ namespace DXApp.Forms.Eventos.UC
                                             };
 
                                             EventoCambioLote ult = null;
-                                            ult = Negocio.Clases.Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                            // Read through this transaction: another connection would wait on the rows deleted above.
+                                            ult = ContextoLocal.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
 
                                             if (ult != null)
                                                 loteo.LoteOrigenId = ult.LoteDestinoId;
@@ -1645,6 +1647,7 @@ namespace DXApp.Forms.Eventos.UC
                                             if (partoDestete.Cria5Id == bovino.AnimalId)
                                                 partoDestete.DesteteCria5Id = entidadPrincipal.DesteteId;
                                         }
+                                        ContextoLocal.SaveChanges();
                                         bool conDestete = true;
                                         if (partoDestete.Cria1Id > 0 && partoDestete.DesteteCria1Id == null)
                                             conDestete = false;
@@ -1673,7 +1676,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 ContextoLocal.Entry(l1).State = EntityState.Modified;
                                                 ContextoLocal.SaveChanges();
                                             }
-                                            var mad = ContextoLocal.Animales.Where(x => x.AnimalId == bovino.AnimalId).FirstOrDefault();
+                                            var mad = ContextoLocal.Animales.Where(x => x.AnimalId == partoDestete.AnimalId).FirstOrDefault();
                                             if (mad != null)
                                                 Operatoria.ActualizarCondicionNNBovino(mad);
 
@@ -1695,7 +1698,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 Fecha = entidadPrincipal.Fecha,
                                                 Dias = entidadPrincipal.Dias
                                             };
-                                            ContextoLocal.Destetes.Add(entidadPrincipal);
+                                            ContextoLocal.Destetes.Add(d);
                                             ContextoLocal.SaveChanges();
                                             partoDestete.DesteteCria1Id = d.DesteteId;
 
@@ -1715,7 +1718,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 Dias = entidadPrincipal.Dias
                                             };
 
-                                            ContextoLocal.Destetes.Add(entidadPrincipal);
+                                            ContextoLocal.Destetes.Add(d2);
                                             ContextoLocal.SaveChanges();
                                             partoDestete.DesteteCria2Id = d2.DesteteId;
 
@@ -1732,7 +1735,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 Fecha = entidadPrincipal.Fecha,
                                                 Dias = entidadPrincipal.Dias
                                             };
-                                            ContextoLocal.Destetes.Add(entidadPrincipal);
+                                            ContextoLocal.Destetes.Add(d3);
                                             ContextoLocal.SaveChanges();
                                             partoDestete.DesteteCria3Id = d3.DesteteId;
 
@@ -1749,7 +1752,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 Fecha = entidadPrincipal.Fecha,
                                                 Dias = entidadPrincipal.Dias
                                             };
-                                            ContextoLocal.Destetes.Add(entidadPrincipal);
+                                            ContextoLocal.Destetes.Add(d4);
                                             ContextoLocal.SaveChanges();
                                             partoDestete.DesteteCria4Id = d4.DesteteId;
 
@@ -1766,7 +1769,7 @@ namespace DXApp.Forms.Eventos.UC
                                                 Fecha = entidadPrincipal.Fecha,
                                                 Dias = entidadPrincipal.Dias
                                             };
-                                            ContextoLocal.Destetes.Add(entidadPrincipal);
+                                            ContextoLocal.Destetes.Add(d5);
                                             ContextoLocal.SaveChanges();
                                             partoDestete.DesteteCria5Id = d5.DesteteId;
                                         }
