@@ -268,7 +268,7 @@ namespace DXApp.Forms.Eventos.UC
                         {
                             DXErrorProvider.GetErrorIcon += new GetErrorIconEventHandler(this.DXErrorProvider_GetErrorIcon);
                             // The wording depends on bovino.Sexo, with value 2 using the CUT text.
-                            if (bovino.Sexo == 2)
+                            if (bovino != null && bovino.Sexo == 2)
                             {
                                 this.dxErrorProvider.SetError(sleRechazo, "La CUT no se puede modificar porque su estado es ejecutada", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                                 errorRechazo = "La CUT no se puede modificar porque su estado es ejecutada";
