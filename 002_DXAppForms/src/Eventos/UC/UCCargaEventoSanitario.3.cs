@@ -162,8 +162,9 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception)
                         {
                             // The exception is not rethrown, so the method continues to the return
-                            // with res unchanged.
+                            // with res set to false.
                             trans.Rollback();
+                            res = false;
                         }
                     }
                 }
