@@ -59,15 +59,12 @@ namespace DXApp.Forms.Eventos.UC
             // was picked, this is the editor's default DateTime, not a null.
             entidadPrincipal.Fecha = vm.Fecha.Value;
             entidadPrincipal.FechaActualizacion = DateTime.Now;
-            // Optional ids only overwrite when the editor has a value. Clearing responsible,
-            // diagnosis or medication with Delete leaves the entity's earlier id in place, unlike
-            // notes, body condition and weight, which are written as null.
-            if (vm.ResponsableId.HasValue)
-                entidadPrincipal.ResponsableId = vm.ResponsableId.Value;
-            if (vm.DiagnosticoId.HasValue) entidadPrincipal.DiagnosticoId = vm.DiagnosticoId.Value;
+            // Optional ids are always written. Clearing responsible, diagnosis or medication with
+            // Delete stores null, like notes, body condition and weight.
+            entidadPrincipal.ResponsableId = vm.ResponsableId;
+            entidadPrincipal.DiagnosticoId = vm.DiagnosticoId;
             entidadPrincipal.Observaciones = vm.Notas;
-            if (vm.MedicamentoId.HasValue)
-                entidadPrincipal.MedicamentoId = vm.MedicamentoId.Value;
+            entidadPrincipal.MedicamentoId = vm.MedicamentoId;
             entidadPrincipal.CondicionCorporal = vm.CondicionCorporal;
             entidadPrincipal.Peso = vm.Peso;
             if (bovino != null)
