@@ -40,7 +40,8 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (Validar())
                     {
-                        using (var transaction = mdc.Database.BeginTransaction())
+                        int? accionEjecutadaId = null;
+                        var transaction = mdc.Database.BeginTransaction();
                         {
                             try
                             {
@@ -124,7 +125,10 @@ namespace DXApp.Forms.Eventos.UC
                                     if (entidadPrincipal.AccionASeguirId != null && entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         var accionASeguir = mdc.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (accionASeguir != null)
+                                        // An executed action is kept and linked again.
+                                        if (accionASeguir != null && accionASeguir.Estado == 1)
+                                            accionEjecutadaId = accionASeguir.AccionASeguirId;
+                                        else if (accionASeguir != null)
                                         {
                                             var log2 = new LogBorradoEvento();
                                             log2.CuerpoCarga = cuerpoCarga;
@@ -182,10 +186,9 @@ namespace DXApp.Forms.Eventos.UC
                                     }
                                 }
 
-                                // The delete phase commits in its own transaction before the
-                                // insert phase starts. If the second transaction fails, the old
-                                // event and its linked records stay deleted.
-                                transaction.Commit();
+                                // The delete phase is not committed here. The insert phase below
+                                // reuses this transaction, so a failure there also rolls back the
+                                // deletion of the old event and its linked records.
                                 // Clearing the entity lets CargarNuevaEntidadEnPropiedad build a
                                 // fresh instance, so the insert gets a new key instead of reusing
                                 // the removed row.
@@ -209,7 +212,7 @@ namespace DXApp.Forms.Eventos.UC
                             }
                         }
 
-                        using (var transaction2 = mdc.Database.BeginTransaction())
+                        using (var transaction2 = transaction)
                         {
                             try
                             {
@@ -245,7 +248,8 @@ namespace DXApp.Forms.Eventos.UC
                                     // left unset.
                                     EventoCambioLote loteoAnterior = null;
                                     if (bovino != null)
-                                        loteoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                        // Read through this transaction: another connection would wait on the rows deleted above.
+                                        loteoAnterior = mdc.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
                                     if (loteoAnterior != null)
                                         cambioLote.LoteOrigenId = loteoAnterior.LoteDestinoId;
                                     cambioLote.Observaciones = "Asociado a carga de Clinica " + entidadPrincipal.Fecha.ToShortDateString();
@@ -316,7 +320,7 @@ namespace DXApp.Forms.Eventos.UC
                                 #region ACCION
                                 // Follows the same selection and check rule as the lot and
                                 // rejection blocks.
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
                                 {
                                     var accionAseguir = new EventoAccionASeguir();
                                     if (bovino != null)
@@ -392,6 +396,7 @@ namespace DXApp.Forms.Eventos.UC
                                 // Marking the entity Modified writes every column. This is what
                                 // stores the linked ids assigned in the blocks above.
                                 mdc.EvSanitarios.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 mdc.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 mdc.SaveChanges();
 
