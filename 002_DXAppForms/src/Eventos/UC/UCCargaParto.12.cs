@@ -608,6 +608,7 @@ namespace DXApp.Forms.Eventos.UC
                             // transaction still commits. The method then returns true.
                             if (animalesBorrar.Count > 0)
                             {
+                                foreach (var animal in animalesBorrar) context.Animales.Attach(animal);
                                 context.Animales.RemoveRange(animalesBorrar);
                                 context.SaveChanges();
                             }
@@ -644,8 +645,8 @@ namespace DXApp.Forms.Eventos.UC
             }
             if (button == "DELETE")
             {
-                sleAccion.EditValue = null;
-                sleAccion.Text = null;
+                sleRechazo.EditValue = null;
+                sleRechazo.Text = null;
             }
         }
         /// <summary>
