@@ -224,15 +224,15 @@ namespace DXApp.Forms.Eventos.UC
                     }
                     else
                     {
-                        // With no pregnancy check on record, the first available service is taken
+                        // With no pregnancy check on record, the latest available service is taken
                         // as the candidate.
                         if (serviciosDisponibles.Count > 0)
                         {
-                            serviciosDisponibles.OrderByDescending(x => x.Fecha);
-                            CalcularDG(serviciosDisponibles.First().Fecha);
+                            var ultimoServicio = serviciosDisponibles.OrderByDescending(x => x.Fecha).First();
+                            CalcularDG(ultimoServicio.Fecha);
                             if (DG >= minDG && DG <= maxDG)
                             {
-                                sleServicio.EditValue = serviciosDisponibles.First().ServicioId;
+                                sleServicio.EditValue = ultimoServicio.ServicioId;
                                 sleToro.Enabled = false;
                                 sleToro.EditValue = null;
                                 sleToro.Text = "";
