@@ -357,11 +357,11 @@ namespace DXApp.Forms.Eventos.UC
                 #region ATRAS
                 if (bovino.Partos.Count > 0)
                 {
-                    // Only the single closest earlier calving is checked. If that is this record,
-                    // no earlier spacing check is made.
+                    // Only the single closest earlier calving is checked, skipping the record being
+                    // edited.
                     partoCUT = bovino.Partos
                                     .OrderByDescending(x => x.Fecha)
-                                    .FirstOrDefault(x => x.Fecha < deFecha.DateTime);
+                                    .FirstOrDefault(x => x.Fecha < deFecha.DateTime && x.PartoId != entidadPrincipal.PartoId);
 
                     if (partoCUT != null && partoCUT.PartoId != entidadPrincipal.PartoId)
                     {
@@ -500,7 +500,7 @@ namespace DXApp.Forms.Eventos.UC
                         // traceability or electronic id.
                         if (Validaciones.TieneEventosAnimal(primerRp))
                         {
-                            if (teTrazabilidadCria1 == null && teRPCria1 == null && teIdentificadorElectronicoCria1 == null)
+                            if (string.IsNullOrWhiteSpace(teTrazabilidadCria1.Text) && string.IsNullOrWhiteSpace(teRPCria1.Text) && string.IsNullOrWhiteSpace(teIdentificadorElectronicoCria1.Text))
                             {
                                 slLabelCria1.Visibility = LayoutVisibility.Always;
                                 slLabelCria1.Text = "Cría1 con Eventos, debe tener Caravana o Trazabilidad o Identificador Electrónico";
@@ -609,7 +609,7 @@ namespace DXApp.Forms.Eventos.UC
                     {
                         if (Validaciones.TieneEventosAnimal(primerRp))
                         {
-                            if (teTrazabilidadCria2 == null && teRPCria2 == null && teIdentificadorElectronicoCria2 == null)
+                            if (string.IsNullOrWhiteSpace(teTrazabilidadCria2.Text) && string.IsNullOrWhiteSpace(teRPCria2.Text) && string.IsNullOrWhiteSpace(teIdentificadorElectronicoCria2.Text))
                             {
                                 slLabelCria2.Visibility = LayoutVisibility.Always;
                                 slLabelCria2.Text = "Cría2 con Eventos, debe tener Caravana o Trazabilidad o Identificador Electrónico";
@@ -709,7 +709,7 @@ namespace DXApp.Forms.Eventos.UC
                     {
                         if (Validaciones.TieneEventosAnimal(primerRp))
                         {
-                            if (teTrazabilidadCria3 == null && teRPCria3 == null && teIdentificadorElectronicoCria3 == null)
+                            if (string.IsNullOrWhiteSpace(teTrazabilidadCria3.Text) && string.IsNullOrWhiteSpace(teRPCria3.Text) && string.IsNullOrWhiteSpace(teIdentificadorElectronicoCria3.Text))
                             {
                                 slLabelCria3.Visibility = LayoutVisibility.Always;
                                 slLabelCria3.Text = "Cría3 con Eventos, debe tener Caravana o Trazabilidad o Identificador Electrónico";
@@ -811,7 +811,7 @@ namespace DXApp.Forms.Eventos.UC
                     {
                         if (Validaciones.TieneEventosAnimal(primerRp))
                         {
-                            if (teTrazabilidadCria4 == null && teRPCria4 == null && teIdentificadorElectronicoCria4 == null)
+                            if (string.IsNullOrWhiteSpace(teTrazabilidadCria4.Text) && string.IsNullOrWhiteSpace(teRPCria4.Text) && string.IsNullOrWhiteSpace(teIdentificadorElectronicoCria4.Text))
                             {
                                 slLabelCria4.Visibility = LayoutVisibility.Always;
                                 slLabelCria4.Text = "Cría4 con Eventos, debe tener Caravana o Trazabilidad o Identificador Electrónico";
@@ -910,7 +910,7 @@ namespace DXApp.Forms.Eventos.UC
                     {
                         if (Validaciones.TieneEventosAnimal(primerRp))
                         {
-                            if (teTrazabilidadCria5 == null && teRPCria5 == null && teIdentificadorElectronicoCria5 == null)
+                            if (string.IsNullOrWhiteSpace(teTrazabilidadCria5.Text) && string.IsNullOrWhiteSpace(teRPCria5.Text) && string.IsNullOrWhiteSpace(teIdentificadorElectronicoCria5.Text))
                             {
                                 slLabelCria5.Visibility = LayoutVisibility.Always;
                                 slLabelCria5.Text = "Cría5 con Eventos, debe tener Caravana o Trazabilidad o Identificador Electrónico";
