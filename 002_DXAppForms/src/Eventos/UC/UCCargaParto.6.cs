@@ -75,7 +75,6 @@ namespace DXApp.Forms.Eventos.UC
             // establishment, so they are not limited to one establishment.
             if (Negocio.Clases.NAnimal.ColisionCaravana(vm.RPCria1, idAnimal, vm.EstablecimientoEventoId.Value))
             {
-                hayError = false;
                 // Attaches the icon handler before the warning is raised, so the provider can get
                 // the warning image when it draws the icon.
                 DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
@@ -92,7 +91,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(vm.IdentificadorElectronicoCria1, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teIdentificadorElectronicoCria1, resxOwn.GetString("ColisionIdentificadorElectronico"), ErrorType.Warning);
                     // This overwrites any ear-tag message set above. With several collisions on
@@ -111,7 +109,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionTrazabilidad(vm.TrazabilidadCria1, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teTrazabilidadCria1, resxOwn.GetString("ColisionTrazabilidad"), ErrorType.Warning);
                     slLabelCria1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -133,7 +130,6 @@ namespace DXApp.Forms.Eventos.UC
             // vm.errorCriaN and validaCriaN.
             if (Negocio.Clases.NAnimal.ColisionCaravana(vm.RPCria2, idAnimal, vm.EstablecimientoEventoId.Value))
             {
-                hayError = false;
                 DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                 dxErrorProvider.SetError(teRPCria2, resxOwn.GetString("ColisionCaravana"), ErrorType.Warning);
                 slLabelCria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -148,7 +144,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(vm.IdentificadorElectronicoCria2, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teIdentificadorElectronicoCria2, resxOwn.GetString("ColisionIdentificadorElectronico"), ErrorType.Warning);
                     vm.errorCria2 = "Colisión de Identificador Electrónico";
@@ -164,7 +159,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionTrazabilidad(vm.TrazabilidadCria2, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teTrazabilidadCria2, resxOwn.GetString("ColisionTrazabilidad"), ErrorType.Warning);
                     slLabelCria2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -181,7 +175,6 @@ namespace DXApp.Forms.Eventos.UC
                 idAnimal = vm.AnimalCria3Id.Value;
             if (Negocio.Clases.NAnimal.ColisionCaravana(vm.RPCria3, idAnimal, vm.EstablecimientoEventoId.Value))
             {
-                hayError = false;
                 DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                 dxErrorProvider.SetError(teRPCria3, resxOwn.GetString("ColisionCaravana"), ErrorType.Warning);
                 slLabelCria3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -198,7 +191,6 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(vm.IdentificadorElectronicoCria3, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teIdentificadorElectronicoCria3, resxOwn.GetString("ColisionIdentificadorElectronico"), ErrorType.Warning);
                     vm.errorCria3 = "Colisión de Identificador Electrónico";
@@ -214,7 +206,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionTrazabilidad(vm.TrazabilidadCria3, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teTrazabilidadCria3, resxOwn.GetString("ColisionTrazabilidad"), ErrorType.Warning);
                     slLabelCria3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -231,7 +222,6 @@ namespace DXApp.Forms.Eventos.UC
                 idAnimal = vm.AnimalCria4Id.Value;
             if (Negocio.Clases.NAnimal.ColisionCaravana(vm.RPCria4, idAnimal, vm.EstablecimientoEventoId.Value))
             {
-                hayError = false;
                 DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                 dxErrorProvider.SetError(teRPCria4, resxOwn.GetString("ColisionCaravana"), ErrorType.Warning);
                 slLabelCria4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -246,7 +236,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(vm.IdentificadorElectronicoCria4, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teIdentificadorElectronicoCria4, resxOwn.GetString("ColisionIdentificadorElectronico"), ErrorType.Warning);
                     vm.errorCria4 = "Colisión de Identificador Electrónico";
@@ -262,7 +251,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionTrazabilidad(vm.TrazabilidadCria4, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teTrazabilidadCria4, resxOwn.GetString("ColisionTrazabilidad"), ErrorType.Warning);
                     slLabelCria4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -279,7 +267,6 @@ namespace DXApp.Forms.Eventos.UC
                 idAnimal = vm.AnimalCria5Id.Value;
             if (Negocio.Clases.NAnimal.ColisionCaravana(vm.RPCria5, idAnimal, vm.EstablecimientoEventoId.Value))
             {
-                hayError = false;
                 DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                 dxErrorProvider.SetError(teRPCria5, resxOwn.GetString("ColisionCaravana"), ErrorType.Warning);
                 slLabelCria5.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -294,7 +281,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionIdentificadorElectronico(vm.IdentificadorElectronicoCria5, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teIdentificadorElectronicoCria5, resxOwn.GetString("ColisionIdentificadorElectronico"), ErrorType.Warning);
                     vm.errorCria5 = "Colisión de Identificador Electrónico";
@@ -310,7 +296,6 @@ namespace DXApp.Forms.Eventos.UC
             {
                 if (Negocio.Clases.NAnimal.ColisionTrazabilidad(vm.TrazabilidadCria5, idAnimal))
                 {
-                    hayError = false;
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(teTrazabilidadCria5, resxOwn.GetString("ColisionTrazabilidad"), ErrorType.Warning);
                     slLabelCria5.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
