@@ -324,6 +324,7 @@ namespace DXApp.Forms.Eventos.UC
                             // Any failure inside the transaction rolls it back. The exception is
                             // not rethrown, and the method still returns resultado.
                             transaction.Rollback();
+                            resultado = false;
                         }
                     }
                 }
