@@ -446,7 +446,7 @@ namespace DXApp.Forms.Eventos.UC
             using (var db = ConexionActual.CrearDbContext())
             {
                 ext = db.AccionesASeguir.Where(e => e.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
-                if (ext != null && ext.Estado == 1 && ext.AccionId != int.Parse(sleAccion.EditValue.ToString()))
+                if (ext != null && ext.Estado == 1 && (sleAccion.EditValue == null || ext.AccionId != int.Parse(sleAccion.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -488,7 +488,7 @@ namespace DXApp.Forms.Eventos.UC
             using (var db = ConexionActual.CrearDbContext())
             {
                 rec = db.AccionesRechazos.Where(e => e.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
-                if (rec != null && rec.Estado == 1 && rec.RechazoId!= int.Parse(sleRechazo.EditValue.ToString()))
+                if (rec != null && rec.Estado == 1 && (sleRechazo.EditValue == null || rec.RechazoId!= int.Parse(sleRechazo.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if(bovino.Sexo == 2)
@@ -696,6 +696,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception ex)
                         {
                             scope.Rollback();
+                            estado = false;
                         }
                     }
                 }
@@ -886,14 +887,14 @@ namespace DXApp.Forms.Eventos.UC
                     if (Validar())
                     {
                         //Eliminar todo relacionado a la Pata y después insertarlo
-                        using (var scopeBorrado = ctx.Database.BeginTransaction())
+                        int? accionEjecutadaId = null;
+                        var scopeBorrado = ctx.Database.BeginTransaction();
                         {
                             try
                             {
 
-                                // The deletion commits on its own. The insert runs in a second
-                                // transaction, so a failure there does not restore what was
-                                // deleted here.
+                                // The deletion and the insert below share one transaction, so a
+                                // failure in the insert also restores what was deleted here.
                                 EventoPodal entidad = ctx.Podales.Include(e => e.Responsable)
                                 .Include(e => e.AccionASeguir).Include(e => e.AccionASeguir.Accion)
                                 .Include(e => e.AccionRechazo).Include(e => e.AccionRechazo.Rechazo)
@@ -929,13 +930,16 @@ namespace DXApp.Forms.Eventos.UC
                                     ctx.Podales.Remove(entidad);
                                     ctx.SaveChanges();
                                     // The old linked action and culling rows are logged and
-                                    // removed with the event, so the insert can create fresh ones
+                                    // removed with the event, except an executed action, which is
+                                    // kept and linked again, so the insert can create fresh ones
                                     // from the current combos.
                                     if (entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         EventoAccionASeguir classEventoACorregido =
                                             ctx.AccionesASeguir.Where(c => c.AccionASeguirId == this.EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (classEventoACorregido != null)
+                                        if (classEventoACorregido != null && classEventoACorregido.Estado == 1)
+                                            accionEjecutadaId = classEventoACorregido.AccionASeguirId;
+                                        else if (classEventoACorregido != null)
                                         {
                                             LogBorradoEvento log1 = new LogBorradoEvento();
                                             log1.CuerpoCarga = cuerpoCarga;
@@ -968,7 +972,7 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                 }
-                                scopeBorrado.Commit();
+                                // Committed together with the insert below.
                                 // Cleared so the next block starts from a new EventoPodal rather
                                 // than the entity loaded before the deletion.
                                 entidadPrincipal = null;
@@ -987,7 +991,7 @@ namespace DXApp.Forms.Eventos.UC
                             }
                         }
                         //Guardar lo nuevo
-                        using (var scopeGuardado = ctx.Database.BeginTransaction())
+                        using (var scopeGuardado = scopeBorrado)
                         {
                             try
                             {
@@ -1033,7 +1037,7 @@ namespace DXApp.Forms.Eventos.UC
 
                                 }
                                 /*********************** ACCIÓN ******************/
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion==true)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion==true)
                                 {
                                     EventoAccionASeguir classEventoA = new EventoAccionASeguir();
                                     if (bovino != null) classEventoA.AnimalId = entidadPrincipal.AnimalId;
@@ -1066,6 +1070,7 @@ namespace DXApp.Forms.Eventos.UC
                                 }
                                 /***********************************************/
                                 ctx.Podales.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 ctx.Entry(entidadPrincipal).State = EntityState.Modified;
                                 ctx.SaveChanges();
                                 scopeGuardado.Commit();
