@@ -256,7 +256,7 @@ namespace DXApp.Forms.Eventos.UC
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     // For Sexo 2 the cull action is named "CUT" in the message. Every other value
                     // uses the generic wording.
-                    if (bovino.Sexo == 2)
+                    if (bovino != null && bovino.Sexo == 2)
                     {
                         dxErrorProvider.SetError(sleRechazo, "La CUT no se puede modificar porque su estado es ejecutada", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning);
                         errorRechazo = "La CUT no se puede modificar porque su estado es ejecutada";
@@ -562,6 +562,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (System.Exception)
                         {
                             dbContextTransaction.Rollback();
+                            eliminacionExitosa = false;
                         }
 
                     }
