@@ -18,8 +18,8 @@ namespace DXApp.Forms.Eventos.UC
         /// <summary>
         /// Rebuilds an edited treatment by deleting the stored record and re-inserting it. Returns
         /// false if validation fails, an entity validation error occurs or any exception is thrown.
-        /// The outer catch also covers failures after the first commit, so a false result does not
-        /// mean nothing was deleted.
+        /// The outer catch also covers failures in the insert step, which roll back the deletions
+        /// as well.
         /// </summary>
         public bool ModificarEntidad()
         {
@@ -41,12 +41,12 @@ namespace DXApp.Forms.Eventos.UC
                     {
                         //obtengo los datos de los eventos que deben borrarse FISICAMENTE por el rehacer
                         //y almaceno los valores para el LOG de borrado
-                        using (var transaccionQuery = dbContext.Database.BeginTransaction())
+                        int? accionEjecutadaId = null;
+                        var transaccionQuery = dbContext.Database.BeginTransaction();
                         {
-                            // Step one deletes the old record and its links and commits on its
-                            // own. Once committed, a failure in step two cannot restore them. The
-                            // stored record is then gone and the new one may be missing or
-                            // incomplete.
+                            // Step one deletes the old record and its links without committing.
+                            // The same transaction carries on into step two and commits there,
+                            // so a failure in step two restores them.
                             try
                             {
                                 //busco evento principal
@@ -147,7 +147,10 @@ namespace DXApp.Forms.Eventos.UC
                                     if (entidadPrincipal.AccionASeguirId != null && entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         var accion = dbContext.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (accion != null)
+                                        // An executed action is kept and linked again.
+                                        if (accion != null && accion.Estado == 1)
+                                            accionEjecutadaId = accion.AccionASeguirId;
+                                        else if (accion != null)
                                         {
                                             //LOG
                                             var logBorradoAccion = new LogBorradoEvento();
@@ -187,10 +190,9 @@ namespace DXApp.Forms.Eventos.UC
                                     }
                                 }
 
-                                // Commits the deletions. Setting entidadPrincipal to null makes
-                                // CargarNuevaEntidadEnPropiedad start from a fresh entity instead
-                                // of the deleted one.
-                                transaccionQuery.Commit();
+                                // The deletions are committed with the insert step. Setting
+                                // entidadPrincipal to null makes CargarNuevaEntidadEnPropiedad
+                                // start from a fresh entity instead of the deleted one.
                                 entidadPrincipal = null;
                             }
                             catch (DbEntityValidationException ex)
@@ -209,7 +211,7 @@ namespace DXApp.Forms.Eventos.UC
                             }
                         }
                         //cargo los datos del nuevo evento
-                        using (var transaccion = dbContext.Database.BeginTransaction())
+                        using (var transaccion = transaccionQuery)
                         {
                             try
                             {
@@ -234,11 +236,12 @@ namespace DXApp.Forms.Eventos.UC
                                     loteo.FechaActualizacion = entidadPrincipal.FechaActualizacion;
                                     loteo.EstablecimientoId = entidadPrincipal.EstablecimientoId;
                                     // Parses the selected value as an int. A value that is not
-                                    // numeric throws, and the outer catch returns false after step
-                                    // one has already committed.
+                                    // numeric throws, the transaction is rolled back and the outer
+                                    // catch returns false.
                                     loteo.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     EventoCambioLote loteoAnterior = null;
-                                    if (bovino != null) loteoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                    // Read through this transaction: another connection would wait on the rows deleted above.
+                                    if (bovino != null) loteoAnterior = dbContext.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
                                     // The origin lot is the destination of the most recent lot
                                     // change before this date. It stays unset when there is none
                                     // or when there is no animal.
@@ -308,7 +311,7 @@ namespace DXApp.Forms.Eventos.UC
                                 }
 
                                 //GUARDO ACCION
-                                if (((sleAccion.EditValue != null) && (sleAccion.EditValue.ToString() != "-1")) && (validaAccion == true))
+                                if (accionEjecutadaId == null && ((sleAccion.EditValue != null) && (sleAccion.EditValue.ToString() != "-1")) && (validaAccion == true))
                                 {
                                     var accion = new EventoAccionASeguir();
                                     if (bovino != null) accion.AnimalId = entidadPrincipal.AnimalId;
@@ -343,10 +346,11 @@ namespace DXApp.Forms.Eventos.UC
 
                                 //GUARDO EVENTO PROFILAXIS
                                 dbContext.Profilaxis.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 dbContext.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 dbContext.SaveChanges();
-                                // Commits only the insert step. The marking calls below run
-                                // outside this transaction.
+                                // Commits both steps. The marking calls below run outside this
+                                // transaction.
                                 transaccion.Commit();
 
                                 //log
