@@ -22,8 +22,8 @@ namespace DXApp.Forms.Eventos.UC
         /// <summary>
         /// Saves the edited service and keeps its linked follow-up action and rejection in step,
         /// all inside one database transaction. It returns false when Validar fails or any
-        /// exception escapes. An exception inside the transaction is rolled back and swallowed, so
-        /// ok stays true and the method still returns true even though nothing was committed.
+        /// exception escapes. An exception inside the transaction is rolled back and the method
+        /// returns false.
         /// </summary>
         public bool ModificarEntidad()
         {
@@ -65,7 +65,7 @@ namespace DXApp.Forms.Eventos.UC
                                 // one. The service row is saved without the link before the action
                                 // is removed, so the foreign key no longer references the row
                                 // being deleted.
-                                if (entidadPrincipal.AccionASeguirId > 0 && sleAccion.EditValue == null)//si Accion es no y tiene accion la borro
+                                if (entidadPrincipal.AccionASeguirId > 0 && (sleAccion.EditValue == null || sleAccion.EditValue.ToString() == "-1"))//si Accion es no y tiene accion la borro
                                 {
                                     int Id = entidadPrincipal.AccionASeguirId.Value;
                                     entidadPrincipal.AccionASeguir = null;
@@ -182,7 +182,7 @@ namespace DXApp.Forms.Eventos.UC
                                 // This mirrors the action handling for the rejection: the link is
                                 // dropped and saved first, then a deletion log is written, then
                                 // the rejection row is removed.
-                                if (entidadPrincipal.AccionRechazoId > 0 && sleRechazo.EditValue == null)//si rechazo es no y tiene rechazo lo borro
+                                if (entidadPrincipal.AccionRechazoId > 0 && (sleRechazo.EditValue == null || sleRechazo.EditValue.ToString() == "-1"))//si rechazo es no y tiene rechazo lo borro
                                 {
                                     int Id = entidadPrincipal.AccionRechazoId.Value;
                                     entidadPrincipal.AccionRechazo = null;
@@ -338,6 +338,7 @@ namespace DXApp.Forms.Eventos.UC
                             }
                             catch (Exception)
                             {
+                                ok = false;
                                 dbCtxTran.Rollback();
                             }
                         }
