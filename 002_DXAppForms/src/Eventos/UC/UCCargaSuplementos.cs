@@ -629,7 +629,7 @@ namespace DXApp.Forms.Eventos.UC
             using (Model db = ConexionActual.CrearDbContext())
             {
                 accs = db.AccionesASeguir.Where(e => e.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
-                if (accs != null && accs.Estado == 1 && accs.AccionId != int.Parse(sleAccion.EditValue.ToString()))
+                if (accs != null && accs.Estado == 1 && (sleAccion.EditValue == null || accs.AccionId != int.Parse(sleAccion.EditValue.ToString())))
                 {
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -669,7 +669,7 @@ namespace DXApp.Forms.Eventos.UC
             using (Model db = ConexionActual.CrearDbContext())
             {
                 ars = db.AccionesRechazos.Where(e => e.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
-                if (ars != null && ars.Estado == 1 && ars.RechazoId != int.Parse(sleRechazo.EditValue.ToString()))
+                if (ars != null && ars.Estado == 1 && (sleRechazo.EditValue == null || ars.RechazoId != int.Parse(sleRechazo.EditValue.ToString())))
                 {
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null) { dxErrorProvider.SetError(sleRechazo, "La CUT no se puede modificar porque su estado es ejecutada", ErrorType.Warning); errorRechazo = "La CUT no se puede modificar porque su estado es ejecutada"; }
@@ -931,7 +931,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception)
                         {
                             transaction.Rollback();
-
+                            result = false;
                         }
                     }
 
@@ -1156,9 +1156,9 @@ namespace DXApp.Forms.Eventos.UC
         /// <returns>bool</returns>
         public bool ModificarEntidad()
         {
-            // ModificarEntidad replaces the record instead of updating it. The first transaction
-            // deletes the stored suplemento and its linked records, logging each deletion. The
-            // second inserts a fresh entity built from the controls, with new linked records.
+            // ModificarEntidad replaces the record instead of updating it, in one transaction. It
+            // first deletes the stored suplemento and its linked records, logging each deletion,
+            // then inserts a fresh entity built from the controls, with new linked records.
             // Validar runs only once, before the deletion. So the validaLoteo, validaAccion and
             // validaRechazo flags used by the insert were computed while the old records still
             // existed, with their own ids excluded from the checks.
@@ -1176,7 +1176,8 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (Validar())
                     {
-                        using (var transaction = db.Database.BeginTransaction())
+                        int? accionEjecutadaId = null;
+                        var transaction = db.Database.BeginTransaction();
                         {
                             try
                             {
@@ -1237,11 +1238,14 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                     // The linked acción and rechazo are deleted here as well; the
-                                    // insert below recreates them from the combos.
+                                    // insert below recreates them from the combos. An executed
+                                    // acción is kept and linked again.
                                     if (entidadPrincipal.AccionASeguirId != null && entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         EventoAccionASeguir pers = db.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (pers != null)
+                                        if (pers != null && pers.Estado == 1)
+                                            accionEjecutadaId = pers.AccionASeguirId;
+                                        else if (pers != null)
                                         {
                                             LogBorradoEvento der = new LogBorradoEvento();
                                             der.CuerpoCarga = cab;
@@ -1279,7 +1283,6 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                 }
-                                transaction.Commit();
                                 entidadPrincipal = null;
                             }
                             catch (System.Data.Entity.Validation.DbEntityValidationException dbEx)
@@ -1296,9 +1299,9 @@ namespace DXApp.Forms.Eventos.UC
                                 return false;
                             }
                         }
-                        // This transaction begins only after the deletion above has committed. A
-                        // rollback here reverts the newly inserted records, not the deletion.
-                        using (var transaction = db.Database.BeginTransaction())
+                        // The insert continues the same transaction as the deletion above, so a
+                        // rollback here reverts both the deletion and the newly inserted records.
+                        using (transaction)
                         {
                             try
                             {
@@ -1322,7 +1325,8 @@ namespace DXApp.Forms.Eventos.UC
                                     lt.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     //Buscar el loteo anterior....
                                     EventoCambioLote cpe = null;
-                                    if (bovino != null) cpe = Negocio.Clases.Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                    // Read through this transaction: another connection would wait on the rows deleted above.
+                                    if (bovino != null) cpe = db.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
                                     if (cpe != null) lt.LoteOrigenId = cpe.LoteDestinoId;
                                     lt.Observaciones = "Asociado a carga de Suplemento " + entidadPrincipal.Fecha.ToShortDateString();
                                     lt.UsuarioId = entidadPrincipal.UsuarioId;
@@ -1375,7 +1379,7 @@ namespace DXApp.Forms.Eventos.UC
                                     db.LogErroresEventos.Add(rzm);
                                     db.SaveChanges();
                                 }
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion)
                                 {
                                     EventoAccionASeguir ac = new EventoAccionASeguir();
                                     if (bovino != null) ac.AnimalId = entidadPrincipal.AnimalId;
@@ -1406,6 +1410,7 @@ namespace DXApp.Forms.Eventos.UC
                                     db.SaveChanges();
                                 }
                                 var msv = db.Suplementos.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 db.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 db.SaveChanges();
                                 transaction.Commit();
