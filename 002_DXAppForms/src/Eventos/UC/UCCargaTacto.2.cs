@@ -275,6 +275,7 @@ namespace DXApp.Forms.Eventos.UC
               if (vm.DG == null || vm.DG <= 0)
               {
                   dxErrorProvider.SetError(seDG, resxOwn.GetString("RequeridoDG"));
+                  todoBien = false;
               }
           }
 
