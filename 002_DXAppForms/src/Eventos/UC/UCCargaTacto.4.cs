@@ -156,6 +156,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception ex)
                         {
                             transaction.Rollback();
+                            eliminado = false;
                         }
                     }
                 }
@@ -354,12 +355,12 @@ namespace DXApp.Forms.Eventos.UC
                                     cmd.LogErroresEventos.Add(logerror);
                                     cmd.SaveChanges();
                                 }
-                                // A weighing is recorded only for a positive whole number.
-                                // int.Parse throws on text with decimals. That exception is not a
+                                // A weighing is recorded only for a positive number.
+                                // double.Parse throws on text that is not a number. That exception is not a
                                 // DbEntityValidationException, so it leaves the using blocks, the
                                 // open transaction is disposed without a commit, and the outer
                                 // catch returns false.
-                                if (sePeso.EditValue != null && sePeso.EditValue.ToString() != "-1" && validaPesada && sePeso.EditValue.ToString() != "0" && int.Parse(sePeso.EditValue.ToString()) > 0)
+                                if (sePeso.EditValue != null && sePeso.EditValue.ToString() != "-1" && validaPesada && sePeso.EditValue.ToString() != "0" && double.Parse(sePeso.EditValue.ToString()) > 0)
                                 {
                                     EventoPesada evPeso = new EventoPesada();
                                     if (bovino != null)
@@ -369,7 +370,7 @@ namespace DXApp.Forms.Eventos.UC
                                     evPeso.EstablecimientoId = entidadPrincipal.EstablecimientoId;
                                     evPeso.ResponsableId = entidadPrincipal.ResponsableId;
                                     // The weight is parsed again as a double, although the
-                                    // condition above already required it to be a whole number.
+                                    // condition above already parsed it.
                                     evPeso.Peso = double.Parse(sePeso.EditValue.ToString());
                                     evPeso.Observaciones = "Asociado a Carga de Tacto " + entidadPrincipal.Fecha.ToShortDateString();
                                     evPeso.UsuarioId = entidadPrincipal.UsuarioId;
