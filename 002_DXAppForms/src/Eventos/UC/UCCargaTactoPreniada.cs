@@ -215,6 +215,8 @@ namespace DXApp.Forms.Eventos.UC
         {
             if (bovino != null)
             {
+                if (deFecha.EditValue == null)
+                    return;
                 CDatos.DataModel.EventoTacto tacto = new EventoTacto();
                 // Called for its ref output fechaUEvReproductivo, which becomes the lower date
                 // bound of the query below, so it must run first.
