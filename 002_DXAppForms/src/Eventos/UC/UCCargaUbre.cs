@@ -640,7 +640,7 @@ namespace DXApp.Forms.Eventos.UC
                 // the message calls executed. An executed action may not be swapped for another
                 // AccionId; this is reported as a warning like the other action checks.
                 accion = context.AccionesASeguir.Where(e => e.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
-                if (accion != null && accion.Estado == 1 && accion.AccionId != int.Parse(sleAccion.EditValue.ToString()))
+                if (accion != null && accion.Estado == 1 && (sleAccion.EditValue == null || accion.AccionId != int.Parse(sleAccion.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -686,7 +686,7 @@ namespace DXApp.Forms.Eventos.UC
                 // Same check for the linked rechazo row. The wording of the message depends on
                 // whether an animal is set.
                 accion = context.AccionesRechazos.Where(e => e.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
-                if (accion != null && accion.Estado == 1 && accion.RechazoId != int.Parse(sleRechazo.EditValue.ToString()))
+                if (accion != null && accion.Estado == 1 && (sleRechazo.EditValue == null || accion.RechazoId != int.Parse(sleRechazo.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null)
@@ -892,6 +892,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception)
                         {
                             dbContextTransaction.Rollback();
+                            resultado = false;
                         }
                     }
 
@@ -1101,11 +1102,12 @@ namespace DXApp.Forms.Eventos.UC
                     if (Validar() == true)
                     {
                         // Modification is done as a delete followed by an insert. This first
-                        // transaction removes the stored Ubre together with its linked action and
-                        // rechazo rows, and writes a LogBorradoEvento for each. It commits on its
-                        // own before the second transaction starts, so the two are never rolled
-                        // back together.
-                        using (var dbContextTransaction = context.Database.BeginTransaction())
+                        // step removes the stored Ubre together with its linked action and
+                        // rechazo rows, and writes a LogBorradoEvento for each. It does not
+                        // commit on its own; the same transaction carries on into the insert, so
+                        // the two are rolled back together.
+                        int? accionEjecutadaId = null;
+                        var dbContextTransaction = context.Database.BeginTransaction();
                         {
                             try
                             {
@@ -1142,9 +1144,12 @@ namespace DXApp.Forms.Eventos.UC
                                         // entidadPrincipal still carries the link ids it had when
                                         // loaded, since TransferirDatosDeVMAEntidad never touches
                                         // them. These are the old action and rechazo rows being
-                                        // removed.
+                                        // removed, except an executed action, which is kept and
+                                        // linked again.
                                         var EntidadParaEliminarAccion = context.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (EntidadParaEliminarAccion != null)
+                                        if (EntidadParaEliminarAccion != null && EntidadParaEliminarAccion.Estado == 1)
+                                            accionEjecutadaId = EntidadParaEliminarAccion.AccionASeguirId;
+                                        else if (EntidadParaEliminarAccion != null)
                                         {
                                             LogBorradoEvento logBorradoEvento = new LogBorradoEvento();
                                             // Linked rows are logged with the same Carga text as
@@ -1175,9 +1180,8 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                 }
-                                // From here the old event and its links are gone; the insert below
-                                // runs in its own transaction.
-                                dbContextTransaction.Commit();            
+                                // From here the old event and its links are removed; the insert below
+                                // runs in the same transaction.
                                 entidadPrincipal = null;
                             }
                             catch (DbEntityValidationException ex)
@@ -1198,11 +1202,11 @@ namespace DXApp.Forms.Eventos.UC
                             }
                         }
 
-                        // Second transaction: a fresh EventoUbre is built from the form and
+                        // Second step, in the same transaction: a fresh EventoUbre is built from the form and
                         // inserted. The event gets whatever key the database assigns on this
                         // insert, and idEntidadPrincipal is moved to it below. Link rows are
                         // created anew rather than edited.
-                        using (var dbContextTransaction = context.Database.BeginTransaction())
+                        using (dbContextTransaction)
                         {
 
                             try
@@ -1257,7 +1261,7 @@ namespace DXApp.Forms.Eventos.UC
 
 
                                 //a seguir
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
                                 {
 
                                     EventoAccionASeguir ASa = new EventoAccionASeguir();
@@ -1290,6 +1294,7 @@ namespace DXApp.Forms.Eventos.UC
 
                                 //ACTUALIZO LA UBRE
                                 context.Ubres.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 context.Entry(entidadPrincipal).State = EntityState.Modified;
                                 context.SaveChanges();
 
@@ -1351,7 +1356,7 @@ namespace DXApp.Forms.Eventos.UC
             VMUnico vm = new VMUnico();
             // Only the date part is kept, so the stored Fecha and the date comparisons in the
             // checks work on whole days.
-            vm.Fecha = deFecha.DateTime.Date;
+            vm.Fecha = deFecha.EditValue != null ? (DateTime?)deFecha.DateTime.Date : null;
 
             // Resto de parámetros opcionales
             if (sleResponsable.EditValue != null && sleResponsable.EditValue.ToString() != "")
@@ -1401,7 +1406,7 @@ namespace DXApp.Forms.Eventos.UC
             VMUnico vm = ObtenerVM();
 
             //Transferir los datos desde la vista modelo a la entidad
-            entidadPrincipal.Fecha = vm.Fecha.Value;
+            entidadPrincipal.Fecha = vm.Fecha.GetValueOrDefault();
             entidadPrincipal.FechaActualizacion = DateTime.Now;
             // A cleared combo leaves the entity's previous ResponsableId, MedicamentoId or
             // DiagnosticoId in place. Only Observaciones and CondicionCorporal are overwritten
