@@ -119,7 +119,7 @@ namespace DXApp.Forms.Eventos
             }
             // Size, breed, colostrum and sex for this calf are recorded only inside this check.
             // The sex fields are assigned further down inside the same block.
-            if (vm.SexoC1Id != null || vm.EstadoC1Id != null)
+            if (cheHembraCria1.Checked || cheMachoCria1.Checked || vm.EstadoC1Id != null)
             {
                 if (sleTamanioCria1.EditValue is not null && sleTamanioCria1.EditValue.ToString() != "")
                 {
@@ -176,7 +176,7 @@ namespace DXApp.Forms.Eventos
                 vm.EstadoC2Id = 1;
                 vm.EstadoC2 = "Vivo";
             }
-            if (vm.SexoC2Id != null || vm.EstadoC2Id != null)
+            if (cheHembraCria2.Checked || cheMachoCria2.Checked || vm.EstadoC2Id != null)
             {
                 if (sleTamanioCria2.EditValue is not null && sleTamanioCria2.EditValue.ToString() != "")
                 {
@@ -229,7 +229,7 @@ namespace DXApp.Forms.Eventos
                 vm.EstadoC3Id = 1;
                 vm.EstadoC3 = "Vivo";
             }
-            if (vm.SexoC3Id != null || vm.EstadoC3Id != null)
+            if (cheHembraCria3.Checked || cheMachoCria3.Checked || vm.EstadoC3Id != null)
             {
                 if (sleTamanioCria3.EditValue is not null && sleTamanioCria3.EditValue.ToString() != "")
                 {
@@ -282,7 +282,7 @@ namespace DXApp.Forms.Eventos
                 vm.EstadoC4Id = 1;
                 vm.EstadoC4 = "Vivo";
             }
-            if (vm.SexoC4Id != null || vm.EstadoC4Id != null)
+            if (cheHembraCria4.Checked || cheMachoCria4.Checked || vm.EstadoC4Id != null)
             {
                 if (sleTamanioCria4.EditValue is not null && sleTamanioCria4.EditValue.ToString() != "")
                 {
@@ -335,7 +335,7 @@ namespace DXApp.Forms.Eventos
                 vm.EstadoC5Id = 1;
                 vm.EstadoC5 = "Vivo";
             }
-            if (vm.SexoC5Id != null || vm.EstadoC5Id != null)
+            if (cheHembraCria5.Checked || cheMachoCria5.Checked || vm.EstadoC5Id != null)
             {
                 if (sleTamanioCria5.EditValue is not null && sleTamanioCria5.EditValue.ToString() != "")
                 {
