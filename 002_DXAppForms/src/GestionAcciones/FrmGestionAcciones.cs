@@ -1111,6 +1111,7 @@ namespace DXApp.Forms.GestionAcciones
                             MessageBoxIcon.Error,
                             DefaultBoolean.True);
                         puedeCerrarVentana = false;
+                        e.Cancel = true;
                     }
 
                     if (puedeCerrarVentana)
@@ -1386,7 +1387,8 @@ namespace DXApp.Forms.GestionAcciones
 
         private void bbiExportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
-            Negocio.Clases.ExportarPlantillas.ExportarPlantilla(nombreDePlantillaSeleccionada.NombreDePlantillaId);
+            if (nombreDePlantillaSeleccionada != null)
+                Negocio.Clases.ExportarPlantillas.ExportarPlantilla(nombreDePlantillaSeleccionada.NombreDePlantillaId);
         }
 
         private void bbiImportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
