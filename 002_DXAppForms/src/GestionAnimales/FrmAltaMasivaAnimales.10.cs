@@ -133,7 +133,7 @@ namespace DXApp.Forms.GestionAnimales
         private void sbEliminarParcial_Click(object sender, EventArgs e)
         {
             object entidad = null;
-            entidad = ((VM_AltaMasiva)gvParcial.GetFocusedRow()).EntidadOrigen;
+            entidad = ((VM_AltaMasiva)gvParcial.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
                 BorrarParcial(entidad);
@@ -179,7 +179,7 @@ namespace DXApp.Forms.GestionAnimales
 
         private void gridControlParcial_Click(object sender, EventArgs e)
         {
-            object entidad = ((VM_AltaMasiva)gvParcial.GetFocusedRow()).EntidadOrigen;
+            object entidad = ((VM_AltaMasiva)gvParcial.GetFocusedRow())?.EntidadOrigen;
             sbEliminarParcial.Enabled = true;
         }
 
