@@ -143,7 +143,7 @@ namespace DXApp.Forms.GestionAnimales
             }
         }
 
-        private void EjecutarBusquedaCargaManual()
+        private async void EjecutarBusquedaCargaManual()
         {
             // Batching the grid update avoids a repaint for every row added to the bound list.
             gcResultadosDeBusqueda.BeginUpdate();
@@ -156,7 +156,7 @@ namespace DXApp.Forms.GestionAnimales
                                         select c.FieldName).ToArray();
 
             // Buscar is asynchronous because it awaits validation.
-            Buscar(listaEntidades, columnasACargar);
+            await Buscar(listaEntidades, columnasACargar);
 
             InicializarEstadoDeColumnas();
 
@@ -270,7 +270,7 @@ namespace DXApp.Forms.GestionAnimales
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message);
             }
         }
         private VMUnico ObtenerVM()
@@ -377,9 +377,9 @@ namespace DXApp.Forms.GestionAnimales
             entidadPrincipal.Peso = vm.Peso;
             // Only the first letter of the sex text is compared, ignoring case, so "Macho" maps to
             // 1 and "Hembra" to 2. Any other text leaves Sexo as it was on entidadPrincipal.
-            if (vm.Sexo.Substring(0,1).ToUpper() == "M")
+            if (!string.IsNullOrEmpty(vm.Sexo) && vm.Sexo.Substring(0,1).ToUpper() == "M")
                 entidadPrincipal.Sexo = 1;
-            else if (vm.Sexo.Substring(0, 1).ToUpper() == "H")
+            else if (!string.IsNullOrEmpty(vm.Sexo) && vm.Sexo.Substring(0, 1).ToUpper() == "H")
                 entidadPrincipal.Sexo = 2;
             entidadPrincipal.NroPartosHistoricos = vm.PartosHistoricos;
             entidadPrincipal.FechaNacimiento = vm.FechaNacimiento;
