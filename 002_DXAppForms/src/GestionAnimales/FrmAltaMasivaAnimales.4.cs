@@ -50,20 +50,20 @@ namespace DXApp.Forms.GestionAnimales
             Raza raza = new Raza();
             if (vm.Raza1 != "" && vm.Raza1 != null)
             {
-                // Any non-empty breed name shorter than 5 characters makes Substring throw here.
-                // The same holds for the origin fields, and the proportion fields need at least 2
+                // A breed name shorter than 5 characters uses its whole text for both ends. The
+                // same holds for the origin fields, and for proportion fields shorter than 2
                 // characters.
-                star = vm.Raza1.Substring(0, 5);
-                end = vm.Raza1.Substring(vm.Raza1.Length - 5, 5);
+                star = vm.Raza1.Substring(0, Math.Min(5, vm.Raza1.Length));
+                end = vm.Raza1.Substring(vm.Raza1.Length - Math.Min(5, vm.Raza1.Length));
 
                 raza = null;
                 // The breed is matched in three ways: the same name ignoring case, or the same
-                // first five characters, or the same last five characters. FirstOrDefault returns
-                // the first breed that passes any test, not the closest one. For example, two
-                // names that share only their first five characters will both match, and the one
-                // listed earlier wins.
-                raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza1.ToLower() ||
-                                                                       e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                // first five characters, or the same last five characters. The same name is tried
+                // first. Otherwise FirstOrDefault returns the first breed that passes either other
+                // test, not the closest one. For example, two names that share only their first
+                // five characters will both match, and the one listed earlier wins.
+                raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza1.ToLower()) ??
+                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (raza != null)
                 {
@@ -79,12 +79,12 @@ namespace DXApp.Forms.GestionAnimales
             }
             if (vm.Raza2 != "" && vm.Raza2 != null)
             {
-                star = vm.Raza2.Substring(0, 5);
-                end = vm.Raza2.Substring(vm.Raza2.Length - 5, 5);
+                star = vm.Raza2.Substring(0, Math.Min(5, vm.Raza2.Length));
+                end = vm.Raza2.Substring(vm.Raza2.Length - Math.Min(5, vm.Raza2.Length));
 
                 raza = null;
-                raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza2.ToLower() ||
-                                                                       e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza2.ToLower()) ??
+                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (raza != null)
                 {
@@ -98,12 +98,12 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.Raza3 != "" && vm.Raza3 != null)
             {
                 raza = null;
-                star = vm.Raza3.Substring(0, 5);
-                end = vm.Raza3.Substring(vm.Raza3.Length - 5, 5);
+                star = vm.Raza3.Substring(0, Math.Min(5, vm.Raza3.Length));
+                end = vm.Raza3.Substring(vm.Raza3.Length - Math.Min(5, vm.Raza3.Length));
 
                 raza = null;
-                raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza3.ToLower() ||
-                                                                       e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza3.ToLower()) ??
+                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (raza != null)
                 {
@@ -116,16 +116,16 @@ namespace DXApp.Forms.GestionAnimales
             }
 
             // Proportions are matched on their first and last two characters. Short descriptions
-            // like these can overlap a lot, so the first entry in proporcionesDeRazaN1 that shares
+            // like these can overlap a lot, so the first entry in the list that shares
             // either end is taken.
             Razas.VM_ProporciónDeRaza raza2 = new Razas.VM_ProporciónDeRaza();
             if (vm.PRaza1 != "" && vm.PRaza1 != null)
             {
                 raza2 = null;
-                star = vm.PRaza1.Substring(0, 2);
-                end = vm.PRaza1.Substring(vm.PRaza1.Length - 2, 2);
-                // All three proportions are matched against proporcionesDeRazaN1. LlenarVM reads
-                // the second and third proportions from proporcionesDeRazaN2 and N3.
+                star = vm.PRaza1.Substring(0, Math.Min(2, vm.PRaza1.Length));
+                end = vm.PRaza1.Substring(vm.PRaza1.Length - Math.Min(2, vm.PRaza1.Length));
+                // Each proportion is matched against its own list, N1, N2 or N3, the same lists
+                // that LlenarVM reads.
                 raza2 = proporcionesDeRazaN1.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza1.ToLower() ||
                                                                        e.Descripción.ToLower().StartsWith(star.ToLower()) ||
                                                                        e.Descripción.ToLower().EndsWith(end.ToLower()));
@@ -135,9 +135,9 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.PRaza2 != "" && vm.PRaza2 != null)
             {
                 raza2 = null;
-                star = vm.PRaza2.Substring(0, 2);
-                end = vm.PRaza2.Substring(vm.PRaza2.Length - 2, 2);
-                raza2 = proporcionesDeRazaN1.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza2.ToLower() ||
+                star = vm.PRaza2.Substring(0, Math.Min(2, vm.PRaza2.Length));
+                end = vm.PRaza2.Substring(vm.PRaza2.Length - Math.Min(2, vm.PRaza2.Length));
+                raza2 = proporcionesDeRazaN2.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza2.ToLower() ||
                                                                        e.Descripción.ToLower().StartsWith(star.ToLower()) ||
                                                                        e.Descripción.ToLower().EndsWith(end.ToLower()));
                 if (raza2 != null) entidadPrincipal.PorcentajeRaza2 = raza2.Id;
@@ -146,9 +146,9 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.PRaza3 != "" && vm.PRaza3 != null)
             {
                 raza2 = null;
-                star = vm.PRaza3.Substring(0, 2);
-                end = vm.PRaza3.Substring(vm.PRaza3.Length - 2, 2);
-                raza2 = proporcionesDeRazaN1.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza3.ToLower() ||
+                star = vm.PRaza3.Substring(0, Math.Min(2, vm.PRaza3.Length));
+                end = vm.PRaza3.Substring(vm.PRaza3.Length - Math.Min(2, vm.PRaza3.Length));
+                raza2 = proporcionesDeRazaN3.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza3.ToLower() ||
                                                                        e.Descripción.ToLower().StartsWith(star.ToLower()) ||
                                                                        e.Descripción.ToLower().EndsWith(end.ToLower()));
                 if (raza2 != null) entidadPrincipal.PorcentajeRaza3 = raza2.Id;
@@ -171,8 +171,8 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.OrigenBiologico != "" && vm.OrigenBiologico != null)
             {
                 origenBiologico = null;
-                star = vm.OrigenBiologico.Substring(0, 5);
-                end = vm.OrigenBiologico.Substring(vm.OrigenBiologico.Length - 5, 5);
+                star = vm.OrigenBiologico.Substring(0, Math.Min(5, vm.OrigenBiologico.Length));
+                end = vm.OrigenBiologico.Substring(vm.OrigenBiologico.Length - Math.Min(5, vm.OrigenBiologico.Length));
 
                 origenBiologico = RepositorioParametros.OrigenesBiologicos.FirstOrDefault(e => e.Descripcion.ToLower() == vm.OrigenBiologico.ToLower() ||
                                                                        e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
@@ -216,8 +216,8 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.Origen != "" && vm.Origen != null)
             {
                 origen = null;
-                star = vm.Origen.Substring(0, 5);
-                end = vm.Origen.Substring(vm.Origen.Length - 5, 5);
+                star = vm.Origen.Substring(0, Math.Min(5, vm.Origen.Length));
+                end = vm.Origen.Substring(vm.Origen.Length - Math.Min(5, vm.Origen.Length));
 
                 origen = RepositorioParametros.Origenes.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Origen.ToLower() ||
                                                                        e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
