@@ -81,7 +81,7 @@ namespace DXApp.Forms.GestionAnimales
 
             if (swLUE_RazaN3.EditValue != null && swLUE_RazaN3.EditValue.ToString() != "")
             {
-                raza3 = listaRazasN2.FirstOrDefault(r => r.RazaId == int.Parse(swLUE_RazaN3.EditValue.ToString()));
+                raza3 = listaRazasN3.FirstOrDefault(r => r.RazaId == int.Parse(swLUE_RazaN3.EditValue.ToString()));
             }
 
 
@@ -154,9 +154,8 @@ namespace DXApp.Forms.GestionAnimales
                 lciRazaN2.Enabled = true;
 
 
-                // This branch needs proportion 1 to hold a number, because int.Parse runs on its
-                // EditValue.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
+                // If proportion 1 is empty, breed 2 starts at 1/16.
+                if (proporciónDeRaza1 != null && proporciónDeRaza1.Id != 16)
                 {
                     // Breed 2 gets the remainder of sixteenths. For example, 10/16 for breed 1
                     // gives 6/16 for breed 2.
@@ -186,16 +185,16 @@ namespace DXApp.Forms.GestionAnimales
                 lciRazaN3.Enabled = true;
 
 
-                // This branch needs proportions 1 and 2 to hold numbers.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()) != 16)
+                // If proportion 1 or 2 is empty, breed 3 starts at 1/16.
+                if (proporciónDeRaza1 != null && proporciónDeRaza2 != null && proporciónDeRaza1.Id + proporciónDeRaza2.Id < 16)
                 {
                     // Breed 3 gets what breeds 1 and 2 leave. For example, 8 + 5 gives 16 - 13 =
                     // 3/16.
-                    swLUE_ProporciónRaza3.EditValue = 16 - (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()));
+                    swLUE_ProporciónRaza3.EditValue = 16 - (proporciónDeRaza1.Id + proporciónDeRaza2.Id);
                 }
                 else
                 {
-                    // If breeds 1 and 2 already add up to 16, breed 3 starts at 1/16.
+                    // If breeds 1 and 2 already add up to 16 or more, breed 3 starts at 1/16.
                     swLUE_ProporciónRaza3.EditValue = 1;
                 }
 
