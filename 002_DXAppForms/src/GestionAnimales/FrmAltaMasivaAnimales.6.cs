@@ -313,7 +313,6 @@ namespace DXApp.Forms.GestionAnimales
                 {
                     if (NAnimal.ColisionIdentificadorElectronico(teIdentificadorElectronico.Text, -1))
                     {
-                        EsValido = true;
                         dxErrorProvider.SetError(teIdentificadorElectronico, resxOwn.GetString("ColisionIdentificadorElectronico"));
                     }
                 }
@@ -321,7 +320,6 @@ namespace DXApp.Forms.GestionAnimales
                 {
                     if (NAnimal.ColisionTrazabilidad(teTrazabilidad.Text, -1))
                     {
-                        EsValido = true;
                         dxErrorProvider.SetError(teTrazabilidad, resxOwn.GetString("ColisionTrazabilidad"));
                     }
                 }
