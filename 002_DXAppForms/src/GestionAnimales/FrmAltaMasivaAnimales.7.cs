@@ -229,9 +229,9 @@ namespace DXApp.Forms.GestionAnimales
         private void sbEliminar_Click(object sender, EventArgs e)
         {
             object entidad = null;
-            // The focused row is cast without a null check. With an empty grid, GetFocusedRow
-            // returns null and this throws before the entidad check runs.
-            entidad = ((VM_AltaMasiva)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            // With an empty grid, GetFocusedRow returns null, so entidad stays null and nothing
+            // is deleted.
+            entidad = ((VM_AltaMasiva)gvResultadosDeBusqueda.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
                 Borrar(entidad);
@@ -240,7 +240,7 @@ namespace DXApp.Forms.GestionAnimales
         private void sbEditar_Click(object sender, EventArgs e)
         {
             object entidad = null;
-            entidad = ((VM_AltaMasiva)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            entidad = ((VM_AltaMasiva)gvResultadosDeBusqueda.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
                 Editar(entidad);
