@@ -33,6 +33,7 @@ namespace DXApp.Forms.GestionAnimales
         {
            
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -76,6 +77,7 @@ namespace DXApp.Forms.GestionAnimales
                         // adding hundreds of rows does not fire the handler once per row. Both are
                         // restored further down.
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
 
                         var columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -205,6 +207,7 @@ namespace DXApp.Forms.GestionAnimales
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         // This is called once by hand with null event args, so the handler has to
                         // accept a null argument. It brings the detail controls in line with the
                         // row that is focused after the load.
@@ -218,6 +221,13 @@ namespace DXApp.Forms.GestionAnimales
             }
             catch (Exception e)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(e.Message);
             }
         }
         public async Task ImportarSW()
@@ -225,6 +235,7 @@ namespace DXApp.Forms.GestionAnimales
             string ruta = "";
             string line = "";
            string sexo = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -252,6 +263,7 @@ namespace DXApp.Forms.GestionAnimales
                         listaImportada = new List<VM_AltaMasiva>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         var columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -425,6 +437,7 @@ namespace DXApp.Forms.GestionAnimales
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
 
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
@@ -437,6 +450,12 @@ namespace DXApp.Forms.GestionAnimales
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // The message includes the last line read, which is the record being processed
                 // when the exception was thrown.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
