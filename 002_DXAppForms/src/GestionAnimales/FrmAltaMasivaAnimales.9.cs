@@ -215,28 +215,32 @@ namespace DXApp.Forms.GestionAnimales
 
                             // **2️⃣ Eliminar referencias en Partos y Animales (PartoId, MadreId)**
                             Trace.TraceInformation("Limpiando referencias de parto y madre en los animales...");
-                            // Any animal whose PartoId, MadreId or PadreId names an animal of this
-                            // batch gets all three cleared, not just the matching one, so
-                            // unrelated parent links on that same animal are lost too.
+                            // Any animal whose MadreId or PadreId names an animal of this batch
+                            // has only the matching link cleared; its other links stay. A calf of
+                            // a batch mother also loses PartoId, as her births go with her.
                             var animalesParaActualizar = await bdd.Animales
-                                .Where(a => animalIds.Contains((int)a.PartoId) || animalIds.Contains((int)a.MadreId) || animalIds.Contains((int)a.PadreId))
+                                .Where(a => animalIds.Contains((int)a.MadreId) || animalIds.Contains((int)a.PadreId))
                                 .ToListAsync();
 
                             // These changes are only tracked here; they reach the database with
                             // the first SaveChangesAsync below.
                             animalesParaActualizar.ForEach(ani =>
                             {
-                                ani.PartoId = null;
-                                ani.MadreId = null;
-                                ani.PadreId = null;
+                                if (ani.MadreId.HasValue && animalIds.Contains(ani.MadreId.Value))
+                                {
+                                    ani.MadreId = null;
+                                    ani.PartoId = null;
+                                }
+                                if (ani.PadreId.HasValue && animalIds.Contains(ani.PadreId.Value))
+                                    ani.PadreId = null;
 
                             });
                             SplashScreenManager.Default.SetWaitFormCaption("Limpiando Referencias...");
                             // 2️⃣ Eliminar referencias en Partos a Cria1Id - Cria5Id
                             Trace.TraceInformation("Limpiando referencias de crías en los partos...");
-                            // A birth row that names even one batch animal as a calf has all five
-                            // calf slots cleared, so calves from other batches in that same row
-                            // lose their link as well.
+                            // A birth row that names a batch animal as a calf has only that calf
+                            // slot cleared, so calves from other batches in that same row keep
+                            // their link.
                             var partos = await bdd.Partos
                                 .Where(p => animalIds.Contains((int)p.Cria1Id) || animalIds.Contains((int)p.Cria2Id) ||
                                             animalIds.Contains((int)p.Cria3Id) || animalIds.Contains((int)p.Cria4Id) ||
@@ -245,11 +249,11 @@ namespace DXApp.Forms.GestionAnimales
 
                             partos.ForEach(parto =>
                             {
-                                parto.Cria1Id = null;
-                                parto.Cria2Id = null;
-                                parto.Cria3Id = null;
-                                parto.Cria4Id = null;
-                                parto.Cria5Id = null;
+                                if (parto.Cria1Id.HasValue && animalIds.Contains(parto.Cria1Id.Value)) parto.Cria1Id = null;
+                                if (parto.Cria2Id.HasValue && animalIds.Contains(parto.Cria2Id.Value)) parto.Cria2Id = null;
+                                if (parto.Cria3Id.HasValue && animalIds.Contains(parto.Cria3Id.Value)) parto.Cria3Id = null;
+                                if (parto.Cria4Id.HasValue && animalIds.Contains(parto.Cria4Id.Value)) parto.Cria4Id = null;
+                                if (parto.Cria5Id.HasValue && animalIds.Contains(parto.Cria5Id.Value)) parto.Cria5Id = null;
                             });
                             SplashScreenManager.Default.SetWaitFormCaption("Eliminando información Relacionada");
                             // 3️⃣ Eliminar registros en LogBorradoEventos
