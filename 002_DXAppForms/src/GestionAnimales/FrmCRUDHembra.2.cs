@@ -42,9 +42,9 @@ namespace DXApp.Forms.GestionAnimales
                  .OrderBy(x => x.Apodo)
                  .ToList();
 
-                // listaPadres is rebuilt on each call, but listaMadres is not cleared here or in
-                // CargarMadres. Each call appends to what earlier calls added.
+                // listaPadres and listaMadres are rebuilt on each call.
                 listaPadres.Clear();
+                listaMadres.Clear();
 
                 foreach (Animal animal in toros)
                 {
@@ -295,6 +295,7 @@ namespace DXApp.Forms.GestionAnimales
             using (Model db = new Model())
             {
                 // Madres
+                listaMadres.Clear();
                 var hembras = db.Animales
                     .Include(e => e.EstadoAnimal)
                     .Include(e => e.Establecimiento)
