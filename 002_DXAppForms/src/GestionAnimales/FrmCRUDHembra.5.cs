@@ -272,6 +272,7 @@ namespace DXApp.Forms.GestionAnimales
                                 //lo actualizamos en el Animal
                                 entities.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 entities.SaveChanges();
+                                entities.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Detached;
 
                                 //Y borramos la pesada del animal
                                 var Pe1 = entities.Pesadas.Where(c => c.PesadaId == pesadaNacimientoId).FirstOrDefault();
@@ -403,9 +404,6 @@ namespace DXApp.Forms.GestionAnimales
                             entidadPrincipal.Raza2 = null;
                             entidadPrincipal.Raza3 = null;
                             entidadPrincipal.Propietario = null;
-                            entidadPrincipal.PorcentajeRaza1 = null;
-                            entidadPrincipal.PorcentajeRaza2 = null;
-                            entidadPrincipal.PorcentajeRaza3 = null;
                             entidadPrincipal.Madre = null;
                             entidadPrincipal.Padre = null;
                             entidadPrincipal.CambiosLote = null;
@@ -463,6 +461,7 @@ namespace DXApp.Forms.GestionAnimales
                             //Capturamos el error y lo registramos 
                             Trace.TraceError("Error al Modificar Animal: " + (this.entidadPrincipal.RP ?? this.entidadPrincipal.Trazabilidad ?? this.entidadPrincipal.IdentificadorElectronico) + " / Error: " + ex.Message);
                             transaction.Rollback();
+                            ok = false;
                         }
                     }
                 }
