@@ -100,11 +100,12 @@ namespace DXApp.Forms.GestionAnimales
 
                             // Emptying the panels makes the Count == 0 checks below rebuild the
                             // controls for the new female instead of keeping the previous animal's
-                            // ones. The descendants panel is not cleared here.
+                            // ones. The descendants panel is cleared as well.
                             tlpMovimientos.Controls.Clear();
                             tlpAcciones.Controls.Clear();
                             tlpEventos.Controls.Clear();
                             tlpPesadas.Controls.Clear();
+                            tableLayoutPanel4.Controls.Clear();
                             // Only the selected tab is filled. These literals must match the page
                             // captions exactly, or the search falls through to the data sheet
                             // branch.
