@@ -218,6 +218,7 @@ namespace DXApp.Forms.GestionAnimales
             tePadreX.Text = "";
             teIdentificadorElectronico.Text = "";
             teTrazabilidad.Text = "";
+            meNotas.Text = "";
 
 
             //Razas del animal
