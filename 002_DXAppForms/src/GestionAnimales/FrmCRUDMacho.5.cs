@@ -44,9 +44,8 @@ namespace DXApp.Forms.GestionAnimales
                                 break;
 
                             case FrmCRUDMacho.Verbo.Modificar:
-                                // ModificarEntidad returns false only when the failure escapes its
-                                // inner transaction handler. A rolled-back transaction inside
-                                // still returns true, so this message is not shown for it.
+                                // ModificarEntidad returns false when the modify fails, including
+                                // when its inner transaction is rolled back.
                                 if (!ModificarEntidad())
                                 {
                                     XtraMessageBox.SmartTextWrap = true;
@@ -416,8 +415,8 @@ namespace DXApp.Forms.GestionAnimales
 
                             // Navigation properties and collections are nulled so that Attach
                             // marks only the animal row as modified and does not try to insert or
-                            // attach related graphs. Note that PorcentajeRaza1..3 are also nulled,
-                            // and they are saved as such.
+                            // attach related graphs. Scalar fields such as PorcentajeRaza1..3 are
+                            // kept and saved with their current values.
                             entidadPrincipal.EstadoAnimal = null;
                             entidadPrincipal.OrigenBiologico = null;
                             entidadPrincipal.Origen = null;
@@ -428,9 +427,6 @@ namespace DXApp.Forms.GestionAnimales
                             entidadPrincipal.Raza2 = null;
                             entidadPrincipal.Raza3 = null;
                             entidadPrincipal.Propietario = null;
-                            entidadPrincipal.PorcentajeRaza1 = null;
-                            entidadPrincipal.PorcentajeRaza2 = null;
-                            entidadPrincipal.PorcentajeRaza3 = null;                           
                             entidadPrincipal.Madre = null;
                             entidadPrincipal.Padre = null;
                             entidadPrincipal.CambiosLote = null;
@@ -496,9 +492,11 @@ namespace DXApp.Forms.GestionAnimales
                         {
 
                             System.Diagnostics.Trace.TraceError("Error al Modificar Animal: " + RP + " / Error: " + e.Message);
-                            // The error is only logged. The method still returns true, so the
-                            // caller proceeds as if the modify succeeded.
+                            // The error is logged, the transaction is rolled back and the
+                            // method reports failure to the caller.
                             transaccion.Rollback();
+                            CambiarEstado(FrmCRUDMacho.Verbo.Modificar);
+                            return false;
                         }
                     }
 
