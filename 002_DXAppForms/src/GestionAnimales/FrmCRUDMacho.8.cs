@@ -218,6 +218,7 @@ namespace DXApp.Forms.GestionAnimales
                 {
                     using (var trans = ctx.Database.BeginTransaction())
                     {
+                        bool confirmado = false;
                         try
                         {
                             // The navigation properties are cleared so that attaching does not
@@ -234,6 +235,7 @@ namespace DXApp.Forms.GestionAnimales
                             ctx.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                             ctx.SaveChanges();
                             trans.Commit();
+                            confirmado = true;
 
 
                             // This runs after the commit, outside the transaction. A failure here
@@ -252,9 +254,13 @@ namespace DXApp.Forms.GestionAnimales
                             // leaves it enabled.
                             bbiPasarAToro.Enabled = false;
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            trans.Rollback();
+                            if (!confirmado)
+                            {
+                                trans.Rollback();
+                            }
+                            throw;
                         }
                     }
                 }
@@ -262,7 +268,7 @@ namespace DXApp.Forms.GestionAnimales
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void bbiBuscarMacho_EditValueChanged(object sender, EventArgs e)
