@@ -213,9 +213,9 @@ namespace DXApp.Forms.GestionAnimales
                 // Proportion 2 is given the remainder of 16. For example, 10/16 on breed 1 leaves
                 // 6/16. If breed 1 already holds 16, proportion 2 falls back to 1 because the list
                 // has no 0/16 entry.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
+                if (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) != 16)
                 {
-                    swLUE_ProporciónRaza2.EditValue = 16 - int.Parse(swLUE_ProporciónRaza1.EditValue.ToString());
+                    swLUE_ProporciónRaza2.EditValue = 16 - Convert.ToInt32(swLUE_ProporciónRaza1.EditValue);
                 }
                 else
                 {
@@ -239,9 +239,9 @@ namespace DXApp.Forms.GestionAnimales
                 // Proportion 3 is given what is left of 16. For example, 8 + 5 leaves 3. If the
                 // first two already add up to 16, it falls back to 1 for the same reason. Values
                 // that go over 16 give a remainder of zero or less, which matches no entry.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()) != 16)
+                if (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) + Convert.ToInt32(swLUE_ProporciónRaza2.EditValue) != 16)
                 {
-                    swLUE_ProporciónRaza3.EditValue = 16 - (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()));
+                    swLUE_ProporciónRaza3.EditValue = 16 - (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) + Convert.ToInt32(swLUE_ProporciónRaza2.EditValue));
                 }
                 else
                 {
