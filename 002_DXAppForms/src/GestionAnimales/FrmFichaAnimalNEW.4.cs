@@ -383,7 +383,8 @@ namespace DXApp.Forms.GestionAnimales
                                 entidadPrincipal.PorcentajeRaza1 != vmActual.PorcentajeRaza1 || entidadPrincipal.PorcentajeRaza2 != vmActual.PorcentajeRaza2 || entidadPrincipal.PorcentajeRaza3 != vmActual.PorcentajeRaza3 ||
                                 entidadPrincipal.OrigenId != vmActual.OrigenId || entidadPrincipal.OrigenBiologicoId != vmActual.OrigenBiologicoId || entidadPrincipal.CategoriaGanaderoId != vmActual.CategoriaGanaderoId ||
                                 entidadPrincipal.Trazabilidad != vmActual.Trazabilidad || entidadPrincipal.TipoAnimalId != vmActual.TipoAnimalId || entidadPrincipal.EstadoReproductivoId != vmActual.EstadoReproductivoId ||
-                                entidadPrincipal.NroPartosHistoricos != vmActual.NroPartosHistoricos || entidadPrincipal.Sexo != vmActual.Sexo
+                                entidadPrincipal.NroPartosHistoricos != vmActual.NroPartosHistoricos || entidadPrincipal.Sexo != vmActual.Sexo ||
+                                entidadPrincipal.Observaciones != vmActual.Notas || entidadPrincipal.FechaIngreso != vmActual.FechaIngreso
                                 || entidadPrincipal.PropietarioId != vmActual.PropietarioExternoId)
                                 respuesta = true;
                         break;
