@@ -19,6 +19,7 @@ namespace DXApp.Forms.GestionAnimales
         private bool EliminarEntidad()
         {
             bool isOk = true;
+            bool confirmado = false;
             try
             {
                 using (Model ctx = ConexionActual.CrearDbContext())
@@ -118,6 +119,7 @@ namespace DXApp.Forms.GestionAnimales
                                 // ucGenealogia change only after the database delete has
                                 // succeeded.
                                 transaction.Commit();
+                                confirmado = true;
                                 System.Diagnostics.Trace.TraceInformation("Animal Borrado... " + identificador + DateTime.Now.ToString() + " Usuario: " + RepositorioParametros.UsuarioActual.Login);
                                 AnimalCache.BorrarAnimal(entidadPrincipal);
                                 // After a successful delete entidadPrincipal is null; later code
@@ -131,8 +133,11 @@ namespace DXApp.Forms.GestionAnimales
                             // A failure inside the transaction rolls back every SaveChanges above,
                             // including the image removal and the Parto edit, so the database is
                             // left as it was.
-                            transaction.Rollback();
-                            isOk = false;
+                            if (!confirmado)
+                            {
+                                transaction.Rollback();
+                                isOk = false;
+                            }
                         }
                     }
                 }
@@ -353,6 +358,7 @@ namespace DXApp.Forms.GestionAnimales
         private bool GuardarEntidad()
         {
             var isOk = true;
+            bool confirmado = false;
             try
             {
                 var identificador = entidadPrincipal.RP ?? entidadPrincipal.Trazabilidad ?? entidadPrincipal.IdentificadorElectronico;
@@ -425,6 +431,7 @@ namespace DXApp.Forms.GestionAnimales
 
 
                             transaction.Commit();
+                            confirmado = true;
                             System.Diagnostics.Trace.TraceInformation("Animal Guardado " + identificador + DateTime.Now.ToString() + " Usuario: " + RepositorioParametros.UsuarioActual.Login);
                             // This call runs after Commit, so it is outside the transaction and a
                             // failure here does not undo the saved rows.
@@ -441,6 +448,10 @@ namespace DXApp.Forms.GestionAnimales
                         catch (Exception e)
                         {
                             System.Diagnostics.Trace.TraceError("Error al Guardar Animal: " + identificador + " / Error: " + e.Message);
+                            if (confirmado)
+                            {
+                                return true;
+                            }
                             transaction.Rollback();
                             // A failed save puts the form back in Crear mode so the same data can
                             // be saved again.
