@@ -28,6 +28,7 @@ namespace DXApp.Forms.GestionAnimales
             try
             {
                 bool retorna = true;
+                bool confirmado = false;
                 string CuerpoCarga = null;
 
                 CDatos.DataModel.EventoPesada pesada;
@@ -141,7 +142,7 @@ namespace DXApp.Forms.GestionAnimales
 
                             // The birth lot change found here gets its date moved to the birth
                             // date.
-                            cambioloteNacimiento = db.CambiosLote.Where(x => x.EsAlNacimiento == 1).FirstOrDefault();
+                            cambioloteNacimiento = db.CambiosLote.Where(x => x.AnimalId == entidadPrincipal.AnimalId && x.EsAlNacimiento == 1).FirstOrDefault();
                             if (cambioloteNacimiento != null)
                                 cambioLoteNacimientoId = cambioloteNacimiento.CambioLoteId;
 
@@ -208,9 +209,6 @@ namespace DXApp.Forms.GestionAnimales
                             entidadPrincipal.Raza2 = null;
                             entidadPrincipal.Raza3 = null;
                             entidadPrincipal.Propietario = null;
-                            entidadPrincipal.PorcentajeRaza1 = null;
-                            entidadPrincipal.PorcentajeRaza2 = null;
-                            entidadPrincipal.PorcentajeRaza3 = null;
                             entidadPrincipal.Madre = null;
                             entidadPrincipal.Padre = null;
                             entidadPrincipal.CambiosLote = null;
@@ -224,6 +222,7 @@ namespace DXApp.Forms.GestionAnimales
                             // unit. The ear-tag change and the lactation update below are saved
                             // after the commit, so they stand on their own.
                             transsaction.Commit();
+                            confirmado = true;
 
                             
                                 Trace.TraceInformation("Modificar Animal... " + rp + DateTime.Now.ToString() + " Usuario: " +
@@ -273,7 +272,12 @@ namespace DXApp.Forms.GestionAnimales
                         catch (Exception ex)
                         {
                              Trace.TraceError("Error al Modificar Animal: " + rp + " / Error: " + ex.Message);
-                             transsaction.Rollback();
+                             if (!confirmado)
+                             {
+                                 retorna = false;
+                                 CambiarEstado(Verbo.Modificar);
+                                 transsaction.Rollback();
+                             }
                         }
                     }
                 }
