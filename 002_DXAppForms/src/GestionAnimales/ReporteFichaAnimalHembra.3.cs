@@ -249,7 +249,7 @@ namespace DXApp.Forms.GestionAnimales
                                     .Include(e => e.AccionRechazo)
                                     .Include(e => e.AccionRechazo.Rechazo)
                                     .Include(e => e.Animal)
-                                    .Where(e => e.AnimalId == bovinoHembra.AnimalId)
+                                    .Where(e => e.AnimalId == bovinoHembra.AnimalId && e.Fecha >= fechaResultado)
                                     .ToList()
                         );
 
@@ -1099,9 +1099,11 @@ namespace DXApp.Forms.GestionAnimales
                             if (p.Servicio != null) servicioServicio = p.Servicio.Fecha.ToShortDateString();
                             else servicioServicio = null;
                             // The probable calving date is copied only when present. Otherwise the
-                            // holder keeps its previous value.
+                            // holder is reset to DateTime.MinValue.
                             if (p.FechaProbableParto != null)
                                 fechaProbablePartoTacto = p.FechaProbableParto.Value;
+                            else
+                                fechaProbablePartoTacto = DateTime.MinValue;
                             if (p.Medicamento != null) referenciaMedicamento = p.Medicamento.Descripcion; else referenciaMedicamento = null;
                             if (p.Diagnostico != null) referenciaDiagnostico = p.Diagnostico.Descripcion; else referenciaDiagnostico = null;
                             if (p.AccionASeguir != null) if (p.AccionASeguir.Accion != null) accion = p.AccionASeguir.Accion.Detalle; else accion = null; else accion = null;
@@ -1238,11 +1240,9 @@ namespace DXApp.Forms.GestionAnimales
 
                             if (referenciaDiagnostico != null)
                                 r.ValoresDeReferencia = "Diagnostico: " + referenciaDiagnostico;
-                            // The medication text is assigned with "=", and an action on the
-                            // following line replaces it again with "=".
                             if (referenciaMedicamento != null)
                                 r.Detalle = "Medicamento " + referenciaMedicamento;
-                            if (accion != null) r.Detalle = "Accion: " + accion;
+                            if (accion != null) r.Detalle += " / Accion: " + accion;
                             if (rechazo != null) r.Detalle += " / Rechazo/Cut: " + rechazo;
                             if (referenciaLote != null) r.Detalle += " / Lote: " + referenciaLote;
                             if (condicionCorporal != null && condicionCorporal != "0")
