@@ -210,6 +210,8 @@ namespace DXApp.Forms.GestionAnimales
                             // Ancestors are resolved in two ways. A linked id is read directly.
                             // Free text in MadreX or PadreX is uppercased and, when no linked id
                             // exists, matched against stored animals.
+                            madre = null; AbuelaPorMadre = null; AbueloPorMadre = null; BisAbuelaPorMadre = null; BisAbueloPorMadre = null;
+                            padre = null; AbuelaPorPadre = null; AbueloPorPadre = null; BisAbuelaPorPadre = null; BisAbueloPorPadre = null;
                             if (bovino.MadreId != null)
                             {
                                 madre = db.Animales.First(h => h.AnimalId == bovino.MadreId);
