@@ -30,7 +30,7 @@ namespace DXApp.Forms.GestionAnimales
             List<IEvento> eventos = new List<IEvento>();
             // The establishment is used only to scope the parameter lookup; the event queries
             // below filter on the animal alone.
-            int? est = bovino.EstablecimientoId;
+            int? est = bovino != null ? (int?)bovino.EstablecimientoId : null;
 
             // The window is a count of whole months: dias is passed to AddMonths, not AddDays. For
             // example, on 17/03 with dias = 2 this gives 17/01, and the next line moves it back to
@@ -60,10 +60,10 @@ namespace DXApp.Forms.GestionAnimales
                     // still shows the start date.
                     if (bovino.Sexo == 1) // Sólo mostramos los eventos de los machos
                     {
-                        // .Valor is read straight from the FirstOrDefault result. If no Parametros
-                        // row has Referencia 21 for this establishment, this throws
-                        // NullReferenceException before any event is loaded.
-                        int valorParametro = Convert.ToInt32(vmd.Parametros.FirstOrDefault(x => x.Referencia == 21 && x.EstablecimientoId == est).Valor);
+                        // .Valor is read from the matching Parametros row. If no row has
+                        // Referencia 21 for this establishment, the default value is converted
+                        // instead and the events are still loaded.
+                        int valorParametro = Convert.ToInt32(vmd.Parametros.Where(x => x.Referencia == 21 && x.EstablecimientoId == est).Select(x => x.Valor).FirstOrDefault());
 
                         // Each of the queries below applies the same animal and date filter. The
                         // list it returns is merged into eventos through IEnumerable covariance,
@@ -530,7 +530,7 @@ namespace DXApp.Forms.GestionAnimales
 
                             if (diagnostico != null) vm.ValoresDeReferencia = "Diagnostico: " + diagnostico;
                             if (medicamento != null) vm.Detalle = "Medicamento " + medicamento;
-                            if (accion != null) vm.Detalle = "Accion: " + accion;
+                            if (accion != null) vm.Detalle += " / Accion: " + accion;
                             if (rechazo != null) vm.Detalle += " / Rechazo/Cut: " + rechazo;
                             if (lote != null) vm.Detalle += " / Lote: " + lote;
                             if (condicionCorporal != null && condicionCorporal != "0") vm.Detalle += " / CC: " + condicionCorporal;
