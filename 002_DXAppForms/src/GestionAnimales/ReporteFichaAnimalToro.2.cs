@@ -1455,7 +1455,7 @@ namespace DXApp.Forms.GestionAnimales
                                 NuevoEventoEnLista.Detalle = "Medicamento " + nombreMedicamento;
 
                             if (nombreAccion != null)
-                                NuevoEventoEnLista.Detalle = "Accion: " + nombreAccion;
+                                NuevoEventoEnLista.Detalle = (nombreMedicamento != null ? NuevoEventoEnLista.Detalle + " / " : "") + "Accion: " + nombreAccion;
 
                             if (nombreCut != null)
                                 NuevoEventoEnLista.Detalle = NuevoEventoEnLista.Detalle + " / Rechazo/Cut: " + nombreCut;
