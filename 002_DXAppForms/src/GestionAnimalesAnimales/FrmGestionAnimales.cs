@@ -1988,6 +1988,7 @@ namespace DXApp.Forms.GestionAnimalesAnimales
                         XtraMessageBox.SmartTextWrap = true;
                         XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DevExpress.Utils.DefaultBoolean.True);
                         puedeContinuar = false;
+                        e.Cancel = true;
                     }
                     if (puedeContinuar)
                     {
@@ -2243,8 +2244,8 @@ namespace DXApp.Forms.GestionAnimalesAnimales
 
         private void bbiExportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
-            // Requires a selected template.
-            Negocio.Clases.ExportarPlantillas.ExportarPlantilla(nombreDePlantillaSeleccionada.NombreDePlantillaId);
+            if (nombreDePlantillaSeleccionada != null)
+                Negocio.Clases.ExportarPlantillas.ExportarPlantilla(nombreDePlantillaSeleccionada.NombreDePlantillaId);
         }
 
         private void bbiImportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
@@ -2331,7 +2332,7 @@ namespace DXApp.Forms.GestionAnimalesAnimales
                     // Llenar la lista de Animales con todos los datos necesarios
                     List<int> idsPermit = listadoRespuesta.Select(a => a.AnimalId).ToList();
                     List<VM_Animal> listaLlenadaVM = LlenarVMAsync(idsPermit);
-                    foreach (var item in listaLlenadaVM)
+                    foreach (var item in listaLlenadaVM ?? new List<VM_Animal>())
                     {
                         listaEntidades.Add(item);
                     }
@@ -2364,6 +2365,7 @@ namespace DXApp.Forms.GestionAnimalesAnimales
                         gvResultadosDeBusqueda.FocusedRowHandle = 0;
                         gcResultadosDeBusqueda.Focus();
                         VM_Animal Ani = (VM_Animal)gvResultadosDeBusqueda.GetFocusedRow();
+                        if (Ani != null)
                         using (CDatos.Model db = ConexionActual.CrearDbContext())
                         {
                             CDatos.DataModel.Animal ani = db.Animales.FirstOrDefault(x => x.AnimalId == Ani.AnimalId);
