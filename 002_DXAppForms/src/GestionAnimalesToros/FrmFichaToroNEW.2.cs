@@ -176,6 +176,8 @@ namespace DXApp.Forms.GestionAnimalesToros
             this.teHBA.Text = "";
             this.teHerdBook.Text = "";
             this.teRegistroInternacional.Text = "";
+            this.teTrazabilidad.Text = "";
+            this.teIdElectronico.Text = "";
             if (this.sleRaza.Enabled)
             {
                 this.sleRaza.EditValue = null;
