@@ -28,12 +28,14 @@ namespace DXApp.Forms.GestionAnimalesToros
 
         /// <summary>
         /// Deletes the bull along with its photo and its pending and rejected actions, all inside
-        /// one transaction. Returns false only when opening the context or transaction throws.
+        /// one transaction. Returns false when opening the context or transaction, or the
+        /// delete itself, fails.
         /// </summary>
         private bool EliminarEntidad()
         {
             var esTodoCorrecto = true;
             var nObjeto = "";
+            var confirmado = false;
             try
             {
                 using (var dbContexto = ConexionActual.CrearDbContext())
@@ -75,6 +77,7 @@ namespace DXApp.Forms.GestionAnimalesToros
                             // Commit is reached only after all three saves succeed. If the animal
                             // is not found, nothing is deleted and the method still returns true.
                             transaction.Commit();
+                            confirmado = true;
                             Trace.TraceInformation("Toro Borrado... " + nObjeto + DateTime.Now.ToString() +
                                                    " Usuario: " +
                                                    RepositorioParametros.UsuarioActual.Login);
@@ -89,7 +92,12 @@ namespace DXApp.Forms.GestionAnimalesToros
                     {
                         // Any failure inside the transaction undoes the photo and action deletions
                         // as well as the animal deletion.
-                        transaction.Rollback();
+                        if (!confirmado)
+                        {
+                            transaction.Rollback();
+                            Trace.TraceError("Error al Borrar Toro: " + nObjeto + " / Error: " + e.Message);
+                            esTodoCorrecto = false;
+                        }
                     }
 
                 return esTodoCorrecto;
@@ -468,11 +476,6 @@ namespace DXApp.Forms.GestionAnimalesToros
                         entidadPrincipal.Raza1 = null;
                         entidadPrincipal.Raza2 = null;
                         entidadPrincipal.Raza3 = null;
-                        // The breed percentages are also set to null here, so this save writes
-                        // them as null.
-                        entidadPrincipal.PorcentajeRaza1 = null;
-                        entidadPrincipal.PorcentajeRaza2 = null;
-                        entidadPrincipal.PorcentajeRaza3 = null;
                         entidadPrincipal.Madre = null;
                         entidadPrincipal.Padre = null;
 
