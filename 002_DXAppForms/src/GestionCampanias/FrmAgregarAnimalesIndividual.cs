@@ -42,6 +42,7 @@ namespace DXApp.Forms.GestionCampanias
         public void CargarAnimalesAptos()
         {
             Data.Animal animal = new Data.Animal();
+            idAnimal = 0;
             var rp = slePoblacion.Text;
             DateTime fechaReferencia = deVacias.DateTime;
             using (Model dm = new Model())
@@ -99,15 +100,15 @@ namespace DXApp.Forms.GestionCampanias
                             .Where(t => t.Fecha <= fechaReferencia)
                             .OrderByDescending(t => t.Fecha)
                             .FirstOrDefault();
-                        // A birth, if there is one, decides the result and any abortion is
-                        // ignored. For example, with a check on 10 Mar, a birth on 1 Feb and an
-                        // abortion on 20 Apr, the animal is not eligible.
+                        // A birth or an abortion after the check makes the animal eligible. For
+                        // example, with a check on 10 Mar, a birth on 1 Feb and an abortion on
+                        // 20 Apr, the animal is eligible.
                         if (ultimoParto != null)
                         {
                             if (ultimoParto.Fecha > ultimoTacto.Fecha)
                                 validarFechaEvento = true;
                         }
-                        else if (ultimoAborto != null)
+                        if (ultimoAborto != null)
                         {
                             if (ultimoAborto.Fecha > ultimoTacto.Fecha)
                                 validarFechaEvento = true;
@@ -172,14 +173,16 @@ namespace DXApp.Forms.GestionCampanias
 
         private void InsertarAnimal()
         {
+            if (idAnimal == 0)
+                return;
             using (Model dm = new Model())
             {
                 try
                 {
                     // Each new animal gets the group's highest NroSecuencia plus one, so a current
-                    // maximum of 7 gives 8. If the group has no animals yet, Max over the empty
-                    // set throws. The catch then shows the message and nothing is saved.
-                    int nro_max_secuencia = dm.CampaniaAnimales.Where(x => x.CampaniaGrupoId == grupoSeleccionado.CampaniaGrupoId).Max(x => x.NroSecuencia);
+                    // maximum of 7 gives 8. If the group has no animals yet, the maximum is
+                    // taken as 0, so the first animal gets 1.
+                    int nro_max_secuencia = dm.CampaniaAnimales.Where(x => x.CampaniaGrupoId == grupoSeleccionado.CampaniaGrupoId).Max(x => (int?)x.NroSecuencia) ?? 0;
                     Data.CampaniaAnimal item = new Data.CampaniaAnimal();
                     item.CampaniaGrupoId = grupoSeleccionado.CampaniaGrupoId;
                     item.AnimalId = idAnimal;
