@@ -231,7 +231,7 @@ namespace DXApp.Forms.GestionCampanias
 
         private void sleOpcion_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            LookUpEdit lup = (LookUpEdit)sender;
+            SearchLookUpEdit lup = sender as SearchLookUpEdit;
             string tag = Convert.ToString(e.Button.Tag);
             if (tag == "DELETE")
             {
@@ -280,8 +280,19 @@ namespace DXApp.Forms.GestionCampanias
             // The wait form covers the whole synchronous search.
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Filtrando...");
-            BuscarAnimales();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            try
+            {
+                BuscarAnimales();
+            }
+            catch (Exception es)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                System.Windows.Forms.MessageBox.Show("Errores en la Búsqueda " + es.Message, "Error en Operación", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+            }
         }
 
         #region Funciones
@@ -346,9 +357,9 @@ namespace DXApp.Forms.GestionCampanias
                    
                     ).ToList();
             // The first pass keeps an animal (adds it to remover) in three cases. Her last tacto
-            // on or before the reference date says Vacia. Or a calving, or failing one an
-            // abortion, on or before that date is later than that tacto. Or she has no tacto at
-            // all. Every other animal is dropped by the reassignment below.
+            // on or before the reference date says Vacia. Or a calving or an abortion on or
+            // before that date is later than that tacto. Or she has no tacto at all. Every other
+            // animal is dropped by the reassignment below.
             foreach (Animal an in Animales)
             {
                 EventoTacto u_Tacto = an.Tactos.Where(t => t.Fecha <= fechaReferencia).OrderByDescending(t => t.Fecha).FirstOrDefault();
@@ -363,16 +374,9 @@ namespace DXApp.Forms.GestionCampanias
                         EventoParto u_Parto = an.Partos.Where(pa => pa.Fecha <= fechaReferencia).OrderByDescending(pa => pa.Fecha).FirstOrDefault();
                         EventoAborto u_Aborto = an.Abortos.Where(pa => pa.Fecha <= fechaReferencia).OrderByDescending(pa => pa.Fecha).FirstOrDefault();
 
-                        if (u_Parto != null)
-                        {
-                            if (u_Parto.Fecha > u_Tacto.Fecha)
-                                remover.Add(an);
-                        }
-                        else if (u_Aborto != null)
-                        {
-                            if (u_Aborto.Fecha > u_Tacto.Fecha)
-                                remover.Add(an);
-                        }
+                        if ((u_Parto != null && u_Parto.Fecha > u_Tacto.Fecha) ||
+                            (u_Aborto != null && u_Aborto.Fecha > u_Tacto.Fecha))
+                            remover.Add(an);
                     }
                 }
                 else
@@ -482,7 +486,7 @@ namespace DXApp.Forms.GestionCampanias
                                 Diagnostico u_diagnostico = db.Diagnosticos.FirstOrDefault(x => x.DiagnosticoId == u_Tacto.DiagnosticoId);
                                 if (u_diagnostico != null && u_diagnostico.TipoDiagnosticoId == (long)TipoDiagnostico.EmbarazadaIncierto)
                                 {
-                                    remover.Add(an);
+                                    removerF.Add(an);
                                 }
                             }
                         }
