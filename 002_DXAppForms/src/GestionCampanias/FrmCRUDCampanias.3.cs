@@ -62,9 +62,9 @@ namespace DXApp.Forms.GestionCampanias
                                     XtraMessageBox.SmartTextWrap = true;
                                     DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("PreguntaCampaniaExistente"),
                                         this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                                    // Answering No saves nothing, but execution still reaches the
-                                    // state change after the switch, so the form moves to
-                                    // Modificar without a saved campaign.
+                                    // Answering No saves nothing and leaves the form in its
+                                    // current state.
+                                    if (dialogResult != DialogResult.Yes) return;
                                     if (dialogResult == DialogResult.Yes)
                                     {
                                         if (!GuardarEntidad())
@@ -278,7 +278,7 @@ namespace DXApp.Forms.GestionCampanias
             switch (VerboActualDelFormulario)
             {
                 case Verbo.Consultar:
-                    GestorDeEntidadesEnUso.RegistrarEntidad(typeof(Poblacion), GestorDeEntidadesEnUso.TipoDePermiso.Lectura,
+                    GestorDeEntidadesEnUso.RegistrarEntidad(typeof(Campania), GestorDeEntidadesEnUso.TipoDePermiso.Lectura,
                         entidadPrincipal.CampaniaId, this);
                     break;
 
@@ -286,7 +286,7 @@ namespace DXApp.Forms.GestionCampanias
                     break;
 
                 case Verbo.Modificar:
-                    bool resultado = GestorDeEntidadesEnUso.RegistrarEntidad(typeof(Poblacion),
+                    bool resultado = GestorDeEntidadesEnUso.RegistrarEntidad(typeof(Campania),
                         GestorDeEntidadesEnUso.TipoDePermiso.Escritura, entidadPrincipal.CampaniaId, this);
                     break;
             }
@@ -336,7 +336,7 @@ namespace DXApp.Forms.GestionCampanias
         {
             this.Hide();
             Indicadores.ActualizarIndicadoresCampania(entidadPrincipal);
-            LogicaBotonCerrar(true);
+            if (!LogicaBotonCerrar(true)) this.Show();
         }
 
         #endregion Barra de Herramientas
@@ -346,7 +346,7 @@ namespace DXApp.Forms.GestionCampanias
         /// <summary>
         /// Builds a snapshot of the controls. Text fields that are blank after trimming become
         /// null, and an empty responsible becomes null. FechaCreacion is always set to the current
-        /// time, so each save overwrites it.
+        /// time; it reaches the entity only when a campaign is created.
         /// </summary>
         private VMUnico ObtenerVM()
         {
@@ -371,16 +371,16 @@ namespace DXApp.Forms.GestionCampanias
 
         /// <summary>
         /// Copies the snapshot onto entidadPrincipal. EstablecimientoId always comes from the
-        /// current establishment, not from the entity. FechaInicio and FechaCierre are taken from
-        /// the view model, so any earlier values on the entity are replaced.
+        /// current establishment, not from the entity. FechaInicio, FechaCreacion and FechaCierre
+        /// are taken from the view model only on create; an existing entity keeps its values.
         /// </summary>
         private void TransferirDatosDeVMAEntidad()
         {
             VMUnico viewModel = ObtenerVM();
             entidadPrincipal.Descripcion = viewModel.Descripcion;
-            entidadPrincipal.FechaInicio = viewModel.FechaInicio;
-            entidadPrincipal.FechaCreacion = viewModel.FechaCreacion;
-            entidadPrincipal.FechaCierre = viewModel.FechaCierre;
+            if (verboActualDelFormulario == Verbo.Crear) entidadPrincipal.FechaInicio = viewModel.FechaInicio;
+            if (verboActualDelFormulario == Verbo.Crear) entidadPrincipal.FechaCreacion = viewModel.FechaCreacion;
+            if (verboActualDelFormulario == Verbo.Crear) entidadPrincipal.FechaCierre = viewModel.FechaCierre;
             entidadPrincipal.Anio = viewModel.Anio;
             entidadPrincipal.ResponsableId = viewModel.ResponsableId;
             entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
@@ -458,7 +458,7 @@ namespace DXApp.Forms.GestionCampanias
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            DevExpress.XtraEditors.LookUpEdit box = sender as DevExpress.XtraEditors.LookUpEdit;
+            DevExpress.XtraEditors.PopupBaseEdit box = sender as DevExpress.XtraEditors.PopupBaseEdit;
 
             // Delete clears the responsible. The popup is closed first so it does not reapply a
             // selection.
