@@ -264,6 +264,8 @@ namespace DXApp.Forms.GestionCampanias
         private void gridControlGrupo_DoubleClick(object sender, EventArgs e)
         {
             object entidad = null;
+            if (gridViewGrupo.GetFocusedRow() == null)
+                return;
             entidad = ((VM_Grupos)gridViewGrupo.GetFocusedRow()).EntidadOrigen;
             if (entidad != null)
             {
@@ -370,6 +372,7 @@ namespace DXApp.Forms.GestionCampanias
                         catch (Exception)
                         {
                             transaction.Rollback();
+                            b = false;
                         }
 
                         // The cached lists are cleared and the groups reloaded after every
@@ -758,6 +761,8 @@ namespace DXApp.Forms.GestionCampanias
         private void gcResultadosDeBusqueda_DoubleClick(object sender, EventArgs e)
         {
             object entidad = null;
+            if (gvResultadosDeBusqueda.GetFocusedRow() == null)
+                return;
             entidad = ((VM_GrupoLiberadas)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
             this.ConsultarRegistro((Animal)entidad);
         }
@@ -772,12 +777,13 @@ namespace DXApp.Forms.GestionCampanias
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Cargando Información...");
 
             // Only females are handled. For any other animal, and when an existing FrmCRUDHembra
-            // is brought forward, CloseForm is not called, so the wait form stays open.
+            // is brought forward, the wait form is closed without opening a new record.
             if (entidad.Sexo == (int)Tipo_Sexo.Hembra)
             {
                 Form openedForm = this.MdiChildren.FirstOrDefault(x => x is FrmCRUDHembra);
                 if (openedForm != null)
                 {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                     openedForm.BringToFront();
                 }
                 else
@@ -792,6 +798,10 @@ namespace DXApp.Forms.GestionCampanias
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                     f.ShowDialog();
                 }
+            }
+            else
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
             }
         }
     }
