@@ -190,15 +190,10 @@ namespace DXApp.Forms.GestionCampanias
                                             // only if a later calving or abortion follows that
                                             // check; otherwise she is left out of both lists and
                                             // dropped.
-                                            if (partoComparar != null)
+                                            if ((partoComparar != null && partoComparar.Fecha > ultimoTacto.Fecha) ||
+                                                (abortoComparar != null && abortoComparar.Fecha > ultimoTacto.Fecha))
                                             {
-                                                if (partoComparar.Fecha > ultimoTacto.Fecha)
-                                                    eliminarvacasna.Add(v);
-                                            }
-                                            else if (abortoComparar != null)
-                                            {
-                                                if (abortoComparar.Fecha > ultimoTacto.Fecha)
-                                                    eliminarvacasna.Add(v);
+                                                eliminarvacasna.Add(v);
                                             }
                                         }
                                     }
@@ -263,6 +258,12 @@ namespace DXApp.Forms.GestionCampanias
                     {
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                         transaction.Rollback();
+                        foreach (var g in grupos.Where(x => x.ResultadoCodigo == 0))
+                        {
+                            g.Resultado = "Error Al Generar el Grupo";
+                            g.ResultadoCodigo = 1;
+                        }
+                        XtraMessageBox.Show("No se pudieron generar los grupos. No se guardó ningún cambio.");
                     }
                     // Runs on success and failure alike so the row colours show each group's
                     // result.
