@@ -588,6 +588,7 @@ namespace DXApp.Forms.GestionCampanias
                         catch(Exception)
                         {
                             transaccion.Rollback();
+                            huboExito = false;
                         }
                       
                 }
@@ -767,7 +768,7 @@ namespace DXApp.Forms.GestionCampanias
 					List<CampaniaGrupo> campaniaGrupo = contexto.CampaniaGrupos.Where(e => e.CampaniaId == campania.CampaniaId).ToList();
                     // The new group takes the highest existing NroSecuencia of the campaign plus
                     // one. With groups numbered 1 and 3, the new one gets 4.
-                    grupo.NroSecuencia = campaniaGrupo.Max(e => e.NroSecuencia) + 1;
+                    grupo.NroSecuencia = (campaniaGrupo.Count == 0 ? 0 : campaniaGrupo.Max(e => e.NroSecuencia)) + 1;
                     if(entidadPrincipal.Objetivo != null)
                         grupo.Objetivo = entidadPrincipal.Objetivo;
                     if(entidadPrincipal.DiasIngresoToro != null)
@@ -898,7 +899,9 @@ namespace DXApp.Forms.GestionCampanias
                     contexto.CampaniaAnimales.AddRange(listaGuardarCampaniaAnimal);
                     contexto.SaveChanges();
 
-                    this.idEntidadPrincipal = this.entidadPrincipal.CampaniaGrupoId;
+                    this.entidadPrincipal.CampaniaGrupoId = grupo.CampaniaGrupoId;
+                    this.entidadPrincipal.NroSecuencia = grupo.NroSecuencia;
+                    this.idEntidadPrincipal = grupo.CampaniaGrupoId;
                 }
             }
             catch(Exception e)
@@ -1029,7 +1032,7 @@ namespace DXApp.Forms.GestionCampanias
                 vm.DiasIngresoToro = null;
 
             if (this.txtObjetivo.Text != "")
-                vm.Objetivo =(double)int.Parse(this.txtObjetivo.Text);
+                vm.Objetivo =(double)double.Parse(this.txtObjetivo.Text);
             else
                 vm.Objetivo = null;
 
