@@ -1050,8 +1050,8 @@ namespace DXApp.Forms.GestionCampanias
         private void FrmGCampanias_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool resultado = true;
-            // Only Cancel keeps the form open. No closes without saving, and a failed save shows
-            // the error while closing goes on.
+            // Cancel keeps the form open. No closes without saving, and a failed save shows the
+            // error and keeps the form open.
             if (HayCambiosEnConfiguracionDeColumnas())
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
@@ -1064,6 +1064,7 @@ namespace DXApp.Forms.GestionCampanias
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         DialogResult result2 = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DevExpress.Utils.DefaultBoolean.True);
                         resultado = false;
+                        e.Cancel = true;
                     }
 
                     if(resultado)
@@ -1280,10 +1281,10 @@ namespace DXApp.Forms.GestionCampanias
         private void bbiImprimir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string firmante = null;
-            // Requires a current establishment. Without an owner, the subtitle ends in " ()".
-            if (RepositorioParametros.EstablecimientoActual.Propietario != null)
+            // Without a current establishment its name is left empty. Without an owner, the subtitle ends in " ()".
+            if (RepositorioParametros.EstablecimientoActual?.Propietario != null)
                 firmante = RepositorioParametros.EstablecimientoActual.Propietario.Nombre;
-            ReportGenerator.GenerateReport(gcResultadosDeBusqueda, lcTitulo.Text, meFiltros.Text + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual.Nombre + " (" + firmante + ")", true);
+            ReportGenerator.GenerateReport(gcResultadosDeBusqueda, lcTitulo.Text, meFiltros.Text + " / Establecimiento: " + RepositorioParametros.EstablecimientoActual?.Nombre + " (" + firmante + ")", true);
         }
 
         private void gvResultadosDeBusqueda_ColumnPositionChanged(object sender, EventArgs e)
@@ -1378,7 +1379,7 @@ namespace DXApp.Forms.GestionCampanias
                 frmFD.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(Campania);
                 GestionFiltros.FrmFiltrosPlantillas.TipoDeEntidad = typeof(Campania);
                 tipoDeDatoDelVM = typeof(VM_Campanias);
-                frmFD.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosCampanias";
+                frmFD.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosCampania";
                 frmFD.panelFiltrosDeBusqueda.Filtro = filtroListado;
                 frmFD.ShowDialog();
 
