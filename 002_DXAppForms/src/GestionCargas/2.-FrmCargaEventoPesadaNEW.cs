@@ -146,6 +146,7 @@ namespace DXApp.Forms.GestionCargas
         public async System.Threading.Tasks.Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool actualizando = false;
 
             try
             {
@@ -188,6 +189,7 @@ namespace DXApp.Forms.GestionCargas
                         // are added. The handler is re-attached and called once at the end.
                         gcResultadosDeBusqueda.BeginUpdate();
                         gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                        actualizando = true;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
                         for (int i = 2; i <= ultimafila; i++)
@@ -287,15 +289,22 @@ namespace DXApp.Forms.GestionCargas
                         }
                         gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
 
                         SplashScreenManager.CloseForm();
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                if (SplashScreenManager.Default != null) SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.ToString());
             }
 
         }
@@ -720,8 +729,9 @@ namespace DXApp.Forms.GestionCargas
             if (entidad != null)
             {
                 VM_CargasPesada vM_CargaSelected = (VM_CargasPesada)entidad;
-                // AnimalId.Value throws InvalidOperationException when the row has no AnimalId.
-                ConsultarRegistro(vM_CargaSelected.AnimalId.Value);
+                // Rows without an AnimalId have no ficha to open.
+                if (vM_CargaSelected.AnimalId.HasValue)
+                    ConsultarRegistro(vM_CargaSelected.AnimalId.Value);
             }
         }
 
@@ -1883,6 +1893,7 @@ namespace DXApp.Forms.GestionCargas
             double peso = 0;
             string rp = "";
             int sec = 1;
+            bool actualizando = false;
             try
             {
 
@@ -1907,6 +1918,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
                         gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                        actualizando = true;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
                         // Encoding.Default is the system ANSI code page on .NET Framework, so
@@ -2011,6 +2023,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
 
                         SplashScreenManager.CloseForm();
@@ -2019,6 +2032,12 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                if (SplashScreenManager.Default != null) SplashScreenManager.CloseForm(false);
                 // The message includes the raw line being read, so the failing record can be found
                 // in the file.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
