@@ -339,6 +339,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
             this.teRP.ForeColor = Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
 
         /// <summary>
