@@ -138,10 +138,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         List<CDatos.DataModel.Lote> listaLotes = null;
         List<CDatos.DataModel.Medicamento> listaMedicamento = null;
         /// <summary>
-        /// Static, so every instance of this form shares it. Each constructor replaces it, and all
-        /// open instances then add entries to the list passed to the most recent one.
+        /// Each instance keeps the list passed to its own constructor and adds entries only to it.
         /// </summary>
-        static BindingList<VM_CargasDestete> _listalistaEntidades = null;
+        BindingList<VM_CargasDestete> _listalistaEntidades = null;
 
         private bool guardarEnProceso = false;
 
@@ -294,8 +293,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             LlenarRepositorios.BuscarMedicamento(ref sleMedicamento, 1, listaMedicamento);
             int tipodato = 0;
             // If the parameter list is not empty, it must contain Referencia 18, or First throws.
-            // When the list is empty, sleCriterio is not filled, and BuscarAnimal needs a value
-            // there.
+            // When the list is empty, sleCriterio is not filled, and BuscarAnimal then tries every
+            // criterion.
             if (RepositorioParametros.ParametrosEstablecimiento.Count > 0)
             {
                 tipodato = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
@@ -604,16 +603,17 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
             teRP.ForeColor = System.Drawing.Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
 
         private void BuscarAnimal()
         {
             string rp = null;
             dxErrorProvider.SetError(this.teRP, "");
-            // sleCriterio must hold a value that parses as an int, or this throws before any
-            // search. 1 searches RP, 2 the electronic ID and 3 the traceability code. Any other
-            // value tries all three in that order.
-            int busqTipo = int.Parse(sleCriterio.EditValue.ToString());
+            // An empty sleCriterio counts as 0. 1 searches RP, 2 the electronic ID and 3 the
+            // traceability code. Any other value tries all three in that order.
+            int busqTipo = (sleCriterio.EditValue != null && sleCriterio.EditValue.ToString() != "") ? int.Parse(sleCriterio.EditValue.ToString()) : 0;
             rp = this.teRP.Text;
 
             bsFichaReducida.Text = "";
@@ -812,6 +812,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     {
                         // bovino is null here, so a later '*' searches again before trying to add.
                         dxErrorProvider.SetError(teRP, "La Identificación Ingresada no existe en el Establecimiento");
+                        sbAgregar.Enabled = false;
+                        bbiFichaAnimal.Enabled = false;
                         teRP.SelectAll();
                         this.teRP.Focus();
                     }
