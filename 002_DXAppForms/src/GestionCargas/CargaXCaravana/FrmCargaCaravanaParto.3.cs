@@ -420,8 +420,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
             if (tipoBoton == "DELETE")
             {
-                sleCalostradoCria1.EditValue = null;
-                sleCalostradoCria1.Text = null;
+                sleTamanioCria1.EditValue = null;
+                sleTamanioCria1.Text = null;
             }
         }
 
