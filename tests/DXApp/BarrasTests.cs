@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DXApp;
 using DXApp.Forms.Eventos.UC;
+using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.UserControl;
 using Negocio.Clases;
 using Tests.Gestion;
@@ -50,6 +51,13 @@ namespace Tests.DXApp
                         new Animal { AnimalId = 11, RP = "A11", Trazabilidad = "T-011", IdentificadorElectronico = "E11", Sexo = 1, FechaNacimiento = new DateTime(2020, 3, 1) },
                         new Animal { AnimalId = 12, RP = "B12", Trazabilidad = "T-012", IdentificadorElectronico = "E12", Sexo = 2, FechaNacimiento = new DateTime(2021, 4, 2) },
                     };
+                    // An establishment without parameters has no criterion: each animal shows its first
+                    // identifier, as with "Todos".
+                    var parametros = RepositorioParametros.ParametrosEstablecimiento;
+                    RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>();
+                    principal.CargarListaAnimales();
+                    Assert.Equal(new[] { "A11", "B12" }, Pantalla.Campo<List<VM_Animal>>(principal, "lista").Select(v => v.RP));
+                    RepositorioParametros.ParametrosEstablecimiento = parametros;
                     principal.CargarCriterioBusqueda();
                     principal.CargarListaAnimales();
 

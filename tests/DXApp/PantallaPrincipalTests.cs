@@ -76,6 +76,15 @@ namespace Tests.DXApp
                 Assert.Equal(inicial, principal.ribbonControl1.CommandLayout);
                 Assert.Equal(BarItemVisibility.Always, contraer.Visibility);
                 Assert.Equal(BarItemVisibility.Never, expandir.Visibility);
+
+                // With no document open, full screen hides the ribbon and a second click brings it back.
+                BarItem completa = principal.ribbonControl1.Items.Single(i => i.Name == "bbiPantallaCompleta");
+                completa.PerformClick();
+                Assert.False(principal.ribbonControl1.Visible);
+                Assert.Equal("Salir de Pantalla Completa", completa.Caption);
+                completa.PerformClick();
+                Assert.True(principal.ribbonControl1.Visible);
+                Assert.Equal("Ver Pantalla Completa", completa.Caption);
             }
             finally
             {
