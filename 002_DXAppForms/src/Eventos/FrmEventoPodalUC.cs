@@ -566,7 +566,7 @@ namespace DXApp.Forms.Eventos
                 eventoManejado = true;
 
                 if (VerboActualDelFormulario == Verbo.Crear) Guardar();
-                else if (VerboActualDelFormulario == Verbo.Modificar) Guardar();
+                else if (VerboActualDelFormulario == Verbo.Modificar) LogicaBotonCrearYModificarEntidad();
 
                 eventoManejado = false;
             }
