@@ -88,7 +88,7 @@ namespace DXApp.Forms.Eventos
                 else if (this.VerboActualDelFormulario == Verbo.Modificar)
                 {
                     // Tu lógica para modificar
-                    Guardar();
+                    LogicaBotonCrearYModificarEntidad();
                 }
                 eventoManejado = false;
             }
