@@ -108,11 +108,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     carga.EstadoC1 = "Vivo";
                 }
 
-                // SexoC1Id is still null at this point because sex is only assigned further down,
-                // so in practice this block runs only when a state (dead or alive) was ticked for
-                // calf 1; a calf with only a sex ticked gets no size, breed, colostrum or sex
-                // recorded.
-                if (carga.SexoC1Id != null || carga.EstadoC1Id != null)
+                // Size, breed, colostrum and sex are recorded when a sex or a state (dead or
+                // alive) was ticked for calf 1.
+                if (cheHembraCria1.Checked || cheMachoCria1.Checked || carga.EstadoC1Id != null)
                 {
                     if (sleTamanioCria1.EditValue != null && sleTamanioCria1.EditValue.ToString() != "")
                     {
@@ -174,9 +172,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     carga.EstadoC2 = "Vivo";
                 }
 
-                // Same rule as calf 1: sex is set inside this block, so only a ticked state opens
-                // it.
-                if (carga.SexoC2Id != null || carga.EstadoC2Id != null)
+                // Same rule as calf 1.
+                if (cheHembraCria2.Checked || cheMachoCria2.Checked || carga.EstadoC2Id != null)
                 {
                     if (sleTamanioCria2.EditValue != null && sleTamanioCria2.EditValue.ToString() != "")
                     {
@@ -232,9 +229,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     carga.EstadoC3 = "Vivo";
                 }
 
-                // Same rule as calf 1: sex is set inside this block, so only a ticked state opens
-                // it.
-                if (carga.SexoC3Id != null || carga.EstadoC3Id != null)
+                // Same rule as calf 1.
+                if (cheHembraCria3.Checked || cheMachoCria3.Checked || carga.EstadoC3Id != null)
                 {
                     if (sleTamanioCria3.EditValue != null && sleTamanioCria3.EditValue.ToString() != "")
                     {
@@ -291,9 +287,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     carga.EstadoC4 = "Vivo";
                 }
 
-                // Same rule as calf 1: sex is set inside this block, so only a ticked state opens
-                // it.
-                if (carga.SexoC4Id != null || carga.EstadoC4Id != null)
+                // Same rule as calf 1.
+                if (cheHembraCria4.Checked || cheMachoCria4.Checked || carga.EstadoC4Id != null)
                 {
                     if (sleTamanioCria4.EditValue != null && sleTamanioCria4.EditValue.ToString() != "")
                     {
@@ -349,9 +344,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     carga.EstadoC5 = "Vivo";
                 }
              
-                // Same rule as calf 1: sex is set inside this block, so only a ticked state opens
-                // it.
-                if (carga.SexoC5Id != null || carga.EstadoC5Id != null)
+                // Same rule as calf 1.
+                if (cheHembraCria5.Checked || cheMachoCria5.Checked || carga.EstadoC5Id != null)
                 {
                     if (sleTamanioCria5.EditValue != null && sleTamanioCria5.EditValue.ToString() != "")
                     {
