@@ -529,10 +529,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     }
 
 
-                                    // Calf details are filled only when a sex or state is already
-                                    // set on the row; at this point only the state has been
-                                    // assigned, so ticking a state is what enables this block.
-                                    if (eEntidadACargar.SexoC1Id != null || eEntidadACargar.EstadoC1Id != null)
+                                    // Calf details are filled only when a sex or a state is ticked.
+                                    if (cheHembraCria1.Checked || cheMachoCria1.Checked || eEntidadACargar.EstadoC1Id != null)
                                     {
                                         if (sleTamanioCria1.EditValue != null && sleTamanioCria1.EditValue.ToString() != "")
                                         {
