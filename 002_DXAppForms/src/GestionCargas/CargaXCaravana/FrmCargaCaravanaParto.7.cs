@@ -458,7 +458,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 int servicioId = int.Parse(sleServicio.EditValue.ToString());
                 if (serviciosDisponibles.Count > 0)
                 {
-                    sleServicio.EditValue = serviciosDisponibles.FirstOrDefault(x => x.ServicioId == servicioId).ServicioId;
+                    sleServicio.EditValue = serviciosDisponibles.FirstOrDefault(x => x.ServicioId == servicioId)?.ServicioId;
                     if (sleServicio.EditValue != null)
                     {
                         CalcularDG(serviciosDisponibles.First(x => x.ServicioId == servicioId).Fecha);
