@@ -569,7 +569,7 @@ namespace DXApp.Forms.Eventos.UC
                     // Writing EditValue inside its own EditValueChanged handler fires this handler
                     // again; it settles only because the value written back equals the one already
                     // selected.
-                    sleServicio.EditValue = serviciosDisponibles.FirstOrDefault(x => x.ServicioId == servicioId).ServicioId;
+                    sleServicio.EditValue = serviciosDisponibles.FirstOrDefault(x => x.ServicioId == servicioId)?.ServicioId;
 
                     if (sleServicio.EditValue != null)
                     {
