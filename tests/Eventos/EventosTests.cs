@@ -176,5 +176,36 @@ namespace Tests.Eventos
                 Assert.True(Pantalla.Requeridos(uc));
             }
         }
+
+        [Fact]
+        public void EditorDeAnimal_LasProporcionesDeRazaSumanDieciseisAvosAunConLaPrimeraVacia()
+        {
+            RepositorioParametros.Razas = new List<Raza>
+            {
+                new Raza { RazaId = 1, Descripcion = "Angus" },
+                new Raza { RazaId = 2, Descripcion = "Hereford" },
+                new Raza { RazaId = 3, Descripcion = "Brangus" },
+            };
+            RepositorioParametros.PropietariosExternos = new List<PropietarioExterno>();
+            RepositorioParametros.Origenes = new List<Origen>();
+            RepositorioParametros.OrigenesBiologicos = new List<OrigenBiologico>();
+            using (var editor = new FrmEditarAnimal())
+            {
+                Func<string, LookUpEdit> campo = nombre => Pantalla.Campo<LookUpEdit>(editor, nombre);
+                campo("swLUE_RazaN1").EditValue = 1;
+                campo("swLUE_RazaN2").EditValue = 2;
+                campo("swLUE_RazaN3").EditValue = 3;
+                Assert.Equal(16, campo("swLUE_ProporciónRaza1").EditValue);
+                Assert.Equal(1, campo("swLUE_ProporciónRaza2").EditValue);
+                Assert.Equal(1, campo("swLUE_ProporciónRaza3").EditValue);
+
+                // La proporción 1 borrada cuenta como 16 al cambiar la raza 2 o al quitar la 3.
+                campo("swLUE_ProporciónRaza1").EditValue = null;
+                campo("swLUE_RazaN2").EditValue = 3;
+                Assert.Equal(1, campo("swLUE_ProporciónRaza3").EditValue);
+                campo("swLUE_RazaN3").EditValue = null;
+                Assert.Equal(1, campo("swLUE_ProporciónRaza2").EditValue);
+            }
+        }
     }
 }
