@@ -527,7 +527,7 @@ namespace DXApp.Forms.Eventos.UC
             using (Model db = ConexionActual.CrearDbContext())
             {
                 accs = db.AccionesASeguir.Where(e => e.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
-                if (accs != null && accs.Estado == 1 && accs.AccionId != int.Parse(sleAccion.EditValue.ToString()))
+                if (accs != null && accs.Estado == 1 && (sleAccion.EditValue == null || accs.AccionId != int.Parse(sleAccion.EditValue.ToString())))
                 {
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     dxErrorProvider.SetError(sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -567,7 +567,7 @@ namespace DXApp.Forms.Eventos.UC
             using (Model db = ConexionActual.CrearDbContext())
             {
                 ars = db.AccionesRechazos.Where(e => e.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
-                if (ars != null && ars.Estado == 1 && ars.RechazoId != int.Parse(sleRechazo.EditValue.ToString()))
+                if (ars != null && ars.Estado == 1 && (sleRechazo.EditValue == null || ars.RechazoId != int.Parse(sleRechazo.EditValue.ToString())))
                 {
                     DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null) { dxErrorProvider.SetError(sleRechazo, "La CUT no se puede modificar porque su estado es ejecutada", ErrorType.Warning); errorRechazo = "La CUT no se puede modificar porque su estado es ejecutada"; }
@@ -829,6 +829,7 @@ namespace DXApp.Forms.Eventos.UC
                         catch (Exception)
                         {
                             transaction.Rollback();
+                            result = false;
 
                         }
                     }
