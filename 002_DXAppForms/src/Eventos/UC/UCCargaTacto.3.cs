@@ -188,9 +188,8 @@ namespace DXApp.Forms.Eventos.UC
             using (var db = ConexionActual.CrearDbContext())
             {
                 accion = db.AccionesASeguir.Where(e => e.AccionASeguirId == this.entidadPrincipal.AccionASeguirId).FirstOrDefault();
-                // sleAccion.EditValue is parsed even when it is null, which throws if a saved
-                // action exists and the field has been cleared.
-                if (accion != null && accion.Estado == 1 && accion.AccionId != int.Parse(this.sleAccion.EditValue.ToString()))
+                // Clearing the field of an executed action counts as changing it.
+                if (accion != null && accion.Estado == 1 && (this.sleAccion.EditValue == null || accion.AccionId != int.Parse(this.sleAccion.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
@@ -271,7 +270,7 @@ namespace DXApp.Forms.Eventos.UC
                 rechazo = db.AccionesRechazos.Where(e => e.AccionRechazoId == this.entidadPrincipal.AccionRechazoId).FirstOrDefault();
                 // The wording depends on whether bovino is set; either way the cull action cannot
                 // be changed once executed.
-                if (rechazo != null && rechazo.Estado == 1 && rechazo.RechazoId != int.Parse(this.sleRechazo.EditValue.ToString()))
+                if (rechazo != null && rechazo.Estado == 1 && (this.sleRechazo.EditValue == null || rechazo.RechazoId != int.Parse(this.sleRechazo.EditValue.ToString())))
                 {
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null)
