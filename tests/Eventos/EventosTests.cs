@@ -207,5 +207,23 @@ namespace Tests.Eventos
                 Assert.Equal(1, campo("swLUE_ProporciónRaza2").EditValue);
             }
         }
+
+        [Fact]
+        public void CargaDeTacto_PreniadaSinDiasDeGestacionSeRechaza()
+        {
+            using (var uc = new UCCargaTacto())
+            {
+                uc.deFecha.EditValue = new DateTime(2024, 3, 10);
+                uc.EsCarga = true;
+                uc.EntidadPrincipal = new EventoTacto();
+                uc.rbPreniada.Checked = true;
+                uc.seDG.EditValue = null;
+                Assert.False(Pantalla.Requeridos(uc));
+                Assert.NotEqual("", Pantalla.Error(uc, "seDG"));
+
+                uc.seDG.EditValue = 120;
+                Assert.True(Pantalla.Requeridos(uc));
+            }
+        }
     }
 }
