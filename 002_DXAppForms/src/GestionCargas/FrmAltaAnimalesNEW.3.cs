@@ -286,25 +286,27 @@ namespace DXApp.Forms.GestionCargas {
                                 .ToListAsync();
                             Trace.TraceInformation($"Se encontraron {animalIds.Count} animales a borrar.");
                             Trace.TraceInformation("Limpiando referencias de parto y madre en los animales...");
-                            // Any animal whose birth, mother or father points at an animal of this
-                            // load must lose that link first. Otherwise the delete below would
-                            // leave rows referencing animals that no longer exist.
+                            // Any animal whose mother or father is an animal of this load must
+                            // lose that link first. Otherwise the delete below would leave rows
+                            // referencing animals that no longer exist. Only the matching link is
+                            // cleared; a calf of a load mother also loses PartoId, as her births
+                            // go with her.
                             var animalesParaActualizar = await context.Animales
                                 .Where(a =>
-                                    animalIds.Contains((int)a.PartoId) ||
                                     animalIds.Contains((int)a.MadreId) || animalIds.Contains((int)a.PadreId))
                                 .ToListAsync();
-                            // All three links are cleared even when only one of them matched. Each
-                            // animal is loaded once and not checked field by field.
                             animalesParaActualizar.ForEach(ani => {
-                                ani.PartoId = null;
-                                ani.MadreId = null;
-                                ani.PadreId = null;
+                                if (ani.MadreId.HasValue && animalIds.Contains(ani.MadreId.Value)) {
+                                    ani.MadreId = null;
+                                    ani.PartoId = null;
+                                }
+                                if (ani.PadreId.HasValue && animalIds.Contains(ani.PadreId.Value))
+                                    ani.PadreId = null;
                             });
                             SplashScreenManager.Default.SetWaitFormCaption("Limpiando Referencias...");
                             Trace.TraceInformation("Limpiando referencias de crías en los partos...");
-                            // A birth record may list up to five calves. All five slots are
-                            // cleared when any of them belongs to this load.
+                            // A birth record may list up to five calves. Only the slots that
+                            // belong to this load are cleared.
                             var partos = await context.Partos
                                 .Where(p =>
                                     animalIds.Contains((int)p.Cria1Id) ||
@@ -314,11 +316,11 @@ namespace DXApp.Forms.GestionCargas {
                                     animalIds.Contains((int)p.Cria5Id))
                                 .ToListAsync();
                             partos.ForEach(parto => {
-                                parto.Cria1Id = null;
-                                parto.Cria2Id = null;
-                                parto.Cria3Id = null;
-                                parto.Cria4Id = null;
-                                parto.Cria5Id = null;
+                                if (parto.Cria1Id.HasValue && animalIds.Contains(parto.Cria1Id.Value)) parto.Cria1Id = null;
+                                if (parto.Cria2Id.HasValue && animalIds.Contains(parto.Cria2Id.Value)) parto.Cria2Id = null;
+                                if (parto.Cria3Id.HasValue && animalIds.Contains(parto.Cria3Id.Value)) parto.Cria3Id = null;
+                                if (parto.Cria4Id.HasValue && animalIds.Contains(parto.Cria4Id.Value)) parto.Cria4Id = null;
+                                if (parto.Cria5Id.HasValue && animalIds.Contains(parto.Cria5Id.Value)) parto.Cria5Id = null;
                             });
                             SplashScreenManager.Default.SetWaitFormCaption("Eliminando información Relacionada");
                             Trace.TraceInformation("Eliminando registros relacionados en LogBorradoEventos y LogErroresEventos...");
