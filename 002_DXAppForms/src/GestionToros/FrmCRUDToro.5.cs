@@ -33,6 +33,7 @@ namespace DXApp.Forms.GestionToros
                 {
                     using (DbContextTransaction tran = dataContext.Database.BeginTransaction())
                     {
+                        bool confirmado = false;
                         try
                         {
                             // Navigation properties are cleared so that Attach does not also
@@ -49,6 +50,7 @@ namespace DXApp.Forms.GestionToros
                             dataContext.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                             dataContext.SaveChanges();
                             tran.Commit();
+                            confirmado = true;
 
                             // This runs after Commit, so its work is outside the transaction.
                             Operatoria.ActualizarTipoAnimalBovino(entidadPrincipal);
@@ -66,15 +68,20 @@ namespace DXApp.Forms.GestionToros
                             ucGenealogia.Animal = entidadPrincipal;
                             ucFichaTecnicaToro.Toro = entidadPrincipal;
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            tran.Rollback();
+                            if (!confirmado)
+                            {
+                                tran.Rollback();
+                            }
+                            throw;
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
