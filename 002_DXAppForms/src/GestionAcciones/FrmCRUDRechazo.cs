@@ -130,7 +130,7 @@ namespace DXApp.Forms.GestionAcciones
                 personalContext.Rechazos.Attach(entidad);
 
                 // First throws if no row with this RechazoId exists.
-                entidadPrincipal = personalContext.Rechazos.Where(b => b.RechazoId == entidad.RechazoId).First();
+                entidadPrincipal = personalContext.Rechazos.AsNoTracking().Where(b => b.RechazoId == entidad.RechazoId).First();
             }
         }
 
@@ -659,9 +659,12 @@ namespace DXApp.Forms.GestionAcciones
             entidadPrincipal.Codigo = wvm.Codigo;
             entidadPrincipal.Detalle = wvm.Descripcion;
             entidadPrincipal.AplicableAMacho = wvm.AplicaMacho;
-            // Derived from the two cached lists, e.g. 4 Rechazos + 10 Acciones + 1 = 15. It is
-            // recomputed on every save, edits included.
-            entidadPrincipal.IdMovil = RepositorioParametros.Rechazos.Count + RepositorioParametros.Acciones.Count + 1;
+            // Derived from the two cached lists, e.g. 4 Rechazos + 10 Acciones + 1 = 15, or the highest
+            // number already given + 1 when that is higher. It is computed only for a record that has
+            // never been saved.
+            if (!IdEntidadPrincipal.HasValue)
+                entidadPrincipal.IdMovil = Math.Max(RepositorioParametros.Rechazos.Count + RepositorioParametros.Acciones.Count,
+                    Math.Max(RepositorioParametros.Acciones.Max(a => a.IdMovil) ?? 0, RepositorioParametros.Rechazos.Max(r => r.IdMovil) ?? 0)) + 1;
 
             // Set only for a loaded or saved record. ModificarEntidad attaches by this key, so it
             // must be present before an update.
