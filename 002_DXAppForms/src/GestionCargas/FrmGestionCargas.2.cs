@@ -407,6 +407,7 @@ namespace DXApp.Forms.GestionCargas
                         XtraMessageBox.SmartTextWrap = true;
                         XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
                         guardadoOk = false;
+                        e.Cancel = true;
                     }
                     if (guardadoOk)
                     {

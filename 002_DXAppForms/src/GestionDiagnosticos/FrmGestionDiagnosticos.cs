@@ -854,6 +854,7 @@ namespace DXApp.Forms.GestionDiagnosticos
 						DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
 						DevExpress.XtraEditors.XtraMessageBox.Show(this.resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DevExpress.Utils.DefaultBoolean.True);
 						todoOK = false;
+						e.Cancel = true;
 					}
 					if (todoOK)
 					{

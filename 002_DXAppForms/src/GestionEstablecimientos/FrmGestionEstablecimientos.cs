@@ -1039,6 +1039,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         DevExpress.XtraEditors.XtraMessageBox.Show(this.resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DevExpress.Utils.DefaultBoolean.True);
                         salirDelFormulario = false;
+                        e.Cancel = true;
                     }
 
                     if (salirDelFormulario)

@@ -920,6 +920,7 @@ namespace DXApp.Forms.GestionLotes
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), (this.Text), MessageBoxButtons.OK, MessageBoxIcon.Error, DevExpress.Utils.DefaultBoolean.True);
                         resultadoActualizacion = false;
+                        e.Cancel = true;
                     }
 
                     if (resultadoActualizacion)

@@ -911,6 +911,7 @@ namespace DXApp.Forms.GestionMedicamentos
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
                         Respuesta = false;
+                        e.Cancel = true;
                     }
                     if (Respuesta)
                     {

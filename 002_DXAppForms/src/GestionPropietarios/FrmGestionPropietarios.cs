@@ -1026,6 +1026,7 @@ namespace DXApp.Forms.GestionPropietarios
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand, DefaultBoolean.True);
                         cerrarFormulario = false;
+                        e.Cancel = true;
                     }
 
                     if (cerrarFormulario == true)

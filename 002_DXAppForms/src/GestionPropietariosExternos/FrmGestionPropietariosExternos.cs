@@ -1000,6 +1000,7 @@ namespace DXApp.Forms.GestionPropietariosExternos
                         XtraMessageBox.SmartTextWrap = true;
                         XtraMessageBox.Show(this.resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         exito = false;
+                        e.Cancel = true;
                     }
                     if (exito)
                     {

@@ -976,8 +976,9 @@ namespace DXApp.Forms.GestionUsuarios
                     {
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
-                        // A failed save shows the error but does not cancel the close.
+                        // A failed save shows the error and cancels the close.
                         respuesta = false;
+                        e.Cancel = true;
                     }
 
 

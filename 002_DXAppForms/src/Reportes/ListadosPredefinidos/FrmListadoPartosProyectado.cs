@@ -1224,7 +1224,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         }
         private void FrmListadoServiciosEnUnPeriodo_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancel is the only answer that keeps the form open. The form is hidden and disposed
+            // Cancel, or a failed save, keeps the form open. The form is hidden and disposed
             // here only after a successful save.
             bool vieneDeErrorAlGuardar = true;
             if (CambioPlantilla)
@@ -1238,6 +1238,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                         XtraMessageBox.SmartTextWrap = true;
                         XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
                         vieneDeErrorAlGuardar = false;
+                        e.Cancel = true;
                     }
 
                     if (vieneDeErrorAlGuardar)

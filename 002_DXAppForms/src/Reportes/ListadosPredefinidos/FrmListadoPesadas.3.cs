@@ -405,9 +405,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos {
 					if (!GuardarConfiguracionDeColumnas()) {
 						XtraMessageBox.SmartTextWrap = true;
 						XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-						// A failed save neither closes the form here nor cancels the close, so
-						// closing still goes ahead.
+						// A failed save cancels the close, so the form stays open.
 						sePuedeGuardar = false;
+						e.Cancel = true;
 					}
 					if (sePuedeGuardar) {
 						CambiarEstado(EstadoBusqueda.Oculto);
