@@ -129,8 +129,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
         private void bbiExportarPlantilla_ElementClick(object sender, NavElementEventArgs e)
         {
-            // This throws when no template is selected, because nombreDePlantillaSeleccionada is
-            // dereferenced without a check.
+            // Nothing is exported when no template is selected.
+            if (nombreDePlantillaSeleccionada == null) return;
             var nombre = nombreDePlantillaSeleccionada.NombreDePlantillaId;
             ExportarPlantillas.ExportarPlantilla(nombre);
         }

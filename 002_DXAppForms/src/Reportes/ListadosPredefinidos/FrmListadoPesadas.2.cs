@@ -264,7 +264,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         private void bbiExportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
             // Exports the selected template by its id.
-            ExportarPlantillas.ExportarPlantilla(nombreDePlantillaSeleccionada.NombreDePlantillaId);
+            if (nombreDePlantillaSeleccionada != null)
+                ExportarPlantillas.ExportarPlantilla(nombreDePlantillaSeleccionada.NombreDePlantillaId);
         }
 
         private void bbiImportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
