@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using CDatos.DataModel;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionEstablecimientos;
@@ -39,6 +40,29 @@ namespace Tests.Gestion
                 Assert.True(Pantalla.Requeridos(frm));
                 Assert.Equal("", Pantalla.Error(frm, "teDescripcion"));
                 Assert.Equal("", Pantalla.Error(frm, "cheHembra"));
+            }
+        }
+
+        [Fact]
+        public void Accion_YaGuardada_ConservaSuIdMovilAlGuardarDeNuevo()
+        {
+            RepositorioParametros.Rechazos = new List<Rechazo> { new Rechazo() };
+            RepositorioParametros.Acciones = new List<Accion> { new Accion() };
+            using (var frm = new FrmCRUDAccion())
+            {
+                Accion accion = null;
+                frm.PrepararFormulario(FrmCRUDAccion.Verbo.Crear, ref accion, null);
+                Pantalla.Texto(frm, "teDescripcion", "Revisar ubre");
+                MethodInfo transferir = typeof(FrmCRUDAccion).GetMethod("TransferirDatosDeVMAEntidad", BindingFlags.Instance | BindingFlags.NonPublic);
+                transferir.Invoke(frm, null);
+                Accion guardada = Pantalla.Campo<Accion>(frm, "entidadPrincipal");
+                Assert.Equal(3, guardada.IdMovil);
+
+                // As the insert leaves it: the key from the store, and the record in the cached list.
+                typeof(FrmCRUDAccion).GetField("idEntidadPrincipal", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, (int?)9);
+                RepositorioParametros.Acciones.Add(guardada);
+                transferir.Invoke(frm, null);
+                Assert.Equal(3, guardada.IdMovil);
             }
         }
 
