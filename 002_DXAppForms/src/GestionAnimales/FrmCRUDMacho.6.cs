@@ -524,9 +524,9 @@ namespace DXApp.Forms.GestionAnimales
                 // The second breed gets what is left of 16. For example, a first proportion of 10
                 // gives 6. If the first is still 16, the second is set to 1 instead of 0. The user
                 // is then expected to lower the first.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
+                if (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) != 16)
                 {
-                    swLUE_ProporciónRaza2.EditValue = 16 - int.Parse(swLUE_ProporciónRaza1.EditValue.ToString());
+                    swLUE_ProporciónRaza2.EditValue = 16 - Convert.ToInt32(swLUE_ProporciónRaza1.EditValue);
                 }
                 else 
                 {
@@ -552,9 +552,9 @@ namespace DXApp.Forms.GestionAnimales
                 lciRazaN3.Enabled = true;
                 // The third breed likewise gets 16 minus the first two. For example, 8 + 5 gives
                 // 3. If the first two already add up to 16, it gets 1.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()) != 16)
+                if (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) + Convert.ToInt32(swLUE_ProporciónRaza2.EditValue) != 16)
                 {
-                    swLUE_ProporciónRaza3.EditValue = 16 - (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()));
+                    swLUE_ProporciónRaza3.EditValue = 16 - (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) + Convert.ToInt32(swLUE_ProporciónRaza2.EditValue));
                 }
                 else
                 {
