@@ -175,6 +175,8 @@ namespace DXApp.Forms.GestionAnimales {
                             // Registered parent ids take priority over the free-text MadreX and
                             // PadreX references. Id lookups on this path use First, so an id that
                             // points at a missing row throws instead of falling back to the text.
+                            madre = null; AbuelaPorMadre = null; AbueloPorMadre = null; BisAbuelaPorMadre = null; BisAbueloPorMadre = null;
+                            padre = null; AbuelaPorPadre = null; AbueloPorPadre = null; BisAbuelaPorPadre = null; BisAbueloPorPadre = null;
                             if (this.bovino.MadreId != null) {
                                 this.madre = _dbContext.Animales.First(h => h.AnimalId == this.bovino.MadreId);
                             }
