@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
 using CDatos.DataModel;
+using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DXApp.Forms.GestionAnimales;
 using Negocio.Clases;
@@ -12,7 +15,8 @@ namespace Tests.Animales
 {
     /// <summary>
     /// The animal and bull record sheets (B2, C2), on entities built in the test. The animal card
-    /// itself loads its lookups from SQL Server in its constructor, so it has no test here.
+    /// loads its lookups from SQL Server in its constructor, so its breed editors are built by
+    /// InitializeComponent alone.
     /// </summary>
     public class FichaAnimalTests
     {
@@ -37,6 +41,33 @@ namespace Tests.Animales
                 var puntos = Assert.Single(grafico.Series).Points;
                 Assert.Equal(new DateTime(2023, 1, 5), puntos[0].Argument);
                 Assert.Equal(new[] { 180d, 260d }, puntos.Select(p => p.Values[0]));
+            }
+        }
+
+        [Fact]
+        public void FichaAnimal_BorrarLaProporcionUnoYElegirOtraRaza_LeDaLaSegundaElResto()
+        {
+            var frm = (FrmFichaAnimalNEW)FormatterServices.GetUninitializedObject(typeof(FrmFichaAnimalNEW));
+            typeof(DevExpress.XtraBars.TabForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            typeof(FrmFichaAnimalNEW).GetMethod("InitializeComponent", Privado).Invoke(frm, null);
+            typeof(FrmFichaAnimalNEW).GetMethod("InicializarListaDeEntidades", Privado).Invoke(frm, null);
+            using (frm)
+            {
+                T Campo<T>(string nombre) => (T)typeof(FrmFichaAnimalNEW).GetField(nombre, Privado).GetValue(frm);
+                ((List<Raza>)typeof(FrmFichaAnimalNEW).GetProperty("listaRazasN1", Privado).GetValue(frm)).Add(new Raza { RazaId = 1 });
+                ((List<Raza>)typeof(FrmFichaAnimalNEW).GetProperty("listaRazasN2", Privado).GetValue(frm)).Add(new Raza { RazaId = 2 });
+                var proporcion1 = Campo<LookUpEdit>("swLUE_ProporciónRaza1");
+
+                // As a loaded record does: the first breed is set, then the cascade runs and
+                // attaches the breed handlers.
+                Campo<LookUpEdit>("swLUE_RazaN1").EditValue = 1;
+                typeof(FrmFichaAnimalNEW).GetMethod("GestorDeEstadosDeRaza", Privado).Invoke(frm, null);
+                Assert.Equal(16, proporcion1.EditValue);
+                // Delete on proportion 1 empties it, as its KeyUp handler does.
+                typeof(FrmFichaAnimalNEW).GetMethod("swLUE_ProporciónRaza1_KeyUp", Privado).Invoke(frm, new object[] { proporcion1, new KeyEventArgs(Keys.Delete) });
+                Campo<LookUpEdit>("swLUE_RazaN2").EditValue = 2;
+
+                Assert.Equal(16, Campo<LookUpEdit>("swLUE_ProporciónRaza2").EditValue);
             }
         }
     }
