@@ -44,13 +44,39 @@ namespace Tests.Animales
             }
         }
 
-        [Fact]
-        public void FichaAnimal_BorrarLaProporcionUnoYElegirOtraRaza_LeDaLaSegundaElResto()
+        private static FrmFichaAnimalNEW FichaSinServidor()
         {
             var frm = (FrmFichaAnimalNEW)FormatterServices.GetUninitializedObject(typeof(FrmFichaAnimalNEW));
             typeof(DevExpress.XtraBars.TabForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
             typeof(FrmFichaAnimalNEW).GetMethod("InitializeComponent", Privado).Invoke(frm, null);
             typeof(FrmFichaAnimalNEW).GetMethod("InicializarListaDeEntidades", Privado).Invoke(frm, null);
+            return frm;
+        }
+
+        [Fact]
+        public void FichaAnimal_ModificarSoloLasNotas_EsUnCambioQueSeGuarda()
+        {
+            RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            RepositorioParametros.UsuarioActual = new Usuario { Login = "prueba" };
+            using (FrmFichaAnimalNEW frm = FichaSinServidor())
+            {
+                object Llamar(string metodo, params object[] argumentos) => typeof(FrmFichaAnimalNEW).GetMethod(metodo, Privado).Invoke(frm, argumentos);
+                // A record just saved: its entity holds what the form shows, in edit mode.
+                typeof(FrmFichaAnimalNEW).GetField("entidadPrincipal", Privado).SetValue(frm, new Animal());
+                FieldInfo verbo = typeof(FrmFichaAnimalNEW).GetField("verboActualDelFormulario", Privado);
+                verbo.SetValue(frm, Enum.Parse(verbo.FieldType, "Modificar"));
+                Llamar("TransferirDatosDeVMAEntidad", Llamar("ObtenerVM"));
+                Assert.False((bool)Llamar("HayCambios"));
+
+                ((Control)typeof(FrmFichaAnimalNEW).GetField("meNotas", Privado).GetValue(frm)).Text = "Vacunada";
+                Assert.True((bool)Llamar("HayCambios"));
+            }
+        }
+
+        [Fact]
+        public void FichaAnimal_BorrarLaProporcionUnoYElegirOtraRaza_LeDaLaSegundaElResto()
+        {
+            var frm = FichaSinServidor();
             using (frm)
             {
                 T Campo<T>(string nombre) => (T)typeof(FrmFichaAnimalNEW).GetField(nombre, Privado).GetValue(frm);
