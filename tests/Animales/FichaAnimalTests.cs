@@ -46,6 +46,8 @@ namespace Tests.Animales
 
         private static FrmFichaAnimalNEW FichaSinServidor()
         {
+            // No establishment parameters loaded: the events grid keeps its defaults.
+            RepositorioParametros.ParametrosEstablecimiento = null;
             var frm = (FrmFichaAnimalNEW)FormatterServices.GetUninitializedObject(typeof(FrmFichaAnimalNEW));
             typeof(DevExpress.XtraBars.TabForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
             typeof(FrmFichaAnimalNEW).GetMethod("InitializeComponent", Privado).Invoke(frm, null);
