@@ -240,6 +240,30 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void PorCaravana_ElAsteriscoTrasCambiarLaCaravanaNoCargaConElAnimalAnterior()
+        {
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            global::Negocio.Clases.RepositorioParametros.MotivoDescarte = new List<MotivoDescarte>();
+            global::Negocio.Clases.RepositorioParametros.TiposDescarte = new List<TipoDescarte> { new TipoDescarte { TipoDescarteId = 1, Descripcion = "Venta" } };
+            global::Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>();
+            global::CDatos.ConexionActual.EstablecerConexion("Criar", "localhost");
+            var descartes = new BindingList<VM_CargasDescarte>();
+            using (var frm = new FrmCargaCaravanaDescarte(descartes))
+            {
+                frm.Show();
+                Pantalla.Texto(frm, "teRP", "T7");
+                Pantalla.Texto(frm, "sleTipo", "Venta");
+                // As the search of T7 leaves the screen: its animal found and Agregar enabled.
+                typeof(FrmCargaCaravanaDescarte).GetProperty("bovino", Miembro).SetValue(frm, AnimalConEventos(a => { }));
+                Pantalla.Campo<SimpleButton>(frm, "sbAgregar").Enabled = true;
+
+                Pantalla.Texto(frm, "teRP", "B2");
+                Invocar(frm, typeof(FrmCargaCaravanaDescarte), "Control_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Multiply));
+                Assert.Empty(descartes);
+            }
+        }
+
+        [Fact]
         public void PorSeleccion_ReclutarTraeCadaAnimalConLosEventosQueLeeSuValidacion()
         {
             void Reclutar(XtraForm dialogo, string tabla)
