@@ -204,9 +204,6 @@ namespace DXApp.Forms.GestionToros
                             entidadPrincipal.Raza1 = null;
                             entidadPrincipal.Raza2 = null;
                             entidadPrincipal.Raza3 = null;
-                            entidadPrincipal.PorcentajeRaza1 = null;
-                            entidadPrincipal.PorcentajeRaza2 = null;
-                            entidadPrincipal.PorcentajeRaza3 = null;
                             entidadPrincipal.Madre = null;
                             entidadPrincipal.Padre = null;
   
