@@ -1056,9 +1056,9 @@ namespace DXApp.Forms.Eventos.UC
         /// <returns>bool</returns>
         public bool ModificarEntidad()
         {
-            // ModificarEntidad replaces the record instead of updating it. The first transaction
-            // deletes the stored pesada and its linked records, logging each deletion. The
-            // second inserts a fresh entity built from the controls, with new linked records.
+            // ModificarEntidad replaces the record instead of updating it, in one transaction. It
+            // first deletes the stored pesada and its linked records, logging each deletion,
+            // then inserts a fresh entity built from the controls, with new linked records.
             // Validar runs only once, before the deletion. So the validaLoteo, validaAccion and
             // validaRechazo flags used by the insert were computed while the old records still
             // existed, with their own ids excluded from the checks.
@@ -1076,7 +1076,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (Validar())
                     {
-                        using (var transaction = db.Database.BeginTransaction())
+                        var transaction = db.Database.BeginTransaction();
                         {
                             try
                             {
@@ -1178,7 +1178,6 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                 }
-                                transaction.Commit();
                                 entidadPrincipal = null;
                             }
                             catch (System.Data.Entity.Validation.DbEntityValidationException dbEx)
@@ -1195,9 +1194,9 @@ namespace DXApp.Forms.Eventos.UC
                                 return false;
                             }
                         }
-                        // This transaction begins only after the deletion above has committed. A
-                        // rollback here reverts the newly inserted records, not the deletion.
-                        using (var transaction = db.Database.BeginTransaction())
+                        // The insert continues the same transaction as the deletion above, so a
+                        // rollback here reverts both the deletion and the newly inserted records.
+                        using (transaction)
                         {
                             try
                             {
@@ -1221,7 +1220,8 @@ namespace DXApp.Forms.Eventos.UC
                                     lt.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     //Buscar el loteo anterior....
                                     EventoCambioLote cpe = null;
-                                    if (bovino != null) cpe = Negocio.Clases.Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                    // Read through this transaction: another connection would wait on the rows deleted above.
+                                    if (bovino != null) cpe = db.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
                                     if (cpe != null) lt.LoteOrigenId = cpe.LoteDestinoId;
                                     lt.Observaciones = "Asociado a carga de Pesada " + entidadPrincipal.Fecha.ToShortDateString();
                                     lt.UsuarioId = entidadPrincipal.UsuarioId;
