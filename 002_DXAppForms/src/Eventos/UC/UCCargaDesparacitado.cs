@@ -1072,6 +1072,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (Validar())
                     {
+                        int? accionEjecutadaId = null;
                         var transaction = db.Database.BeginTransaction();
                         {
                             try
@@ -1133,11 +1134,14 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                     // The linked acción and rechazo are deleted here as well; the
-                                    // insert below recreates them from the combos.
+                                    // insert below recreates them from the combos. An executed
+                                    // acción is kept and linked again.
                                     if (entidadPrincipal.AccionASeguirId != null && entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         EventoAccionASeguir pers = db.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (pers != null)
+                                        if (pers != null && pers.Estado == 1)
+                                            accionEjecutadaId = pers.AccionASeguirId;
+                                        else if (pers != null)
                                         {
                                             LogBorradoEvento der = new LogBorradoEvento();
                                             der.CuerpoCarga = cab;
@@ -1268,7 +1272,7 @@ namespace DXApp.Forms.Eventos.UC
                                     db.LogErroresEventos.Add(rzm);
                                     db.SaveChanges();
                                 }
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion)
                                 {
                                     EventoAccionASeguir ac = new EventoAccionASeguir();
                                     if (bovino != null) ac.AnimalId = entidadPrincipal.AnimalId;
@@ -1298,6 +1302,7 @@ namespace DXApp.Forms.Eventos.UC
                                     db.SaveChanges();
                                 }
                                 var msv = db.Desparacitados.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 db.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 db.SaveChanges();
                                 transaction.Commit();
