@@ -1076,6 +1076,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (Validar())
                     {
+                        int? accionEjecutadaId = null;
                         var transaction = db.Database.BeginTransaction();
                         {
                             try
@@ -1137,11 +1138,14 @@ namespace DXApp.Forms.Eventos.UC
                                         }
                                     }
                                     // The linked acción and rechazo are deleted here as well; the
-                                    // insert below recreates them from the combos.
+                                    // insert below recreates them from the combos. An executed
+                                    // acción is kept and linked again.
                                     if (entidadPrincipal.AccionASeguirId != null && entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         EventoAccionASeguir pers = db.AccionesASeguir.Where(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                        if (pers != null)
+                                        if (pers != null && pers.Estado == 1)
+                                            accionEjecutadaId = pers.AccionASeguirId;
+                                        else if (pers != null)
                                         {
                                             LogBorradoEvento der = new LogBorradoEvento();
                                             der.CuerpoCarga = cab;
@@ -1272,7 +1276,7 @@ namespace DXApp.Forms.Eventos.UC
                                     db.LogErroresEventos.Add(rzm);
                                     db.SaveChanges();
                                 }
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion)
                                 {
                                     EventoAccionASeguir ac = new EventoAccionASeguir();
                                     if (bovino != null) ac.AnimalId = entidadPrincipal.AnimalId;
@@ -1302,6 +1306,7 @@ namespace DXApp.Forms.Eventos.UC
                                     db.SaveChanges();
                                 }
                                 var msv = db.Pesadas.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 db.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
                                 db.SaveChanges();
                                 transaction.Commit();
