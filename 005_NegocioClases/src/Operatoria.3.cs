@@ -208,8 +208,9 @@ namespace Negocio.Clases
         /// <param name="bovino"></param>
         /// <param name="fecha"></param>
         /// <param name="fechaUEvReproductivo"></param>
+        /// <param name="db">The caller's context, so a caller inside a transaction reads through it.</param>
         /// <returns></returns>
-        public static EventoTacto EstaPreniada(Animal bovino, DateTime fecha, ref DateTime fechaUEvReproductivo)
+        public static EventoTacto EstaPreniada(Animal bovino, DateTime fecha, ref DateTime fechaUEvReproductivo, Model db = null)
         {
             // Any exception ends in null, the same value as "not pregnant". Only the inner
             // exception's message and stack trace are shown, so an exception without an inner one
@@ -225,7 +226,7 @@ namespace Negocio.Clases
                     // The animal passed in is only used for its AnimalId. It is reloaded with
                     // tactos, services, abortions and births so that the checks below never depend
                     // on what the caller had loaded.
-                    bovino = ctx.Animales.Include(x => x.Tactos).Include(x => x.Servicios).Include(x => x.Abortos).Include(x => x.Partos).Where(x => x.AnimalId == bovino.AnimalId).FirstOrDefault();
+                    bovino = (db ?? ctx).Animales.Include(x => x.Tactos).Include(x => x.Servicios).Include(x => x.Abortos).Include(x => x.Partos).Where(x => x.AnimalId == bovino.AnimalId).FirstOrDefault();
                 }
                 if (bovino != null)
                 {

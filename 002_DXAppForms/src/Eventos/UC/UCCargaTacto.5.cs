@@ -37,7 +37,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (Validar())
                     {
                         //Borrar el evento anterior
-                        using (DbContextTransaction dbContextTransaction = ctx.Database.BeginTransaction())
+                        DbContextTransaction dbContextTransaction = ctx.Database.BeginTransaction();
                         {
                             try
                             {
@@ -192,14 +192,9 @@ namespace DXApp.Forms.Eventos.UC
                                     }
                                 }
 
-                                dbContextTransaction.Commit();
-
-                                // The deletion is committed here, before the edited check is saved
-                                // in a separate transaction, so a rollback of the second
-                                // transaction leaves the old check and its linked events deleted.
-                                // The reproductive status is refreshed after the commit so it is
-                                // computed without the removed check.
-                                Operatoria.ActualizarEstadoReproductivoBovino(bovino);
+                                // The deletion is not committed here: the edited check is saved in
+                                // the same transaction, so a failure there also restores the old
+                                // check and its linked events.
                                 // Cleared so that the steps below build a fresh entity instead of
                                 // reusing the one just removed.
                                 entidadPrincipal = null;
@@ -221,7 +216,7 @@ namespace DXApp.Forms.Eventos.UC
                             }
                         }
                         //Agrego Nuevo Evento
-                        using (DbContextTransaction scope = ctx.Database.BeginTransaction())
+                        using (DbContextTransaction scope = dbContextTransaction)
                         {
                             try
                             {
@@ -237,7 +232,8 @@ namespace DXApp.Forms.Eventos.UC
                                 // call also fills fechaUEvReproductivo through its out parameter.
                                 // If the found event has no ServicioId, the cast throws and the
                                 // outer catch returns false.
-                                eventoPrenezPrieviaTacto = Operatoria.EstaPreniada(this.bovino, this.entidadPrincipal.Fecha, ref this.fechaUEvReproductivo);
+                                // Read through this transaction: another connection would wait on the rows deleted above.
+                                eventoPrenezPrieviaTacto = Operatoria.EstaPreniada(this.bovino, this.entidadPrincipal.Fecha, ref this.fechaUEvReproductivo, ctx);
                                 if (eventoPrenezPrieviaTacto != null)
                                 {
                                     this.preniada = true;
@@ -299,7 +295,7 @@ namespace DXApp.Forms.Eventos.UC
                                     };
                                     EventoCambioLote loteoAnterior = null;
                                     //BUSCO EL EVENTO ANTERIOR A ESTE ...
-                                    loteoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha);
+                                    loteoAnterior = ctx.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
                                     // The origin lot is the destination of the latest earlier lot
                                     // move. With no earlier move, LoteOrigenId stays unset.
                                     if (loteoAnterior != null) nuevoLoteo.LoteOrigenId = loteoAnterior.LoteDestinoId;
@@ -529,8 +525,8 @@ namespace DXApp.Forms.Eventos.UC
                                         var MsgError = ve.ErrorMessage;
                                     }
                                 }
-                                // Only the new check and its events are rolled back here; the
-                                // deletion was already committed.
+                                // The new check and its events are rolled back here, with the
+                                // deletion.
                                 scope.Rollback();
                                 return false;
                             }
