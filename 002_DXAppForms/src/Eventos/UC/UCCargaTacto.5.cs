@@ -37,6 +37,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (Validar())
                     {
                         //Borrar el evento anterior
+                        int? accionEjecutadaId = null;
                         DbContextTransaction dbContextTransaction = ctx.Database.BeginTransaction();
                         {
                             try
@@ -114,7 +115,10 @@ namespace DXApp.Forms.Eventos.UC
                                     if (entidadPrincipal.AccionASeguirId > 0)
                                     {
                                         var eventoAccion = ctx.AccionesASeguir.FirstOrDefault(c => c.AccionASeguirId == EntidadPrincipal.AccionASeguirId);
-                                        if (eventoAccion != null)
+                                        // An executed action is kept and linked again.
+                                        if (eventoAccion != null && eventoAccion.Estado == 1)
+                                            accionEjecutadaId = eventoAccion.AccionASeguirId;
+                                        else if (eventoAccion != null)
                                         {
                                             var newAccion = new LogBorradoEvento();
                                             newAccion.CuerpoCarga = previousData;
@@ -356,7 +360,7 @@ namespace DXApp.Forms.Eventos.UC
                                     ctx.SaveChanges();
                                 }
                                 //Evento Accion ASOCIADO
-                                if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
+                                if (accionEjecutadaId == null && sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "-1" && validaAccion == true)
                                 {
                                     EventoAccionASeguir nuevaAccion = new EventoAccionASeguir()
                                     {
@@ -484,6 +488,7 @@ namespace DXApp.Forms.Eventos.UC
 
                                 //ACTUALIZO EL TACTO POR LOS DATOS NUEVOS...
                                 ctx.Tactos.Attach(entidadPrincipal);
+                                if (accionEjecutadaId != null) entidadPrincipal.AccionASeguirId = accionEjecutadaId;
                                 ctx.Entry(entidadPrincipal).State = EntityState.Modified;
                                 ctx.SaveChanges();
 
