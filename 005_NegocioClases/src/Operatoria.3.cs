@@ -221,7 +221,7 @@ namespace Negocio.Clases
                 // below is skipped and this empty instance is returned, which callers will read as
                 // "pregnant".
                 var tactoReturn = new EventoTacto();
-                using (var ctx = ConexionActual.CrearDbContext())
+                using (var ctx = db == null ? ConexionActual.CrearDbContext() : null)
                 {
                     // The animal passed in is only used for its AnimalId. It is reloaded with
                     // tactos, services, abortions and births so that the checks below never depend

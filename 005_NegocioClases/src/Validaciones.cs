@@ -348,15 +348,17 @@ namespace Negocio.Clases
 
         /// <summary>
         /// Returns the latest lot change before fecha, or null when there is none, the animal is
-        /// null, or the query fails.
+        /// null, or the query fails. A caller inside a transaction passes its context (db), so the
+        /// read does not wait on rows that transaction has changed.
         /// </summary>
-        public static EventoCambioLote BuscarLoteoAnterior(Animal bovino, DateTime fecha)
+        public static EventoCambioLote BuscarLoteoAnterior(Animal bovino, DateTime fecha, Model db = null)
         {
             try
             {
 
-                using (Model db = ConexionActual.CrearDbContext())
+                using (Model propio = db == null ? ConexionActual.CrearDbContext() : null)
                 {
+                    db = db ?? propio;
 
                     EventoCambioLote loteoAnterior = null;
 

@@ -232,8 +232,7 @@ namespace DXApp.Forms.Eventos.UC
                                     loteo.EstablecimientoId = entidadPrincipal.EstablecimientoId;
                                     loteo.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     CDatos.DataModel.EventoCambioLote eventoAnterior = null;
-                                    // Read through this transaction: another connection would wait on the rows deleted above.
-                                    eventoAnterior = ctx.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                    eventoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha, ctx);
                                     // With no earlier lot change found, LoteOrigenId stays unset.
                                     if (eventoAnterior != null)
                                         loteo.LoteOrigenId = eventoAnterior.LoteDestinoId;

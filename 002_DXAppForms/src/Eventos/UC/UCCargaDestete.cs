@@ -1597,8 +1597,7 @@ namespace DXApp.Forms.Eventos.UC
                                             };
 
                                             EventoCambioLote ult = null;
-                                            // Read through this transaction: another connection would wait on the rows deleted above.
-                                            ult = ContextoLocal.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                            ult = Negocio.Clases.Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha, ContextoLocal);
 
                                             if (ult != null)
                                                 loteo.LoteOrigenId = ult.LoteDestinoId;

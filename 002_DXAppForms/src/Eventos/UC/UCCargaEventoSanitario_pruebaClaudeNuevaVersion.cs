@@ -248,8 +248,7 @@ namespace DXApp.Forms.Eventos.UC
                                     // left unset.
                                     EventoCambioLote loteoAnterior = null;
                                     if (bovino != null)
-                                        // Read through this transaction: another connection would wait on the rows deleted above.
-                                        loteoAnterior = mdc.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                        loteoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha, mdc);
                                     if (loteoAnterior != null)
                                         cambioLote.LoteOrigenId = loteoAnterior.LoteDestinoId;
                                     cambioLote.Observaciones = "Asociado a carga de Clinica " + entidadPrincipal.Fecha.ToShortDateString();

@@ -1224,8 +1224,7 @@ namespace DXApp.Forms.Eventos.UC
                                     lt.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     //Buscar el loteo anterior....
                                     EventoCambioLote cpe = null;
-                                    // Read through this transaction: another connection would wait on the rows deleted above.
-                                    if (bovino != null) cpe = db.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                    if (bovino != null) cpe = Negocio.Clases.Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha, db);
                                     if (cpe != null) lt.LoteOrigenId = cpe.LoteDestinoId;
                                     lt.Observaciones = "Asociado a carga de Pesada " + entidadPrincipal.Fecha.ToShortDateString();
                                     lt.UsuarioId = entidadPrincipal.UsuarioId;

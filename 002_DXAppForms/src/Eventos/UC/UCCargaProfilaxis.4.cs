@@ -240,8 +240,7 @@ namespace DXApp.Forms.Eventos.UC
                                     // catch returns false.
                                     loteo.LoteDestinoId = int.Parse(sleLote.EditValue.ToString());
                                     EventoCambioLote loteoAnterior = null;
-                                    // Read through this transaction: another connection would wait on the rows deleted above.
-                                    if (bovino != null) loteoAnterior = dbContext.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                    if (bovino != null) loteoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha, dbContext);
                                     // The origin lot is the destination of the most recent lot
                                     // change before this date. It stays unset when there is none
                                     // or when there is no animal.

@@ -236,7 +236,6 @@ namespace DXApp.Forms.Eventos.UC
                                 // call also fills fechaUEvReproductivo through its out parameter.
                                 // If the found event has no ServicioId, the cast throws and the
                                 // outer catch returns false.
-                                // Read through this transaction: another connection would wait on the rows deleted above.
                                 eventoPrenezPrieviaTacto = Operatoria.EstaPreniada(this.bovino, this.entidadPrincipal.Fecha, ref this.fechaUEvReproductivo, ctx);
                                 if (eventoPrenezPrieviaTacto != null)
                                 {
@@ -299,7 +298,7 @@ namespace DXApp.Forms.Eventos.UC
                                     };
                                     EventoCambioLote loteoAnterior = null;
                                     //BUSCO EL EVENTO ANTERIOR A ESTE ...
-                                    loteoAnterior = ctx.CambiosLote.Where(x => x.AnimalId == bovino.AnimalId && x.Fecha < entidadPrincipal.Fecha).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                    loteoAnterior = Validaciones.BuscarLoteoAnterior(bovino, entidadPrincipal.Fecha, ctx);
                                     // The origin lot is the destination of the latest earlier lot
                                     // move. With no earlier move, LoteOrigenId stays unset.
                                     if (loteoAnterior != null) nuevoLoteo.LoteOrigenId = loteoAnterior.LoteDestinoId;
