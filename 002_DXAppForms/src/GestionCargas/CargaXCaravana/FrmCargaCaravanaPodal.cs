@@ -378,14 +378,14 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         {
             var f = new GestionDiagnosticos.FrmCRUDDiagnostico();
             Diagnostico diag = null;
-            f.PrepararFormulario(GestionDiagnosticos.FrmCRUDDiagnostico.Verbo.Crear, ref diag, 4, null);
+            f.PrepararFormulario(GestionDiagnosticos.FrmCRUDDiagnostico.Verbo.Crear, ref diag, 3, null);
             f.ShowDialog();
             using (var db = ConexionActual.CrearDbContext())
             {
                 db.Configuration.ProxyCreationEnabled = false;
                 RepositorioParametros.Diagnosticos = db.Diagnosticos.Include((Diagnostico d) => d.TipoDiagnostico).Include((Diagnostico d) => d.SubTipoDiagnostico).Include((Diagnostico d) => d.GruposDiagnosticos)
                     .Where((Diagnostico e) => e.Activo == true).ToList();
-                this.listaDiagnosticos = RepositorioParametros.Diagnosticos.Where((Diagnostico p) => p.GruposDiagnosticos.Any((DiagnosticoGrupo s) => s.ValorReferencia == 4) && p.Activo).ToList();
+                this.listaDiagnosticos = RepositorioParametros.Diagnosticos.Where((Diagnostico p) => p.GruposDiagnosticos.Any((DiagnosticoGrupo s) => s.ValorReferencia == 3) && p.Activo).ToList();
                 var source = new BindingSource { DataSource = listaDiagnosticos };
                 this.sleDiagnosticos.Properties.DataSource = source;
             }
