@@ -352,10 +352,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         }
         private void sleMedicamento_KeyUp(object sender, KeyEventArgs e)
         {
-            // This casts to LookUpEdit, while the button handler for the same control casts to
-            // SearchLookUpEdit; a SearchLookUpEdit does not derive from LookUpEdit, so one of the
-            // two casts fails.
-            LookUpEdit sLE = sender as LookUpEdit;
+            // This casts to SearchLookUpEdit, the same type the button handler for this control
+            // casts to.
+            SearchLookUpEdit sLE = sender as SearchLookUpEdit;
             if (e.KeyCode == Keys.Delete)
             {
                 sLE.ClosePopup();
