@@ -27,10 +27,10 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     // Loaded before branching because every path below reads serviciosDisponibles.
                     CargarServiciosDisponibles();
 
-                    if (tacto != null)
+                    if (tacto != null && tacto.ServicioId.HasValue)
                     {
-                        // Assumes a pregnancy found here always carries a service; .Value throws
-                        // when ServicioId is null.
+                        // Only a pregnancy that carries a service reaches this point, so .Value
+                        // is safe here.
                         servicioIDPreniezPrevia = tacto.ServicioId.Value;
                         if (serviciosDisponibles.Count > 0)
                         {
