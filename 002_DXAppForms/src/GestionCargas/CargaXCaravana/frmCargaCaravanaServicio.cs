@@ -64,8 +64,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // With an advancing caret, the cursor jumps to the next date part once the current one
             // is complete. For example, typing 05 moves on to the month.
             deFecha.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            // The field is static, so opening a second window replaces the list the first one
-            // appends to.
+            // Each window keeps its own reference to the list it appends to.
             _listalistaEntidades=listalistaEntidades_Servicio;
             // An incoming list with 3 entries starts sec at 3, so new entries continue the
             // numbering.
@@ -337,7 +336,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         }
 
         private bool guardarEnProceso = false; // Bandera para evitar múltiples ejecuciones
-        private static BindingList<VM_CargasServicio> _listalistaEntidades { get; set; }
+        private BindingList<VM_CargasServicio> _listalistaEntidades { get; set; }
         private int sec= 0;
 
         private System.ComponentModel.IContainer components = null;
