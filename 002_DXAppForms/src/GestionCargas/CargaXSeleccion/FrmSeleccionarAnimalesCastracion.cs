@@ -142,12 +142,12 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             }
         }
         /// <summary>
-        /// Static, so every instance of this form shares one pending list. The constructor replaces
-        /// it, and sbAgregar_Click and ValidaBuscarEnLista act on the list from the most recent
-        /// constructor call. Entries are added to the caller's BindingList itself, so the caller
+        /// Each instance of this form holds its own pending list. The constructor sets
+        /// it, and sbAgregar_Click and ValidaBuscarEnLista act on this instance's list.
+        /// Entries are added to the caller's BindingList itself, so the caller
         /// sees them straight away.
         /// </summary>
-        static BindingList<VM_CargasCastracion> _listalistaEntidades
+        BindingList<VM_CargasCastracion> _listalistaEntidades
         {
             get;
             set;
@@ -792,8 +792,12 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                this.Enabled = true;
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
         public void EjecutarBusquedaAnimales()
@@ -1051,7 +1055,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         /// Returns true when an entry for this animal already exists on the same date. The
         /// identifier is resolved to an animal in the current establishment by RP, then electronic
         /// ID, then Trazabilidad. Each of that animal's three identifiers is then compared with the
-        /// RP of every pending entry using ordinal ==. If no animal is found, all three stay empty
+        /// RP of every pending entry ignoring case. If no animal is found, all three stay empty
         /// and the result is false.
         /// </summary>
         bool ValidaBuscarEnLista(string rp, DateTime fecha)
@@ -1087,7 +1091,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (vi_caravana_ != "")
                 {
-                    if (vi_caravana_ == entidad.RP && fecha.Date == entidad.Fecha.Date)
+                    if (string.Equals(vi_caravana_, entidad.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == entidad.Fecha.Date)
                     {
                         retorno = true;
                         break;
@@ -1098,7 +1102,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (vi_Trazabilidad_ != "")
                 {
-                    if (vi_Trazabilidad_ == entidad.RP && fecha.Date == entidad.Fecha.Date)
+                    if (string.Equals(vi_Trazabilidad_, entidad.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == entidad.Fecha.Date)
                     {
                         retorno = true;
                         break;
@@ -1109,7 +1113,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (vi_IdentificadorElectronico_ != "")
                 {
-                    if (vi_IdentificadorElectronico_ == entidad.RP && fecha.Date == entidad.Fecha.Date)
+                    if (string.Equals(vi_IdentificadorElectronico_, entidad.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == entidad.Fecha.Date)
                     {
                         retorno = true;
                         break;
