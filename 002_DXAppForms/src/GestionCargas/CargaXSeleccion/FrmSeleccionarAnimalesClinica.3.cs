@@ -183,9 +183,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                         animal.FechaNacimiento = bovino.FechaNacimiento;
                                         animal.Trazabilidad = bovino.Trazabilidad;
 
-                                        animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                        animal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                        animal.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                        animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                        animal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                        animal.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
                                         if (bovino.LoteActualId != null && bovino.LoteActualId > 0)
                                         {
                                             Lote lote = dg.Lotes.FirstOrDefault(x => x.LoteId == bovino.LoteActualId);
@@ -224,7 +224,13 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (SplashScreenManager.Default != null) SplashScreenManager.CloseForm(false);
+                this.Enabled = true;
+                Cursor.Current = Cursors.Default;
+                XtraMessageBox.Show(ex.Message);
+            }
           
         }
 
