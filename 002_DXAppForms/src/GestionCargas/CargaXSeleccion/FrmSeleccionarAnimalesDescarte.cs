@@ -884,6 +884,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             }
             catch
             {
+                SplashScreenManager.CloseForm(false);
+                Enabled = true;
+                Cursor.Current = Cursors.Default;
+                throw;
             }
         }
         #endregion
