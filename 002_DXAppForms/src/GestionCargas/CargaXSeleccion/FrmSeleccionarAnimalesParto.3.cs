@@ -117,9 +117,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                             columnas.Add(sl.GetCellValueAsString(1, i));
                         }
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                        // The form is disabled while rows are queried. Any exception is swallowed
-                        // by the empty catch below, which skips the re-enable and the splash close
-                        // further down.
+                        // The form is disabled while rows are queried. Any exception is handled
+                        // by the catch below, which closes the splash, re-enables the form and
+                        // shows the error.
                         this.Enabled = false;
 
                         var listaAnimalesNuevosExcel = new BindingList<VM_Animal>();
@@ -241,9 +241,12 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                this.Enabled = true;
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                XtraMessageBox.Show("Error al importar el archivo: " + ex.Message);
             }
         }
 
