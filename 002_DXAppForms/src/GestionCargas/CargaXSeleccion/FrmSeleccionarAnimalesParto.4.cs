@@ -199,10 +199,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     {
                         foreach (var animal in respuesta)
                         {
-                            // When the animal is already in the list, the lookup is skipped and
-                            // bovino keeps the value from the previous pass, so EntidadOrigen can
-                            // be set from that earlier animal.
-                            if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            // When the animal is already in the list, it is skipped entirely:
+                            // no lookup, no EntidadOrigen and no second row.
+                            if (listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                                continue;
 
                                 bovino = dbContext.Animales.Include(x => x.LoteActual)
                                 .Include(x => x.TipoAnimal)
@@ -216,8 +216,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                 .FirstOrDefault(x => x.AnimalId == animal.AnimalId);
                             if (bovino != null)
                                 animal.EntidadOrigen = bovino;
-                            // Add runs for every returned animal, including those already in the
-                            // list, because it sits outside the duplicate check.
+                            // Add runs only for returned animals not already in the list.
                             listaAnimales.Add(animal);
                         }
                     }
