@@ -183,9 +183,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         {
                             // Rows whose AnimalId is already in listaAnimales are skipped. The
                             // list grows inside this loop, so repeats within the same file are
-                            // dropped too. Unmatched rows all share the same unset id, so only the
-                            // first of them is kept.
-                            if (!((System.Collections.IEnumerable)listaAnimales).Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId)){
+                            // dropped too. Unmatched rows have no id set, so they are always kept.
+                            if (animal.AnimalId <= 0 || !((System.Collections.IEnumerable)listaAnimales).Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId)){
                                 listaAnimales.Add(animal);
                             }
                             
