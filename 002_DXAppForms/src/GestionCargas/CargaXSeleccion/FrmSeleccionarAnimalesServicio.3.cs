@@ -280,11 +280,12 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 SplashScreenManager.CloseForm(false);
                 Enabled = true;
                 Cursor.Current = Cursors.Default;
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
 
