@@ -128,6 +128,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 {
                     
                     var animal = (VM_Animal)gridView1.GetRow(i);
+                    if (animal == null)
+                        continue;
                     if (animal.AnimalId>0)
                         animalesSeleccionados.Add(animal.AnimalId);
                     else
