@@ -121,14 +121,15 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                 if (this.bovino != null)
                                 {
                                     // When a match is found, the row is filled from the database
-                                    // record. Traceability is overwritten, but RP keeps the
-                                    // spreadsheet value.
+                                    // record. Traceability, RP and electronic id are overwritten.
                                     bovino.AnimalId = this.bovino.AnimalId;
+                                    bovino.RP = this.bovino.RP;
+                                    bovino.IdentificadorElectronico = this.bovino.IdentificadorElectronico;
                                     bovino.FechaNacimiento = this.bovino.FechaNacimiento;
                                     bovino.Trazabilidad = this.bovino.Trazabilidad;
                                     // FirstOrDefault followed by .Descripcion throws if the id has
                                     // no entry in the cached parameter list. The outer catch then
-                                    // ends the whole import silently.
+                                    // ends the whole import.
                                     bovino.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == this.bovino.TipoAnimalId).Descripcion;
                                     bovino.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == this.bovino.EstadoReproductivoId).Descripcion;
                                     bovino.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == this.bovino.EstadoAnimalId).Descripcion;
@@ -190,11 +191,12 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 SplashScreenManager.CloseForm(false);
                 this.Enabled = true;
                 Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
            
            
