@@ -197,10 +197,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         //agregamos al buscado todo aquellas que no estan agregadas
                         foreach (var animal in listaAux)
                         {
-                            // Unmatched rows all keep AnimalId 0, so this check lets only the
-                            // first unknown tag through (and none if the list already holds one);
-                            // later unknown tags and repeated tags in the file are dropped.
-                            if (!((IEnumerable)listaAnimales).Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            // Unmatched rows all keep AnimalId 0, so they are always added;
+                            // repeated known animals in the file are dropped.
+                            if (animal.AnimalId == 0 || !((IEnumerable)listaAnimales).Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 listaAnimales.Add(animal);
                         }
 
@@ -218,13 +217,14 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Default is null when the failure happened before the splash form was shown.
                 if (SplashScreenManager.Default != null)
                     SplashScreenManager.CloseForm(false);
                 this.Enabled = true;
                 Cursor.Current = Cursors.Default;
+                MessageBox.Show("Error al importar el archivo: " + ex.Message, "Importar", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
