@@ -66,9 +66,11 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                             // database.
                             bool existe = listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId);
                             if (!existe)
+                            {
                                 bovino = context.Animales.Include(x => x.Madre).Include(x => x.Padre).Include(x => x.LoteActual).Include(x => x.TipoAnimal).Include(x => x.Raza1).Include(x => x.Ubres).Include(x => x.Descartes).FirstOrDefault(x => x.AnimalId == animal.AnimalId);
-                            if (bovino != null) animal.EntidadOrigen = bovino;
-                            listaAnimales.Add(animal);
+                                if (bovino != null) animal.EntidadOrigen = bovino;
+                                listaAnimales.Add(animal);
+                            }
                         }
                     };
                     gridControl.DataSource = listaAnimales;
