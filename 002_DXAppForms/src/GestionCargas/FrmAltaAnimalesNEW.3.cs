@@ -186,7 +186,7 @@ namespace DXApp.Forms.GestionCargas {
         }
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e) {
-            LookUpEdit lookUpEdit = sender as LookUpEdit;
+            SearchLookUpEdit lookUpEdit = sender as SearchLookUpEdit;
             if (e.KeyCode == Keys.Delete) {
                 lookUpEdit.ClosePopup();
                 lookUpEdit.EditValue = null;
@@ -245,6 +245,7 @@ namespace DXApp.Forms.GestionCargas {
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando Animals...");
                         if (!await EliminarCarga()) {
+                            SplashScreenManager.CloseForm(false);
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
                         }
