@@ -85,7 +85,7 @@ namespace DXApp.Forms.GestionCargas
             object entidad = null;
             // EntidadOrigen must itself be a VM_AltaMasiva, because Borrar casts it back to that
             // type.
-            entidad = ((VM_AltaMasiva)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            entidad = (gvResultadosDeBusqueda.GetFocusedRow() as VM_AltaMasiva)?.EntidadOrigen;
             if (entidad != null)
                 Borrar(entidad);
             Cursor.Current = Cursors.Default;
