@@ -175,6 +175,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            Boolean enActualizacion = false;
 
             try
             {
@@ -213,6 +214,7 @@ namespace DXApp.Forms.GestionCargas
 
                         var columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
+                        enActualizacion = true;
                         int orden = 1;
 
                         for (int i = 2; i <= ultimafila; i++)
@@ -334,13 +336,21 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.Columns["RP"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -434,6 +444,7 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
             string line = "";
             string sexo = "";
+            Boolean enActualizacion = false;
 
             try
             {
@@ -461,6 +472,7 @@ namespace DXApp.Forms.GestionCargas
 
                         var columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
+                        enActualizacion = true;
                         int orden = 1;
                         using (StreamReader reader = new StreamReader(ruta, Encoding.Default))
                         {
@@ -601,6 +613,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.Columns["RP"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
 
                         SplashScreenManager.CloseForm();
@@ -609,6 +622,12 @@ namespace DXApp.Forms.GestionCargas
             }
             catch(Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // The message includes the last line read, so a parse failure shows the line that
                 // caused it.
                 MessageBox.Show("error en linea: "+line+ex.ToString());
