@@ -107,7 +107,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosMovimientos fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosMovimientos);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosMovimientos && "CambioLote".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -117,6 +117,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosMovimientos();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaCambioLote();
+                fa.Tag = "CambioLote";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
