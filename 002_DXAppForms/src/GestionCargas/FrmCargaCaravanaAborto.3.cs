@@ -161,11 +161,12 @@ namespace DXApp.Forms.GestionCargas
                         if (bovino.Sexo.GetValueOrDefault() != 2)
                         {
                             dxErrorProvider.SetError(teRP, "Animal Macho, no se admite para el evento");
+                            sbAgregar.Enabled = false;
                             teRP.SelectAll();
                             teRP.Focus();
 
-                            // Returning here leaves sbAgregar in whatever state it had, so only
-                            // reaching the end of the female path turns it on.
+                            // Returning here leaves sbAgregar disabled, so only reaching the end
+                            // of the female path turns it on.
                             return;
                         }
 
@@ -284,6 +285,7 @@ namespace DXApp.Forms.GestionCargas
                         // Select the text and keep focus on the field so the user can retype the
                         // identification at once.
                         dxErrorProvider.SetError(teRP, "La Identificación Ingresada no existe en el Establecimiento");
+                        sbAgregar.Enabled = false;
                         teRP.SelectAll();
                         teRP.Focus();
                     }
