@@ -117,7 +117,12 @@ namespace DXApp.Forms.GestionCargas
 
         private void Agregar()
         {
-            if (ValidaInicial_Aborto())
+            if (bovino == null)
+                BuscarAnimal();
+
+            // BuscarAnimal leaves sbAgregar disabled for a male or an unknown tag, so the '*'
+            // key does not record the event for them either.
+            if (bovino != null && sbAgregar.Enabled && ValidaInicial_Aborto())
             {
                 var item = new VM_CargasAborto();
                 item.AnimalId = bovino.AnimalId;
