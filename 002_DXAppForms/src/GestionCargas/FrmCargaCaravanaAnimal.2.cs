@@ -513,8 +513,10 @@ namespace DXApp.Forms.GestionCargas
                 lciProporciónRaza1.Enabled = true;
                 lciRazaN2.Enabled = true;
                 // This assumes proportion 1 holds a value. In the one-breed branch it is set to
-                // 16, so it is normally filled. If it were cleared while breed 1 stays set, the
-                // parse would throw.
+                // 16, so it is normally filled. If it was cleared while breed 1 stays set, it gets
+                // the default 16 again.
+                if (swLUE_ProporciónRaza1.EditValue == null || swLUE_ProporciónRaza1.EditValue.ToString() == "")
+                    swLUE_ProporciónRaza1.EditValue = 16;
                 if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
                 {
                     // Breed 2 takes the remainder of 16. For example, if breed 1 is 10, breed 2
@@ -545,15 +547,15 @@ namespace DXApp.Forms.GestionCargas
                 lciRazaN3.Enabled = true;
                 // Both earlier proportions must be filled here, or the parse throws. For example,
                 // 8 and 5 leave 3 for breed 3. If the first two already exceed 16 (such as 16 and
-                // 1), the result is negative.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()) != 16)
+                // 1), breed 3 gets 1.
+                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()) < 16)
                 {
                     swLUE_ProporciónRaza3.EditValue = 16 - (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) + int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()));
                 }
                 else
                 {
-                    // If the first two already add up to 16, breed 3 gets 1, so the total becomes
-                    // 17.
+                    // If the first two already add up to 16 or more, breed 3 gets 1, so the total
+                    // goes above 16.
                     swLUE_ProporciónRaza3.EditValue = 1;
                 }
                 lciProporciónRaza3.Enabled = true;
