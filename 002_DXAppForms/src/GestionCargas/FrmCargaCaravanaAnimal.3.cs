@@ -306,7 +306,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (NAnimal.ColisionIdentificadorElectronico(teIdentificadorElectronico.Text, -1))
                 {
-                    res = true;
+                    res = false;
                     dxErrorProvider.SetError(teIdentificadorElectronico, "El Identificador Electrónico existe en la base.");
                 }
             }
@@ -314,7 +314,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (NAnimal.ColisionTrazabilidad(teTrazabilidad.Text, -1))
                 {
-                    res = true;
+                    res = false;
                     dxErrorProvider.SetError(teTrazabilidad, "La Trazabilidad existe en la base.");
                 }
             }
