@@ -53,10 +53,10 @@ namespace DXApp.Forms.GestionCargas
         private List<VM_ProporciónDeRaza> proporcionesDeRazaN3 { get; set; }
 
         /// <summary>
-        /// This is static, so every open instance of this form shares one pending batch. Each
-        /// constructor call replaces it with the list that was passed in.
+        /// Each open instance of this form keeps its own pending batch, set by the constructor
+        /// to the list that was passed in.
         /// </summary>
-        static private BindingList<VM_AltaMasiva> _listalistaEntidades { get; set; }
+        private BindingList<VM_AltaMasiva> _listalistaEntidades { get; set; }
 
         #endregion
 
