@@ -549,17 +549,17 @@ namespace DXApp.Forms.GestionCargas
         #region Métodos para Buscar Registro por Caravana , Ficha
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
-            // Blue marks an identification that was found. Any edit turns it back to black until
-            // the next lookup.
+            // Blue marks an identification that was found. Any edit turns it back to black and
+            // drops the loaded animal until the next lookup.
             teRP.ForeColor = Color.Black;            
+            bovino = null;
         }
 
         private void BuscarAnimal()
         {
             string Identificacion = null;
-            // Precondition: sleCriterio must hold a value. A null EditValue throws here, before
-            // any search runs.
-            int criterio = int.Parse((sleCriterio.EditValue).ToString());
+            // When sleCriterio holds no value, criterio 0 tries every identification in turn.
+            int criterio = sleCriterio.EditValue != null ? int.Parse((sleCriterio.EditValue).ToString()) : 0;
             dxErrorProvider.SetError(teRP, "");
             // Captura del Indentificador 
             Identificacion = teRP.Text;
