@@ -470,6 +470,7 @@ namespace DXApp.Forms.GestionCargas
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
             teRP.ForeColor = Color.Black;
+            bovino = null;
         }
         /// <summary>
         /// Looks up the animal by the teRP text, within the current establishment only. Criterion 1
@@ -479,8 +480,8 @@ namespace DXApp.Forms.GestionCargas
         private void BuscarAnimal()
         {
             string rp = null;
-            // sleCriterio must hold a value; a null EditValue throws here before any lookup.
-            int indiceCriterio = int.Parse(sleCriterio.EditValue.ToString());
+            // With no criterion selected, a null EditValue tries all three criteria in order.
+            int indiceCriterio = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
 
             dxErrorProvider.SetError(teRP, "");
             rp = teRP.Text;
@@ -695,6 +696,7 @@ namespace DXApp.Forms.GestionCargas
                     else
                     {
                         dxErrorProvider.SetError(teRP, "La Identificación Ingresada no existe en el Establecimiento");
+                        sbAgregar.Enabled = false;
                         teRP.SelectAll();
                         teRP.Focus();
                     }
@@ -893,7 +895,7 @@ namespace DXApp.Forms.GestionCargas
         private void sbAgregar_Click(object sender, EventArgs e)
         {
 
-            if (ValidaInicial())
+            if (bovino != null && ValidaInicial())
             {
 
                 VM_CargasCambioLote entidad = new VM_CargasCambioLote();
