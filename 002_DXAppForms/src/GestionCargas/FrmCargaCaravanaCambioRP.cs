@@ -23,9 +23,9 @@ namespace DXApp.Forms.GestionCargas {
         private System.Collections.Generic.List<CDatos.DataModel.Responsable> listaResponsables { get; set; }
 
         /// <summary>
-        /// Static, so every open instance shares the batch passed to the most recent constructor.
+        /// Holds the batch passed to this instance's constructor.
         /// </summary>
-        private static System.ComponentModel.BindingList<VM_CargasCambioRP> _listalistaEntidades { get; set; }
+        private System.ComponentModel.BindingList<VM_CargasCambioRP> _listalistaEntidades { get; set; }
         private bool eventoManejado = false; // Variable de control
         private bool guardarEnProceso = false; // indica que se guardó con '*' y hay que limpiarlo del texto
 
@@ -269,14 +269,15 @@ namespace DXApp.Forms.GestionCargas {
 
 
             this.teRP.ForeColor = Color.Black;
+            bovino = null;
 
         }
 
         private void BuscarAnimal() {
             string cara = null;  // Inicializa 'cara' como null
-            // sleCriterio must hold a numeric value here. It is filled only when establishment
-            // parameters exist (see CargarCombos).
-            int criterio = int.Parse(this.sleCriterio.EditValue.ToString());
+            // sleCriterio is filled only when establishment parameters exist (see CargarCombos).
+            // When it is empty, the three searches are tried in order.
+            int criterio = this.sleCriterio.EditValue == null ? 0 : int.Parse(this.sleCriterio.EditValue.ToString());
 
 
             dxErrorProvider.SetError(this.teRP, "");
@@ -585,7 +586,7 @@ namespace DXApp.Forms.GestionCargas {
 
         private void sbAgregar_Click(object sender, EventArgs e)
         {
-            if (ValidaInicial())
+            if (bovino != null && ValidaInicial())
             {
                 var entidad = new VM_CargasCambioRP();
                 entidad.AnimalId = bovino.AnimalId;
