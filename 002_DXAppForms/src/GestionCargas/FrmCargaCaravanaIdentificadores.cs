@@ -38,12 +38,12 @@ namespace DXApp.Forms.GestionCargas
         String identificacion { get; set; }
 
         /// <summary>
-        /// These are static, so every open instance shares them. Each new window's constructor
-        /// replaces the shared list.
+        /// establecimientoID is static, so every open instance shares it. Each window keeps the
+        /// list its constructor receives.
         /// </summary>
         static int establecimientoID { get; set; }
         private Animal bovino { get; set; }
-        private static BindingList<VM_CargasIdentificador> _listalistaEntidades { get; set; }
+        private BindingList<VM_CargasIdentificador> _listalistaEntidades { get; set; }
 
         public FrmCargaCaravanaIdentificadores(BindingList<VM_CargasIdentificador> listalistaEntidades)
         {
@@ -158,6 +158,8 @@ namespace DXApp.Forms.GestionCargas
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
             teRP.ForeColor = Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
         private void BuscarAnimal()
         {
@@ -357,6 +359,7 @@ namespace DXApp.Forms.GestionCargas
                     else
                     {
                         dxErrorProvider.SetError(teRP, "La Identificación Ingresada no existe en el Establecimiento");
+                        sbAgregar.Enabled = false;
                         teRP.SelectAll();
                         teRP.Focus();
                     }
@@ -563,7 +566,7 @@ namespace DXApp.Forms.GestionCargas
                 // Only the first mismatch is reported, traceability before electronic ID.
                 // CodigoValidacion 2 with "Advertencia" marks a warning, and 0 with "Ok" a clean
                 // entry.
-                if (bovino.Trazabilidad != null && entidades2.Trazabilidad != null && bovino.Trazabilidad != entidades2.Trazabilidad)
+                if (bovino.Trazabilidad != null && !string.IsNullOrEmpty(entidades2.Trazabilidad) && bovino.Trazabilidad != entidades2.Trazabilidad)
                 {
 
                     entidades2.ErrorValidacion = "Advertencia-Trazabilidad en Animal distinta, si desea Cambiarla chequee la opcion Reemplazar las Trazabilidades con Datos...";
