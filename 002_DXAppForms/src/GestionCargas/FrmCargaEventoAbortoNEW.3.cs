@@ -70,7 +70,7 @@ namespace DXApp.Forms.GestionCargas
         {
             // Delete closes the popup before clearing the value, so the popup does not put a
             // selection back.
-            DevExpress.XtraEditors.LookUpEdit cbe = sender as DevExpress.XtraEditors.LookUpEdit;
+            DevExpress.XtraEditors.PopupBaseEdit cbe = sender as DevExpress.XtraEditors.PopupBaseEdit;
             switch (e.KeyCode)
             {
                 case Keys.Delete:
@@ -439,7 +439,9 @@ namespace DXApp.Forms.GestionCargas
             object entidad = null;
             // The row removed is the one stored in EntidadOrigen of the focused row, not the
             // focused row itself.
-            entidad = ((VM_CargasAborto)this.gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            VM_CargasAborto filaFoco = (VM_CargasAborto)this.gvResultadosDeBusqueda.GetFocusedRow();
+            if (filaFoco != null)
+                entidad = filaFoco.EntidadOrigen;
             if (entidad != null)
                 Borrar(entidad);
 
