@@ -74,9 +74,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult Result = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                // After a failed save the list is emptied, so the grid below shows nothing and
-                // closing will not ask about unsaved rows.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -102,12 +101,19 @@ namespace DXApp.Forms.GestionCargas
             lciErrores.Visibility = LayoutVisibility.Never;
             lciCorrectos.Visibility = LayoutVisibility.Never;
             lciTodos.Visibility = LayoutVisibility.Never;
-            // Saving and editing stay off until one of the two selection handlers enables them
-            // again. This keeps the same batch from being saved twice.
+            // After a successful save, saving and editing stay off until one of the two selection
+            // handlers enables them again. This keeps the same batch from being saved twice.
             sbGuardar.Enabled = false;
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
