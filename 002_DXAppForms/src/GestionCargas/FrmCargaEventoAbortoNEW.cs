@@ -189,6 +189,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -223,6 +224,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada.Clear();
                         //Aqui comienza a recorrer las filas con un ciclo for begin=1 y end= ultima fila
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached while rows are added in bulk so it does
                         // not fire for each row. It is reattached below and then called once by
                         // hand.
@@ -311,14 +313,23 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
 
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         // Called with null event args, so the handler must not dereference e.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -395,11 +406,11 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
             string line = "";
             double cc = 0; double ccValue;
-            // rp, toro and cc are declared outside the loop and are not reset per line. A line
-            // with every identifier empty, no bull or no parsable CC keeps the value from the
-            // previous kept line.
+            // rp, toro and cc are declared outside the loop and reset for each kept line. A line
+            // with every identifier empty is skipped, as in the spreadsheet path.
             string rp = "", toro = "";
             int sec = 1;
+            bool enActualizacion = false;
             try
             {
 
@@ -419,6 +430,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada = new List<VM_CargasAborto>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         // Encoding.Default is the system ANSI code page, so accented text is read
                         // as the device wrote it.
@@ -429,6 +441,7 @@ namespace DXApp.Forms.GestionCargas
                                 string[] fields = line.Split(';');
                                 if (fields[0] == "4")
                                 {
+                                    rp = ""; toro = ""; cc = 0;
                                     if (fields[1] != "")
                                     {
                                         rp = fields[1];
@@ -441,6 +454,7 @@ namespace DXApp.Forms.GestionCargas
                                     {
                                         rp = fields[3].Trim();
                                     }
+                                    if (rp == "") continue;
 
 
                                     if (fields[14] != null && fields[14] != "") toro = fields[14].Trim();
@@ -450,7 +464,7 @@ namespace DXApp.Forms.GestionCargas
                                     if (fields[10] != null && fields[10] != "")
                                     {
                                         // CC is parsed with the current culture's decimal
-                                        // separator. An unparsable value leaves cc unchanged.
+                                        // separator. An unparsable value leaves cc at 0.
                                         if (double.TryParse(fields[10], out ccValue)) { cc = ccValue; };
                                     }
 
@@ -515,6 +529,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                                                 
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -526,6 +541,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // line still holds the last line read, which identifies the record that failed.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
