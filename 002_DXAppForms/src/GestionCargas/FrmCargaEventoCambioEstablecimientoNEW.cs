@@ -160,6 +160,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
 
@@ -174,6 +175,11 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+
+                        // While agregaRango is false, an import replaces the current rows instead of
+                        // appending to them.
+                        if (agregaRango == false)
+                            listaEntidades.Clear();
 
                         SplashScreenManager.ShowForm(this, typeof(global::DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
@@ -204,6 +210,7 @@ namespace DXApp.Forms.GestionCargas
                         // end. It then runs for the final state instead of once per added row,
                         // while BeginUpdate and EndUpdate hold back redrawing.
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        enActualizacion = true;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
 
@@ -314,6 +321,7 @@ namespace DXApp.Forms.GestionCargas
                         }
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         this.gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -324,7 +332,13 @@ namespace DXApp.Forms.GestionCargas
 
             catch
             {
-
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    this.gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                throw;
             }
 
 
@@ -433,12 +447,6 @@ namespace DXApp.Forms.GestionCargas
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
 
-
-
-                // While agregaRango is false, an import replaces the current rows instead of
-                // appending to them.
-                if (agregaRango == false)
-                    listaEntidades.Clear();                    // Inicia la lista si 
 
 
                 Form frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoCambioEstablecimientoNEW);
@@ -859,7 +867,8 @@ namespace DXApp.Forms.GestionCargas
             {
 
                 VM_CargasCambioEstablecimiento entidadAnterior = (VM_CargasCambioEstablecimiento)entidad;
-                ConsultarRegistro(entidadAnterior.AnimalId.Value);
+                if (entidadAnterior.AnimalId.HasValue)
+                    ConsultarRegistro(entidadAnterior.AnimalId.Value);
 
             }
         }
@@ -1022,7 +1031,7 @@ namespace DXApp.Forms.GestionCargas
                 if (estadoValidacion != "")
                 {
 
-                    if (estadoValidacion.Substring(0, 2).ToLower() == "ok")
+                    if (estadoValidacion.ToLower().StartsWith("ok", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = System.Drawing.Color.White;
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
@@ -1038,7 +1047,7 @@ namespace DXApp.Forms.GestionCargas
                         e.HighPriority = true;
                     }
                     else
-                    if (estadoValidacion.Substring(0, 11).ToLower() == "advertencia")
+                    if (estadoValidacion.ToLower().StartsWith("advertencia", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = System.Drawing.Color.LightYellow;
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
@@ -1610,7 +1619,7 @@ namespace DXApp.Forms.GestionCargas
         {
             Cursor.Current = Cursors.WaitCursor;
             dynamic entidad = null;
-            entidad = ((VM_CargasCambioEstablecimiento)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            entidad = (gvResultadosDeBusqueda.GetFocusedRow() as VM_CargasCambioEstablecimiento)?.EntidadOrigen;
 
             if (entidad != null)
                 Borrar(entidad);
