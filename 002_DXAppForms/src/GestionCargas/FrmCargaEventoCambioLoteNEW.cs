@@ -208,6 +208,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enCarga = false;
             //Creamos una ventana flotante de seleccion.
             try
             {
@@ -253,6 +254,7 @@ namespace DXApp.Forms.GestionCargas
                         // Repaints and focus events are held off while many rows are added.
                         gcResultadosDeBusqueda.BeginUpdate();
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        enCarga = true;
 
                         String[] columnasACargar;
                         columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -352,6 +354,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enCarga = false;
                         // The handler is run once by hand, since it was detached while the rows
                         // arrived.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -362,8 +365,15 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (enCarga)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.ToString());
                 return;
             }
         }
@@ -379,6 +389,7 @@ namespace DXApp.Forms.GestionCargas
 
             int sec = 1;
             string rp = "";
+            bool enCarga = false;
             //Creamos una ventana flotante de seleccion.
             try
             {
@@ -408,6 +419,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gcResultadosDeBusqueda.BeginUpdate();
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        enCarga = true;
 
                         String[] columnasACargar;
                         columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -446,6 +458,7 @@ namespace DXApp.Forms.GestionCargas
                                     // Identifier precedence is field 1, then 2, then 3; a 0 in
                                     // field 3 counts as no identifier. Only fields 2 and 3 are
                                     // trimmed.
+                                    rp = "";
                                     if (fields[1] != "") rp = fields[1];
                                     else if (fields[2] != "") rp = fields[2].Trim();
                                     else if (fields[3] != "" && fields[3] != "0") rp = fields[3].Trim();
@@ -496,6 +509,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enCarga = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -505,6 +519,12 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enCarga)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // Errors raised while reading show the line being processed.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
                 return;
@@ -1759,7 +1779,17 @@ namespace DXApp.Forms.GestionCargas
 
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-            LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         /// <summary>
