@@ -175,6 +175,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -212,6 +213,7 @@ namespace DXApp.Forms.GestionCargas
 
                         // Emputar las columnas al Grid
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         // Grid repaint and the focus handler are held off while rows are added,
                         // then restored below. The handler is called once at the end with null
                         // arguments, so it must not read them.
@@ -309,6 +311,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
 
                         SplashScreenManager.CloseForm();
@@ -317,12 +320,20 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
+                SplashScreenManager.CloseForm(false);
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                throw;
             }
         }
 
         /// <summary>
-        /// Returns true when a row already in the grid has the same new tag. An empty tag never
-        /// matches.
+        /// Returns true when a row already in the grid, or read earlier from the file being
+        /// imported, has the same new tag. An empty tag never matches.
         /// </summary>
         private bool BuscarEnListaNuevo(string rp, DateTime fecha)
         {
@@ -336,6 +347,14 @@ namespace DXApp.Forms.GestionCargas
                     {
                         return true;
                     }
+                }
+            }
+
+            foreach (var e in listaImportada)
+            {
+                if (rp != "" && rp == e.RPNuevo)
+                {
+                    return true;
                 }
             }
 
@@ -892,7 +911,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit le = sender as LookUpEdit;
+            PopupBaseEdit le = sender as PopupBaseEdit;
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
 
@@ -1073,7 +1092,9 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.ShowForm(this, typeof(global::DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando Cambios de Caravana...");
                         // EliminarCarga reports failure by returning false, not by throwing.
-                        if (!(await EliminarCarga()))
+                        bool eliminado = await EliminarCarga();
+                        SplashScreenManager.CloseForm(false);
+                        if (!eliminado)
                         {
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
