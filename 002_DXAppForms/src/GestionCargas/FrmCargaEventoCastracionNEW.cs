@@ -145,6 +145,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool actualizacionSuspendida = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -157,7 +158,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (!openfile1.FileName.Equals(""))
                     {
-                        // The wait form is closed only at the end of this block.
+                        // The wait form is closed at the end of this block, or by the catch on an error.
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         ruta = openfile1.FileName;
@@ -189,6 +190,7 @@ namespace DXApp.Forms.GestionCargas
                         gcResultadosDeBusqueda.BeginUpdate();
                         // detach the FocusedRowChanged event handler
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        actualizacionSuspendida = true;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
                         //Barre la Hojas del excel
@@ -285,6 +287,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizacionSuspendida = false;
                         // Called with null event args; any code added to the handler must accept e
                         // == null.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -292,7 +295,16 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (actualizacionSuspendida)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         /// <summary>
@@ -919,7 +931,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            DevExpress.XtraEditors.LookUpEdit editor = sender as DevExpress.XtraEditors.LookUpEdit;
+            SearchLookUpEdit editor = sender as SearchLookUpEdit;
 
             if (e.KeyCode == Keys.Delete)
             {
@@ -1351,7 +1363,7 @@ namespace DXApp.Forms.GestionCargas
         {
             Cursor.Current = Cursors.WaitCursor;
             object data = null;
-            data = ((VM_CargasCastracion)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            data = (gvResultadosDeBusqueda.GetFocusedRow() as VM_CargasCastracion)?.EntidadOrigen;
             if (data != null) Borrar(data);
             Cursor.Current = Cursors.Default;
         }
