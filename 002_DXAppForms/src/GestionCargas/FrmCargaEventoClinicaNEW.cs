@@ -181,6 +181,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             var ruta = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -219,6 +220,7 @@ namespace DXApp.Forms.GestionCargas
                     listaImportada = new List<VM_CargasClinica>();
                     listaImportada.Clear();
                     gcResultadosDeBusqueda.BeginUpdate();
+                    enActualizacion = true;
                     // The focus handler is detached while rows are added in bulk. It is reattached
                     // and invoked once, with null arguments, after EndUpdate.
                     gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
@@ -316,6 +318,7 @@ namespace DXApp.Forms.GestionCargas
                     }
                     gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                     gcResultadosDeBusqueda.EndUpdate();
+                    enActualizacion = false;
                     gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                     SplashScreenManager.CloseForm();
 
@@ -328,6 +331,14 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                throw;
             }
         }
 
@@ -436,8 +447,8 @@ namespace DXApp.Forms.GestionCargas
             }
 
 
-            // ImportarExcelSpreadSheet swallows its own exceptions, so the lines below run even if
-            // the file could not be read.
+            // ImportarExcelSpreadSheet passes its exceptions on after restoring the grid, so the
+            // lines below are skipped if the file could not be read.
             await ImportarExcelSpreadSheet();
             LimpiarControles();
                 agregaRango = false;
@@ -1238,6 +1249,7 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaClinica...");
                         if (!await EliminarCarga())
                         {
+                            SplashScreenManager.CloseForm(false);
                             XtraMessageBox.SmartTextWrap = true;
                             DialogResult Result = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"),
                             Text,
@@ -1993,6 +2005,7 @@ namespace DXApp.Forms.GestionCargas
             var cc = 0.0;
             var rp = "";
             var sec = 1;
+            bool enActualizacion = false;
 
             try
             {
@@ -2018,6 +2031,7 @@ namespace DXApp.Forms.GestionCargas
                     listaImportada = new List<VM_CargasClinica>();
                     listaImportada.Clear();
                     gcResultadosDeBusqueda.BeginUpdate();
+                    enActualizacion = true;
                     gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                     string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -2028,6 +2042,8 @@ namespace DXApp.Forms.GestionCargas
                         while ((line = reader.ReadLine()) != null)
                         {
                             var fields = line.Split(';');
+                            rp = "";
+                            cc = 0.0;
                             if (fields[0] == "10")
                             {
 
@@ -2102,12 +2118,20 @@ namespace DXApp.Forms.GestionCargas
                     InicializarEstadoDeColumnas();
                     gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                     gcResultadosDeBusqueda.EndUpdate();
+                    enActualizacion = false;
                     gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                     SplashScreenManager.CloseForm();
                 }
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
