@@ -194,6 +194,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool actualizando = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -224,6 +225,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada.Clear();
 
                         gcResultadosDeBusqueda.BeginUpdate();
+                        actualizando = true;
                         // The handler is detached while rows are added in bulk and reattached
                         // afterwards. It must be reattached in that same order before EndUpdate,
                         // or it stays off for the rest of the form's life.
@@ -329,6 +331,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
 
                         // This is called once with null event args after the bulk load, so any
                         // code added to the handler must accept a null e.
@@ -339,7 +342,16 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.Message);
+            }
         }
 
 
@@ -1799,6 +1811,7 @@ namespace DXApp.Forms.GestionCargas
             string line = "";
             double cc = 0;
             string rp = "";
+            bool actualizando = false;
 
             int sec = 1;
             try
@@ -1822,6 +1835,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada.Clear();
 
                         gcResultadosDeBusqueda.BeginUpdate();
+                        actualizando = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -1838,6 +1852,7 @@ namespace DXApp.Forms.GestionCargas
                                 {
                                     // The identifier comes from the first non-empty of fields 1, 2
                                     // and 3, and a field 3 of "0" counts as empty.
+                                    rp = "";
                                     if (fields[1] != "")
                                     {
                                         rp = fields[1];
@@ -1914,6 +1929,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
 
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
@@ -1923,6 +1939,12 @@ namespace DXApp.Forms.GestionCargas
 
             catch (Exception ex)
             {
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // line is declared outside the loop so the message shows the record that failed.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
