@@ -176,6 +176,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool actualizando = false;
 
             try
             {
@@ -189,6 +190,9 @@ namespace DXApp.Forms.GestionCargas
                     {
 
                         ruta = openfile1.FileName;
+                        // Unless agregaRango is set, an import replaces the current rows instead of
+                        // appending to them.
+                        if (!agregaRango) listaEntidades.Clear();
                         //Lee el excel
 
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
@@ -219,6 +223,7 @@ namespace DXApp.Forms.GestionCargas
                         // so neither runs once per row. Both are restored before the handler is
                         // called once by hand.
                         gcResultadosDeBusqueda.BeginUpdate();
+                        actualizando = true;
                         //  Detach event
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
 
@@ -320,6 +325,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
 
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                     }
@@ -327,6 +333,14 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                throw;
             }
 
         }
@@ -391,9 +405,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 // The batch id is resolved from the header date only when no batch is set yet.
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                // Unless agregaRango is set, an import replaces the current rows instead of
-                // appending to them.
-                if (!agregaRango) listaEntidades.Clear();
 
                 // Brings an open instance of this screen to the front among the main form's MDI
                 // children.
@@ -1425,7 +1436,7 @@ namespace DXApp.Forms.GestionCargas
 
 
             object row = null;
-            row = ((VM_CargasDesparacitado)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            row = ((VM_CargasDesparacitado)gvResultadosDeBusqueda.GetFocusedRow())?.EntidadOrigen;
             if (row != null)
                 Borrar(row);
             Cursor.Current = Cursors.Default;
