@@ -222,6 +222,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -259,6 +260,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
+                        enActualizacion = true;
                         // Data starts at row 2. EndRowIndex is the last used row of the sheet.
                         for (int i = 2; i <= ultimafila; i++)
                         {
@@ -340,6 +342,7 @@ namespace DXApp.Forms.GestionCargas
                         // the single manual call below. That call passes null event args.
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -349,7 +352,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
-
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                throw;
             }
         }
 
@@ -2178,6 +2187,7 @@ namespace DXApp.Forms.GestionCargas
         {
             string ruta = "";
             string line = "";
+            bool enActualizacion = false;
             double cc =0;
             string rp = "";
             int sec = 1;
@@ -2206,6 +2216,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
+                        enActualizacion = true;
                         // Encoding.Default on .NET Framework is the system ANSI code page, so
                         // accented names are read with the machine's regional setting.
                         using (System.IO.StreamReader reader = new System.IO.StreamReader(ruta, System.Text.Encoding.Default))
@@ -2220,6 +2231,8 @@ namespace DXApp.Forms.GestionCargas
                                 // and the message shows the offending line.
                                 if (fields[0] == "11")
                                 {
+                                    rp = "";
+                                    cc = 0;
                                     // The identifier is the first of fields 1, 2 and 3 that is not
                                     // empty. A "0" in field 3 counts as empty.
                                     if (fields[1] != "")
@@ -2291,6 +2304,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -2300,6 +2314,12 @@ namespace DXApp.Forms.GestionCargas
             }
             catch(Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
