@@ -33,6 +33,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool actualizando = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -88,6 +89,7 @@ namespace DXApp.Forms.GestionCargas
                         // Pairs with EndUpdate below so the grid redraws once instead of once per
                         // added row.
                         gcResultadosDeBusqueda.BeginUpdate();
+                        actualizando = true;
 
                         // Detached while rows are added so the handler does not run for each new
                         // row. It is attached again and called once by hand after loading.
@@ -537,6 +539,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
 
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
 
                         // Runs the focus handler once for the finished grid. The handler gets null
                         // event args, so it must not read them.
@@ -551,8 +554,13 @@ namespace DXApp.Forms.GestionCargas
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
+                if (actualizando) gcResultadosDeBusqueda.EndUpdate();
+                gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
