@@ -48,6 +48,7 @@ namespace DXApp.Forms.GestionCargas
             string sexoCria3 = "";
             string estadoCria3 = "";
             int sec = 1;
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -70,6 +71,7 @@ namespace DXApp.Forms.GestionCargas
                         // The focus handler is detached while rows are added so it does not fire
                         // once per row. It is reattached and called once manually after EndUpdate.
                         gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                        enActualizacion = true;
                         string[] columnasACargar =
                                        gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -81,8 +83,10 @@ namespace DXApp.Forms.GestionCargas
                         {
                             while ((line = reader.ReadLine()) != null)
                             {
-                                // Only calf state and sex are reset for each line. rp, toro and cc
-                                // are not reset and can leak from one record into the next.
+                                // Calf state and sex, rp and toro are reset for each line. cc
+                                // is not reset and can leak from one record into the next.
+                                rp = "";
+                                toro = "";
                                 estadoCria1 = "";
                                 estadoCria2 = "";
                                 estadoCria3 = "";
@@ -100,8 +104,7 @@ namespace DXApp.Forms.GestionCargas
                                 {
                                     // The animal's RP comes from the first usable of fields 1, 2
                                     // and 3. Field 3 is rejected when it is "0" rather than empty.
-                                    // If none qualifies, rp keeps the value from the previous
-                                    // record, because it is declared outside the loop.
+                                    // If none qualifies, rp stays empty.
                                     if (Operatoria.EsAlfanumerico(fields[1]) && fields[1] != "")
                                         rp = fields[1];
                                     else if (Operatoria.EsAlfanumerico(fields[2]) && fields[2] != "")
@@ -109,8 +112,8 @@ namespace DXApp.Forms.GestionCargas
                                     else if (Operatoria.EsAlfanumerico(fields[3]) && fields[3] != "0")
                                         rp = fields[3].Trim();
                                     // Field 24 is read after field 23, so when both are filled the
-                                    // bull from field 24 wins. When both are empty, toro carries
-                                    // over from the previous record.
+                                    // bull from field 24 wins. When both are empty, toro stays
+                                    // empty.
                                     if (fields[23] != null && fields[23] != "") toro = fields[23].Trim();
                                     if (fields[24] != null && fields[24] != "") toro = fields[24].Trim();
                                     // If CC is empty or not a number, cc keeps the last parsed
@@ -234,6 +237,7 @@ namespace DXApp.Forms.GestionCargas
                         }
                         gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -241,8 +245,14 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                // Any failure cancels the whole file and nothing is added to the grid, but the
-                // splash form opened above is not closed on this path.
+                // Any failure cancels the whole file and nothing is added to the grid. The
+                // splash form and grid update opened above are closed on this path.
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
             finally
