@@ -229,7 +229,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit edit = sender as LookUpEdit;
+            LookUpEditBase edit = sender as LookUpEditBase;
 
             if (e.KeyCode == Keys.Delete)
             {
@@ -562,7 +562,7 @@ namespace DXApp.Forms.GestionCargas
             Cursor.Current = Cursors.WaitCursor;
             var row = new object();
             // The focused row's EntidadOrigen is what Borrar receives.
-            row = (gvResultadosDeBusqueda.GetFocusedRow() as VM_CargasParto).EntidadOrigen;
+            row = (gvResultadosDeBusqueda.GetFocusedRow() as VM_CargasParto)?.EntidadOrigen;
             if (row != null) Borrar(row);
             Cursor.Current = Cursors.Default;
         }
