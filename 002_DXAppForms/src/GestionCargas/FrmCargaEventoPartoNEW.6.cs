@@ -94,6 +94,13 @@ namespace DXApp.Forms.GestionCargas
                     gcResultadosDeBusqueda.DataSource = sel;
                     PonerTotales();
                 }
+                else if (rbServicioNoEncontrado.Checked)
+                {
+                    BindingList<VM_CargasParto> x = (BindingList<VM_CargasParto>)listaEntidades;
+                    IEnumerable<VM_CargasParto> sel = x.Where(m => m.CodigoValidacion == 3);
+                    gcResultadosDeBusqueda.DataSource = sel;
+                    PonerTotales();
+                }
                 LimpiarControles();
             }
         }
@@ -149,7 +156,14 @@ namespace DXApp.Forms.GestionCargas
 
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-            await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -159,7 +173,8 @@ namespace DXApp.Forms.GestionCargas
         private async Task LogicadelBotonGuardar()
         {
             int ResponsableId = 0;
-
+            try
+            {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 Enabled = false;
                 SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
@@ -232,8 +247,13 @@ namespace DXApp.Forms.GestionCargas
                 sbEditar.Enabled = false;
 
 
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm(false);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 Enabled = true;
+            }
         }
 
         private void FrmCargaEventoPartoNEW_Load(object sender, EventArgs e)
