@@ -216,9 +216,10 @@ namespace DXApp.Forms.GestionCargas
 
                         catch (Exception excep)
                         {
-                            // This catch handles failures both before and after the commit. Cursor
-                            // and splash screen handling are repeated here because the outer catch
-                            // resets neither.
+                            // This catch handles failures both before and after the commit. The
+                            // cursor is reset here because the outer catch does not reset it; both
+                            // catches close the splash screen.
+                            SplashScreenManager.CloseForm(false);
                             transaction.Rollback();
                             Trace.TraceError("Error en GuardarCargaParto: " + excep.Message);
                             Cursor.Current = Cursors.Default;
@@ -231,6 +232,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception e)
             {
+                SplashScreenManager.CloseForm(false);
                 Trace.TraceError("Error en GuardarCargaParto: " + e.Message);
                 return false;
             }
