@@ -264,6 +264,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 System.Windows.Forms.OpenFileDialog openfile1 = new System.Windows.Forms.OpenFileDialog();
@@ -291,9 +292,11 @@ namespace DXApp.Forms.GestionCargas
                             columnas.Add(sl.GetCellValueAsString(1, iii));
                         }
 
+                        if (!agregaRango) listaEntidades.Clear();
                         listaImportada = new List<VM_CargasPodal>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         // The handler is detached while rows are added so it does not fire once
                         // per row during the bulk load.
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
@@ -396,6 +399,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
 
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         // The handler is called once by hand after the bulk load with null event
                         // args, so it must tolerate e being null.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -405,8 +409,16 @@ namespace DXApp.Forms.GestionCargas
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -491,11 +503,10 @@ namespace DXApp.Forms.GestionCargas
             try
             {
                 // A batch id is looked up once, before the first import. Unless agregaRango is
-                // set, the next step clears the grid, so an import replaces the current rows.
+                // set, the import clears the grid once a file is chosen, so it replaces the current rows.
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
                 //revision
-                if (!agregaRango) listaEntidades.Clear();
 
                 //Busco en frmcontainer y si existe lleno y salgo
                 var frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoPodalNEW);
@@ -867,11 +878,11 @@ namespace DXApp.Forms.GestionCargas
             entidad = gvResultadosDeBusqueda.GetFocusedRow() as VM_CargasPodal;
             if (entidad != null)
             {
-                // The cast needs AnimalId. A row whose animal was never resolved has none and the
-                // cast throws.
+                // A row whose animal was never resolved has no AnimalId; 0 is passed and the
+                // not-found message is shown.
                 VM_CargasPodal entidad2 = (VM_CargasPodal)entidad;
                 //  mostra la consulta de carga para ese regostro
-                ConsultarRegistro((int)entidad2.AnimalId);
+                ConsultarRegistro(entidad2.AnimalId ?? 0);
             }
         }
         private void ConsultarRegistro(int idAni)
@@ -1936,6 +1947,7 @@ namespace DXApp.Forms.GestionCargas
             double cc = 0;
             string rp = "";
             int sec = 1;
+            bool enActualizacion = false;
             try
             {
                 System.Windows.Forms.OpenFileDialog openfile1 = new System.Windows.Forms.OpenFileDialog();
@@ -1958,6 +1970,7 @@ namespace DXApp.Forms.GestionCargas
 
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnasACargar = (from c in gvResultadosDeBusqueda.VisibleColumns
                                                     select c.FieldName).ToArray();
@@ -2054,6 +2067,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
@@ -2062,6 +2076,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 // line still holds the last text read, so the message shows the record that
                 // failed.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
