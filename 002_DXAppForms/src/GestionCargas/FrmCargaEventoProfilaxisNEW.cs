@@ -158,6 +158,7 @@ namespace DXApp.Forms.GestionCargas {
 
         public async Task ImportarExcelSpreadSheet() {
             string ruta = "";
+            bool enActualizacion = false;
             try {
                 OpenFileDialog openfile1 = new OpenFileDialog();
                 openfile1.Filter = "Archivos de Excel (*.xlsx)|*.xlsx";
@@ -167,6 +168,8 @@ namespace DXApp.Forms.GestionCargas {
                 if (openfile1.ShowDialog() == DialogResult.OK) {
                     if (!openfile1.FileName.Equals("")) {
                         ruta = openfile1.FileName;
+                        // Unless agregaRango is set, an import replaces the rows already shown.
+                        if (!agregaRango) listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         var sl = new SLDocument(ruta);
@@ -187,6 +190,7 @@ namespace DXApp.Forms.GestionCargas {
                         listaImportada = new List<VM_CargasProfilaxis>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached during the bulk add and invoked once
                         // afterwards. BeginUpdate defers redrawing until EndUpdate.
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
@@ -263,12 +267,17 @@ namespace DXApp.Forms.GestionCargas {
                         }
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
                 }
-            } catch {
-                // ignored
+            } catch (Exception ex) {
+                gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                if (enActualizacion) gcResultadosDeBusqueda.EndUpdate();
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -282,6 +291,7 @@ namespace DXApp.Forms.GestionCargas {
             double cc = 0;
             string rp = "";
             int sec = 1;
+            bool enActualizacion = false;
             try {
                 OpenFileDialog openfile1 = new OpenFileDialog();
                 openfile1.Filter = "Archivos de Profilaxis (Prof*.sw)|Prof*.sw"; // Tipo de archivo que estaremos buscando
@@ -298,6 +308,7 @@ namespace DXApp.Forms.GestionCargas {
                         listaImportada = new List<VM_CargasProfilaxis>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         var columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
                         // On .NET Framework, Encoding.Default is the machine's ANSI code page, so
@@ -310,6 +321,8 @@ namespace DXApp.Forms.GestionCargas {
                                 // 11 notes. A line with fewer than 12 fields throws and ends the
                                 // whole import.
                                 if (fields[0] == "110") {
+                                    rp = "";
+                                    cc = 0;
                                     if (fields[1] != "") {
                                         rp = fields[1];
                                     } else if (fields[2] != "") {
@@ -368,6 +381,7 @@ namespace DXApp.Forms.GestionCargas {
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -375,6 +389,10 @@ namespace DXApp.Forms.GestionCargas {
             } catch (Exception ex) {
                 // The message includes the line being read, so the failing record can be found in
                 // the file.
+                gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                if (enActualizacion) gcResultadosDeBusqueda.EndUpdate();
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
@@ -427,8 +445,6 @@ namespace DXApp.Forms.GestionCargas {
                 // A batch is resolved only when none is held yet (idCarga 0 or less), so repeated
                 // imports in the same form reuse one batch.
                 if (!(idCarga > 0)) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                // Unless agregaRango is set, an import replaces the rows already shown.
-                if (!agregaRango) listaEntidades.Clear();
                 var frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoProfilaxisNEW);
                 if (frm != null) {
                     frm.BringToFront();
@@ -976,6 +992,7 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaProfilaxis...");
                         var termino = await EliminarCarga();
                         if (!termino) {
+                            SplashScreenManager.CloseForm(false);
                             XtraMessageBox.SmartTextWrap = true;
                             DialogResult dialogResul = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         } else {
