@@ -406,6 +406,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception EX)
             {
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + EX.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -732,8 +733,8 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            // If the sender is not a LookUpEdit, lue is null and pressing Delete throws.
-            DevExpress.XtraEditors.LookUpEdit lue = sender as DevExpress.XtraEditors.LookUpEdit; // To get the lookupedit object
+            // Both LookUpEdit and SearchLookUpEdit derive from LookUpEditBase.
+            DevExpress.XtraEditors.LookUpEditBase lue = sender as DevExpress.XtraEditors.LookUpEditBase; // To get the lookupedit object
             if (e.KeyCode == Keys.Delete)
             {
                 lue.ClosePopup(); // To close the Lookup's popup
