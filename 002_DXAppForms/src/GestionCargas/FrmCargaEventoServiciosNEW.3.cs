@@ -524,7 +524,17 @@ namespace DXApp.Forms.GestionCargas
 
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-            await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception x)
+            {
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                MessageBox.Show(x.ToString());
+            }
         }
 
         private async Task LogicadelBotonGuardar()
