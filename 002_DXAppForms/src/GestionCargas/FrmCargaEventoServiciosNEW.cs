@@ -184,6 +184,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool gridEnActualizacion = false;
 
             try
             {
@@ -227,6 +228,7 @@ namespace DXApp.Forms.GestionCargas
                         // fire once per row. It is reattached and then invoked once by hand after
                         // EndUpdate.
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        gridEnActualizacion = true;
 
                         var columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -327,6 +329,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        gridEnActualizacion = false;
 
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
 
@@ -336,7 +339,15 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
-
+                if (gridEnActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                Enabled = true;
+                throw;
             }
         }
 
@@ -553,6 +564,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show("Error al importar el archivo: " + ex.Message);
             }
             finally
