@@ -134,6 +134,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             String ruta = "";
+            bool enActualizacion = false;
             try
             {
 
@@ -175,6 +176,7 @@ namespace DXApp.Forms.GestionCargas
                         // added, so the handler does not fire once per row. Both are restored at
                         // the end and the handler is called once by hand.
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         // Desconecta eventos durante la carga 
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
 
@@ -275,6 +277,7 @@ namespace DXApp.Forms.GestionCargas
                         //Restaura eventos desconectados
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         // Called once by hand with null args, because the handler was detached
                         // while rows were loaded.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -286,7 +289,11 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
-
+                gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                if (enActualizacion) gcResultadosDeBusqueda.EndUpdate();
+                if (DevExpress.XtraSplashScreen.SplashScreenManager.Default != null) DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+                throw;
             }
 
 
@@ -759,7 +766,7 @@ namespace DXApp.Forms.GestionCargas
             if (selectedRowObject != null)
             {
                 VM_CargasSuplemento entidad = (VM_CargasSuplemento)selectedRowObject;
-                ConsultarRegistro(entidad.AnimalId.Value);
+                if (entidad.AnimalId.HasValue) ConsultarRegistro(entidad.AnimalId.Value);
             }
         }
 
@@ -1390,7 +1397,7 @@ namespace DXApp.Forms.GestionCargas
         {
             Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             object selectedRowObject = null;
-            selectedRowObject = ((VM_CargasSuplemento)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+            selectedRowObject = ((VM_CargasSuplemento)gvResultadosDeBusqueda.GetFocusedRow())?.EntidadOrigen;
             if (selectedRowObject != null) Borrar(selectedRowObject);
             Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
