@@ -51,7 +51,7 @@ namespace DXApp.Forms.GestionCargas
             this.mostrarInactivosSwitch = new DevExpress.XtraEditors.ToggleSwitch();
             this.containerReportes = new DevExpress.XtraEditors.GroupControl();
             this.controlNavigator1 = new DevExpress.XtraEditors.ControlNavigator();
-            this.simpleLabelNroReg = new DevExpress.XtraEditors.SimpleLabelItem();
+            this.simpleLabelNroReg = new DevExpress.XtraLayout.SimpleLabelItem();
             this.layoutNavigator = new DevExpress.XtraLayout.LayoutControlItem();
             this.btnSalvar = new DevExpress.XtraEditors.SimpleButton();
             this.txtArete = new DevExpress.XtraEditors.ButtonEdit();
@@ -470,7 +470,7 @@ namespace DXApp.Forms.GestionCargas
         private DevExpress.XtraEditors.ToggleSwitch mostrarInactivosSwitch;
         private DevExpress.XtraEditors.GroupControl containerReportes;
         private DevExpress.XtraEditors.ControlNavigator controlNavigator1;
-        private DevExpress.XtraEditors.SimpleLabelItem simpleLabelNroReg;
+        private DevExpress.XtraLayout.SimpleLabelItem simpleLabelNroReg;
         private LayoutControlItem layoutNavigator;
         private System.Windows.Forms.ImageList imageList;
     }
