@@ -127,7 +127,7 @@ namespace DXApp.Forms.GestionCargas
                 var cambioDG = ((DevExpress.XtraGrid.Views.Base.BaseView)View).GetRowCellDisplayText(e.RowHandle, ((GridView)View).Columns["CambioDG"]);
                 if (flgErrores != "")
                 {
-                    if (flgErrores.Substring(0, 2).ToLower() == "ok")
+                    if (flgErrores.ToLower().StartsWith("ok"))
                     {
 
                         if (cambioDG == "1")
@@ -151,7 +151,7 @@ namespace DXApp.Forms.GestionCargas
                         e.Appearance.ForeColor = Color.White;
                         e.HighPriority = true;
                     }
-                    else if (flgErrores.Substring(0, 11).ToLower() == "advertencia")
+                    else if (flgErrores.ToLower().StartsWith("advertencia"))
                     {
                         if (cambioDG == "1")
                         {
@@ -281,7 +281,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            var ctl = sender as LookUpEdit;
+            var ctl = sender as PopupBaseEdit;
             // Delete closes the popup and clears the value.
             if (e.KeyCode == Keys.Delete)
             {
@@ -587,7 +587,7 @@ namespace DXApp.Forms.GestionCargas
                     }
 
                     //Borro todos los eventos de preñez que no sean abns
-                    var listaPreñez = dbcontext.Eventos_Preñez.Where(x => x.Eventos_Tacto.Count == 0 && x.Eventos_Aborto == null).ToList();
+                    var listaPreñez = dbcontext.Eventos_Preñez.Where(x => x.Eventos_Tacto.Any(t => t.CargaId == carga.CargaId) && x.Eventos_Tacto.All(t => t.CargaId == carga.CargaId) && x.Eventos_Aborto == null).ToList();
 
                     dbcontext.Eventos_Preñez.RemoveRange(listaPreñez);
 
@@ -595,7 +595,7 @@ namespace DXApp.Forms.GestionCargas
                     dbcontext.Eventos_Cargas.Remove(carga);
 
                     //Busco si no quedaron sin referencia de carga
-                    var listaevtsPre = dbcontext.Eventos_Preñez.Where(x => x.Eventos_Tacto.Count == 0 && x.Eventos_Aborto == null).ToList();
+                    var listaevtsPre = dbcontext.Eventos_Preñez.Where(x => x.Eventos_Tacto.Any(t => t.CargaId == carga.CargaId) && x.Eventos_Tacto.All(t => t.CargaId == carga.CargaId) && x.Eventos_Aborto == null).ToList();
                     dbcontext.Eventos_Preñez.RemoveRange(listaevtsPre);
 
                     await dbcontext.SaveChangesAsync();
@@ -692,8 +692,8 @@ namespace DXApp.Forms.GestionCargas
                     frm.CargarEntidadEnControles(ent);
                     frm.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
                     // A result starting with "P" (any case) opens as pregnant. Anything else opens
-                    // as empty. An empty Resultado makes Substring throw.
-                    if (ent.Resultado.Substring(0, 1).ToUpper() == "P")
+                    // as empty, including an empty Resultado.
+                    if (ent.Resultado.ToUpper().StartsWith("P"))
                     {
                         frm.rbPreniada.Checked = true;
                     }
