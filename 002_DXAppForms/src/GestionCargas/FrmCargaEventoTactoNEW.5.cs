@@ -79,7 +79,7 @@ namespace DXApp.Forms.GestionCargas
                             // service stays.
                             var allServicios = model.Servicios
                                 .Where(s => s.CargaId == idCarga
-                                            && !model.Abortos.Any(a => a.ServicioId == s.ServicioId)
+                                            && !model.Abortos.Any(a => a.ServicioId == s.ServicioId && a.CargaId != idCarga)
                                             && !model.Partos.Any(p => p.ServicioId == s.ServicioId)
                                             && !model.Tactos.Any(t => t.ServicioId == s.ServicioId))
                                 .ToList();
@@ -159,6 +159,7 @@ namespace DXApp.Forms.GestionCargas
                         {
                             // Any failure inside the transaction rolls it back and is reported
                             // only through the false result and the trace.
+                            SplashScreenManager.CloseForm(false);
                             Cursor.Current = Cursors.Default;
                             transaction.Rollback();
                             Trace.TraceError("Error en EliminarCargaTacto: " + ex.Message);
