@@ -150,7 +150,20 @@ namespace DXApp.Forms.GestionCargas
 
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-            await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message,
+                                               this.Text,
+                                               MessageBoxButtons.OK,
+                                               MessageBoxIcon.Error);
+            }
 
 
 
