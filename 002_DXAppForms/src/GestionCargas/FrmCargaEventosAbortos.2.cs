@@ -37,6 +37,7 @@ namespace DXApp.Forms.GestionCargas
             double cc = 0;
             string rp = "";
             string toro = "";
+            bool enCarga = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -56,6 +57,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Aborto = new List<DXApp.Forms.GestionCargas.VM_CargasAborto>();
                         listaImportada_Aborto.Clear();
                         gcResultadosDeBusqueda_Aborto.BeginUpdate();
+                        enCarga = true;
                         gvResultadosDeBusqueda_Aborto.FocusedRowChanged -= gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
                         String[] columnasACargar = gvResultadosDeBusqueda_Aborto.VisibleColumns.Select(c => c.FieldName).ToArray();
                         {
@@ -71,11 +73,12 @@ namespace DXApp.Forms.GestionCargas
                                     // stops the whole import and shows that line.
                                     if (fields[0] == "4")
                                     {
+                                        rp = "";
+                                        toro = "";
+                                        cc = 0;
                                         // Identifier precedence is fields[1], then fields[2], then
                                         // fields[3]; a "0" in fields[3] counts as empty. If all
-                                        // three are empty, rp keeps the value from the previous
-                                        // record, so that record inherits the earlier animal's
-                                        // identifier.
+                                        // three are empty, the line is skipped.
                                         if (fields[1] != "")
                                         {
                                             rp = fields[1];
@@ -90,11 +93,12 @@ namespace DXApp.Forms.GestionCargas
                                         {
                                             rp = fields[3].Trim();
                                         }
+                                        if (rp == "") continue;
 
                                         // When both are filled, fields[15] wins because it is
-                                        // assigned last. toro and cc are declared outside the
-                                        // loop, so an empty value carries over the bull or body
-                                        // condition from an earlier line rather than resetting.
+                                        // assigned last. toro and cc are reset for each record,
+                                        // so an empty value leaves the bull empty and the body
+                                        // condition at 0.
                                         if (fields[14] != null && fields[14] != "")
                                             toro = fields[14].Trim();
 
@@ -104,7 +108,7 @@ namespace DXApp.Forms.GestionCargas
                                         if (fields[10] != null && fields[10] != "")
                                         {
                                             // A body condition that does not parse is ignored and
-                                            // cc keeps its previous value, so one bad cell never
+                                            // cc stays 0, so one bad cell never
                                             // aborts the file.
                                             if (double.TryParse(fields[10], out double ccValue))
                                             {
@@ -183,6 +187,7 @@ namespace DXApp.Forms.GestionCargas
                             // by hand to refresh the detail for the current row.
                             gvResultadosDeBusqueda_Aborto.FocusedRowChanged += gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
                             gcResultadosDeBusqueda_Aborto.EndUpdate();
+                            enCarga = false;
                             gvResultadosDeBusqueda_Aborto_FocusedRowChanged(this, null);
                             SplashScreenManager.CloseForm();
                         }
@@ -193,12 +198,20 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception e)
             {
+                if (enCarga)
+                {
+                    gvResultadosDeBusqueda_Aborto.FocusedRowChanged -= gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
+                    gvResultadosDeBusqueda_Aborto.FocusedRowChanged += gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Aborto.EndUpdate();
+                }
+                if (SplashScreenManager.Default != null)
+                    SplashScreenManager.CloseForm();
                 MessageBox.Show("error en linea: " + line + e.ToString());
             }
             finally
             {
                 // Runs on success and on failure, so the form is never left disabled; the splash
-                // screen, though, is closed only on the success path.
+                // screen is closed on the success path and in the catch.
                 Cursor.Current = Cursors.Default;
                 Enabled = true;
             }
