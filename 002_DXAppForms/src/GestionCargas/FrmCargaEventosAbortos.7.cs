@@ -141,6 +141,7 @@ namespace DXApp.Forms.GestionCargas
                 }
                 catch (Exception ex)
                 {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                     // Si algo en el flujo lanza excepción, revertimos la transacción
                     transaction.Rollback();
                     // The inner message is preferred because Entity Framework wraps database
