@@ -194,7 +194,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasAborto vm in listaEntidades_Aborto)
                 {
                     string rpg = vm.RP;
-                    if (rpg == varon.RP)
+                    if (rpg == varon.RP && vm.Fecha == varon.Fecha)
                     {
                         col = row;
                         encontro = true;
@@ -236,7 +236,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasAborto vm in listaEntidadesParciales_Aborto)
                 {
                     string rpg = vm.RP;
-                    if (rpg == aborto.RP)
+                    if (rpg == aborto.RP && vm.Fecha == aborto.Fecha)
                     {
                         col = row;
                         encontro = true;
@@ -328,7 +328,7 @@ namespace DXApp.Forms.GestionCargas
                     e.Appearance.ForeColor = System.Drawing.Color.White;
                     e.HighPriority = true;
                 }
-                else if (error.Substring(0, 11).ToLower() == "advertencia")
+                else if (error.ToLower().StartsWith("advertencia"))
                 {
                     if (cambioDG == "1")
                     {
@@ -376,7 +376,9 @@ namespace DXApp.Forms.GestionCargas
         private void gridControlParcial_Aborto_Click(object sender, EventArgs e)
         {
             object entidad = null;
-            entidad = ((VM_CargasAborto)gvParcial_Aborto.GetFocusedRow()).EntidadOrigen;
+            VM_CargasAborto filaFoco = gvParcial_Aborto.GetFocusedRow() as VM_CargasAborto;
+            if (filaFoco == null) return;
+            entidad = filaFoco.EntidadOrigen;
             this.sbEliminarParcial.Enabled = true;
         }
 
@@ -438,7 +440,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleResponsable_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            var sle = sender as DevExpress.XtraEditors.LookUpEdit;
+            var sle = sender as DevExpress.XtraEditors.PopupBaseEdit;
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
                 sle.ClosePopup();
