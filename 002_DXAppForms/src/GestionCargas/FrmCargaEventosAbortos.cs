@@ -364,6 +364,7 @@ namespace DXApp.Forms.GestionCargas
             // Objetivo: Proceso que abre un archivo excel y extrae información, luego la carga en la lista de importación.
 
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -411,6 +412,7 @@ namespace DXApp.Forms.GestionCargas
                         // BeginUpdate stops the grid from repainting while rows are added, and it
                         // must be matched by EndUpdate.
                         gcResultadosDeBusqueda_Aborto.BeginUpdate();
+                        enActualizacion = true;
                         this.gvResultadosDeBusqueda_Aborto.FocusedRowChanged -= this.gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
 
                         var columnasACargar = gvResultadosDeBusqueda_Aborto.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -502,16 +504,23 @@ namespace DXApp.Forms.GestionCargas
                         // refresh for the final focused row.
                         this.gvResultadosDeBusqueda_Aborto.FocusedRowChanged += this.gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
                         gcResultadosDeBusqueda_Aborto.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Aborto_FocusedRowChanged(this, null);
 
                         SplashScreenManager.CloseForm();
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (SplashScreenManager.Default != null)
                     SplashScreenManager.CloseForm(false);
+                if (enActualizacion)
+                {
+                    this.gvResultadosDeBusqueda_Aborto.FocusedRowChanged += this.gvResultadosDeBusqueda_Aborto_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Aborto.EndUpdate();
+                }
+                XtraMessageBox.Show(ex.Message, "Importar", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
