@@ -96,9 +96,9 @@ namespace DXApp.Forms.GestionCargas
                     vm.Observaciones = entidadOrigen.Observaciones;
                 }
 
-                if (columnasACargar.Contains("CodigoValidacion"))
+                if (columnasACargar.Contains("CodigoValidacion") && entidadOrigen.CodigoValidacion.HasValue)
                 {
-                    // CodigoValidacion is read with .Value, so a null code throws here.
+                    // CodigoValidacion is copied only when the source has a code.
                     vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
                 }
 
@@ -507,12 +507,12 @@ namespace DXApp.Forms.GestionCargas
                 int cantrow = 0;
                 int registroSel = 0;
                 Boolean encotroAnimal = false;
-                // The row is located by RP alone, ignoring the date. If several rows share the RP,
-                // the last one's index is kept, and only that single row is removed.
+                // The row is located as the confirmed entry itself, so only that row is removed,
+                // even when several rows share its RP.
                 foreach (VM_CargasDescarte entidadAnimal in listaEntidades_Descarte)
                 {
                     string rp = entidadAnimal.RP;
-                    if (rp == v1.RP)
+                    if (entidadAnimal == v1)
                     {
                         registroSel = cantrow;
                         encotroAnimal = true;
