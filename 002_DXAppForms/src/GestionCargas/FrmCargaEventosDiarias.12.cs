@@ -57,7 +57,7 @@ namespace DXApp.Forms.GestionCargas
                         e.Appearance.ForeColor = Color.White;
                         e.HighPriority = true;
                     }
-                    else if (validacion.Substring(0, 11).ToLower() == "advertencia")
+                    else if (validacion.ToLower().StartsWith("advertencia"))
                     {
                         e.Appearance.BackColor = Color.LightYellow;
                         e.Appearance.ForeColor = Color.Black;
@@ -98,6 +98,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet_Descarte()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -120,6 +121,7 @@ namespace DXApp.Forms.GestionCargas
                         // is rejected without changing the grid.
                         if (ultimafila > 25000)
                         {
+                            SplashScreenManager.CloseForm(false);
                             MessageBox.Show("El límite de filas para importar es 25000, Divida el archivo y vuelva a importarlo...", "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
@@ -145,6 +147,7 @@ namespace DXApp.Forms.GestionCargas
                             // row. The handler is reattached afterwards and called once by hand,
                             // with null arguments.
                             gcResultadosDeBusqueda_Descarte.BeginUpdate();
+                            enActualizacion = true;
                             gvResultadosDeBusqueda_Descarte.FocusedRowChanged -= gvResultadosDeBusqueda_Descarte_FocusedRowChanged;
 
                             var columnasACargar = gvResultadosDeBusqueda_Descarte.VisibleColumns
@@ -224,6 +227,7 @@ namespace DXApp.Forms.GestionCargas
                             InicializarEstadoDeColumnas_Descarte();                            
                             gvResultadosDeBusqueda_Descarte.FocusedRowChanged += gvResultadosDeBusqueda_Descarte_FocusedRowChanged;
                             gcResultadosDeBusqueda_Descarte.EndUpdate();
+                            enActualizacion = false;
                             gvResultadosDeBusqueda_Descarte_FocusedRowChanged(this, null);
                             SplashScreenManager.CloseForm();
                         }
@@ -232,8 +236,23 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-              
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Descarte, gvResultadosDeBusqueda_Descarte, gvResultadosDeBusqueda_Descarte_FocusedRowChanged, enActualizacion);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// Undoes what a failed import left: the grid's update, the detached focus handler, the
+        /// disabled form and the wait form.
+        /// </summary>
+        private void RestaurarEstadoImportacion(GridControl grilla, GridView vista, FocusedRowChangedEventHandler alCambiarFila, bool enActualizacion)
+        {
+            if (enActualizacion) grilla.EndUpdate();
+            vista.FocusedRowChanged -= alCambiarFila;
+            vista.FocusedRowChanged += alCambiarFila;
+            this.Enabled = true;
+            Cursor.Current = Cursors.Default;
+            SplashScreenManager.CloseForm(false);
         }
         /// <summary>
         /// Imports culls from a semicolon-separated device file. Only records whose first field is
@@ -249,6 +268,7 @@ namespace DXApp.Forms.GestionCargas
             // are all empty therefore reuses the RP of the previous "12" record, and cc keeps its
             // last parsed value.
             string rp = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -269,6 +289,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Descarte.Clear();
 
                         gcResultadosDeBusqueda_Descarte.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda_Descarte.FocusedRowChanged -= gvResultadosDeBusqueda_Descarte_FocusedRowChanged;
 
                         var columnasACargar = gvResultadosDeBusqueda_Descarte.VisibleColumns
@@ -351,6 +372,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Descarte();
                         gvResultadosDeBusqueda_Descarte.FocusedRowChanged += gvResultadosDeBusqueda_Descarte_FocusedRowChanged;
                         gcResultadosDeBusqueda_Descarte.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Descarte_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -360,6 +382,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 // line still holds the text of the last line read, so the message shows the record
                 // that failed.
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Descarte, gvResultadosDeBusqueda_Descarte, gvResultadosDeBusqueda_Descarte_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
