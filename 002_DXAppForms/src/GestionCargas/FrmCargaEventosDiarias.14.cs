@@ -453,8 +453,7 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Asks for confirmation, then removes the row from the main list and refreshes the grid.
-        /// Rows are matched by RP only, so if several rows share an RP the last one found is
-        /// removed.
+        /// The confirmed row itself is removed, even when several rows share its RP.
         /// </summary>
         private void Borrar_Destete(object entidad)
         {
@@ -474,13 +473,13 @@ namespace DXApp.Forms.GestionCargas
                 int index = 0;
                 bool encontrado = false;
 
-                // The loop does not stop on a match; index ends at the last row whose RP equals
-                // the selected one.
+                // The loop does not stop on a match; index ends at the row that is the selected
+                // one.
                 foreach (VM_CargasDestete item in listaEntidades_Destete)
                 {
                     string rp = item.RP;
 
-                    if (rp == entidad1.RP)
+                    if (item == entidad1)
                     {
                         index = i;
                         encontrado = true;
@@ -530,7 +529,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     string rp = item.RP;
 
-                    if (rp == entidad1.RP)
+                    if (item == entidad1)
                     {
                         index = i;
                         encontrado = true;
