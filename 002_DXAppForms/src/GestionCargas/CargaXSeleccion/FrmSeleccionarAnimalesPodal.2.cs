@@ -55,7 +55,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         {
             var formEntidad = new FrmCRUDDiagnostico();
             Diagnostico formMedicamentoaux = null;
-            formEntidad.PrepararFormulario(FrmCRUDDiagnostico.Verbo.Crear, ref formMedicamentoaux, 4);
+            formEntidad.PrepararFormulario(FrmCRUDDiagnostico.Verbo.Crear, ref formMedicamentoaux, 3);
             formEntidad.ShowDialog();
             using (var dbContext = ConexionActual.CrearDbContext())
             {
@@ -64,9 +64,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 // GruposDiagnosticos below runs on these detached objects.
                 dbContext.Configuration.ProxyCreationEnabled = false;
                 // The shared repository keeps every active diagnosis. Only the local list is
-                // narrowed to group reference 4, the same value passed to the creation form.
+                // narrowed to group reference 3, the same value passed to the creation form.
                 RepositorioParametros.Diagnosticos = dbContext.Diagnosticos.Include(t => t.TipoDiagnostico).Include(d => d.SubTipoDiagnostico).Include(d => d.GruposDiagnosticos).Where(e => e.Activo == true).ToList();
-                listaDiagnosticos = RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == 4) && p.Activo == true).ToList();
+                listaDiagnosticos = RepositorioParametros.Diagnosticos.Where(p => p.GruposDiagnosticos.Any(s => s.ValorReferencia == 3) && p.Activo == true).ToList();
                 var bindingSourceDiagnostico = new BindingSource { DataSource = listaDiagnosticos };
                 sleDiagnosticos.Properties.DataSource = bindingSourceDiagnostico;
             }
