@@ -114,7 +114,7 @@ namespace DXApp.Forms.GestionCargas
         }
         private void sleMedicamento_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit slue = sender as LookUpEdit;
+            SearchLookUpEdit slue = sender as SearchLookUpEdit;
             if (e.KeyCode == Keys.Delete)
             {
                 slue.ClosePopup();
