@@ -548,8 +548,7 @@ namespace DXApp.Forms.GestionCargas
 
         private void sleMedicamento_KeyUp(object sender, KeyEventArgs e)
         {
-            // This handler casts to LookUpEdit, while the others cast to SearchLookUpEdit.
-            DevExpress.XtraEditors.LookUpEdit editor = sender as DevExpress.XtraEditors.LookUpEdit;
+            DevExpress.XtraEditors.SearchLookUpEdit editor = sender as DevExpress.XtraEditors.SearchLookUpEdit;
             if (e.KeyCode == Keys.Delete)
             {
                 editor.ClosePopup();
