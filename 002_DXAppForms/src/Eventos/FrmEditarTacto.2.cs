@@ -401,9 +401,7 @@ namespace DXApp.Forms.Eventos
 
 		private void sleMedicamento_KeyUp(object sender, KeyEventArgs e)
 		{
-			// This casts to LookUpEdit, not SearchLookUpEdit. If the sender is not of that type,
-			// edit is null.
-			var edit = sender as LookUpEdit;
+			var edit = sender as SearchLookUpEdit;
 			if (e.KeyCode == Keys.Delete)
 			{
 				edit.ClosePopup();
