@@ -156,9 +156,7 @@ namespace DXApp.Forms.Eventos.UC
         }
         private void sleMedicamento_KeyUp(object sender, KeyEventArgs e)
         {
-            // This picker is cast to LookUpEdit, not SearchLookUpEdit, to match the editor type
-            // used for medications.
-            var editor = sender as LookUpEdit;
+            var editor = sender as SearchLookUpEdit;
             if (e.KeyCode == Keys.Delete)
             {
                 editor.ClosePopup();
