@@ -343,9 +343,8 @@ namespace DXApp.Forms.GestionCargas
                     CargarServiciosDisponibles(); //Trae todos los servicios anteriores posibles
 
                     #region Logica DG
-                    if (evTacto != null)
+                    if (evTacto != null && evTacto.ServicioId.HasValue)
                     {
-                        // Value throws if the pregnancy check carries no service id.
                         servicioIDPreniezPrevia = evTacto.ServicioId.Value;
                         if (serviciosDisponibles.Count > 0)
                         {
