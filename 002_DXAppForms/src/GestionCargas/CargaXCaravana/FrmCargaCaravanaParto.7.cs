@@ -378,7 +378,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     // The list is reloaded after the pregnancy check and before any lookup, so
                     // every branch below reads a freshly loaded serviciosDisponibles.
                     CargarServiciosDisponibles();
-                    if (preniez != null)
+                    if (preniez != null && preniez.ServicioId.HasValue)
                     {
                         servicioIDPreniezPrevia = preniez.ServicioId.Value;
                         if (serviciosDisponibles.Count > 0)
@@ -413,9 +413,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                     {
                         if (serviciosDisponibles.Count > 0)
                         {
-                            // With no pregnancy check, the newest service is the candidate. The
-                            // sorted list replaces serviciosDisponibles, so later lookups see it
-                            // newest first.
+                            // With no pregnancy check, or one without a service, the newest
+                            // service is the candidate. The sorted list replaces
+                            // serviciosDisponibles, so later lookups see it newest first.
                             serviciosDisponibles = serviciosDisponibles.OrderByDescending(x => x.Fecha).ToList();
                             CalcularDG(serviciosDisponibles.First().Fecha);
                             if (DG >= minDG && DG <= maxDG)
