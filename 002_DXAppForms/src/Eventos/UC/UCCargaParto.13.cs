@@ -189,10 +189,8 @@ namespace DXApp.Forms.Eventos.UC
                     evTacto = Negocio.Clases.Operatoria.EstaPreniada(bovino, deFecha.DateTime.Date, ref fechaUEvReproductivo);
                     CargarServiciosDisponibles();
 
-                    if (evTacto != null)
+                    if (evTacto != null && evTacto.ServicioId.HasValue)
                     {
-                        // A pregnancy check returned here must carry a service id, because reading
-                        // Value of an empty nullable throws.
                         servicioIDPreniezPrevia = evTacto.ServicioId.Value;
                         if (serviciosDisponibles.Count > 0)
                         {
@@ -224,8 +222,8 @@ namespace DXApp.Forms.Eventos.UC
                     }
                     else
                     {
-                        // With no pregnancy check on record, the latest available service is taken
-                        // as the candidate.
+                        // With no pregnancy check on record, or one without a service, the latest
+                        // available service is taken as the candidate.
                         if (serviciosDisponibles.Count > 0)
                         {
                             var ultimoServicio = serviciosDisponibles.OrderByDescending(x => x.Fecha).First();
