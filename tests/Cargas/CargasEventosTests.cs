@@ -264,6 +264,33 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void PorCaravana_ElAsteriscoNoCargaElAbortoDeUnMachoRechazado()
+        {
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            global::Negocio.Clases.RepositorioParametros.TiposAborto = new List<TipoAborto>();
+            global::Negocio.Clases.RepositorioParametros.Acciones = new List<Accion>();
+            global::Negocio.Clases.RepositorioParametros.Rechazos = new List<Rechazo>();
+            global::Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>();
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4 };
+            RutinasCargas.maxDGAborto = 280;
+            var abortos = new BindingList<VM_CargasAborto>();
+            FrmCargaCaravanaAborto frm = null;
+            Consultas(() => frm = new FrmCargaCaravanaAborto(abortos));
+            using (frm)
+            {
+                frm.Show();
+                Pantalla.Texto(frm, "teRP", "T7");
+                Pantalla.Campo<SpinEdit>(frm, "seDG").Value = 90;
+                // As the search of a male (Sexo 1) leaves the screen: found, and adding turned off.
+                typeof(FrmCargaCaravanaAborto).GetProperty("bovino", Miembro).SetValue(frm, AnimalConEventos(a => { }));
+                Pantalla.Campo<NavButton>(frm, "sbAgregar").Enabled = false;
+
+                Consultas(() => Invocar(frm, typeof(FrmCargaCaravanaAborto), "Control_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Multiply)));
+                Assert.Empty(abortos);
+            }
+        }
+
+        [Fact]
         public void PorSeleccion_ReclutarTraeCadaAnimalConLosEventosQueLeeSuValidacion()
         {
             void Reclutar(XtraForm dialogo, string tabla)
