@@ -157,7 +157,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion {
             // stay empty and no entry can match.
             foreach (var l in _listalistaEntidades) {
                 if (rpAux != "") {
-                    if (rpAux == l.RP) {
+                    if (string.Equals(rpAux, l.RP, StringComparison.OrdinalIgnoreCase)) {
                         if (fecha.Date == l.Fecha.Date) {
                             retorno = true; break;
                         }
@@ -167,7 +167,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion {
 
             foreach (var l in _listalistaEntidades) {
                 if (tracaAux != "") {
-                    if (tracaAux == l.RP) {
+                    if (string.Equals(tracaAux, l.RP, StringComparison.OrdinalIgnoreCase)) {
                         if (fecha.Date == l.Fecha.Date) {
                             retorno = true; break;
                         }
@@ -177,7 +177,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion {
 
             foreach (var l in _listalistaEntidades) {
                 if (elecAux != "") {
-                    if (elecAux == l.RP) {
+                    if (string.Equals(elecAux, l.RP, StringComparison.OrdinalIgnoreCase)) {
                         if (fecha.Date == l.Fecha.Date) {
                             retorno = true; break;
                         }
