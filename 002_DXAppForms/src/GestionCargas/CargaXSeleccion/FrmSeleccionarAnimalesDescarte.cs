@@ -1309,7 +1309,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (sRP != "")
                 {
-                    if (sRP == entidad.RP && fecha.Date == entidad.Fecha.Date)
+                    if (string.Equals(sRP, entidad.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == entidad.Fecha.Date)
                     {
                         yaExiste = true;
                         break;
@@ -1322,7 +1322,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (sTrazabilidad != "")
                 {
-                    if (sTrazabilidad == entidad.RP && fecha.Date == entidad.Fecha.Date)
+                    if (string.Equals(sTrazabilidad, entidad.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == entidad.Fecha.Date)
                     {
                         yaExiste = true;
                         break;
@@ -1335,7 +1335,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (sCaravana != "")
                 {
-                    if (sCaravana == entidad.RP && fecha.Date == entidad.Fecha.Date)
+                    if (string.Equals(sCaravana, entidad.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == entidad.Fecha.Date)
                     {
                         yaExiste = true;
                         break;
