@@ -281,7 +281,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 // no animal was found, all three stay empty and the method returns false.
                 if (RP != "")
                 {
-                    if(RP == item.RP && fecha.Date ==item.Fecha.Date)
+                    if(string.Equals(RP, item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date ==item.Fecha.Date)
                     {
                         return true;
                     }
@@ -291,7 +291,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (Tropero != "")
                 {
-                    if(Tropero== item.RP && fecha.Date ==item.Fecha.Date)
+                    if(string.Equals(Tropero, item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date ==item.Fecha.Date)
                     {
                         return true;
                     }
@@ -301,7 +301,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (Caravana != "")
                 {
-                    if(Caravana == item.RP && fecha.Date ==item.Fecha.Date)
+                    if(string.Equals(Caravana, item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date ==item.Fecha.Date)
                     {
                         return true;
                     }
