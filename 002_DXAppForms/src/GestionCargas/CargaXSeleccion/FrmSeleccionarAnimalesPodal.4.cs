@@ -114,8 +114,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             string trazabilidad = "";
             using (Model db = ConexionActual.CrearDbContext())
             {
-                // The database lookup ignores case, but the list comparisons below use ==, which
-                // is case-sensitive.
+                // The database lookup and the list comparisons below both ignore case.
                 Animal animal = db.Animales.FirstOrDefault(x => x.RP != null && x.RP != "" && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 if (animal == null)
                 {
@@ -136,7 +135,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 {
                     // Only the date part is compared, so two entries on the same day at different
                     // times still count as duplicates.
-                    if (rpAnimal == item.RP && fecha.Date == item.Fecha.Date)
+                    if (string.Equals(rpAnimal, item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
                         return true;
                     }
@@ -150,7 +149,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (trazabilidad != "")
                 {
-                    if (trazabilidad == item.RP && fecha.Date == item.Fecha.Date)
+                    if (string.Equals(trazabilidad, item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
                         return true;
                     }
@@ -164,7 +163,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (idelec != "")
                 {
-                    if (idelec == item.RP && fecha.Date == item.Fecha.Date)
+                    if (string.Equals(idelec, item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
                         return true;
                     }
