@@ -257,7 +257,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (valorRP != "")
                 {
-                    if (valorRP == datos.RP && fecha.Date==datos.Fecha.Date)
+                    if (string.Equals(valorRP, datos.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date==datos.Fecha.Date)
                     {
                         validar = true;
                         return validar;
@@ -268,7 +268,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (valorTrazabilidad != "")
                 {
-                    if (valorTrazabilidad == datos.RP && fecha.Date == datos.Fecha.Date)
+                    if (string.Equals(valorTrazabilidad, datos.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == datos.Fecha.Date)
                     {
                         validar = true;
                         return validar;
@@ -279,7 +279,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (valorIdentificador != "")
                 {
-                    if (valorIdentificador == datos.RP && fecha.Date == datos.Fecha.Date)
+                    if (string.Equals(valorIdentificador, datos.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == datos.Fecha.Date)
                     {
                         validar = true;
                         return validar;
