@@ -745,11 +745,11 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     vMAnimal.FechaNacimiento = bovino.FechaNacimiento;
                                     vMAnimal.Trazabilidad = bovino.Trazabilidad;
                                     vMAnimal.TipoAnimal = RepositorioParametros.TiposAnimal.
-                                        FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
+                                        FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
                                     vMAnimal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.
-                                        FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
+                                        FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
                                     vMAnimal.EstadoAnimal = RepositorioParametros.EstadosAnimal.
-                                        FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                        FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
                                     if (bovino.LoteActualId != null && bovino.LoteActualId > 0)
                                     {
                                         using (var dbContext = ConexionActual.CrearDbContext())
