@@ -828,9 +828,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                         ani.FechaNacimiento = bovino.FechaNacimiento;
                                         ani.Trazabilidad = bovino.Trazabilidad;
 
-                                        ani.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                        ani.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                        ani.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                        ani.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                        ani.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                        ani.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
 
                                         if (bovino.LoteActualId != null && bovino.LoteActualId > 0)
                                         {
