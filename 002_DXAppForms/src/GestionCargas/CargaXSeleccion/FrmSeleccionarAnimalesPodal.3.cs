@@ -149,11 +149,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
                                             // These descriptions come from the cached lists in
                                             // RepositorioParametros. An id missing from a list
-                                            // makes this line throw, which reaches the catch and
-                                            // abandons the whole import.
-                                            vmAnimal.TipoAnimal = Negocio.Clases.RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                            vmAnimal.EstadoReproductivo = Negocio.Clases.RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                            vmAnimal.EstadoAnimal = Negocio.Clases.RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                            // leaves the description empty.
+                                            vmAnimal.TipoAnimal = Negocio.Clases.RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                            vmAnimal.EstadoReproductivo = Negocio.Clases.RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                            vmAnimal.EstadoAnimal = Negocio.Clases.RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
 
                                             if (bovino.LoteActualId != null && bovino.LoteActualId > 0)
                                             {
