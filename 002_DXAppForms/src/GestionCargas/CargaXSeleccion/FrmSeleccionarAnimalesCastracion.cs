@@ -773,9 +773,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         foreach (var animal in ListaAnimalesXExcel)
                         {
                             // Matching is only by AnimalId. Rows left without a matched animal
-                            // never get an AnimalId assigned, so they share one value and only the
-                            // first of them survives this check.
-                            if (!listaAnimales.Cast<DXApp.Forms.GestionAnimales.VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            // never get an AnimalId assigned, so they are always kept.
+                            if (animal.AnimalId <= 0 || !listaAnimales.Cast<DXApp.Forms.GestionAnimales.VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 listaAnimales.Add(animal);
                         }
                         gridControl.DataSource = listaAnimales;
