@@ -206,11 +206,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                     }
 
                     // Rows are merged by AnimalId, so an animal already in the list is not added
-                    // again. Every unmatched row keeps AnimalId 0, so only the first unmatched row
-                    // is ever listed.
+                    // again. Every unmatched row keeps AnimalId 0 and is always listed.
                     foreach (var animal in resultados)
                     {
-                        if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                        if (animal.AnimalId <= 0 || !listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                             listaAnimales.Add(animal);
                     }
                     gridControl.DataSource = listaAnimales;
