@@ -861,8 +861,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         /// Muestro los animales
                         foreach (var animal in listviewanimales)
                         {
-                            // A row whose AnimalId is already in the grid is not added again.
-                            if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            // A row whose AnimalId is already in the grid is not added again;
+                            // unmatched rows have no AnimalId and are always added.
+                            if (animal.AnimalId <= 0 || !listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 listaAnimales.Add(animal);
                         }
 
