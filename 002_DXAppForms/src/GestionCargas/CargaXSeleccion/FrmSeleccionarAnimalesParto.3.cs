@@ -211,9 +211,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                         else
                                         {
                                             // For an unknown animal AnimalId stays at its default,
-                                            // so the duplicate check below lets only the first
-                                            // unknown row per import through, and later unknown
-                                            // rows are dropped. When the row gave only
+                                            // and the duplicate check below always keeps such a
+                                            // row. When the row gave only
                                             // traceability or an electronic ID, RP was null and
                                             // the note becomes the whole RP text.
                                             animal.RP += " (Animal Inexistente)";
@@ -228,7 +227,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         {
                             // Duplicates are detected by AnimalId alone, so an animal already in
                             // the list, or loaded twice in the file, appears once.
-                            if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            if (animal.AnimalId <= 0 || !listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 listaAnimales.Add(animal);
                         }
                         gridControl.DataSource = listaAnimales;
