@@ -254,12 +254,11 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         }
 
                         // Deduplicates by AnimalId against rows already listed, so importing the
-                        // same sheet twice adds nothing new. Unmatched rows all carry the default
-                        // AnimalId, so after the first one, later unmatched rows are dropped as
-                        // duplicates.
+                        // same sheet twice adds no matched animal again. Unmatched rows carry no
+                        // AnimalId and are always kept.
                         foreach (var animal in animales)
                         {
-                            if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            if (animal.AnimalId <= 0 || !listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 listaAnimales.Add(animal);
                         }
 
