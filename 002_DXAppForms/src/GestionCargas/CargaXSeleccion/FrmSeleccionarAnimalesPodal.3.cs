@@ -202,12 +202,13 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             }
             catch
             {
-                // Any failure ends the import without a message. Nothing is added to the grid,
+                // Any failure ends the import and the caller shows it. Nothing is added to the grid,
                 // because listaAnimales is only updated after the row loop.
                 if (SplashScreenManager.Default != null)
                     SplashScreenManager.CloseForm(false);
                 this.Enabled = true;
                 Cursor.Current = Cursors.Default;
+                throw;
             }
         }
 
