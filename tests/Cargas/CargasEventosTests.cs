@@ -310,5 +310,25 @@ namespace Tests.Cargas
             Reclutar(new FrmSeleccionarAnimalesProfilaxis(new BindingList<VM_CargasProfilaxis>()), "Br_Profilaxis");
             Reclutar(new FrmSeleccionarAnimalesSuplemento(new BindingList<VM_CargasSuplemento>()), "Br_Suplementos");
         }
+
+        [Fact]
+        public void PorSeleccion_ImportarListaCadaIdentificacionQueNoEstaEnLaBase()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            global::Negocio.Clases.RepositorioParametros.Acciones = new List<Accion>();
+            global::Negocio.Clases.RepositorioParametros.Rechazos = new List<Rechazo>();
+            // Two tags of the file that no animal of the establishment holds: each stays listed, marked.
+            string ruta = ImportarTests.Libro("seleccion", new[] { "Caravana" }, new object[] { "X1" }, new object[] { "X2" });
+            Consultas(() =>
+            {
+                using (var frm = new FrmSeleccionarAnimalesPodal(new BindingList<VM_CargasPodal>()))
+                {
+                    Assert.Null(Pantalla.ElegirArchivo(ruta, frm.ImportarIdentificacorExcelSpreadSheet));
+                    Assert.Equal(new[] { "X1 (Animal Inexistente)", "X2 (Animal Inexistente)" },
+                        Pantalla.Campo<IBindingList>(frm, "listaAnimales").Cast<VM_Animal>().Select(a => a.RP));
+                }
+            });
+        }
     }
 }
