@@ -83,11 +83,9 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosMovimientos fa;
             var frp = (Form)CPrimario.MainForm;
-            // The lookup matches on form type only. Cambio de caravana, lote and establecimiento
-            // all share FrmCargaEventosMovimientos. If any of the three is already open, that
-            // window is brought forward in whatever mode it was prepared for, and
-            // PrepararParaCargaCambioRP is not called.
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosMovimientos);
+            // Cambio de caravana, lote and establecimiento all share FrmCargaEventosMovimientos,
+            // so the lookup matches the window's Tag, which names the mode it was prepared for.
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosMovimientos && "CambioRP".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -99,6 +97,7 @@ namespace DXApp.Forms.GestionCargas {
                 // EsAlta and the Preparar call come before Show so the window is already in its
                 // mode when its Load event runs on first display.
                 fa.PrepararParaCargaCambioRP();
+                fa.Tag = "CambioRP";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -126,7 +125,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosMovimientos fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosMovimientos);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosMovimientos && "CambioEstablecimiento".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -136,6 +135,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosMovimientos();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaCambioEstablecimiento();
+                fa.Tag = "CambioEstablecimiento";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -145,9 +145,8 @@ namespace DXApp.Forms.GestionCargas {
             FrmCargaEventosSuplementarios fa;
             var frp = (Form)CPrimario.MainForm;
             // Desparacitados, suplementos, profilaxis, ubre and podal all share
-            // FrmCargaEventosSuplementarios. Whichever of them is open is the window brought
-            // forward for all five tiles, still in its first mode.
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios);
+            // FrmCargaEventosSuplementarios; each tile reuses only the window tagged with its mode.
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios && "Desparacitado".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -157,6 +156,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosSuplementarios();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaDesparacitado();
+                fa.Tag = "Desparacitado";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -165,7 +165,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosSuplementarios fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios && "Suplemento".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -175,6 +175,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosSuplementarios();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaSuplemento();
+                fa.Tag = "Suplemento";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -183,7 +184,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosSuplementarios fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios && "Profilaxis".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -193,6 +194,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosSuplementarios();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaProfilaxis();
+                fa.Tag = "Profilaxis";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -201,7 +203,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosSuplementarios fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios && "Ubre".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -211,6 +213,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosSuplementarios();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaUbre();
+                fa.Tag = "Ubre";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -220,8 +223,8 @@ namespace DXApp.Forms.GestionCargas {
             FrmCargaEventosDiarias fa;
             var frp = (Form)CPrimario.MainForm;
             // Clínica, castración, descarte, destete and pesada share FrmCargaEventosDiarias under
-            // the same one-window-per-type rule.
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias);
+            // the same one-window-per-mode rule.
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias && "Clinica".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -231,6 +234,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosDiarias();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaClinica();
+                fa.Tag = "Clinica";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -239,7 +243,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosDiarias fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias && "Castracion".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -249,6 +253,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosDiarias();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaCastracion();
+                fa.Tag = "Castracion";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -257,7 +262,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosDiarias fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias && "Descarte".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -267,6 +272,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosDiarias();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaDescarte();
+                fa.Tag = "Descarte";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -275,7 +281,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosDiarias fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias && "Destete".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -285,6 +291,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosDiarias();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaDestete();
+                fa.Tag = "Destete";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -293,7 +300,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosDiarias fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosDiarias && "Pesada".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -303,6 +310,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosDiarias();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaPesada();
+                fa.Tag = "Pesada";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
@@ -311,7 +319,7 @@ namespace DXApp.Forms.GestionCargas {
         {
             FrmCargaEventosSuplementarios fa;
             var frp = (Form)CPrimario.MainForm;
-            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios);
+            var formularioPadre = frp.MdiChildren.FirstOrDefault(x => x is FrmCargaEventosSuplementarios && "Podal".Equals(x.Tag));
             if (formularioPadre != null)
             {
                 formularioPadre.BringToFront();
@@ -321,6 +329,7 @@ namespace DXApp.Forms.GestionCargas {
                 fa = new FrmCargaEventosSuplementarios();
                 fa.EsAlta = true;
                 fa.PrepararParaCargaPodal();
+                fa.Tag = "Podal";
                 fa.MdiParent = (Form)CPrimario.MainForm;
                 fa.Show();
             }
