@@ -164,10 +164,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         foreach (var animal in nuevoListado)
                         {
                             // Rows are deduplicated by AnimalId against the existing list. Every
-                            // unmatched row shares the same default id, so only the first of them
-                            // gets added, and it also collides with any existing entry that has
-                            // that id.
-                            if (!((IEnumerable)this.listaAnimales).Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            // unmatched row shares the same default id, so those are always added.
+                            if (animal.AnimalId <= 0 || !((IEnumerable)this.listaAnimales).Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 this.listaAnimales.Add(animal);
 
                         }
