@@ -163,6 +163,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     if (bovino != null)
                                     {
                                         animal.AnimalId = bovino.AnimalId;
+                                        animal.RP = bovino.RP;
+                                        animal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                         animal.FechaNacimiento = bovino.FechaNacimiento;
                                         // The stored traceability code replaces the cell value, so
                                         // a row matched by Caravana still shows the database code.
