@@ -79,6 +79,19 @@ namespace Tests.Cargas
             Assert.Equal("Ya existe el  animal en la carga ", repetida.ErrorValidacion);
         }
 
+        [Fact]
+        public void Alta_SuprEnElResponsableLoBorra()
+        {
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable> { new Responsable { ResponsableId = 3, Nombre = "Pérez", Activo = true } };
+            using (var frm = new FrmAltaAnimalesNEW())
+            {
+                var responsable = Pantalla.Campo<SearchLookUpEdit>(frm, "sleResponsable");
+                responsable.EditValue = 3;
+                Invocar(frm, typeof(FrmAltaAnimalesNEW), "sleResponsable_KeyUp", responsable, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Delete));
+                Assert.Null(responsable.EditValue);
+            }
+        }
+
         /// <summary>
         /// The animal as the dialog's search hands it once its context is closed: with the events
         /// its rule reads loaded, and one of them on the load's date.
