@@ -165,9 +165,9 @@ namespace DXApp.Forms.GestionCargas
         {
             String rp = null ;
             dxErrorProvider.SetError(teRP, "");
-            // EditValue must hold an integer. A null or non-numeric value throws here. 1 searches
-            // by RP, 2 by electronic ID, 3 by traceability, and anything else tries all three.
-            int criterioId = int.Parse(sleCriterio.EditValue.ToString());
+            // sleCriterio is filled only when establishment parameters exist. 1 searches by RP, 2
+            // by electronic ID, 3 by traceability, and anything else, or none, tries all three.
+            int criterioId = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
             rp = teRP.Text;
             bsFichaReducida.Text = "";
             // With empty text nothing is searched. bovino and the buttons keep their previous
