@@ -574,7 +574,7 @@ namespace DXApp.Forms.GestionCargas
                     entidades2.Validacion = "Advertencia";
 
                 }
-                else if (bovino.IdentificadorElectronico != null && entidades2.Identificador != null && bovino.IdentificadorElectronico != entidades2.Identificador)
+                else if (bovino.IdentificadorElectronico != null && !string.IsNullOrEmpty(entidades2.Identificador) && bovino.IdentificadorElectronico != entidades2.Identificador)
                 {
                     entidades2.ErrorValidacion = "Advertencia-Trazabilidad en Animal distinta, si desea Cambiarla chequee la opcion Reemplazar los IDs con Datos...";
                     entidades2.CodigoValidacion = 2;
