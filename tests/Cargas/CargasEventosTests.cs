@@ -304,6 +304,28 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void CambioRP_ElAsteriscoTrasCambiarLaCaravanaNoCambiaLaDelAnimalAnterior()
+        {
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            global::Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>();
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            var cambios = new BindingList<VM_CargasCambioRP>();
+            using (var frm = new FrmCargaCaravanaCambioRP(cambios))
+            {
+                frm.Show();
+                Pantalla.Texto(frm, "teRP", "T7");
+                Pantalla.Texto(frm, "teRPNuevo", "N7");
+                // As the search of T7 leaves the screen: its animal found and Agregar enabled.
+                typeof(FrmCargaCaravanaCambioRP).GetProperty("bovino", Miembro).SetValue(frm, AnimalConEventos(a => { }));
+                Pantalla.Campo<SimpleButton>(frm, "sbAgregar").Enabled = true;
+
+                Pantalla.Texto(frm, "teRP", "B2");
+                Consultas(() => Invocar(frm, typeof(FrmCargaCaravanaCambioRP), "Control_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Multiply)));
+                Assert.Empty(cambios);
+            }
+        }
+
+        [Fact]
         public void PorSeleccion_ReclutarTraeCadaAnimalConLosEventosQueLeeSuValidacion()
         {
             void Reclutar(XtraForm dialogo, string tabla)
