@@ -115,6 +115,7 @@ namespace DXApp.Forms.GestionCargas
                     }
                     catch (Exception ex)
                     {
+                        SplashScreenManager.CloseForm(false);
                         // Undoes every deletion made in this context since BeginTransaction.
                         transaction.Rollback();
 
