@@ -376,7 +376,7 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Reads every abortion event of the given load with its related data into view-model rows.
-        /// A null load leaves the list as it was and only updates the totals. Errors are swallowed.
+        /// A null load leaves the list as it was and only updates the totals. An error is shown.
         /// </summary>
         public void BuscarConsulta_Aborto(IBindingList listaDeEntidadesGenerica, string[] columnasACargar, CDatos.DataModel.Carga carga)
         {
@@ -531,9 +531,9 @@ namespace DXApp.Forms.GestionCargas
 
                 PonerTotales_Aborto();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
