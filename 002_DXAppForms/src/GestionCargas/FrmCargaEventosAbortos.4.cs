@@ -407,9 +407,8 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Aborto_DoubleClick(object sender, System.EventArgs e)
         {
             object fila = null;
-            // A focused row is assumed. With none, the cast of null succeeds and reading
-            // EntidadOrigen throws.
-            fila = ((DXApp.Forms.GestionCargas.VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
+            // With no focused row, nothing happens.
+            fila = (this.gvResultadosDeBusqueda_Aborto.GetFocusedRow() as DXApp.Forms.GestionCargas.VM_CargasAborto)?.EntidadOrigen;
             if (fila != null)
             {
                 DXApp.Forms.GestionCargas.VM_CargasAborto entidad = (DXApp.Forms.GestionCargas.VM_CargasAborto)fila;
