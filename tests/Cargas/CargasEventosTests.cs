@@ -365,5 +365,24 @@ namespace Tests.Cargas
                 }
             });
         }
+
+        [Fact]
+        public void Abortos_LaLineaSinIdentificadorDelArchivoNoTomaElAnimalDeLaAnterior()
+        {
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            // A handheld's file: cow A1 with her bull and condition, then a record with no identifier.
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Abortos.sw");
+            System.IO.File.WriteAllLines(ruta, new[] { "4;A1;;;02/05/2024;;;;;;3;;;;T1;", "4;;;0;03/05/2024;;;;;;;;;;;" });
+            using (var frm = new FrmCargaEventoAbortoNEW())
+            {
+                Pantalla.ElegirArchivo(ruta, () => Consultas(() =>
+                {
+                    var importacion = frm.ImportarSW();
+                    while (!importacion.IsCompleted) System.Windows.Forms.Application.DoEvents();
+                }));
+                Assert.Equal("A1", Pantalla.Campo<List<VM_CargasAborto>>(frm, "listaImportada").Single().RP);
+            }
+        }
     }
 }
