@@ -1120,9 +1120,7 @@ namespace DXApp.Forms.GestionCargas
                 string category = View.GetRowCellDisplayText(e.RowHandle, View.Columns["ErrorValidacion"]);
                 if (category != "")
                 {
-                    // The prefix tests read fixed lengths. A message here needs at least 2
-                    // characters, and at least 11 unless it starts with ok or equals insertado.
-                    if (category.Substring(0, 2).ToLower() == "ok")
+                    if (category.ToLower().StartsWith("ok", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = System.Drawing.Color.White;
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
@@ -1135,7 +1133,7 @@ namespace DXApp.Forms.GestionCargas
                         e.HighPriority = true;
                     }
 
-                    else if (category.Substring(0, 11).ToLower() == "advertencia")
+                    else if (category.ToLower().StartsWith("advertencia", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = System.Drawing.Color.LightYellow;
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
