@@ -822,7 +822,7 @@ namespace DXApp.Forms.GestionCargas
 
                 if (category != "")
                 {
-                    if (category.Substring(0, 2).ToLower() == "ok")
+                    if (category.ToLower().StartsWith("ok", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = Color.White;
                         e.Appearance.ForeColor = Color.Black;
@@ -834,7 +834,7 @@ namespace DXApp.Forms.GestionCargas
                         e.Appearance.ForeColor = Color.White;
                         e.HighPriority = true;
                     }
-                    else if (category.Substring(0, 11).ToLower() == "advertencia")
+                    else if (category.ToLower().StartsWith("advertencia", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = Color.LightYellow;
                         e.Appearance.ForeColor = Color.Black;
