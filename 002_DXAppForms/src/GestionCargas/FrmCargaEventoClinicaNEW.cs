@@ -972,7 +972,7 @@ namespace DXApp.Forms.GestionCargas
             var result = gridView.GetRowCellDisplayText(e.RowHandle, gridView.Columns["ErrorValidacion"]);
             if (result != "" )
             {
-                if (result.Substring(0, 2).ToLower() == "ok")
+                if (result.ToLower().StartsWith("ok", StringComparison.Ordinal))
                 {
                     e.Appearance.BackColor = Color.White;
                     e.Appearance.ForeColor = Color.Black;
@@ -984,7 +984,7 @@ namespace DXApp.Forms.GestionCargas
                     e.Appearance.ForeColor = Color.White;
                     e.HighPriority = true;
                 }
-                else if (result.Substring(0, 11).ToLower() == "advertencia")
+                else if (result.ToLower().StartsWith("advertencia", StringComparison.Ordinal))
                 {
                     e.Appearance.BackColor = Color.LightYellow;
                     e.Appearance.ForeColor = Color.Black;
