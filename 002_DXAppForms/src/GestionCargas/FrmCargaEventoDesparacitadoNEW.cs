@@ -877,8 +877,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Row colour comes from the ErrorValidacion text: a text starting "ok" is white,
         /// "insertado" is dark green, a text starting "advertencia" is yellow, and anything else is
-        /// red. Substring reads 2 and then 11 characters, so the texts reaching those checks must
-        /// be at least that long.
+        /// red.
         /// </summary>
         private void gvResultadosDeBusqueda_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
@@ -888,7 +887,7 @@ namespace DXApp.Forms.GestionCargas
             String val = view.GetRowCellDisplayText(e.RowHandle, view.Columns["ErrorValidacion"]);
             if (val != "")
             {
-                if (val.Substring(0, 2).ToLower() == "ok")
+                if (val.ToLower().StartsWith("ok", StringComparison.Ordinal))
                 {
                     e.Appearance.BackColor = Color.White;
                     e.Appearance.ForeColor = Color.Black;
@@ -901,7 +900,7 @@ namespace DXApp.Forms.GestionCargas
                     e.Appearance.ForeColor = Color.White;
                     e.HighPriority = true;
                 }
-                else if (val.Substring(0, 11).ToLower() == "advertencia")
+                else if (val.ToLower().StartsWith("advertencia", StringComparison.Ordinal))
                 {
                     e.Appearance.BackColor = Color.LightYellow;
                     e.Appearance.ForeColor = Color.Black;
