@@ -964,7 +964,7 @@ namespace DXApp.Forms.GestionCargas
                 string category = View.GetRowCellDisplayText(e.RowHandle, View.Columns["ErrorValidacion"]);
                 if (category != "")
                 {
-                    if (category.Substring(0, 2).ToLower() == "ok")
+                    if (category.ToLower().StartsWith("ok", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = Color.White;
                         e.Appearance.ForeColor = Color.Black;
@@ -976,7 +976,7 @@ namespace DXApp.Forms.GestionCargas
                         e.Appearance.ForeColor = Color.White;
                         e.HighPriority = true;
                     }
-                    else if (category.Substring(0, 11).ToLower() == "advertencia")
+                    else if (category.ToLower().StartsWith("advertencia", StringComparison.Ordinal))
                     {
                         e.Appearance.BackColor = Color.LightYellow;
                         e.Appearance.ForeColor = Color.Black;
