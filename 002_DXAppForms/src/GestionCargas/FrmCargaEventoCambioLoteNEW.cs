@@ -227,6 +227,10 @@ namespace DXApp.Forms.GestionCargas
                     {
 
                         ruta = openfile1.FileName;
+                        if (!agregaRango)
+                        {
+                            listaEntidades.Clear();
+                        }
                         // Abrir el documento
                         SLDocument sl = new SLDocument(ruta);
 
@@ -409,6 +413,10 @@ namespace DXApp.Forms.GestionCargas
                     {
 
                         ruta = openfile1.FileName;
+                        if (!agregaRango)
+                        {
+                            listaEntidades.Clear();
+                        }
 
                         
                         Cursor.Current = Cursors.WaitCursor;
@@ -2090,10 +2098,6 @@ namespace DXApp.Forms.GestionCargas
                 {
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 }
-                if (!agregaRango)
-                {
-                    listaEntidades.Clear();
-                }
 
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoCambioLoteNEW);
                 if (frm != null)
@@ -2142,10 +2146,6 @@ namespace DXApp.Forms.GestionCargas
                 if (idCarga <= 0)
                 {
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                }
-                if (!agregaRango)
-                {
-                    listaEntidades.Clear();
                 }
 
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoCambioLoteNEW);
