@@ -187,6 +187,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(global::DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
 
@@ -423,7 +424,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 // A batch id for the date on screen is looked up before the first import.
                 if (idCarga <= 0) { idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId); }
-                if (!agregaRango) listaEntidades.Clear();
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoCambioRPNEW);
                 if (frm != null)
                 {
