@@ -162,6 +162,7 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear(); //limpiamos grilla
                         //Usa la libreria SpreadSheetLight
                         SpreadsheetLight.SLDocument sl = new SpreadsheetLight.SLDocument(ruta);
                         //Con esto se saca el numero de filas y columnas a barrer.
@@ -391,8 +392,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// idCarga is looked up only while still unknown. Unless agregaRango is set, the grid is
-        /// cleared before the dialog opens, so cancelling it leaves the grid empty. Re-enabling the
-        /// form at the end undoes the disable done by the import.
+        /// cleared once a file is chosen. Re-enabling the form at the end undoes the disable done
+        /// by the import.
         /// </summary>
         private async void bbiExcel_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
@@ -401,7 +402,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 //Busca el ID de la carga si existe
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                if (!agregaRango) listaEntidades.Clear(); //limpiamos grilla
                 // Searches the main form's MDI children, which may return this same form.
                 Form frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoCastracionNEW);
                 if (frm != null)
