@@ -195,6 +195,9 @@ namespace DXApp.Forms.GestionCargas
                     if (openfile1.FileName.Equals("")) return;
 
                     ruta = openfile1.FileName;
+                    // With agregaRango false the grid is emptied first, so an import replaces the
+                    // current rows instead of adding to them.
+                    if (agregaRango == false) listaEntidades.Clear(); //Limpia solo sias atarke por Rango
                     SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
 
@@ -437,9 +440,6 @@ namespace DXApp.Forms.GestionCargas
             // The batch id is resolved only while it is still unset: -1 from the constructor or
             // NuevaCarga, or any value ≤ 0. Later imports into the same form reuse it.
             if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-            // With agregaRango false the grid is emptied first, so an import replaces the current
-            // rows instead of adding to them.
-            if (agregaRango == false) listaEntidades.Clear(); //Limpia solo sias atarke por Rango
             var frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoClinicaNEW);
             if (frm != null)
             {
@@ -1951,7 +1951,6 @@ namespace DXApp.Forms.GestionCargas
             try
             {
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                if (agregaRango == false) listaEntidades.Clear(); //Limpia solo sias atarke por Rango
                 var frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoClinicaNEW);
                 if (frm != null)
                 {
@@ -2018,6 +2017,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (openfile1.FileName.Equals("")) return;
                     ruta = openfile1.FileName;
+                    if (agregaRango == false) listaEntidades.Clear(); //Limpia solo sias atarke por Rango
 
                     SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
