@@ -206,6 +206,9 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // Unless agregaRango is set, an import replaces the grid contents
+                        // instead of adding to them.
+                        if (!agregaRango) listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
 
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
@@ -1826,6 +1829,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear();
 
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
@@ -1961,9 +1965,6 @@ namespace DXApp.Forms.GestionCargas
                 if (!(idCarga > 0))
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, (int)tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                // Unless agregaRango is set, an import replaces the grid contents instead of
-                // adding to them.
-                if (!agregaRango) listaEntidades.Clear();
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoClinicaNEW);
                 if (frm != null)
                 {
@@ -2012,7 +2013,6 @@ namespace DXApp.Forms.GestionCargas
                 if (!(idCarga > 0))
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, (int)tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                if (!agregaRango) listaEntidades.Clear();
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoClinicaNEW);
                 if (frm != null)
                 {
