@@ -236,6 +236,11 @@ namespace DXApp.Forms.GestionCargas
 
 
                         ruta = openfile1.FileName;
+                        // With agregaRango false, the grid is emptied first, so an import
+                        // replaces the current rows. The duplicate check during the import then
+                        // sees only rows from the same file.
+                        if (agregaRango == false)
+                            listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
 
@@ -434,11 +439,6 @@ namespace DXApp.Forms.GestionCargas
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                // With agregaRango false, the grid is emptied first, so an import replaces the
-                // current rows. The duplicate check during the import then sees only rows from the
-                // same file.
-                if (agregaRango == false)
-                    listaEntidades.Clear();
                 // The first open instance of this form type is brought to the front, which may be
                 // this one.
                 Form frm = ((CPrimario.MainForm).MdiChildren).FirstOrDefault(x => x is FrmCargaEventoDesteteNEW);
@@ -2127,8 +2127,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Same flow as the Excel import, but for the vet program's export. The carga is resolved
-        /// once, the grid is emptied unless agregaRango is set, and the controls are enabled
-        /// afterwards.
+        /// once, the grid is emptied once a file is chosen unless agregaRango is set, and the
+        /// controls are enabled afterwards.
         /// </summary>
         private async void bbiSW_ElementClick(object sender, NavElementEventArgs e)
         {
@@ -2138,8 +2138,6 @@ namespace DXApp.Forms.GestionCargas
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                if (agregaRango == false)
-                    listaEntidades.Clear();
                 Form frm = ((CPrimario.MainForm).MdiChildren).FirstOrDefault(x => x is FrmCargaEventoDesteteNEW);
                 if (frm != null)
                 {
@@ -2203,6 +2201,8 @@ namespace DXApp.Forms.GestionCargas
                     {
 
                         ruta = openfile1.FileName;
+                        if (agregaRango == false)
+                            listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         Cursor.Current = Cursors.WaitCursor;
