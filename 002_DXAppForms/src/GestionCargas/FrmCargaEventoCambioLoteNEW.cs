@@ -1392,6 +1392,7 @@ namespace DXApp.Forms.GestionCargas
 
                         if (!(await EliminarCarga()))
                         {
+                            SplashScreenManager.CloseForm(false);
                             DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                             DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"),
                                                                this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
