@@ -1096,6 +1096,7 @@ namespace DXApp.Forms.GestionCargas
                         DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Borrando Castraciones...");
                         var borro = await EliminarCarga();
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                         if (borro == false)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
