@@ -1157,6 +1157,7 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaDescarte...");
                         if (!await EliminarCarga())
                         {
+                            SplashScreenManager.CloseForm(false);
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK,
                                 MessageBoxIcon.Error, DefaultBoolean.True);
