@@ -1159,6 +1159,7 @@ namespace DXApp.Forms.GestionCargas
                         DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaDesparacitado...");
                         var b = await EliminarCarga();
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                         if (!b)
                         {
                             XtraMessageBox.SmartTextWrap = true;
