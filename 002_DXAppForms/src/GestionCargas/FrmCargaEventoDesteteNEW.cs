@@ -1258,7 +1258,9 @@ namespace DXApp.Forms.GestionCargas
 
                             SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                             SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaDestete...");
-                            if (!await EliminarCarga())
+                            bool eliminado = await EliminarCarga();
+                            SplashScreenManager.CloseForm(false);
+                            if (!eliminado)
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                                 DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
