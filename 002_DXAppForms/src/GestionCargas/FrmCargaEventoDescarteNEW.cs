@@ -1013,7 +1013,7 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.KeyCode == Keys.Delete)
             {
-                var edit = sender as DevExpress.XtraEditors.LookUpEdit;
+                var edit = sender as DevExpress.XtraEditors.SearchLookUpEdit;
 
                 edit.ClosePopup();
                 edit.EditValue = null;
