@@ -66,6 +66,21 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Castracion_SuprimirEnElResponsableLoVacia()
+        {
+            var frm = (FrmCargaEventoCastracionNEW)FormatterServices.GetUninitializedObject(typeof(FrmCargaEventoCastracionNEW));
+            typeof(DevExpress.XtraBars.TabForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            Invocar(frm, typeof(FrmCargaEventoCastracionNEW), "InitializeComponent");
+            using (frm)
+            {
+                var responsable = Pantalla.Campo<SearchLookUpEdit>(frm, "sleResponsable");
+                responsable.EditValue = 3;
+                Invocar(responsable, typeof(System.Windows.Forms.Control), "OnKeyUp", new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Delete));
+                Assert.Null(responsable.EditValue);
+            }
+        }
+
+        [Fact]
         public void Alta_UnaCaravanaRepetidaEnElArchivoSigueConSuError()
         {
             // As the Excel and .sw imports mark the second A101 of a file.
