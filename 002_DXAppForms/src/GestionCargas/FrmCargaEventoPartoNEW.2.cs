@@ -50,6 +50,10 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // Unless agregaRango is set, existing rows are cleared before the spreadsheet is
+                        // loaded. agregaRango is reset to false after each import.
+                        if (!agregaRango)
+                            listaEntidades.Clear();
 
                         /* Ventana de espera*/
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);

@@ -60,6 +60,10 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // Unless agregaRango is set, an import replaces the grid contents instead of
+                        // appending to them. The flag is cleared again after each import.
+                        if (!agregaRango)
+                            listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         Cursor.Current = Cursors.WaitCursor;
@@ -348,10 +352,6 @@ namespace DXApp.Forms.GestionCargas
                 // the same batch.
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                // Unless agregaRango is set, existing rows are cleared before the spreadsheet is
-                // loaded. agregaRango is reset to false after each import.
-                if (!agregaRango)
-                    listaEntidades.Clear();
 
                 Form frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoPartoNEW);
                 if (frm != null)

@@ -394,10 +394,6 @@ namespace DXApp.Forms.GestionCargas
                 // establishment is looked up, so the import attaches to it.
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                // Unless agregaRango is set, an import replaces the grid contents instead of
-                // appending to them. The flag is cleared again after each import.
-                if (!agregaRango)
-                    listaEntidades.Clear();
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoPartoNEW);
                 if (frm != null)
                 {
