@@ -1896,7 +1896,6 @@ namespace DXApp.Forms.GestionCargas
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
                 //revision
-                if (!agregaRango) listaEntidades.Clear();
 
                 //Busco en frmcontainer y si existe lleno y salgo
                 var frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoPodalNEW);
@@ -1960,6 +1959,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear();
 
                         DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
