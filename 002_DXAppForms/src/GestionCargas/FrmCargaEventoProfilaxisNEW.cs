@@ -301,6 +301,7 @@ namespace DXApp.Forms.GestionCargas {
                 if (openfile1.ShowDialog() == DialogResult.OK) {
                     if (!openfile1.FileName.Equals("")) {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         Cursor.Current = Cursors.WaitCursor;
@@ -1495,7 +1496,6 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
                 // As in the Excel import, a batch is resolved only when none is held, and rows are
                 // replaced unless agregaRango is set.
                 if (!(idCarga > 0)) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                if (!agregaRango) listaEntidades.Clear();
                 await ImportarSW();
                 LimpiarControles();
                 agregaRango = false;
