@@ -147,6 +147,9 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // When agregaRango is false, the grid is emptied before the import; when it is
+                        // true, imported rows are appended. It is reset to false after every import.
+                        if (!agregaRango) listaEntidades.Clear();
                         DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
 
@@ -379,10 +382,6 @@ namespace DXApp.Forms.GestionCargas
                
                 //Agregado para que seleccione la carga
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-
-                // When agregaRango is false, the grid is emptied before the import; when it is
-                // true, imported rows are appended. It is reset to false after every import.
-                if (!agregaRango) listaEntidades.Clear();
 
                     Form frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoSuplementoNEW);
                     if (frm != null)
