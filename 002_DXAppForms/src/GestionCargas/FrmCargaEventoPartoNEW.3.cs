@@ -87,10 +87,10 @@ namespace DXApp.Forms.GestionCargas
                         {
                             while ((line = reader.ReadLine()) != null)
                             {
-                                // Calf state and sex, rp and toro are reset for each line. cc
-                                // is not reset and can leak from one record into the next.
+                                // Calf state and sex, rp, toro and cc are reset for each line.
                                 rp = "";
                                 toro = "";
+                                cc = 0;
                                 estadoCria1 = "";
                                 estadoCria2 = "";
                                 estadoCria3 = "";
@@ -120,8 +120,7 @@ namespace DXApp.Forms.GestionCargas
                                     // empty.
                                     if (fields[23] != null && fields[23] != "") toro = fields[23].Trim();
                                     if (fields[24] != null && fields[24] != "") toro = fields[24].Trim();
-                                    // If CC is empty or not a number, cc keeps the last parsed
-                                    // value from an earlier line, not zero. The parse uses the
+                                    // If CC is empty or not a number, cc stays zero. The parse uses the
                                     // current culture, so "3,5" and "3.5" read differently
                                     // depending on the machine.
                                     if (fields[9] != null && fields[9] != "")
