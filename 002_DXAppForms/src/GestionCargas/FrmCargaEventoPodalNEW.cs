@@ -1983,10 +1983,11 @@ namespace DXApp.Forms.GestionCargas
                                 string[] fields = line.Split(';');
                                 if (fields[0] == "8")
                                 {
-                                    // rp is declared outside the loop and is not reset per record.
-                                    // When fields 1, 2 and 3 are all empty, or field 3 is "0", the
-                                    // record takes the previous record's rp. Field 1 is taken
+                                    // rp and cc are reset per record. When fields 1, 2 and 3 are
+                                    // all empty, or field 3 is "0", rp stays empty. Field 1 is taken
                                     // untrimmed; fields 2 and 3 are trimmed.
+                                    rp = "";
+                                    cc = 0;
                                     if (fields[1] != "")
                                     {
                                         rp = fields[1];
@@ -1999,8 +2000,7 @@ namespace DXApp.Forms.GestionCargas
                                     {
                                         rp = fields[3].Trim();
                                     }
-                                    // cc also carries over between records: an empty or unparsable
-                                    // field 9 leaves the value from the previous record.
+                                    // An empty or unparsable field 9 leaves cc at zero.
                                     // double.TryParse uses the current culture, so the decimal
                                     // separator follows the machine settings.
                                     if (fields[9] != null && fields[9] != "")
