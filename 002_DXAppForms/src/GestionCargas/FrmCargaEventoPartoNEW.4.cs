@@ -63,9 +63,9 @@ namespace DXApp.Forms.GestionCargas
             if (rowData != null)
             {
                 VM_CargasParto rowEditado = (VM_CargasParto)rowData;
-                // AnimalId.Value requires AnimalId to be set. Rows built by BuscarConsulta always
-                // have it.
-                ConsultarRegistro(rowEditado.AnimalId.Value);
+                // Rows built by BuscarConsulta always have AnimalId; imported rows have none and
+                // open nothing.
+                if (rowEditado.AnimalId.HasValue) ConsultarRegistro(rowEditado.AnimalId.Value);
             }
         }
         private void ConsultarRegistro(int idAni)
