@@ -707,7 +707,7 @@ namespace DXApp.Forms.GestionCargas {
 
             if (entidad != null) {
                 VM_CargasProfilaxis item = (VM_CargasProfilaxis)entidad;
-                ConsultarRegistro((int)item.AnimalId);
+                ConsultarRegistro(item.AnimalId ?? 0);
             }
         }
 
