@@ -1243,6 +1243,7 @@ namespace DXApp.Forms.GestionCargas
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaPodal...");
                         if (await EliminarCarga() == false)
                         {
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"),
                                 this.Text,
@@ -1617,7 +1618,17 @@ namespace DXApp.Forms.GestionCargas
         }
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-            await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private async Task LogicadelBotonGuardar()
