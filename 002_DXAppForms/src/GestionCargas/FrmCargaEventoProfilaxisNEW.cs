@@ -1282,8 +1282,14 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
         }
 
         private async void sbGuardar_Click(object sender, EventArgs e) {
-            await LogicadelBotonGuardar();
-
+            try {
+                await LogicadelBotonGuardar();
+            } catch (Exception ex) {
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         private async Task LogicadelBotonGuardar() {
             int ResponsableId = 0;
