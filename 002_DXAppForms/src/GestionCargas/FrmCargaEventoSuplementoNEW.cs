@@ -1127,7 +1127,7 @@ namespace DXApp.Forms.GestionCargas
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Borrando CargaSuplemento...");
                         if (!await EliminarCarga())
                         {
-
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                             DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                             DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -1502,7 +1502,17 @@ namespace DXApp.Forms.GestionCargas
 
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-            await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                Cursor.Current = System.Windows.Forms.Cursors.Default;
+                Enabled = true;
+                XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
