@@ -555,12 +555,11 @@ namespace DXApp.Forms.GestionCargas
                 int cantrow = 0;
                 int registroSel = 0;
                 Boolean encotroAnimal = false;
-                // As in Borrar_Descarte, this keeps the index of the last pending row with the
-                // same RP and removes only that row.
+                // As in Borrar_Descarte, only the confirmed pending row itself is removed.
                 foreach (VM_CargasDescarte entidadAnimal in listaEntidadesParciales_Descarte)
                 {
                     string rp = entidadAnimal.RP;
-                    if (rp == v1.RP)
+                    if (entidadAnimal == v1)
                     {
                         registroSel = cantrow;
                         encotroAnimal = true;
