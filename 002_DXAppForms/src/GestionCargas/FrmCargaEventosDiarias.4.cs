@@ -108,13 +108,12 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int posicionEliminar = 0;
                 bool encontrado = false;
-                // Rows are matched by RP only, not by date or diagnosis. If several rows share an
-                // RP, the last one found is removed, and only that one.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasClinica tipo in listaEntidades_Clinica)
                 {
                     string rp = tipo.RP;
 
-                    if (rp == entidadActualT.RP)
+                    if (tipo == entidadActualT)
                     {
                         posicionEliminar = i;
                         encontrado = true;
@@ -160,7 +159,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasClinica tipo in listaEntidadesParciales_Clinica)
                 {
                     string rp = tipo.RP;
-                    if (rp == entidadActualT.RP)
+                    if (tipo == entidadActualT)
                     {
                         posicionEliminar = i;
                         encontrado = true;
