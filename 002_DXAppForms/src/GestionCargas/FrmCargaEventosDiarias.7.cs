@@ -100,13 +100,11 @@ namespace DXApp.Forms.GestionCargas {
                 int j = 0;
                 bool encontrado = false;
 
-                // Only the last row whose RP equals the selected RP is removed, because j is
-                // overwritten on every match. Two rows for the same animal on different dates
-                // can't be told apart here.
+                // Only the confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasCastracion entidadVM in (IBindingList)listaEntidades_Castracion)
                 {
                     string rp = entidadVM.RP;
-                    if (rp == castracion.RP)
+                    if (entidadVM == castracion)
                     {
                         j = i;
                         encontrado = true;
@@ -152,9 +150,8 @@ namespace DXApp.Forms.GestionCargas {
                     string rp = entidadVM.RP;
 
 
-                    // As in Borrar_Castracion, the match is by RP only and the last matching row
-                    // wins.
-                    if (rp == castracion.RP)
+                    // As in Borrar_Castracion, only the confirmed row itself matches.
+                    if (entidadVM == castracion)
                     {
                         j = i;
                         encontrado = true;
