@@ -485,13 +485,12 @@ namespace DXApp.Forms.GestionCargas
 				int contador = 0;
 				int index = 0;
 				bool encontro = false;
-				// The scan does not stop at the first match, so when several entries share the RP,
-				// the last one is removed and not necessarily the row that was selected. With no
-				// match, index stays 0 and nothing is removed because encontro is false.
+				// Only the selected entry itself matches, even when several entries share its RP.
+				// With no match, index stays 0 and nothing is removed because encontro is false.
 				foreach (VM_CargasPesada entidadVM in listaEntidades_Pesada)
 				{
 					string rp = entidadVM.RP;
-					if (rp == Eliminar.RP)
+					if (entidadVM == Eliminar)
 					{
 						index = contador;
 						encontro = true;
@@ -534,12 +533,11 @@ namespace DXApp.Forms.GestionCargas
 				int contador = 0;
 				int index = 0;
 				bool encontro = false;
-				// Same rule as the loaded list: the last pending entry with the same RP is the one
-				// removed.
+				// Same rule as the loaded list: only the selected pending entry itself is removed.
 				foreach (var entidadVM in listaEntidadesParciales_Pesada)
 				{
 					string rp = entidadVM.RP;
-					if (rp == Eliminar.RP)
+					if (entidadVM == Eliminar)
 					{
 						index = contador;
 						encontro = true;
