@@ -302,6 +302,7 @@ namespace DXApp.Forms.GestionCargas
 
         public async Task ImportarExcelSpreadSheet_Clinica()
         {
+            bool enActualizacion = false;
             string ruta = "";
             try
             {
@@ -331,7 +332,7 @@ namespace DXApp.Forms.GestionCargas
 
                         if (ultimafila > 25000)
                         {
-
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                             MessageBox.Show("El límite de filas para importar es 25000, Divida el archivo y vuelva a importarlo...",
                                         "Cria-R Información",
                                         MessageBoxButtons.OK,
@@ -354,6 +355,7 @@ namespace DXApp.Forms.GestionCargas
                             listaImportada_Clinica.Clear();
 
                             gcResultadosDeBusqueda_Clinica.BeginUpdate();
+                            enActualizacion = true;
 
                             gvResultadosDeBusqueda_Clinica.FocusedRowChanged -= gvResultadosDeBusqueda_Clinica_FocusedRowChanged;
 
@@ -426,6 +428,7 @@ namespace DXApp.Forms.GestionCargas
                             gvResultadosDeBusqueda_Clinica.FocusedRowChanged += gvResultadosDeBusqueda_Clinica_FocusedRowChanged;
 
                             gcResultadosDeBusqueda_Clinica.EndUpdate();
+                            enActualizacion = false;
                             gvResultadosDeBusqueda_Clinica_FocusedRowChanged(this, null);
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                         }// maximo lienas = 25000
@@ -433,10 +436,15 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch(Exception ex) { }
+            catch(Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Clinica, gvResultadosDeBusqueda_Clinica, gvResultadosDeBusqueda_Clinica_FocusedRowChanged, enActualizacion);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         public async Task ImportarSW_Clinica()
         {
+            bool enActualizacion = false;
             string ruta = "";
             string line = "";
             double cc = 0;
@@ -464,6 +472,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Clinica.Clear();
 
                         gcResultadosDeBusqueda_Clinica.BeginUpdate();
+                        enActualizacion = true;
 
                         gvResultadosDeBusqueda_Clinica.FocusedRowChanged -= gvResultadosDeBusqueda_Clinica_FocusedRowChanged;
 
@@ -549,6 +558,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda_Clinica.FocusedRowChanged += gvResultadosDeBusqueda_Clinica_FocusedRowChanged;
 
                         gcResultadosDeBusqueda_Clinica.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Clinica_FocusedRowChanged(this, null);
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
@@ -557,6 +567,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Clinica, gvResultadosDeBusqueda_Clinica, gvResultadosDeBusqueda_Clinica_FocusedRowChanged, enActualizacion);
                 // line still holds the text being read when the exception occurred, so the message
                 // shows the failing record.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
