@@ -317,6 +317,7 @@ namespace DXApp.Forms.GestionCargas {
 
         public async Task ImportarExcelSpreadSheet_Castracion()
         {
+            bool enActualizacion = false;
             string ruta = "";
             try
             {
@@ -359,6 +360,7 @@ namespace DXApp.Forms.GestionCargas {
                         listaImportada_Castracion.Clear();
 
                         gcResultadosDeBusqueda_Castracion.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached while rows are added so it doesn't run
                         // once per row. It is attached again and called once by hand after
                         // EndUpdate.
@@ -444,6 +446,7 @@ namespace DXApp.Forms.GestionCargas {
 
                         gvResultadosDeBusqueda_Castracion.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Castracion_FocusedRowChanged);
                         gcResultadosDeBusqueda_Castracion.EndUpdate();
+                        enActualizacion = false;
 
                         gvResultadosDeBusqueda_Castracion_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
@@ -455,8 +458,10 @@ namespace DXApp.Forms.GestionCargas {
                     }//if
                 }//if
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Castracion, gvResultadosDeBusqueda_Castracion, gvResultadosDeBusqueda_Castracion_FocusedRowChanged, enActualizacion);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
