@@ -157,6 +157,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public async Task ImportarExcelSpreadSheet_Pesada()
         {
+            bool enActualizacion = false;
             string ruta = "";
 
             try
@@ -204,6 +205,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Pesada.Clear();
 
                         gcResultadosDeBusqueda_Pesada.BeginUpdate();
+                        enActualizacion = true;
                         // The handler is detached while rows are added so it does not fire for
                         // each one. It is attached again and called once after EndUpdate.
                         gvResultadosDeBusqueda_Pesada.FocusedRowChanged -= gvResultadosDeBusqueda_Pesada_FocusedRowChanged;
@@ -270,7 +272,7 @@ namespace DXApp.Forms.GestionCargas
 
                         // The editable list is taken to be a BindingList, so adding to it updates
                         // the bound grid directly. If it held another type, this cast would throw,
-                        // and the empty catch below would end the import with nothing shown.
+                        // and the catch below would report it.
                         BindingList<VM_CargasPesada> listVM = (BindingList<VM_CargasPesada>)listaEntidades_Pesada;
 
                         foreach (VM_CargasPesada entidadOrigen in listaImportada_Pesada)
@@ -291,6 +293,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Pesada();
                         gvResultadosDeBusqueda_Pesada.FocusedRowChanged += gvResultadosDeBusqueda_Pesada_FocusedRowChanged;
                         gcResultadosDeBusqueda_Pesada.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Pesada_FocusedRowChanged(this, null);
 
 
@@ -299,8 +302,10 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Pesada, gvResultadosDeBusqueda_Pesada, gvResultadosDeBusqueda_Pesada_FocusedRowChanged, enActualizacion);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -310,6 +315,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public async Task ImportarSW_Pesada()
         {
+            bool enActualizacion = false;
             string ruta = "" ;
             string line = "";
             double peso = 0d;
@@ -338,6 +344,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Pesada.Clear();
 
                         gcResultadosDeBusqueda_Pesada.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda_Pesada.FocusedRowChanged -= gvResultadosDeBusqueda_Pesada_FocusedRowChanged;
 
                         using (var reader = new StreamReader(ruta, Encoding.Default))
@@ -424,6 +431,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Pesada();
                         gvResultadosDeBusqueda_Pesada.FocusedRowChanged += gvResultadosDeBusqueda_Pesada_FocusedRowChanged;
                         gcResultadosDeBusqueda_Pesada.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Pesada_FocusedRowChanged(this, null);
 
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
@@ -432,6 +440,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Pesada, gvResultadosDeBusqueda_Pesada, gvResultadosDeBusqueda_Pesada_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
