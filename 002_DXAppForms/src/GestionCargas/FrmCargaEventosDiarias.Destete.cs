@@ -27,6 +27,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public async Task ImportarExcelSpreadSheet_Destete()
         {
+            bool enActualizacion = false;
             string ruta = "";
             // Row 1 holds the headers, so data starts at row 2.
             int fila = 2;
@@ -82,6 +83,7 @@ namespace DXApp.Forms.GestionCargas
                             // so the handler does not run once per row. It is re-attached and
                             // called once after all rows are in.
                             gcResultadosDeBusqueda_Destete.BeginUpdate();
+                            enActualizacion = true;
                             gvResultadosDeBusqueda_Destete.FocusedRowChanged -=
                                 gvResultadosDeBusqueda_Destete_FocusedRowChanged;
 
@@ -167,6 +169,7 @@ namespace DXApp.Forms.GestionCargas
                             gvResultadosDeBusqueda_Destete.FocusedRowChanged +=
                                 gvResultadosDeBusqueda_Destete_FocusedRowChanged;
                             gcResultadosDeBusqueda_Destete.EndUpdate();
+                            enActualizacion = false;
 
                             gvResultadosDeBusqueda_Destete_FocusedRowChanged(this, null);
 
@@ -175,8 +178,10 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception ex)
             {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Destete, gvResultadosDeBusqueda_Destete, gvResultadosDeBusqueda_Destete_FocusedRowChanged, enActualizacion);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -186,6 +191,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public async Task ImportarSW_Destete()
         {
+            bool enActualizacion = false;
             string ruta = "";
             string line = "";
             double cc = 0;
@@ -215,6 +221,7 @@ namespace DXApp.Forms.GestionCargas
                             this.listaImportada_Destete.Clear();
 
                             gcResultadosDeBusqueda_Destete.BeginUpdate();
+                            enActualizacion = true;
                             gvResultadosDeBusqueda_Destete.FocusedRowChanged -=
                                 gvResultadosDeBusqueda_Destete_FocusedRowChanged;
 
@@ -300,6 +307,7 @@ namespace DXApp.Forms.GestionCargas
                             gvResultadosDeBusqueda_Destete.FocusedRowChanged +=
                                 gvResultadosDeBusqueda_Destete_FocusedRowChanged;
                             gcResultadosDeBusqueda_Destete.EndUpdate();
+                            enActualizacion = false;
 
                             gvResultadosDeBusqueda_Destete_FocusedRowChanged(this, null);
 
@@ -309,6 +317,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Destete, gvResultadosDeBusqueda_Destete, gvResultadosDeBusqueda_Destete_FocusedRowChanged, enActualizacion);
                 // line still holds the text being parsed, so the message shows which record
                 // stopped the import.
                 MessageBox.Show("error en linea: "+line+ex.ToString());
