@@ -272,7 +272,7 @@ namespace DXApp.Forms.GestionCargas
                     e.Appearance.ForeColor = Color.White;
                     e.HighPriority = true;
                 }
-                else if ((estadoValidacion.Substring(0, 11).ToLower()) == "advertencia")
+                else if (estadoValidacion.ToLower().StartsWith("advertencia"))
                 {
                     e.Appearance.BackColor = Color.LightYellow;
                     e.Appearance.ForeColor = Color.Black;
