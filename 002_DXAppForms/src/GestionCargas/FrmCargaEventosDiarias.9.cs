@@ -123,7 +123,7 @@ namespace DXApp.Forms.GestionCargas
                     e.Appearance.ForeColor = Color.White;
                     e.HighPriority = true;
                 }
-                else if (ErrorValidacion.Substring(0, 11).ToLower() == "advertencia")
+                else if (ErrorValidacion.ToLower().StartsWith("advertencia"))
                 {
                     e.Appearance.BackColor = Color.LightYellow;
                     e.Appearance.ForeColor = Color.Black;
