@@ -148,6 +148,7 @@ namespace DXApp.Forms.GestionCargas
                             // context is disposed when the using block ends, so those relations
                             // cannot be loaded on demand later.
                             if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            {
                                 bovino = ctx.Animales
                                         .Include(x => x.Madre)
                                         .Include(x => x.Padre)
@@ -160,10 +161,11 @@ namespace DXApp.Forms.GestionCargas
                                         .Include(x => x.Servicios)
                                         .FirstOrDefault(x => x.AnimalId == animal.AnimalId);
 
-                            if (bovino != null)//check for null values
-                                animal.EntidadOrigen = bovino;
+                                if (bovino != null)//check for null values
+                                    animal.EntidadOrigen = bovino;
 
-                            listaAnimales.Add(animal);
+                                listaAnimales.Add(animal);
+                            }
                         }
                     }
 
