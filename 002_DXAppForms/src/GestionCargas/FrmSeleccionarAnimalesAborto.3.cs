@@ -166,9 +166,9 @@ namespace DXApp.Forms.GestionCargas
                                             animal.AnimalId = bovino.AnimalId;
                                             animal.FechaNacimiento = bovino.FechaNacimiento;
                                             animal.Trazabilidad = bovino.Trazabilidad;
-                                            animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                            animal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                            animal.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                            animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                            animal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                            animal.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
 
                                             // A lot is looked up only for a positive LoteActualId.
                                             // An id that is missing or zero leaves LoteActual
