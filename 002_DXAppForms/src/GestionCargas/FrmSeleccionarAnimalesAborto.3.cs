@@ -156,14 +156,17 @@ namespace DXApp.Forms.GestionCargas
 
                                         }
 
-                                        // When an animal matches, its traceability code from the
-                                        // database replaces the one from the sheet, and the type,
-                                        // reproductive and animal states are shown as descriptions
-                                        // taken from the cached parameter lists.
+                                        // When an animal matches, its RP, electronic id and
+                                        // traceability code from the database replace the ones
+                                        // from the sheet, and the type, reproductive and animal
+                                        // states are shown as descriptions taken from the cached
+                                        // parameter lists.
                                         if (bovino != null)
                                         {
 
                                             animal.AnimalId = bovino.AnimalId;
+                                            animal.RP = bovino.RP;
+                                            animal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                             animal.FechaNacimiento = bovino.FechaNacimiento;
                                             animal.Trazabilidad = bovino.Trazabilidad;
                                             animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
