@@ -209,10 +209,11 @@ namespace DXApp.Forms.GestionCargas
 
                         // Rows whose AnimalId is already present are dropped. Loading the same
                         // sheet twice, or a sheet that names one animal twice, adds each animal
-                        // only once, and the first occurrence wins.
+                        // only once, and the first occurrence wins. Unmatched rows have no id
+                        // set, so they are always kept.
                         foreach (var animal in animales)
                         {
-                            if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            if (animal.AnimalId <= 0 || !listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
                                 listaAnimales.Add(animal);
                         }
 
