@@ -127,12 +127,11 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     bovino.IdentificadorElectronico = this.bovino.IdentificadorElectronico;
                                     bovino.FechaNacimiento = this.bovino.FechaNacimiento;
                                     bovino.Trazabilidad = this.bovino.Trazabilidad;
-                                    // FirstOrDefault followed by .Descripcion throws if the id has
-                                    // no entry in the cached parameter list. The outer catch then
-                                    // ends the whole import.
-                                    bovino.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == this.bovino.TipoAnimalId).Descripcion;
-                                    bovino.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == this.bovino.EstadoReproductivoId).Descripcion;
-                                    bovino.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == this.bovino.EstadoAnimalId).Descripcion;
+                                    // An id with no entry in the cached parameter list leaves the
+                                    // description empty.
+                                    bovino.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == this.bovino.TipoAnimalId)?.Descripcion;
+                                    bovino.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == this.bovino.EstadoReproductivoId)?.Descripcion;
+                                    bovino.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == this.bovino.EstadoAnimalId)?.Descripcion;
 
                                     if (this.bovino.LoteActualId != null && this.bovino.LoteActualId > 0)
                                     {
