@@ -171,9 +171,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                         animal.Trazabilidad = bovino.Trazabilidad;
                                         // Descriptions come from the cached parameter lists, not
                                         // from the included TipoAnimal entity.
-                                        animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                        animal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                        animal.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                        animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                        animal.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                        animal.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
                                         if (bovino.LoteActualId != null && bovino.LoteActualId > 0)
                                         {
                                             Lote lote = dbContext.Lotes.FirstOrDefault(x => x.LoteId == bovino.LoteActualId);
