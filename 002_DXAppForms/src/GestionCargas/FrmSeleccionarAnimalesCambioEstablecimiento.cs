@@ -1061,13 +1061,13 @@ namespace DXApp.Forms.GestionCargas
                                         detalle.FechaNacimiento = bovino.FechaNacimiento;
                                         detalle.Trazabilidad = bovino.Trazabilidad;
 
-                                        // The animal's type, reproductive state and status ids
-                                        // must exist in the cached RepositorioParametros lists,
-                                        // because Descripcion is read straight from the
-                                        // FirstOrDefault result.
-                                        detalle.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                        detalle.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                        detalle.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                        // The animal's type, reproductive state and status
+                                        // descriptions come from the cached RepositorioParametros
+                                        // lists; an id missing from a list leaves the description
+                                        // empty.
+                                        detalle.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                        detalle.EstadoReproductivo = RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                        detalle.EstadoAnimal = RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
 
                                         if (bovino.LoteActualId != null && bovino.LoteActualId > 0)
                                         {
