@@ -1058,6 +1058,8 @@ namespace DXApp.Forms.GestionCargas
                                     if (bovino != null)
                                     {
                                         detalle.AnimalId = bovino.AnimalId;
+                                        detalle.RP = bovino.RP;
+                                        detalle.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                         detalle.FechaNacimiento = bovino.FechaNacimiento;
                                         detalle.Trazabilidad = bovino.Trazabilidad;
 
