@@ -1098,12 +1098,11 @@ namespace DXApp.Forms.GestionCargas
 
 
                         // Rows are de-duplicated by AnimalId. Unmatched rows all carry the same
-                        // default AnimalId, so at most one of them reaches the grid, and none if
-                        // such a row is already listed.
+                        // default AnimalId, so they are always added.
                         foreach (VM_Animal animal in listaDetalle)
                         {
                             // Usar el método Any de LINQ para verificar si el objeto existe en la lista
-                            bool seEncuentra = listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId);
+                            bool seEncuentra = animal.AnimalId > 0 && listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId);
                             // Si el objeto no existe en la lista, añadirlo a la lista de animales
                             if (!seEncuentra) { listaAnimales.Add(animal); }
                         }
