@@ -1124,6 +1124,10 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
+                SplashScreenManager.CloseForm(false);
+                Enabled = true;
+                Cursor.Current = Cursors.Default;
+                throw;
             }
         }
         public void EjecutarBusquedaAnimales()
