@@ -1063,9 +1063,9 @@ namespace DXApp.Forms.GestionCargas
                                             distDetalle.AnimalId = bovino.AnimalId;
                                             distDetalle.FechaNacimiento = bovino.FechaNacimiento;
                                             distDetalle.Trazabilidad = bovino.Trazabilidad;
-                                            distDetalle.TipoAnimal = Negocio.Clases.RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId).Descripcion;
-                                            distDetalle.EstadoReproductivo = Negocio.Clases.RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId).Descripcion;
-                                            distDetalle.EstadoAnimal = Negocio.Clases.RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId).Descripcion;
+                                            distDetalle.TipoAnimal = Negocio.Clases.RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
+                                            distDetalle.EstadoReproductivo = Negocio.Clases.RepositorioParametros.EstadosReproductivos.FirstOrDefault(x => x.EstadoReproductivoId == bovino.EstadoReproductivoId)?.Descripcion;
+                                            distDetalle.EstadoAnimal = Negocio.Clases.RepositorioParametros.EstadosAnimal.FirstOrDefault(x => x.EstadoAnimalId == bovino.EstadoAnimalId)?.Descripcion;
 
                                             // LoteActualId is nullable; the lot description is
                                             // only looked up for a positive id.
