@@ -1061,6 +1061,8 @@ namespace DXApp.Forms.GestionCargas
                                         if (bovino != null)
                                         {
                                             distDetalle.AnimalId = bovino.AnimalId;
+                                            distDetalle.RP = bovino.RP;
+                                            distDetalle.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                             distDetalle.FechaNacimiento = bovino.FechaNacimiento;
                                             distDetalle.Trazabilidad = bovino.Trazabilidad;
                                             distDetalle.TipoAnimal = Negocio.Clases.RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
