@@ -1098,9 +1098,9 @@ namespace DXApp.Forms.GestionCargas
                             }
 
                             // Rows are merged by AnimalId, so an animal already in the grid is not
-                            // added again.
+                            // added again. Unmatched rows have no id set, so they are always added.
                             foreach (var item in lista_vistaPreviaDosificacionesExcel)
-                                if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == item.AnimalId))
+                                if (item.AnimalId <= 0 || !listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == item.AnimalId))
                                     listaAnimales.Add(item);
                       
                             gridControl.DataSource = listaAnimales;
