@@ -1118,7 +1118,10 @@ namespace DXApp.Forms.GestionCargas
             }
             catch
             {
-
+                SplashScreenManager.CloseForm(false);
+                this.Enabled = true;
+                Cursor.Current = Cursors.Default;
+                throw;
             }
         }
 
