@@ -825,6 +825,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     if (bovino != null)
                                     {
                                         ani.AnimalId = bovino.AnimalId;
+                                        ani.RP = bovino.RP;
+                                        ani.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                         ani.FechaNacimiento = bovino.FechaNacimiento;
                                         ani.Trazabilidad = bovino.Trazabilidad;
 
