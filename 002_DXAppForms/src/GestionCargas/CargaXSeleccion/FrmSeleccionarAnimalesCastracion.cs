@@ -742,6 +742,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                 if (bovino != null)
                                 {
                                     vMAnimal.AnimalId = bovino.AnimalId;
+                                    vMAnimal.RP = bovino.RP;
+                                    vMAnimal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                     vMAnimal.FechaNacimiento = bovino.FechaNacimiento;
                                     vMAnimal.Trazabilidad = bovino.Trazabilidad;
                                     vMAnimal.TipoAnimal = RepositorioParametros.TiposAnimal.
