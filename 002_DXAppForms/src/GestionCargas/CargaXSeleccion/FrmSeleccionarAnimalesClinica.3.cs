@@ -171,8 +171,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         }
 
 
-                    // On a match, Trazabilidad is overwritten from the database while RP keeps the
-                    // value read from the sheet. Without a match AnimalId stays 0 and RP gets the
+                    // On a match, Trazabilidad, RP and electronic id are overwritten from the
+                    // database. Without a match AnimalId stays 0 and RP gets the
                     // suffix. If the value came from another column, RP becomes just " (Animal
                     // Inexistente)".
                     if (bovino != null)
@@ -180,6 +180,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
                                         // Agregar valores a la lista
                                         animal.AnimalId = bovino.AnimalId;
+                                        animal.RP = bovino.RP;
+                                        animal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                         animal.FechaNacimiento = bovino.FechaNacimiento;
                                         animal.Trazabilidad = bovino.Trazabilidad;
 
