@@ -142,6 +142,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                         if (bovino != null)
                                         {
                                             vmAnimal.AnimalId = bovino.AnimalId;
+                                            vmAnimal.RP = bovino.RP;
+                                            vmAnimal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                             vmAnimal.FechaNacimiento = bovino.FechaNacimiento;
                                             // Overwritten with the stored value, so an animal
                                             // found by its tag still shows its traceability.
