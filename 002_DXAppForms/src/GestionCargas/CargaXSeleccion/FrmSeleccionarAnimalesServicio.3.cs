@@ -225,6 +225,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     if (this.bovino != null)
                                     {
                                         animal.AnimalId = bovino.AnimalId;
+                                        animal.RP = bovino.RP;
+                                        animal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                         animal.FechaNacimiento = bovino.FechaNacimiento;
                                         animal.Trazabilidad = bovino.Trazabilidad;
                                         // These descriptions come from the cached parameter lists
