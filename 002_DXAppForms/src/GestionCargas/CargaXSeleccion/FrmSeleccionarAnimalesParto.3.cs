@@ -189,6 +189,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                         {
                                             //ASIGNAR DATOS DE ENTIDAD
                                             animal.AnimalId = bovino.AnimalId;
+                                            animal.RP = bovino.RP;
+                                            animal.IdentificadorElectronico = bovino.IdentificadorElectronico;
                                             animal.FechaNacimiento = bovino.FechaNacimiento;
                                             animal.Trazabilidad = bovino.Trazabilidad;
                                             animal.TipoAnimal = RepositorioParametros.TiposAnimal.FirstOrDefault(x => x.TipoAnimalId == bovino.TipoAnimalId)?.Descripcion;
