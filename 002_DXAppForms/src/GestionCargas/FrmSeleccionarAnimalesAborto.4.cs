@@ -230,14 +230,14 @@ namespace DXApp.Forms.GestionCargas
                 }
             }
 
-                // The comparison with item.RP is exact and case-sensitive, unlike the lookup
-                // above. Only the date part counts: an entry at 10:00 and a fecha of 18:00 on the
+                // The comparison with item.RP ignores case, like the lookup above. Only the
+                // date part counts: an entry at 10:00 and a fecha of 18:00 on the
                 // same day are a duplicate.
                 foreach (DXApp.Forms.GestionCargas.VM_CargasAborto item in _listalistaEntidades_Aborto)
                 {
                     if(RP != "")
                     {
-                        if (RP.ToString() == item.RP && fecha.Date == item.Fecha.Date)
+                        if (string.Equals(RP.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                         {
                             response = true;
                             break;
@@ -248,7 +248,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (Trazabilidad != "")
                 {
-                    if (Trazabilidad.ToString() == item.RP && fecha.Date == item.Fecha.Date)
+                    if (string.Equals(Trazabilidad.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
                         response = true;
                         break;
@@ -259,7 +259,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (IdElectronico != "")
                 {
-                    if (IdElectronico.ToString() == item.RP && fecha.Date == item.Fecha.Date)
+                    if (string.Equals(IdElectronico.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
                         response = true;
                         break;
