@@ -226,7 +226,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (rpAnimal != "")
                 {
-                    if (rpAnimal == item.RP &&
+                    if (string.Equals(rpAnimal, item.RP, StringComparison.OrdinalIgnoreCase) &&
                         fecha.Date == item.Fecha.Date)
                     {
                         return true;
@@ -240,7 +240,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (traAnimal != "")
                 {
-                    if (traAnimal == item.RP &&
+                    if (string.Equals(traAnimal, item.RP, StringComparison.OrdinalIgnoreCase) &&
                         fecha.Date == item.Fecha.Date)
                     {
                         return true;
@@ -251,7 +251,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (idAnimal != "")
                 {
-                    if (idAnimal == item.RP &&
+                    if (string.Equals(idAnimal, item.RP, StringComparison.OrdinalIgnoreCase) &&
                         fecha.Date == item.Fecha.Date)
                     {
                         return true;
