@@ -138,7 +138,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (rpAlternativo != "")
                 {
-                    if (rpAlternativo == cargaEncontrada.RP && fecha.Date == cargaEncontrada.Fecha.Date)
+                    if (string.Equals(rpAlternativo, cargaEncontrada.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == cargaEncontrada.Fecha.Date)
                     {
                         return true;
                     };
@@ -148,7 +148,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (trazabilidadAlternativo != "")
                 {
-                    if (trazabilidadAlternativo == cargaEncontrada.RP && fecha.Date == cargaEncontrada.Fecha.Date)
+                    if (string.Equals(trazabilidadAlternativo, cargaEncontrada.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == cargaEncontrada.Fecha.Date)
                     {
                         return true;
                     };
@@ -158,7 +158,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 if (chipAlternativo != "")
                 {
-                    if (chipAlternativo == cargaEncontrada.RP && fecha.Date == cargaEncontrada.Fecha.Date)
+                    if (string.Equals(chipAlternativo, cargaEncontrada.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == cargaEncontrada.Fecha.Date)
                     {
                         return true;
                     };
