@@ -1558,7 +1558,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (rpV != "")
                 {
-                    if ((rpV == ent.RP) && (fecha.Date == ent.Fecha.Date))
+                    if (string.Equals(rpV, ent.RP, StringComparison.OrdinalIgnoreCase) && (fecha.Date == ent.Fecha.Date))
                     {
                         respuesta = true;
                         break;
@@ -1571,7 +1571,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (trV != "")
                 {
-                    if ((trV == ent.RP) && (fecha.Date == ent.Fecha.Date))
+                    if (string.Equals(trV, ent.RP, StringComparison.OrdinalIgnoreCase) && (fecha.Date == ent.Fecha.Date))
                     {
                         respuesta = true;
                         break;
@@ -1583,7 +1583,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (idV != "")
                 {
-                    if ((idV == ent.RP) && (fecha.Date == ent.Fecha.Date))
+                    if (string.Equals(idV, ent.RP, StringComparison.OrdinalIgnoreCase) && (fecha.Date == ent.Fecha.Date))
                     {
                         respuesta = true;
                         break;
