@@ -1554,7 +1554,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (rpBuscar != "")
                     {
-                        if (rpBuscar == item.RP)
+                        if (string.Equals(rpBuscar, item.RP, StringComparison.OrdinalIgnoreCase))
                         {
                             // Only the date part counts, so two loads at different times on the
                             // same day count as duplicates.
@@ -1572,7 +1572,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (traBuscar != "")
                     {
-                        if (traBuscar == item.RP)
+                        if (string.Equals(traBuscar, item.RP, StringComparison.OrdinalIgnoreCase))
                         {
                             if (fecha.Date == item.Fecha.Date)
                             {
@@ -1587,7 +1587,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (idBuscar != "")
                     {
-                        if (idBuscar == item.RP)
+                        if (string.Equals(idBuscar, item.RP, StringComparison.OrdinalIgnoreCase))
                         {
                             if (fecha.Date == item.Fecha.Date)
                             {
