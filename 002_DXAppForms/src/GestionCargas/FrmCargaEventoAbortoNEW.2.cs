@@ -33,10 +33,6 @@ namespace DXApp.Forms.GestionCargas
                 // before any rows are imported.
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                // When agregaRango is set, the imported rows are appended to the ones already in
-                // the grid; otherwise the grid is emptied first and the import replaces it.
-                if (!agregaRango)
-                    listaEntidades.Clear();
                 // The import must finish before the buttons, filters and totals below are enabled,
                 // because they all act on the rows it fills in.
                 await ImportarExcelSpreadSheet();

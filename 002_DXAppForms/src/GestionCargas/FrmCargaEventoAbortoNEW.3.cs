@@ -270,10 +270,6 @@ namespace DXApp.Forms.GestionCargas
                 if (!(idCarga > 0)) // si no abro una carga
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId); // traigo el ultimo codigo o el ultimo insertado.
 
-                // agregaRango true appends the import to the rows already shown. It is reset to
-                // false afterwards, so the next import replaces the rows unless it is set again.
-                if (!agregaRango)
-                    listaEntidades.Clear();
                 await ImportarSW();
                 LimpiarControles();
 

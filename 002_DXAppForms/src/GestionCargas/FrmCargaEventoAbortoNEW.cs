@@ -203,6 +203,10 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // When agregaRango is set, the imported rows are appended to the ones already in
+                        // the grid; otherwise the grid is emptied first and the import replaces it.
+                        if (!agregaRango)
+                            listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(DXApp.WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         //Open a spreadsheet document for reading. 
@@ -423,6 +427,10 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // agregaRango true appends the import to the rows already shown. It is reset to
+                        // false afterwards, so the next import replaces the rows unless it is set again.
+                        if (!agregaRango)
+                            listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(DXApp.WFProceso), true, true, false);                        
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         Cursor.Current = Cursors.WaitCursor;
