@@ -218,11 +218,6 @@ namespace DXApp.Forms.GestionCargas
                 if (!(idCarga > 0))
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                // Unless the user asked to add a range, the current rows are discarded before
-                // importing.
-                if (!(agregaRango))
-                    listaEntidades.Clear();
-
                 Form frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoServiciosNEW);
                 if (frm != null)
                     frm.BringToFront();

@@ -196,6 +196,9 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (!openfile1.FileName.Equals(""))
                     {
+                        // Unless a range is being appended, earlier rows are dropped before importing, so
+                        // the grid shows only the new file.
+                        if (!agregaRango) listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         
@@ -455,6 +458,10 @@ namespace DXApp.Forms.GestionCargas
                 openfile1.Title = "Seleccione el archivo de Servicios";
                 if (openfile1.ShowDialog() == DialogResult.OK)
                 {
+                    // Unless the user asked to add a range, the current rows are discarded before
+                    // importing.
+                    if (!(agregaRango))
+                        listaEntidades.Clear();
                     SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                     
@@ -587,10 +594,6 @@ namespace DXApp.Forms.GestionCargas
                 // The load id is looked up only once, keyed by load date, load type and
                 // establishment. After that, the same load is reused for later imports.
                 if(idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-
-                // Unless a range is being appended, earlier rows are dropped before importing, so
-                // the grid shows only the new file.
-                if (!agregaRango) listaEntidades.Clear();
 
                 // An already open instance of this form is brought to the front before the file
                 // dialog opens.
