@@ -131,7 +131,6 @@ namespace DXApp.Forms.GestionCargas
                 // existing batch for the same date and type.
                 if (idCarga <= 0) idCarga = RutinasCargas.BuscarCarga(this.deFechaCarga.DateTime, this.tipoCarga, this.idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                if (!agregaRango) this.listaEntidades.Clear();
                 // Looks through the main form's MDI children for an open form of this type, so an
                 // open instance is brought to the front.
                 Form frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoTactoNEW);

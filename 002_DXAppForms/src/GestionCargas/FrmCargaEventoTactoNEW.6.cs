@@ -479,10 +479,6 @@ namespace DXApp.Forms.GestionCargas
                 if (!(idCarga > 0))
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                // The grid is emptied before import unless a range is being added to it.
-                if (!agregaRango)
-                    listaEntidades.Clear();
-
                 var frm = CPrimario.MainForm.MdiChildren.FirstOrDefault(x => x is FrmCargaEventoTactoNEW) as FrmCargaEventoTactoNEW;
                 if (frm != null)
                 {

@@ -198,6 +198,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) this.listaEntidades.Clear();
 
                         // The wait form is opened before the workbook is loaded, so it stays
                         // visible while the file is read and checked.
@@ -383,6 +384,9 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // The grid is emptied before import unless a range is being added to it.
+                        if (!agregaRango)
+                            listaEntidades.Clear();
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
                         Cursor.Current = Cursors.WaitCursor;
