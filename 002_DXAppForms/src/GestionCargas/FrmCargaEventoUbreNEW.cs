@@ -145,6 +145,10 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        // Clearing happens before the import, so the duplicate check in
+                        // ValidaBuscarEnLista no longer sees the previous rows.
+                        if (!agregaRango)
+                            listaEntidades.Clear();
 
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
@@ -386,9 +390,9 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Gets a batch id when none is held, clears the grid unless agregaRango is set, imports,
-        /// then enables the filters and row buttons. agregaRango is reset, so every later import
-        /// replaces rows unless it is set again.
+        /// Gets a batch id when none is held, imports (clearing the grid once a file is chosen
+        /// unless agregaRango is set), then enables the filters and row buttons. agregaRango is
+        /// reset, so every later import replaces rows unless it is set again.
         /// </summary>
         private async void bbiExcel_ElementClick(object sender, NavElementEventArgs e)
         {
@@ -399,11 +403,6 @@ namespace DXApp.Forms.GestionCargas
                 // establishment.
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-
-                // Clearing happens before the import, so the duplicate check in
-                // ValidaBuscarEnLista no longer sees the previous rows.
-                if (!agregaRango)
-                    listaEntidades.Clear();
 
                 // Brings the first open instance of this form to the front. That may be this same
                 // instance.
@@ -1924,9 +1923,6 @@ namespace DXApp.Forms.GestionCargas
                 if (idCarga <= 0)
                     idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId);
 
-                if (!agregaRango)
-                    listaEntidades.Clear();
-
                 var frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoUbreNEW);
                 if (frm != null)
                 {
@@ -1987,6 +1983,8 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango)
+                            listaEntidades.Clear();
 
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
