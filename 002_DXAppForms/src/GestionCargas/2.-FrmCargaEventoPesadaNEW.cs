@@ -161,6 +161,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear();
 
 
 
@@ -374,7 +375,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Verificar y crear la carga si es necesario
                 if (!(idCarga > 0)) { idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId); }
-                if (!agregaRango) listaEntidades.Clear();
 
 
                 Form frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoPesadaNEW);
@@ -1839,7 +1839,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Verificar y crear la carga si es necesario
                 if (!(idCarga > 0)) { idCarga = RutinasCargas.BuscarCarga(deFechaCarga.DateTime, tipoCarga, idCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId); }
-                if (!agregaRango) listaEntidades.Clear();
 
 
                 Form frm = ((Form)CPrimario.MainForm).MdiChildren.FirstOrDefault(x => x is FrmCargaEventoPesadaNEW);
@@ -1908,6 +1907,7 @@ namespace DXApp.Forms.GestionCargas
                     if (!openfile1.FileName.Equals(""))
                     {
                         ruta = openfile1.FileName;
+                        if (!agregaRango) listaEntidades.Clear();
 
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Cargando y Validando...");
