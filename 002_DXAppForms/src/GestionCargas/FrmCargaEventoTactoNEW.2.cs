@@ -353,8 +353,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Appends the events of the given batch to the bound list, which must be a
-        /// BindingList&lt;VM_CargasTacto&gt; or the cast throws. A null batch adds nothing. All
-        /// errors are swallowed, so a failure leaves the list partly filled or unchanged.
+        /// BindingList&lt;VM_CargasTacto&gt; or the cast throws. A null batch adds nothing. An
+        /// error is shown, and a failure leaves the list partly filled or unchanged.
         /// </summary>
         public void BuscarConsulta(IBindingList listaDeEntidadesGenerica, String[] columnasACargar, CDatos.DataModel.Carga carga)
         {
@@ -433,7 +433,7 @@ namespace DXApp.Forms.GestionCargas
                                     entit.FechaServicio = item.Servicio.Fecha;
                                     if(item.FechaProbableParto.HasValue) entit.FechaProbableParto = item.FechaProbableParto.Value;
                                     // Toro is not null-checked, so a service without a bull throws
-                                    // here, and the swallowing catch aborts the rest of the load.
+                                    // here, and the catch aborts the rest of the load.
                                     entit.Servicio = item.Servicio.Fecha.ToShortDateString() + " - " + item.Servicio.Toro.Apodo;
                                     entit.ToroId = item.Servicio.ToroId;
                                     // The bull's description joins only the fields that are
@@ -513,8 +513,9 @@ namespace DXApp.Forms.GestionCargas
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
