@@ -685,7 +685,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void gvResultadosDeBusqueda_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
