@@ -1635,8 +1635,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Updates the header of an existing batch if needed, then saves all rows through
-        /// GuardarCarga_UbreAsync. Afterwards it shows only rows without errors and locks the
-        /// filters and row buttons until the next import or selection.
+        /// GuardarCarga_UbreAsync. Afterwards it shows only rows without errors and hides the
+        /// filters; a successful save locks the row buttons until the next import or selection.
         /// </summary>
         private async Task LogicadelBotonGuardar()
         {
@@ -1674,12 +1674,11 @@ namespace DXApp.Forms.GestionCargas
 
             bool guardo = await RutinasCargas.GuardarCarga_UbreAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasUbre>)listaEntidades);
 
-            // On failure, the grid rows are cleared and the user is pointed to the log.
+            // On failure, the grid rows are kept and the user is pointed to the log.
             if (!guardo)
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                listaEntidades.Clear();
             }
             else
             {
@@ -1703,6 +1702,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
 
             Cursor.Current = Cursors.Default;
             Enabled = true;
