@@ -564,15 +564,14 @@ namespace DXApp.Forms.GestionCargas
                 }
             }
 
-            // Rows are saved as one batch; on failure the whole list is cleared, so unsaved edits
-            // are lost and must be imported again.
+            // Rows are saved as one batch; on failure the list is kept, so the save can be
+            // retried.
             var guardo = await RutinasCargas.GuardarCarga_ServicioAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasServicio>)listaEntidades);
             {
                 if (!(guardo))
                 {
                     XtraMessageBox.SmartTextWrap = true;
                     DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
-                    listaEntidades.Clear();
                 }
                 else
                 {
@@ -587,8 +586,8 @@ namespace DXApp.Forms.GestionCargas
             SplashScreenManager.CloseForm();
 
             BindingList<VM_CargasServicio> listVM = (BindingList<VM_CargasServicio>)listaEntidades;
-            // After saving, error rows are hidden and the filter buttons, save, remove, clear and
-            // edit are turned off until another import.
+            // After saving, error rows are hidden and the filter buttons are turned off; after a
+            // successful save, save, remove, clear and edit are turned off until another import.
             IEnumerable<VM_CargasServicio> sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -603,6 +602,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
 
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
