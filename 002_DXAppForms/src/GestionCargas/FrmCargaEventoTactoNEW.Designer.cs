@@ -210,7 +210,6 @@ namespace DXApp.Forms.GestionCargas
                                                this.Text,
                                                MessageBoxButtons.OK,
                                                MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
-                listaEntidades.Clear();
             }
             else
             {
@@ -240,6 +239,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
 
