@@ -1553,8 +1553,8 @@ namespace DXApp.Forms.GestionCargas
         }
         /// <summary>
         /// The full listaEntidades is passed to GuardarCarga_PesadaAsync, error rows included. On
-        /// failure the grid is emptied; on success only non-error rows stay visible and editing is
-        /// turned off.
+        /// failure the rows are kept and can be saved again; on success only non-error rows stay
+        /// visible and editing is turned off.
         /// </summary>
         private async System.Threading.Tasks.Task LogicadelBotonGuardar()
         {
@@ -1604,7 +1604,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dg = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                listaEntidades.Clear();
             }
             else
             {
@@ -1628,6 +1627,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             Enabled = true;
 
