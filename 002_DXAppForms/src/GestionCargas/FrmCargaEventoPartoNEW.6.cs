@@ -216,8 +216,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     XtraMessageBox.SmartTextWrap = true;
                     DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                    // When the save fails, the rows are discarded, so the grid ends up empty.
-                    listaEntidades.Clear();
+                    // When the save fails, the rows are kept, so the save can be retried.
                 }
                 else
                 {
@@ -230,8 +229,9 @@ namespace DXApp.Forms.GestionCargas
                 SplashScreenManager.CloseForm();
 
                 BindingList<VM_CargasParto> listVM = (BindingList<VM_CargasParto>)listaEntidades;
-                // Afterwards the grid shows every row except those with code 1. Editing, deleting
-                // and filtering are switched off until new rows are added.
+                // Afterwards the grid shows every row except those with code 1 and filtering is
+                // switched off. After a successful save, editing and deleting are too, until new
+                // rows are added.
                 IEnumerable<VM_CargasParto> sel = listVM.Where(m => m.CodigoValidacion != 1);
                 gcResultadosDeBusqueda.DataSource = sel;
                 PonerTotales();
@@ -245,6 +245,13 @@ namespace DXApp.Forms.GestionCargas
                 sbEliminar.Enabled = false;
                 sbAnterior.Enabled = false;
                 sbEditar.Enabled = false;
+                if (!guardo)
+                {
+                    sbGuardar.Enabled = true;
+                    sbEliminar.Enabled = true;
+                    sbAnterior.Enabled = true;
+                    sbEditar.Enabled = true;
+                }
 
 
             }
