@@ -126,6 +126,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 Trace.TraceError($"Error: {ex.InnerException?.Message ?? ex.Message}");
                 return false;
             }
