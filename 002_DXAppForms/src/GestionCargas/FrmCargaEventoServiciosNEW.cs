@@ -481,8 +481,10 @@ namespace DXApp.Forms.GestionCargas
                             // types are ignored.
                             if (fields[0] == "2")
                             {
-                                // rp and toro are declared outside the loop and are only assigned
-                                // when a field has a value. A field 3 of "0" counts as empty.
+                                // rp and toro are reset per record and are only assigned when a
+                                // field has a value. A field 3 of "0" counts as empty.
+                                rp = "";
+                                toro = "";
                                 if (fields[1] != "")
                                 {
                                     rp = fields[1];
