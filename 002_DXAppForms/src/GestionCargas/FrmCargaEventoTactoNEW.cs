@@ -364,8 +364,8 @@ namespace DXApp.Forms.GestionCargas
         {
             string ruta = "";
             string line = "";
-            // rp, toro and cc are declared outside the read loop. When a line leaves them blank,
-            // the value from the previous record is kept.
+            // rp, toro and cc are declared outside the read loop and reset for each record. A
+            // record with every identifier empty is skipped, as in the spreadsheet path.
             double cc = 0;
             string rp = "";
             string toro = "";
@@ -410,7 +410,9 @@ namespace DXApp.Forms.GestionCargas
                                 // import and reports that line.
                                 if (fields[0] == "6")
                                 {
-
+                                    rp = "";
+                                    toro = "";
+                                    cc = 0;
                                     // RP takes the first non-empty of fields 1, 2 and 3. In field
                                     // 3, "0" counts as empty.
                                     if (fields[1] != "")
@@ -425,6 +427,7 @@ namespace DXApp.Forms.GestionCargas
                                     {
                                         rp = fields[3].Trim();
                                     }
+                                    if (rp == "") continue;
 
                                     // Field 16 is checked after field 15, so it wins when both are
                                     // filled.
@@ -434,8 +437,8 @@ namespace DXApp.Forms.GestionCargas
                                         toro = fields[16].Trim();
                                     if (fields[13] != null && fields[13] != "")
                                     {
-                                        // A CC value that does not parse is ignored, and the
-                                        // previous cc is kept.
+                                        // A CC value that does not parse is ignored, and cc
+                                        // stays 0.
                                         if (double.TryParse(fields[13], out double ccSw))
                                         {
                                             cc = ccSw;
