@@ -2031,7 +2031,9 @@ namespace DXApp.Forms.GestionCargas
                                 {
                                     // Identifier priority: field 1, then field 2, then field 3.
                                     // Field 3 is ignored when it is "0". Fields 2 and 3 are
-                                    // trimmed, field 1 is not.
+                                    // trimmed, field 1 is not. rp and cc are reset per record.
+                                    rp = "";
+                                    cc = 0;
                                     if (fields[1] != "")
                                     {
                                         rp = fields[1];
@@ -2046,7 +2048,7 @@ namespace DXApp.Forms.GestionCargas
                                     }
 
                                     // Field 9 is the body condition. Text that does not parse
-                                    // leaves cc unchanged.
+                                    // leaves cc at zero.
                                     if (fields[9] != null && fields[9] != "")
                                     {
                                         if (double.TryParse(fields[9], out double ccValue))
