@@ -1954,6 +1954,7 @@ namespace DXApp.Forms.GestionCargas
                                 if (fields[0] == "13")
                                 {
                                     peso = 0;
+                                    rp = "";
                                     if (fields[1] != "")
                                     {
                                         rp = (fields[1]);
