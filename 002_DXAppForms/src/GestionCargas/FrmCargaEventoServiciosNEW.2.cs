@@ -244,7 +244,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 List<VM_CargasServicio> existenteEnForm = new List<VM_CargasServicio>();
                 // This cast assumes the bound list is a BindingList<VM_CargasServicio>. Any other
-                // type throws, and the catch below swallows the error silently.
+                // type throws, and the catch below shows the error.
                 var listaDeEntidades = (BindingList<VM_CargasServicio>)listaDeEntidadesGenerica;
 
                 if (carga != null)
