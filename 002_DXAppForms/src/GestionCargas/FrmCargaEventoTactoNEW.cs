@@ -182,6 +182,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -231,6 +232,7 @@ namespace DXApp.Forms.GestionCargas
                         // BeginUpdate must be paired with the EndUpdate below, so the grid
                         // repaints once for the whole batch rather than once per added row.
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached while rows are added and attached again
                         // afterwards, so it does not fire for every new row. It is then called
                         // once by hand.
@@ -340,6 +342,7 @@ namespace DXApp.Forms.GestionCargas
                         }
                         this.gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         // The handler is called once by hand after the rows are added, because it
                         // was detached while they were being added. It gets null EventArgs.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -349,8 +352,16 @@ namespace DXApp.Forms.GestionCargas
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    this.gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    this.gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -370,6 +381,7 @@ namespace DXApp.Forms.GestionCargas
             string rp = "";
             string toro = "";
             int sec = 1;
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -396,6 +408,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada.Clear();
 
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         this.gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
                         string[] lineas = File.ReadAllLines(ruta, Encoding.Default);
@@ -519,6 +532,7 @@ namespace DXApp.Forms.GestionCargas
                         }
                         this.gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -527,6 +541,13 @@ namespace DXApp.Forms.GestionCargas
 
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    this.gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    this.gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
 
