@@ -445,9 +445,9 @@ namespace DXApp.Forms.GestionCargas
             if (selectedRow != null)
             {
                 VM_CargasAborto abortoCarga = (VM_CargasAborto)selectedRow;
-                // Every row that can be double-clicked must have an AnimalId, because .Value
-                // throws when it is null.
-                ConsultarRegistro(abortoCarga.AnimalId.Value);
+                // Rows loaded from a batch have an AnimalId; imported rows whose animal was not
+                // found have none and open nothing.
+                if (abortoCarga.AnimalId.HasValue) ConsultarRegistro(abortoCarga.AnimalId.Value);
             }
         }
 
