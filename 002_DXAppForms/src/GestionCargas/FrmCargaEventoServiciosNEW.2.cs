@@ -461,9 +461,9 @@ namespace DXApp.Forms.GestionCargas
             if (aux != null)
             {
                 VM_CargasServicio entidad = (VM_CargasServicio)aux;
-                // The cast assumes AnimalId has a value. The Animal-less records that could leave
-                // it null are filtered out when the batch is loaded.
-                ConsultarRegistro((int)entidad.AnimalId);
+                // Animal-less records are filtered out when the batch is loaded; imported rows
+                // whose animal was not found have no AnimalId and open nothing.
+                if (entidad.AnimalId.HasValue) ConsultarRegistro(entidad.AnimalId.Value);
 
             }
         }
