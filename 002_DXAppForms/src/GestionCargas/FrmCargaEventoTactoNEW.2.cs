@@ -570,8 +570,8 @@ namespace DXApp.Forms.GestionCargas
             if (resultadoEntidad != null)
             {
                 var entidad = (VM_CargasTacto)resultadoEntidad;
-                // AnimalId is nullable, and .Value throws for a row that has no animal.
-                ConsultarRegistro(entidad.AnimalId.Value);
+                // AnimalId is nullable; a row that has no animal opens nothing.
+                if (entidad.AnimalId.HasValue) ConsultarRegistro(entidad.AnimalId.Value);
             }
         }
 
