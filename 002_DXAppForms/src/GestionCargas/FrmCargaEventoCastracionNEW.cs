@@ -611,8 +611,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Builds one row per castration of the load; events without an Animal are skipped. Rows
-        /// get Estado 1, so they show grey and do not count as unsaved. Exceptions are swallowed
-        /// and leave whatever rows were already added.
+        /// get Estado 1, so they show grey and do not count as unsaved. An exception is shown
+        /// and leaves whatever rows were already added.
         /// </summary>
         public void BuscarConsulta(IBindingList listaDeEntidadesGenerica, string[] columnasACargar, Carga carga)
         {
@@ -672,8 +672,9 @@ namespace DXApp.Forms.GestionCargas
                 }
                 PonerTotales();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
