@@ -771,8 +771,9 @@ namespace DXApp.Forms.GestionCargas
                 // Actualizar los totales cuando cambia la entidad
                 PonerTotales();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
