@@ -762,8 +762,9 @@ namespace DXApp.Forms.GestionCargas
                 PonerTotales();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
