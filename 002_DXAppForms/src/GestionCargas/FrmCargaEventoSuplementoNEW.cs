@@ -710,9 +710,9 @@ namespace DXApp.Forms.GestionCargas
                 gvResultadosDeBusqueda.Columns["Orden"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
                 PonerTotales();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Ocurrió un error al cargar los datos:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
