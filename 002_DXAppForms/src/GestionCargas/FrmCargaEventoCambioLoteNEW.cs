@@ -1802,8 +1802,9 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Saves the grid rows as one batch. For a batch opened from the database (Estado 1 with a
-        /// stored id), the header is updated first. Afterwards the grid shows only non-error rows,
-        /// and the editing controls stay disabled until a new import or selection enables them.
+        /// stored id), the header is updated first. Afterwards the grid shows only non-error rows;
+        /// after a successful save the editing controls stay disabled until a new import or
+        /// selection enables them.
         /// </summary>
         private async Task LogicadelBotonGuardar()
         {
@@ -1853,8 +1854,8 @@ namespace DXApp.Forms.GestionCargas
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log",
                                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                // On failure the grid is emptied, so the rows have to be loaded again.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -1883,6 +1884,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
 
             chkDarAltaLotes.Enabled = false;
 
