@@ -1518,9 +1518,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogRes = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                // After a failed save the grid is emptied, so the rows must be imported or added
-                // again.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -1529,8 +1528,8 @@ namespace DXApp.Forms.GestionCargas
             }
             SplashScreenManager.CloseForm();
             BindingList<VM_CargasCambioRP> listVM = (BindingList<VM_CargasCambioRP>)listaEntidades;
-            // After saving, only rows without error code 1 are shown. Filters and row buttons stay
-            // off until a new import or tag entry turns them back on.
+            // After saving, only rows without error code 1 are shown. Filters stay off, and after a
+            // successful save the row buttons too, until a new import or tag entry turns them on.
             var sel = listVM.Where(m => !(m.CodigoValidacion == 1));
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -1542,6 +1541,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
