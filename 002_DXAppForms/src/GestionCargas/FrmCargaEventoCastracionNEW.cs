@@ -1521,8 +1521,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                // After a failed save the grid is emptied, so the rows must be loaded again.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -1533,8 +1533,8 @@ namespace DXApp.Forms.GestionCargas
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
             BindingList<VM_CargasCastracion> listVM = (BindingList<VM_CargasCastracion>)listaEntidades;
-            // After saving, error rows leave the view, the filters are hidden and the row buttons
-            // stay off until another import or selection turns them on.
+            // After saving, error rows leave the view and the filters are hidden; after a successful
+            // save the row buttons stay off until another import or selection turns them on.
             IEnumerable<VM_CargasCastracion> seleccion = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = seleccion;
             PonerTotales();
@@ -1546,6 +1546,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (guardo == false)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
