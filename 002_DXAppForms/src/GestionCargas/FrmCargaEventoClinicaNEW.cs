@@ -1677,7 +1677,7 @@ namespace DXApp.Forms.GestionCargas
         /// Saves the batch. When an existing batch is being consulted (Estado 1 with an id), the
         /// header date, responsible and notes are updated first. Then all rows in listaEntidades
         /// are passed to GuardarCarga_ClinicaAsync. Without a selection ResponsableId stays 0, and
-        /// the header keeps its current responsible. On failure the grid is emptied. On success the
+        /// the header keeps its current responsible. On failure the rows are kept. On success the
         /// animal cache is cleared before the indicators reload, mirroring the deletion path.
         /// </summary>
         private async Task LogicadelBotonGuardar()
@@ -1715,7 +1715,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
-                listaEntidades.Clear();
             }else
             {
                 AnimalCache.ClearCacheAnimalesActivos(); //NO SACAR DE ACA !!!!
@@ -1729,8 +1728,8 @@ namespace DXApp.Forms.GestionCargas
             SplashScreenManager.CloseForm();
             var listVM = (BindingList<VM_CargasClinica>)listaEntidades;
             // After saving, the grid shows only the rows without errors (CodigoValidacion other
-            // than 1). The filter radios are hidden and the row buttons disabled until a new
-            // import or selection turns them on again.
+            // than 1). The filter radios are hidden and, after a successful save, the row buttons
+            // disabled until a new import or selection turns them on again.
             var sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -1742,6 +1741,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             Enabled = true;
         }
