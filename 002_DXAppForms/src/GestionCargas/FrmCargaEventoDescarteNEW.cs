@@ -1579,8 +1579,8 @@ namespace DXApp.Forms.GestionCargas
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text,
                      MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                // On failure the whole list is cleared, including rows that had validated.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -1607,6 +1607,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
