@@ -1614,14 +1614,12 @@ namespace DXApp.Forms.GestionCargas
                     }
 
             bool guardo = await RutinasCargas.GuardarCarga_DesparacitadoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasDesparacitado>)listaEntidades);
-            // On failure the grid is emptied. On success the animal caches are cleared and the
+            // On failure the rows are kept. On success the animal caches are cleared and the
             // indicators are reloaded from the database.
             if (!guardo)
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-
-                listaEntidades.Clear();
 
             }
             else
@@ -1635,8 +1633,8 @@ namespace DXApp.Forms.GestionCargas
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
 
-            // After saving, the grid shows only rows without errors. The filters are hidden and
-            // the row buttons disabled until rows are loaded again.
+            // After saving, the grid shows only rows without errors. The filters are hidden and,
+            // after a successful save, the row buttons disabled until rows are loaded again.
             BindingList<VM_CargasDesparacitado> listVM = (BindingList<VM_CargasDesparacitado>)listaEntidades;
             var sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = (sel);
@@ -1652,6 +1650,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             Enabled = true;
         }
