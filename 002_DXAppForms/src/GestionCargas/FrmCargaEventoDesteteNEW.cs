@@ -1841,8 +1841,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Saves the whole list through GuardarCarga_DesteteAsync. In edit mode the carga header is
-        /// updated first. Afterwards the grid shows only the rows without error, and the filter,
-        /// save and row buttons are hidden or disabled.
+        /// updated first. Afterwards the grid shows only the rows without error, and the filters
+        /// are hidden; after a successful save the save and row buttons are disabled.
         /// </summary>
         private async Task LogicadelBotonGuardar()
         {
@@ -1885,8 +1885,8 @@ namespace DXApp.Forms.GestionCargas
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text,
           MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                // After a failed save the grid is emptied, and the rows must be loaded again.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
 
             }
             else
@@ -1913,6 +1913,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
