@@ -1680,9 +1680,8 @@ namespace DXApp.Forms.GestionCargas
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log",
                     this.Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                // On a failed save all rows are discarded from the grid, so nothing is left to
-                // retry from this form.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -1693,8 +1692,9 @@ namespace DXApp.Forms.GestionCargas
 
 
             BindingList<VM_CargasPodal> listVM = (BindingList<VM_CargasPodal>)this.listaEntidades;
-            // After saving, the grid shows only rows without errors. The filter radios are hidden
-            // and the row buttons disabled, so the batch cannot be changed further from here.
+            // After saving, the grid shows only rows without errors. The filter radios are hidden;
+            // after a successful save the row buttons are disabled, so the batch cannot be changed
+            // further from here.
             var sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -1706,6 +1706,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (guardo == false)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
 
