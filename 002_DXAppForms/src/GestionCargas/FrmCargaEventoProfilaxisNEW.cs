@@ -1320,8 +1320,8 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
             if (!guardo) {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                // On failure the rows are cleared from the form.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             } else
             {
                  AnimalCache.ClearCacheAnimalesActivos();
@@ -1329,8 +1329,9 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
             }
             SplashScreenManager.CloseForm();
             BindingList<VM_CargasProfilaxis> listVM = (BindingList<VM_CargasProfilaxis>)listaEntidades;
-            // After saving, only rows without errors are shown. Filters and row buttons are hidden
-            // or disabled, so the saved batch cannot be changed further here.
+            // After saving, only rows without errors are shown and filters are hidden. After a
+            // successful save the row buttons are disabled, so the saved batch cannot be changed
+            // further here.
             var sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -1342,6 +1343,12 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo) {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
