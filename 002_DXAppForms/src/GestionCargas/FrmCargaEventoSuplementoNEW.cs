@@ -1570,9 +1570,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                // On failure the grid is emptied, so the rows have to be loaded again before
-                // retrying.
-                listaEntidades.Clear();
+                // After a failed save the list is kept, so the grid below still shows the rows and
+                // closing will ask about unsaved rows.
             }
             else
             {
@@ -1582,9 +1581,9 @@ namespace DXApp.Forms.GestionCargas
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
             var listVM = (BindingList<VM_CargasSuplemento>)listaEntidades;
-            // After saving, only rows without an error (code 1) remain visible. The filters and
-            // row buttons are hidden or disabled, so the load cannot be edited further from this
-            // state.
+            // After saving, only rows without an error (code 1) remain visible and the filters are
+            // hidden. After a successful save the row buttons are disabled, so the load cannot be
+            // edited further from this state.
             var sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -1600,6 +1599,13 @@ namespace DXApp.Forms.GestionCargas
             sbEliminar.Enabled = false;
             sbAnterior.Enabled = false;
             sbEditar.Enabled = false;
+            if (!guardo)
+            {
+                sbGuardar.Enabled = true;
+                sbEliminar.Enabled = true;
+                sbAnterior.Enabled = true;
+                sbEditar.Enabled = true;
+            }
             Cursor.Current = System.Windows.Forms.Cursors.Default;
             Enabled = true;
         }
