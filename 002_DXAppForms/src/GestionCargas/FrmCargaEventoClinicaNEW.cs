@@ -1671,7 +1671,17 @@ namespace DXApp.Forms.GestionCargas
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
 
-            await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>
         /// Saves the batch. When an existing batch is being consulted (Estado 1 with an id), the
