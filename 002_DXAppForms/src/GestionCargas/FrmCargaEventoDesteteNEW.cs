@@ -1834,7 +1834,17 @@ namespace DXApp.Forms.GestionCargas
         }
         private async void sbGuardar_Click(object sender, EventArgs e)
         {
-          await LogicadelBotonGuardar();
+            try
+            {
+                await LogicadelBotonGuardar();
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
 
         }
