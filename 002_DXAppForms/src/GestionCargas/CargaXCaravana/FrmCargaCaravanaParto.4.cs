@@ -19,9 +19,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // Clear the previous error and status text before searching, so a stale message never
             // stays beside a new entry.
             dxErrorProvider.SetError(teRP, "");
-            // The criterion selector must hold a numeric value. A null or non-numeric EditValue
-            // makes this parse throw before any lookup runs.
-            int buscarPor = int.Parse(sleCriterio.EditValue.ToString());
+            // The criterion selector is filled only when establishment parameters exist. With no
+            // value, criterion 0 tries all three searches.
+            int buscarPor = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
             rp = teRP.Text;
             bsFichaReducida.Text = "";
             // An empty entry does nothing more. No query runs and no error is shown.
