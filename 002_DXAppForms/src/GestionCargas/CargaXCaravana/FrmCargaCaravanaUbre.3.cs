@@ -21,10 +21,10 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             string rp = null;
             dxErrorProvider.SetError(teRP, "");
 
-            // sleCriterio must always hold a value whose text is an integer; a null or non-numeric
-            // value makes this throw before any search. 1 = RP, 2 = electronic ID, 3 =
-            // traceability code, any other number tries all three in that order.
-            int op = int.Parse(sleCriterio.EditValue.ToString());
+            // sleCriterio is filled only when establishment parameters exist. 1 = RP, 2 =
+            // electronic ID, 3 = traceability code, any other number, or none, tries all three in
+            // that order.
+            int op = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
 
             rp = teRP.Text;
             bsFichaReducida.Text = "";
