@@ -125,9 +125,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         {
             string rp = null;
             dxErrorProvider.SetError(teRP, "");
-            // sleCriterio must hold a value whose text parses as an int. A null value or
-            // non-numeric text throws here, before any lookup runs.
-            int criterio = int.Parse(sleCriterio.EditValue.ToString());
+            // sleCriterio is filled only when establishment parameters exist. With no value,
+            // criterion 0 tries all three searches.
+            int criterio = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
             rp = teRP.Text;
 
             bsFichaReducida.Text = "";
