@@ -353,8 +353,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             string rp = null;
             dxErrorProvider.SetError(teRP, "");
 
-            // sleCriterio must hold a value convertible to int; it is filled in CargarCombos.
-            int criterio = int.Parse(this.sleCriterio.EditValue.ToString());
+            // sleCriterio is filled in CargarCombos only when establishment parameters exist; with
+            // no value, criterion 0 tries all three searches.
+            int criterio = this.sleCriterio.EditValue == null ? 0 : int.Parse(this.sleCriterio.EditValue.ToString());
             rp = this.teRP.Text;
             // The summary is cleared before searching so a failed search shows no text from the
             // previous animal.
