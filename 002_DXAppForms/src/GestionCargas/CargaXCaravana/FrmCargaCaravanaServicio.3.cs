@@ -45,10 +45,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
             dxErrorProvider.SetError(teRP, "");
 
-            // sleCriterio must hold a numeric value; a null EditValue or non-numeric text throws
-            // here before any search runs. Codes 1, 2 and 3 pick one identifier; any other number
-            // tries all three in order.
-            int criterio = int.Parse(sleCriterio.EditValue.ToString());
+            // sleCriterio is filled only when establishment parameters exist. Codes 1, 2 and 3
+            // pick one identifier; any other number, or none, tries all three in order.
+            int criterio = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
             rp = teRP.Text;
 
             bsFichaReducida.Text = "";
