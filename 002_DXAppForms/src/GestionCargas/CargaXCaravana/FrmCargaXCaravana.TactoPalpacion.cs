@@ -27,16 +27,16 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         /// Looks up the animal typed in teRP on the current establishment and fills the short
         /// record line and icon. Criterion 1 searches by RP, 2 by electronic ID and 3 by
         /// traceability code. Any other value tries all three in that order and keeps the first
-        /// match. Empty text does nothing and leaves bovino as it was. A null or non-numeric
-        /// criterion makes int.Parse throw before any lookup.
+        /// match. Empty text does nothing and leaves bovino as it was. A non-numeric criterion
+        /// makes int.Parse throw before any lookup.
         /// </summary>
         private void BuscarAnimal()
         {
             String rp = null;
             dxErrorProvider.SetError(teRP, "");
-            // sleCriterio must hold a numeric value here. Only 1, 2 and 3 pick a single field;
-            // every other number falls through to the combined search.
-            int criterio = int.Parse(sleCriterio.EditValue.ToString());
+            // sleCriterio is filled only when establishment parameters exist. Only 1, 2 and 3 pick
+            // a single field; every other number, or none, falls through to the combined search.
+            int criterio = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
             rp = teRP.Text;
             bsFichaReducida.Text = "";
             if (!String.IsNullOrEmpty(rp))
