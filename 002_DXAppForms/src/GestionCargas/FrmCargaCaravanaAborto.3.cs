@@ -28,9 +28,9 @@ namespace DXApp.Forms.GestionCargas
             string _rp = null;
 
             // Criterion codes: 1 searches by RP, 2 by electronic ID, 3 by traceability, and any
-            // other value tries all three in turn. int.Parse throws if the combo has no value or a
-            // non-numeric one, so the combo must always hold a selection before a search.
-            int combo = int.Parse(sleCriterio.EditValue.ToString());
+            // other value, or none (the combo is filled only when establishment parameters
+            // exist), tries all three in turn.
+            int combo = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
 
             // Clear the previous error and summary first, so a failed or rejected search never
             // leaves stale text from the prior animal on screen.
