@@ -529,14 +529,14 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         }
 
         /// <summary>
-        /// Precondition: sleCriterio must hold a value that parses as an int, or int.Parse throws.
-        /// CargarCombos fills it only when establishment parameters exist.
+        /// CargarCombos fills sleCriterio only when establishment parameters exist; with no value,
+        /// criterion 0 tries all three searches.
         /// </summary>
         private void BuscarAnimal()
         {
             string rp = null;
             this.dxErrorProvider.SetError(this.teRP, "");
-            int busquedaPor = int.Parse(sleCriterio.EditValue.ToString());
+            int busquedaPor = sleCriterio.EditValue == null ? 0 : int.Parse(sleCriterio.EditValue.ToString());
             rp = this.teRP.Text;
             this.bsFichaReducida.Text = "";
             // With empty text nothing is queried. The previous animal stays in bovino, and the
