@@ -526,6 +526,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // cambiar el color del texto a negro
 
             this.teRP.ForeColor = System.Drawing.Color.Black;
+            bovino = null;
+            this.sbAgregar.Enabled = false;
         }
 
         /// <summary>
