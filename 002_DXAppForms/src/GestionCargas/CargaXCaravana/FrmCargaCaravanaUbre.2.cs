@@ -217,8 +217,11 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
-            // Any edit resets the text colour to black.
+            // Any edit resets the text colour to black and drops the loaded animal until the next
+            // lookup.
             teRP.ForeColor = Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
     }
 }
