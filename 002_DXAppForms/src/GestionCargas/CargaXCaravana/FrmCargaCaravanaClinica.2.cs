@@ -112,6 +112,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
             teRP.ForeColor = Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
 
         /// <summary>
