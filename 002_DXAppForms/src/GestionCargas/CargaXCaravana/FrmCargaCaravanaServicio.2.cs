@@ -323,8 +323,11 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
       private void teRP_EditValueChanged(object sender, EventArgs e)
         {
-         // Resets the RP text colour to black on any edit.
+         // Resets the RP text colour to black on any edit and drops the loaded animal until the
+         // next lookup.
          teRP.ForeColor = Color.Black;
+         bovino = null;
+         sbAgregar.Enabled = false;
         }
    }
 }

@@ -477,8 +477,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 // when no record is added.
                 guardarEnProceso = true;
 
-                // A search runs only when no animal is loaded yet; an animal already loaded from
-                // an earlier search is used as is, even if the text was changed afterwards.
+                // A search runs only when no animal is loaded yet; editing the text drops the
+                // animal of an earlier search, so a changed text is searched again.
                 if (bovino == null)
                     BuscarAnimal();
 
