@@ -623,8 +623,10 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
             // Editing the RP resets its text color to black, which removes any color applied to
-            // the field elsewhere.
+            // the field elsewhere, and drops the loaded animal until the next lookup.
             teRP.ForeColor = Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
     }
 }

@@ -657,8 +657,8 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 // KeyUp would also trim and select the text when the key was the numeric-pad
                 // Multiply pressed for some other reason.
                 guardarEnProceso = true;
-                // The animal is looked up only when none is loaded yet. A bovino left over from an
-                // earlier lookup is reused, so the tag text is not searched again on this press.
+                // The animal is looked up only when none is loaded yet. Editing the tag drops the
+                // bovino of an earlier lookup, so a changed tag is searched again on this press.
                 if (bovino == null)
                     BuscarAnimal();
 
