@@ -191,8 +191,11 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
-            // Any edit of teRP restores the normal text color.
+            // Any edit of teRP restores the normal text color and drops the loaded animal until
+            // the next lookup.
             teRP.ForeColor = Color.Black;
+            bovino = null;
+            sbAgregar.Enabled = false;
         }
     }
 }
