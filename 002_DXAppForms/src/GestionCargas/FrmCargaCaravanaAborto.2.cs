@@ -511,8 +511,10 @@ namespace DXApp.Forms.GestionCargas
 
         private void teRP_EditValueChanged(object sender, EventArgs e)
         {
-            // Editing the field resets any colour that was set for it elsewhere back to black.
+            // Editing the field resets any colour that was set for it elsewhere back to black and
+            // drops the loaded animal, so Agregar looks the new text up.
             teRP.ForeColor = Color.Black;
+            bovino = null;
         }
 
 
