@@ -362,7 +362,7 @@ namespace DXApp.Forms.GestionAnimales
 
         private void sleCapitalizacion_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit edit = sender as LookUpEdit;
+            SearchLookUpEdit edit = sender as SearchLookUpEdit;
 
             if (e.KeyCode == Keys.Delete)
             {
