@@ -59,7 +59,7 @@ namespace DXApp.Forms.Eventos.UC
         }
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit sle = sender as LookUpEdit;
+            SearchLookUpEdit sle = sender as SearchLookUpEdit;
             // Delete empties the pick; the popup is closed first so it is not left open over a
             // cleared value.
             if (e.KeyCode == Keys.Delete)
