@@ -225,15 +225,13 @@ namespace DXApp.Forms.GestionCargas
                 //Busco el registro a remover
                 int pos = 0, posEncontrado = 0;
                 bool encontro = false;
-                // Rows are matched by RP alone, and the last match wins. If several rows share an
-                // RP, the one removed is the last of them in list order, which may not be the
-                // focused row.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasAborto c in listaEntidades_Aborto)
                 {
                     var VM = c;
                     string RPCampo = VM.RP;
 
-                    if (RPCampo == VMe.RP)
+                    if (c == VMe)
                     {
                         posEncontrado = pos;
                         encontro = true;
@@ -312,14 +310,13 @@ namespace DXApp.Forms.GestionCargas
                 //Busco el registro a remover
                 int pos = 0, posEncontrado = 0;
                 bool encontro = false;
-                // Matched by RP alone, as with abortions. With duplicate RPs, the last match is
-                // the one removed.
+                // The confirmed row itself is removed, as with abortions.
                 foreach (VM_CargasTacto c in listaEntidades_Tacto)
                 {
                     var VM = c;
                     string RPCampo = VM.RP;
 
-                    if (RPCampo == VMe.RP)
+                    if (c == VMe)
                     {
                         posEncontrado = pos;
                         encontro = true;
@@ -387,13 +384,13 @@ namespace DXApp.Forms.GestionCargas
                 //Busco el registro a remover
                 int pos = 0, posEncontrado = 0;
                 bool encontro = false;
-                // Matched by RP alone. With duplicate RPs, the last match is the one removed.
+                // The confirmed row itself is removed, as with abortions.
                 foreach (VM_CargasDescarte c in listaEntidades_Descarte)
                 {
                     var VM = c;
                     string RPCampo = VM.RP;
 
-                    if (RPCampo == VMe.RP)
+                    if (c == VMe)
                     {
                         posEncontrado = pos;
                         encontro = true;
@@ -462,13 +459,13 @@ namespace DXApp.Forms.GestionCargas
                 //Busco el registro a remover
                 int pos = 0, posEncontrado = 0;
                 bool encontro = false;
-                // Matched by RP alone. With duplicate RPs, the last match is the one removed.
+                // The confirmed row itself is removed, as with abortions.
                 foreach (VM_CargasServicio c in listaEntidades_Servicio)
                 {
                     var VM = c;
                     string RPCampo = VM.RP;
 
-                    if (RPCampo == VMe.RP)
+                    if (c == VMe)
                     {
                         posEncontrado = pos;
                         encontro = true;
