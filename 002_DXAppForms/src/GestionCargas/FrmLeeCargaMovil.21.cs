@@ -39,12 +39,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // Records are matched by RP alone, not by date, so the animal identifier is the
-                // key for the removal.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasParto item in listaEntidades_Parto)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
@@ -123,11 +122,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // The match is on RP only.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasClinica item in listaEntidades_Clinica)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
@@ -199,11 +198,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // The match is on RP only.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasPodal item in listaEntidades_Podal)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
@@ -275,11 +274,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // The match is on RP only.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasUbre item in listaEntidades_Ubre)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
@@ -430,11 +429,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // The match is on RP only.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasPesada item in listaEntidades_Pesada)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
@@ -509,11 +508,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // The match is on RP only.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasProfilaxis item in listaEntidades_Profilaxis)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
