@@ -551,8 +551,8 @@ namespace DXApp.Forms.GestionCargas
             }
         }
         /// <summary>
-        /// Works like Borrar_Tacto but on the pending list, again matching by RP only and taking
-        /// the last match.
+        /// Works like Borrar_Tacto but on the pending list, removing the confirmed row itself,
+        /// even when several rows share its RP.
         /// </summary>
         private void BorrarParcial_Tacto(Object entidad)
         {
@@ -579,7 +579,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasTacto entidadAux in listaEntidadesParciales_Tacto)
                 {
                     string rp = entidadAux.RP;
-                    if (rp == entidad_.RP)
+                    if (entidadAux == entidad_)
                     {
                         indiceBusqueda = i;
                         encontre = true;
