@@ -406,8 +406,7 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Removes one pending row matched by RP alone, keeping the last match in the same way as
-        /// the main list.
+        /// Removes the confirmed pending row itself, even when several pending rows share its RP.
         /// </summary>
         private void BorrarParcial_Parto(Object entidad)
         {
@@ -430,7 +429,7 @@ namespace DXApp.Forms.GestionCargas
                     foreach (VM_CargasParto vm_c in listaEntidadesParciales_Parto)
                     {
                         string rp_eliminado = vm_c.RP;
-                        if (rp_eliminado == vm_p.RP)
+                        if (vm_c == vm_p)
                         {
                             indice = i;
                             estaEnLaLista = true;
