@@ -544,7 +544,7 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Removes a pending row after confirmation, again matching the last row with the same RP.
+        /// Removes the confirmed pending row itself, even when several pending rows share its RP.
         /// </summary>
         private void BorrarParcial_Servicio(object entidad)
         {
@@ -564,7 +564,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     string rpBorrar = ((VM_CargasServicio)entidad_Parcial_Servicio).RP;
 
-                    if (rpBorrar == vm.RP)
+                    if (entidad_Parcial_Servicio == vm)
                     {
                         i = cont;
                         b = true;
