@@ -300,12 +300,11 @@ namespace DXApp.Forms.GestionCargas
                 int pos = 0;
                 int posParaBorrar = 0;
                 bool encontrado = false;
-                // If several rows share the same RP, the last one in the list is removed, which is
-                // not necessarily the row that was clicked. The date is not compared.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasProfilaxis item in listaEntidades_Profilaxis)
                 {
                     string variable = item.RP;
-                    if (variable == _seleccionada.RP)
+                    if (item == _seleccionada)
                     {
                         posParaBorrar = pos;
                         encontrado = true;
