@@ -302,13 +302,11 @@ namespace DXApp.Forms.GestionCargas
                 int numFila = 0;
                 int fila = 0;
                 bool encontrado = false;
-                // Rows are matched by RP only, not by RP and Fecha. If several rows share the RP,
-                // the last one in the list is removed, which may not be the row that was
-                // confirmed.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasUbre vm in listaEntidades_Ubre)
                 {
                     string RP = vm.RP;
-                    if (RP == Vm.RP)
+                    if (vm == Vm)
                     {
                         fila = numFila;
                         encontrado = true;
@@ -351,7 +349,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasUbre vm in listaEntidadesParciales_Ubre)
                 {
                     string RP = vm.RP;
-                    if (RP == Vm.RP)
+                    if (vm == Vm)
                     {
                         fila = numFila;
                         encontrado = true;
@@ -359,8 +357,7 @@ namespace DXApp.Forms.GestionCargas
                     numFila += 1;
                 }
 
-                // Same RP-only match as in Borrar_Ubre. With two pending events for the same
-                // animal on different dates, the later-listed one is removed.
+                // As in Borrar_Ubre, the confirmed pending row itself is removed.
                 if (encontrado) this.listaEntidadesParciales_Ubre.RemoveAt(fila);
 
                 TransferirDatosDeVMAEntidad_Ubre();
