@@ -338,10 +338,9 @@ namespace DXApp.Forms.GestionCargas
                     foreach (VM_CargasPodal item in listaEntidades_Podal)
                     {
                         string utest = item.RP;
-                        // When several rows share the tag, the last one found is removed, not
-                        // necessarily the row that was confirmed, since only the tag is compared
-                        // and the date is not.
-                        if (utest == vmCargas.RP) { indexEliminar = index; eliminarall = true; }
+                        // The confirmed row itself is removed, even when several rows share its
+                        // tag.
+                        if (item == vmCargas) { indexEliminar = index; eliminarall = true; }
                         index++;
                     }
                     // If no row has the tag, the list is left unchanged and the rest of the
@@ -381,9 +380,9 @@ namespace DXApp.Forms.GestionCargas
                     foreach (VM_CargasPodal item in listaEntidadesParciales_Podal)
                     {
                         string utest = item.RP;
-                        // Only the tag is compared, so with two pending rows for the same animal
-                        // on different dates the last one in the list is removed.
-                        if (utest == vmCargas.RP) { indexEliminar = index; eliminarall = true; }
+                        // The confirmed pending row itself is removed, even when several rows
+                        // share its tag.
+                        if (item == vmCargas) { indexEliminar = index; eliminarall = true; }
                         index++;
                     }
                     if (eliminarall) listaEntidadesParciales_Podal.RemoveAt(indexEliminar);
