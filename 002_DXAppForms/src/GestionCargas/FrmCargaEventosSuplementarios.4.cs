@@ -96,13 +96,12 @@ namespace DXApp.Forms.GestionCargas
                 int posicion = 0;
                 bool existeEnLista = false;
 
-                // Rows are matched by RP alone, ignoring Fecha, and each match overwrites
-                // posicion, so only the last row with that RP is removed. When no row matches, the
-                // list is left unchanged.
+                // The confirmed row itself is removed, even when several rows share its RP. When
+                // no row matches, the list is left unchanged.
                 foreach (VM_CargasDesparacitado y in listaEntidades_Desparacitado)
                 {
                     string rp = y.RP;
-                    if (rp == entReporte.RP)
+                    if (y == entReporte)
                     {
                         posicion = contador;
                         existeEnLista = true;
@@ -137,12 +136,12 @@ namespace DXApp.Forms.GestionCargas
                 int posicion = 0;
                 bool existeEnLista = false;
 
-                // The same rule applies here as in the full list: match by RP only, and remove
-                // only the last row that matches.
+                // The same rule applies here as in the full list: the confirmed row itself is
+                // removed.
                 foreach (VM_CargasDesparacitado y in listaEntidadesParciales_Desparacitado)
                 {
                     string rp = y.RP;
-                    if (rp == entReporte.RP)
+                    if (y == entReporte)
                     {
                         posicion = contador;
                         existeEnLista = true;
