@@ -153,12 +153,11 @@ namespace DXApp.Forms.GestionCargas
 
                 int index = 0;
                 bool existe = false;
-                // Matching is by RP alone, and the last match wins. If the same animal has several
-                // dates, the row removed may not be the one shown in the prompt.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasSuplemento x in listaEntidades_Suplemento)
                 {
                     string nroCaravana = x.RP;
-                    if (nroCaravana == EntidadPrincipalLocal.RP)
+                    if (x == EntidadPrincipalLocal)
                     {
                         Indice = index;
                         existe = true;
@@ -201,7 +200,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasSuplemento x in listaEntidadesParciales_Suplemento)
                 {
                     string nroCaravana = x.RP;
-                    if (nroCaravana == EntidadPrincipalLocal.RP)
+                    if (x == EntidadPrincipalLocal)
                     {
                         Indice = index;
                         existe = true;
