@@ -340,7 +340,7 @@ namespace DXApp.Forms.GestionCargas
                 foreach (VM_CargasCambioRP entry in listaEntidadesParciales_CambioRP)
                 {
                     string rP = entry.RPAnterior;
-                    if (rP == entidadPrincipal_CambioRP.RPAnterior)
+                    if (entry == entidad)
                     {
                         indiceAnterior = indiceAux;
                         borrar = true;
