@@ -387,13 +387,12 @@ namespace DXApp.Forms.GestionCargas
                 int cont = 0;
                 int itemAEliminar = 0;
                 bool eliminar = false;
-                // The same last-match rule as the main list applies. Rows are compared by RP only,
-                // not by date, so with two pending moves for one RP on different dates the last
-                // one is removed.
+                // The confirmed pending row itself is removed, even when several pending rows
+                // share its RP.
                 foreach (VM_CargasCambioLote vd in listaEntidadesParciales_CambioLote)
                 {
                     string rp = vd.RP;
-                    if (rp == e.RP)
+                    if (vd == e)
                     {
                         itemAEliminar = cont;
                         eliminar = true;
