@@ -502,12 +502,12 @@ namespace DXApp.Forms.GestionCargas
                 int contador = 0;
                 bool encontrado = false;
 
-                // Same rule as the full list: the last row with the same RP is removed, whatever
-                // its date.
+                // The confirmed pending row itself is removed, even when several pending rows
+                // share its RP.
                 foreach (VM_CargasCambioEstablecimiento item in listaEntidadesParciales_CambioEstablecimiento)
                 {
                     string unRP = item.RP;
-                    if (unRP == datos.RP)
+                    if (item == datos)
                     {
                         contador = i;
                         encontrado = true;
