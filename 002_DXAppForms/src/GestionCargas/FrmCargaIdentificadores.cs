@@ -1220,7 +1220,7 @@ namespace DXApp.Forms.GestionCargas
 
         }
         /// <summary>
-        /// Asks for confirmation, then removes one row from listaEntidades by RP, and finally
+        /// Asks for confirmation, then removes the confirmed row from listaEntidades, and finally
         /// re-applies whichever filter is active.
         /// </summary>
         private void Borrar(object entidad)
@@ -1248,9 +1248,8 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var rp = b2.RP;
 
-                    // pos is overwritten on every match, so the last row with this RP is the one
-                    // removed. For example, with RP "A1" at positions 2 and 5, position 5 goes.
-                    if (rp == vm.RP)
+                    // The confirmed row itself is removed, even when several rows share its RP.
+                    if (b2 == vm)
                     {
                         pos = count;
                         existe = true;
