@@ -335,14 +335,10 @@ namespace DXApp.Forms.GestionCargas
     
                 foreach (VM_AltaMasiva entidadBuscada in listaEntidades_Animales)
                 {
-                    // The key is RP, or Trazabilidad when RP is null, or IdentificadorElectronico
-                    // when both are null, and it is compared with the RP of the row being deleted,
-                    // so a row with no RP is matched only when its fallback equals that RP.
+                    // The confirmed row itself is removed, even when several rows share its RP.
                     string search = entidadBuscada.RP ?? entidadBuscada.Trazabilidad ?? entidadBuscada.IdentificadorElectronico;
-                    if (search == entidadBorrar.RP)
+                    if (entidadBuscada == entidadBorrar)
                     {
-                        // The loop does not stop at the first match, so with repeated keys the
-                        // last matching row is the one removed.
                         indiceOthers = indice;
                         encontroOK = true; // si encontro, no hay error
                     }
