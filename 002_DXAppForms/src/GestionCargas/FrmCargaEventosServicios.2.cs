@@ -410,6 +410,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 System.Diagnostics.Trace.TraceError("Error en EliminarCarga: " + ex.Message);
                 return false;
             }
