@@ -233,9 +233,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                // On a failed save the working list is emptied, so the result grid below shows
-                // nothing and the entries must be loaded again.
-                listaEntidades_Aborto.Clear();
+                // On a failed save the working list is kept, so the entries can be saved again.
             }
             else
             {
@@ -247,7 +245,7 @@ namespace DXApp.Forms.GestionCargas
             }
 
             SplashScreenManager.CloseForm();
-            OcultarfilaBotones(true);
+            OcultarfilaBotones(guardo);
 
             // Eventos Aborto
             BindingList<VM_CargasAborto> listVMAborto = (BindingList<VM_CargasAborto>)listaEntidades_Aborto;
