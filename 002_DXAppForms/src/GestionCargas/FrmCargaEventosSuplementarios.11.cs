@@ -31,11 +31,12 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Reads a spreadsheet of preventive treatments into listaImportada_Profilaxis, validates
         /// it and appends the rows to the bound grid list. Row 1 must hold the column titles; data
-        /// starts on row 2. Any exception is swallowed, so a failure leaves the splash screen open,
-        /// the form disabled and the grid inside BeginUpdate.
+        /// starts on row 2. A failure ends the grid update, closes the splash screen and is shown;
+        /// the caller enables the form again.
         /// </summary>
         public async Task ImportarExcelSpreadSheet_Profilaxis()
         {
+            bool enActualizacion = false;
             string ruta = "";
 
             try
@@ -81,6 +82,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Profilaxis.Clear();
 
                         this.gcResultadosDeBusqueda_Profilaxis.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached while rows are added so it does not fire
                         // once per row. It is reattached and then called once by hand at the end.
                         this.gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged -= this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
@@ -164,8 +166,8 @@ namespace DXApp.Forms.GestionCargas
                         // otherwise the grid would show rows without a validation result.
                         await ValidaCargaProfilaxisAsync(listaImportada_Profilaxis);
                         // The cast fails unless listaEntidades_Profilaxis is really a
-                        // BindingList<VM_CargasProfilaxis>; the exception would be swallowed by
-                        // the catch below.
+                        // BindingList<VM_CargasProfilaxis>; the exception would end the import
+                        // in the catch below.
                         var listVM = (System.ComponentModel.BindingList<VM_CargasProfilaxis>)listaEntidades_Profilaxis;
 
 
@@ -190,14 +192,23 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Profilaxis();
                         this.gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged += this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
                         this.gcResultadosDeBusqueda_Profilaxis.EndUpdate();
+                        enActualizacion = false;
                         this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    this.gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged -= this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
+                    this.gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged += this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
+                    this.gcResultadosDeBusqueda_Profilaxis.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
