@@ -35,6 +35,7 @@ namespace DXApp.Forms.GestionCargas
     {
         public async Task ImportarExcelSpreadSheet_Ubre()
         {
+            bool enActualizacion = false;
             string ruta = "";
             try
             {
@@ -66,6 +67,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Ubre = new List<VM_CargasUbre>();
                         listaImportada_Ubre.Clear();
                         gcResultadosDeBusqueda_Ubre.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached while rows are added, so it does not run
                         // once per row. It is reattached afterwards and invoked once by hand with
                         // null arguments.
@@ -138,8 +140,9 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Ubre();
                         gvResultadosDeBusqueda_Ubre.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Ubre_FocusedRowChanged);
                         // EndUpdate must pair with the BeginUpdate above. If an exception skips
-                        // it, the grid stays in update mode.
+                        // it, the catch ends the update.
                         gcResultadosDeBusqueda_Ubre.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Ubre_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -148,11 +151,20 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
+                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Ubre_FocusedRowChanged);
+                    gcResultadosDeBusqueda_Ubre.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         public async Task ImportarSW_Ubre()
         {
+            bool enActualizacion = false;
             string ruta = "";
             string line = "";
 
@@ -178,6 +190,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Ubre = new List<VM_CargasUbre>();
                         listaImportada_Ubre.Clear();
                         gcResultadosDeBusqueda_Ubre.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
                         var columnasACargar = this.gvResultadosDeBusqueda_Ubre.VisibleColumns.Select(c => c.FieldName).ToArray();
                         using (StreamReader reader = new StreamReader(ruta, Encoding.Default))
@@ -259,6 +272,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Ubre();
                         gvResultadosDeBusqueda_Ubre.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Ubre_FocusedRowChanged);
                         gcResultadosDeBusqueda_Ubre.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Ubre_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -267,6 +281,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
+                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Ubre_FocusedRowChanged);
+                    gcResultadosDeBusqueda_Ubre.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // line still holds the last line read, so the message shows which line failed.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
