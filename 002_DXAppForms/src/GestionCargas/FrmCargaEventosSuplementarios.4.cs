@@ -321,6 +321,7 @@ namespace DXApp.Forms.GestionCargas
 
         public async Task ImportarExcelSpreadSheet_Desparacitado()
         {
+            bool enActualizacion = false;
             string ruta = "";
             // Create OpenFileDialog
             try
@@ -367,6 +368,7 @@ namespace DXApp.Forms.GestionCargas
                         // rows neither redraws the grid nor fires a focus event for each row. The
                         // handler is attached again before EndUpdate.
                         gcResultadosDeBusqueda_Desparacitado.BeginUpdate();
+                        enActualizacion = true;
                         // Desconectar el evento FocusedRowChanged antes de realizar la tarea larga
                         this.gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged -= this.gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged;
 
@@ -443,6 +445,7 @@ namespace DXApp.Forms.GestionCargas
                         this.gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged);
 
                         gcResultadosDeBusqueda_Desparacitado.EndUpdate();
+                        enActualizacion = false;
 
                         // The handler is called once by hand with null arguments, since no focus
                         // change fired during the bulk add.
@@ -451,8 +454,16 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    this.gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged -= this.gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged;
+                    this.gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged);
+                    gcResultadosDeBusqueda_Desparacitado.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
