@@ -399,6 +399,7 @@ namespace DXApp.Forms.GestionCargas
 
         public async Task ImportarExcelSpreadSheet_Suplemento()
         {
+            bool enActualizacion = false;
             string ruta = "";
 
             try
@@ -436,12 +437,12 @@ namespace DXApp.Forms.GestionCargas
                         this.Enabled = false;
 
                         listaImportada_Suplemento = new List<VM_CargasSuplemento>();
-                        // The catch block below swallows every exception. If a failure occurs
-                        // after this point, the splash form, the disabled form and the grid
-                        // BeginUpdate are left as they are.
+                        // If a failure occurs after this point, the catch block below ends the
+                        // grid update, closes the splash form and shows the error.
                         listaImportada_Suplemento.Clear();
 
                         gcResultadosDeBusqueda_Suplemento.BeginUpdate();
+                        enActualizacion = true;
 
                         // The focus handler is detached while rows are added and reattached
                         // afterwards, then called once by hand with null arguments. Without this
@@ -518,6 +519,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda_Suplemento.FocusedRowChanged += gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
                         gcResultadosDeBusqueda_Suplemento.EndUpdate();
+                        enActualizacion = false;
 
                         gvResultadosDeBusqueda_Suplemento_FocusedRowChanged(this, null);
 
@@ -525,8 +527,16 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_Suplemento.FocusedRowChanged -= gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
+                    gvResultadosDeBusqueda_Suplemento.FocusedRowChanged += gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Suplemento.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
