@@ -156,6 +156,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         public async Task ImportarSW_Profilaxis()
         {
+            bool enActualizacion = false;
             string ruta = "";
 
             string line = "";
@@ -185,6 +186,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_Profilaxis.Clear();
 
                         gcResultadosDeBusqueda_Profilaxis.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged -= gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
 
                         string[] columnasACargar = gvResultadosDeBusqueda_Profilaxis.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -269,6 +271,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Profilaxis();
                         gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged += gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
                         gcResultadosDeBusqueda_Profilaxis.EndUpdate();
+                        enActualizacion = false;
                         // The focused-row handler was detached during the bulk add so it would not
                         // fire for every row. It is called once here, by hand, with null args.
                         gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged(this, null);
@@ -279,9 +282,15 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged -= gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
+                    gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged += gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Profilaxis.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // Any error is shown together with the last line read, which identifies the
-                // failing record. Because the catch skips the cleanup, the form stays disabled,
-                // the splash stays open and the grid stays in BeginUpdate.
+                // failing record.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
