@@ -19,6 +19,7 @@ namespace DXApp.Forms.GestionCargas
     {
         public async Task ImportarExcelSpreadSheet_Podal()
         {
+            bool enActualizacion = false;
             string ruta = "";
             try
             {
@@ -57,6 +58,7 @@ namespace DXApp.Forms.GestionCargas
                         this.listaImportada_Podal = new List<VM_CargasPodal>();
                         this.listaImportada_Podal.Clear();
                         this.gcResultadosDeBusqueda_Podal.BeginUpdate();
+                        enActualizacion = true;
                         // Desconectar el controlador temporalmente
                         this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
 
@@ -152,6 +154,7 @@ namespace DXApp.Forms.GestionCargas
                         // load keeps it from firing for every added row.
                         this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
                         this.gcResultadosDeBusqueda_Podal.EndUpdate();
+                        enActualizacion = false;
 
                         // Disparar el evento manualmente después de cargar los datos
                         gvResultadosDeBusqueda_Podal_FocusedRowChanged(this, null);
@@ -163,13 +166,22 @@ namespace DXApp.Forms.GestionCargas
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
+                    this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
+                    this.gcResultadosDeBusqueda_Podal.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
     public async Task ImportarSW_Podal()
     {
+        bool enActualizacion = false;
         string ruta = "";
         // line is declared outside the try so the catch can include the record that failed.
         string line = "";
@@ -195,6 +207,7 @@ namespace DXApp.Forms.GestionCargas
                 this.listaImportada_Podal = new List<VM_CargasPodal>();
                 this.listaImportada_Podal.Clear();
                 this.gcResultadosDeBusqueda_Podal.BeginUpdate();
+                enActualizacion = true;
                 // Desconectar el controlador temporalmente
                 this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
 
@@ -302,6 +315,7 @@ namespace DXApp.Forms.GestionCargas
                 this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
 
                 this.gcResultadosDeBusqueda_Podal.EndUpdate();
+                enActualizacion = false;
 
                 // Disparar el evento manualmente después de cargar los datos
                 gvResultadosDeBusqueda_Podal_FocusedRowChanged(this, null);
@@ -311,6 +325,13 @@ namespace DXApp.Forms.GestionCargas
         }
         catch (Exception ex)
         {
+            if (enActualizacion)
+            {
+                this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
+                this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
+                this.gcResultadosDeBusqueda_Podal.EndUpdate();
+            }
+            SplashScreenManager.CloseForm(false);
             System.Windows.Forms.MessageBox.Show("error en linea: " + line + ex.ToString());
         }
     }
