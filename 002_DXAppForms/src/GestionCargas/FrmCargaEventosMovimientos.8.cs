@@ -209,6 +209,7 @@ namespace DXApp.Forms.GestionCargas
         /// <returns></returns>
         public async Task ImportarSW_CambioLote()
         {
+            bool enActualizacion = false;
             string ruta;
             string line = "";
             string rp = "";
@@ -232,6 +233,7 @@ namespace DXApp.Forms.GestionCargas
                         listaImportada_CambioLote = new List<VM_CargasCambioLote>();
                         listaImportada_CambioLote.Clear();
                         gcResultadosDeBusqueda_CambioLote.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda_CambioLote.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_CambioLote_FocusedRowChanged);
                         string[] columnasACargar = gvResultadosDeBusqueda_CambioLote.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -311,6 +313,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda_CambioLote.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_CambioLote_FocusedRowChanged);
                         gcResultadosDeBusqueda_CambioLote.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_CambioLote_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -318,6 +321,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_CambioLote.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_CambioLote_FocusedRowChanged);
+                    gvResultadosDeBusqueda_CambioLote.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_CambioLote_FocusedRowChanged);
+                    gcResultadosDeBusqueda_CambioLote.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
                 // The message includes the line being read when the error happened, so the user
                 // can find the bad record in the file.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
