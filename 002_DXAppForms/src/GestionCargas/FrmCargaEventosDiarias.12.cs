@@ -264,9 +264,8 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
             string line = "";
             double cc = 0;
-            // rp and cc are declared outside the read loop. A record whose three identifier fields
-            // are all empty therefore reuses the RP of the previous "12" record, and cc keeps its
-            // last parsed value.
+            // rp and cc are reset for each "12" record. A record whose three identifier fields
+            // are all empty is skipped, and an unparsed cc stays 0.
             string rp = "";
             bool enActualizacion = false;
 
@@ -304,6 +303,8 @@ namespace DXApp.Forms.GestionCargas
 
                                 if (fields[0] == "12")
                                 {
+                                    rp = "";
+                                    cc = 0;
                                     if (fields[1] != "")
                                     {
                                         // Identifier priority is field 1, then field 2, then field
@@ -319,6 +320,7 @@ namespace DXApp.Forms.GestionCargas
                                     {
                                         rp = fields[3].Trim();
                                     }
+                                    if (rp == "") continue;
 
                                     
 
