@@ -488,12 +488,14 @@ namespace DXApp.Forms.GestionCargas
                                 // catch reports it.
                                 if (fields[0] == "10")
                                 {
-                                    // rp and cc are declared outside the loop. A line with no
-                                    // identifier, or with no parsable CC, keeps the value from the
-                                    // previous line.
+                                    rp = "";
+                                    cc = 0;
+                                    // rp and cc are reset for each line. A line with no
+                                    // identifier is skipped; one with no parsable CC keeps cc at 0.
                                     if (fields[1] != "") { rp = fields[1]; }
                                     else if (fields[2] != "") { rp = fields[2].Trim(); }
                                     else if (fields[3] != "" && fields[3] != "0") { rp = fields[3].Trim(); }
+                                    if (rp == "") continue;
 
                                     if (fields[9] != null && fields[9] != "")
                                     {
