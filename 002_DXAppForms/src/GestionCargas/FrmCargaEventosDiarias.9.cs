@@ -319,8 +319,8 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "" ;
             string line = "";
             double peso = 0d;
-            // rp and peso are declared outside the loop, so a line with no identifier or no valid
-            // weight reuses the values from the line before it.
+            // rp and peso are reset for each line, so a line with no identifier is skipped and one
+            // with no valid weight gets none.
             string rp = "";
 
             try
@@ -355,11 +355,14 @@ namespace DXApp.Forms.GestionCargas
                                 string[] fields = line.Split(';');
                                 if (fields[0] == "13")
                                 {
+                                    rp = "";
+                                    peso = 0d;
                                     // The identifier is the first non-empty value among fields 1,
                                     // 2 and 3. A "0" in field 3 counts as empty.
                                     if (fields[1] != "") { rp = fields[1]; }
                                     else if (fields[2] != "") { rp = fields[2].Trim(); }
                                     else if (fields[3] != "" && fields[3] != "0") { rp = fields[3].Trim(); }
+                                    if (rp == "") continue;
 
                                     if (fields[5] != null && fields[5] != "")
                                     {
