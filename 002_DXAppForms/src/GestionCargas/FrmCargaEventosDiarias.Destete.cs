@@ -195,8 +195,8 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
             string line = "";
             double cc = 0;
-            // rp and cc are kept across lines, so a line with no usable identifier or an
-            // unreadable condition score takes the value from the previous weaning line.
+            // rp and cc are reset for each weaning line, so a line with no usable identifier is
+            // skipped and an unreadable condition score leaves cc at 0.
             string rp = "";
             try
             {
@@ -237,6 +237,8 @@ namespace DXApp.Forms.GestionCargas
                                     // every other line is skipped.
                                     if (fields[0] == "11")
                                     {
+                                        rp = "";
+                                        cc = 0;
                                         // Identifier priority is field 1, then 2, then 3, and a
                                         // third identifier of "0" counts as empty. Field 1 is
                                         // taken untrimmed; fields 2 and 3 are trimmed.
@@ -252,6 +254,7 @@ namespace DXApp.Forms.GestionCargas
                                         {
                                             rp = fields[3].Trim();
                                         }
+                                        if (rp == "") continue;
                                        
                                         if (fields[9] != null && fields[9] != "")
                                         {
