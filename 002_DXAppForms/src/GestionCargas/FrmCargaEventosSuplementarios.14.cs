@@ -168,8 +168,8 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
             string line = "";
 
-            // rp and cc live outside the read loop. A line with no identifier, or with a CC value
-            // that does not parse, keeps the value from the previous event line.
+            // rp and cc are reset for each event line. A line with no identifier is skipped, and a
+            // CC value that does not parse leaves cc at 0.
             double cc = 0;
             string rp = "";
             try
@@ -206,15 +206,18 @@ namespace DXApp.Forms.GestionCargas
                                 // other lines are read and skipped.
                                 if (fields[0] == "9") //Evento (si es diferente de 9 => no se importa)
                                 {
+                                    rp = "";
+                                    cc = 0;
                                     // Identifier priority is field 1, then field 2, then field 3,
                                     // and field 3 is ignored when it is "0". Field 1 is used
                                     // untrimmed while fields 2 and 3 are trimmed.
                                     if (fields[1] != "") rp = fields[1]; else if (fields[2] != "") rp = fields[2].Trim(); else if (fields[3] != "" && fields[3] != "0") rp = fields[3].Trim();
+                                    if (rp == "") continue;
                                     if (fields[9] != null && fields[9] != "")
                                     {
                                         double ccValue;
                                         // An unparsable CC is ignored instead of raising an error,
-                                        // which leaves the carried-over value in place.
+                                        // which leaves cc at 0.
                                         if (double.TryParse(fields[9], out ccValue))
                                             cc = ccValue;
                                     }
