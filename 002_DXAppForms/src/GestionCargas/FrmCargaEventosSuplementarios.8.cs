@@ -160,9 +160,8 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
 
             string line = "";
-            // cc and rp are declared outside the loop, so a line with an empty or unparsable field
-            // 9 inherits the previous line's CC. A line with no usable RP field inherits the
-            // previous line's RP.
+            // cc and rp are reset for each line, so a line with an empty or unparsable field 9
+            // gets CC 0, and a line with no usable RP field is skipped.
             double cc = 0;
             string rp = "";
             try
@@ -200,11 +199,14 @@ namespace DXApp.Forms.GestionCargas
 
                                 if (fields[0] == "110")
                                 {
+                                    rp = "";
+                                    cc = 0;
                                     // The RP is taken from the first non-empty field among 1, 2
                                     // and 3. Field 3 is skipped when it holds "0".
                                     if (fields[1] != "") { rp = fields[1]; }
                                     else if (fields[2] != "") { rp = fields[2].Trim(); }
                                     else if (fields[3] != "" && fields[3] != "0") { rp = fields[3].Trim(); }
+                                    if (rp == "") continue;
 
                                     if (fields[9] != null && fields[9] != "")
                                     {
