@@ -225,9 +225,11 @@ namespace DXApp.Forms.GestionCargas
                         string[] fields = line.Split(';');
                         if (fields[0] == "8")
                         {
+                                rp = "";
+                                cc = 0;
                                 // Priority is field 1, then field 2, then field 3, and a "0" in
-                                // field 3 counts as empty. rp is declared outside the loop, so a
-                                // record with all three empty reuses the previous record's id.
+                                // field 3 counts as empty. rp is reset per record, so a record
+                                // with all three empty is skipped.
                                 if (fields[1] != "")
                                 {
                                     rp = fields[1];
@@ -242,9 +244,10 @@ namespace DXApp.Forms.GestionCargas
                                     {
                                         rp = fields[3].Trim();
                                     }
-                                // cc also lives outside the loop. A blank or non-numeric field 9
-                                // keeps the last parsed value rather than resetting to 0. For
-                                // example, records with 3.5, blank, 2 give CC 3.5, 3.5, 2.
+                                if (rp == "") continue;
+                                // cc is also reset per record. A blank or non-numeric field 9
+                                // leaves it at 0. For example, records with 3.5, blank, 2 give
+                                // CC 3.5, 0, 2.
                                 if (fields[9] != null && fields[9]!="")
                                 {
                                     if (double.TryParse(fields[9], out double ccValue))
