@@ -257,6 +257,7 @@ namespace DXApp.Forms.GestionCargas
                                 string[] fields = line.Split(';');
                                 if (fields[0] == "30")
                                 {
+                                    rp = "";
                                     // Caravana, electrónico o trazabilidad, en ese orden
                                     if (fields[1] != "")
                                     {
@@ -270,6 +271,7 @@ namespace DXApp.Forms.GestionCargas
                                     {
                                         rp = fields[3].Trim();
                                     }
+                                    if (rp == "") continue;
 
                                     VM_CargasCambioLote entidad = new VM_CargasCambioLote();
                                     entidad.RP = rp;
