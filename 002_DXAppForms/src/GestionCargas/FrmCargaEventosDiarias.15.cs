@@ -601,6 +601,7 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.Default.SetWaitFormCaption(sevento);
                         if (!await EliminarCarga())
                         {
+                            SplashScreenManager.CloseForm(false);
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop, DefaultBoolean.True);
                         }
