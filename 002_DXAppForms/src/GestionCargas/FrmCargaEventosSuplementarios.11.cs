@@ -201,16 +201,25 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    this.gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged -= this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
-                    this.gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged += this.gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
-                    this.gcResultadosDeBusqueda_Profilaxis.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Profilaxis, gvResultadosDeBusqueda_Profilaxis, gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+        }
+
+        /// <summary>
+        /// Undoes what a failed import left: the grid's update, the detached focus handler and the
+        /// wait form. The callers enable the form again after the import returns.
+        /// </summary>
+        private void RestaurarEstadoImportacion(DevExpress.XtraGrid.GridControl grilla, GridView vista, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler alCambiarFila, bool enActualizacion)
+        {
+            if (enActualizacion)
+            {
+                vista.FocusedRowChanged -= alCambiarFila;
+                vista.FocusedRowChanged += alCambiarFila;
+                grilla.EndUpdate();
+            }
+            SplashScreenManager.CloseForm(false);
         }
 
         /// <summary>

@@ -151,13 +151,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
-                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Ubre_FocusedRowChanged);
-                    gcResultadosDeBusqueda_Ubre.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Ubre, gvResultadosDeBusqueda_Ubre, gvResultadosDeBusqueda_Ubre_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -284,13 +278,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
-                    gvResultadosDeBusqueda_Ubre.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Ubre_FocusedRowChanged);
-                    gcResultadosDeBusqueda_Ubre.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Ubre, gvResultadosDeBusqueda_Ubre, gvResultadosDeBusqueda_Ubre_FocusedRowChanged, enActualizacion);
                 // line still holds the last line read, so the message shows which line failed.
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }

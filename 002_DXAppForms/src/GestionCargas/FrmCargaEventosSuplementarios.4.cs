@@ -456,13 +456,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    this.gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged -= this.gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged;
-                    this.gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged);
-                    gcResultadosDeBusqueda_Desparacitado.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Desparacitado, gvResultadosDeBusqueda_Desparacitado, gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -529,13 +529,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    gvResultadosDeBusqueda_Suplemento.FocusedRowChanged -= gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
-                    gvResultadosDeBusqueda_Suplemento.FocusedRowChanged += gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
-                    gcResultadosDeBusqueda_Suplemento.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Suplemento, gvResultadosDeBusqueda_Suplemento, gvResultadosDeBusqueda_Suplemento_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -284,13 +284,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged -= gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
-                    gvResultadosDeBusqueda_Profilaxis.FocusedRowChanged += gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged;
-                    gcResultadosDeBusqueda_Profilaxis.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Profilaxis, gvResultadosDeBusqueda_Profilaxis, gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged, enActualizacion);
                 // Any error is shown together with the last line read, which identifies the
                 // failing record.
                 MessageBox.Show("error en linea: " + line + ex.ToString());

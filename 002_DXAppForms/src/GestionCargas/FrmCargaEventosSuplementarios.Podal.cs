@@ -168,13 +168,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-                if (enActualizacion)
-                {
-                    this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
-                    this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
-                    this.gcResultadosDeBusqueda_Podal.EndUpdate();
-                }
-                SplashScreenManager.CloseForm(false);
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Podal, gvResultadosDeBusqueda_Podal, gvResultadosDeBusqueda_Podal_FocusedRowChanged, enActualizacion);
                 MessageBox.Show("Error al importar: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -328,13 +322,7 @@ namespace DXApp.Forms.GestionCargas
         }
         catch (Exception ex)
         {
-            if (enActualizacion)
-            {
-                this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
-                this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += this.gvResultadosDeBusqueda_Podal_FocusedRowChanged;
-                this.gcResultadosDeBusqueda_Podal.EndUpdate();
-            }
-            SplashScreenManager.CloseForm(false);
+            RestaurarEstadoImportacion(gcResultadosDeBusqueda_Podal, gvResultadosDeBusqueda_Podal, gvResultadosDeBusqueda_Podal_FocusedRowChanged, enActualizacion);
             System.Windows.Forms.MessageBox.Show("error en linea: " + line + ex.ToString());
         }
     }

@@ -195,7 +195,6 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // the next lookup.
             teRP.ForeColor = Color.Black;
             bovino = null;
-            sbAgregar.Enabled = false;
         }
     }
 }
