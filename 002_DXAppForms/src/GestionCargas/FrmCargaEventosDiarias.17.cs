@@ -58,11 +58,13 @@ namespace DXApp.Forms.GestionCargas
                     {
                         FormularioHabilitado = true;
                     }
-                    else FormularioHabilitado = false;
-
-                    // On either answer rbMasiva is set checked again. Its CheckedChanged handler
-                    // calls back into this method, so the bulk branch below runs as well.
-                    rbMasiva.Checked = true;
+                    else
+                    {
+                        // On No, rbMasiva is set checked again. Its CheckedChanged handler
+                        // calls back into this method, so the bulk branch below runs as well.
+                        rbMasiva.Checked = true;
+                        FormularioHabilitado = false;
+                    }
                 }
                 else FormularioHabilitado = true;
 
