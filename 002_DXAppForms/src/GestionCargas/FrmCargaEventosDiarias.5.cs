@@ -163,6 +163,8 @@ namespace DXApp.Forms.GestionCargas
             dynamic entidad = null;
 
             entidad = (VM_CargasClinica)gvParcial_Clinica.GetFocusedRow();
+            if (entidad == null)
+                return;
 
             entidad = (object)entidad.EntidadOrigen;
 
