@@ -284,19 +284,19 @@ namespace DXApp.Forms.GestionCargas
                 if (columnasACargar.Contains("CC"))
                 { vm.CC = entidadOrigen.CondicionCorporal; }
 
-                // If the id is not in the cached list, FirstOrDefault gives null and the next line
-                // throws. The empty catch then leaves the VM partly filled.
+                // If the id is not in the cached list, FirstOrDefault gives null and the name is
+                // left null.
                 if (columnasACargar.Contains("MedicamentoId") && entidadOrigen.MedicamentoId > 0)
                 {
                     var medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                    vm.Medicamento = medicamento.Descripcion;
+                    vm.Medicamento = medicamento?.Descripcion;
                 }
 
                 if (columnasACargar.Contains("Observaciones"))
                 { vm.Observaciones = (entidadOrigen.Observaciones); }
 
-                // This cast throws when CodigoValidacion is null.
-                if (columnasACargar.Contains("CodigoValidacion"))
+                // A null CodigoValidacion is not copied.
+                if (columnasACargar.Contains("CodigoValidacion") && entidadOrigen.CodigoValidacion != null)
                 { vm.CodigoValidacion = (int)entidadOrigen.CodigoValidacion; }
 
                 if (columnasACargar.Contains("ErrorValidacion"))
@@ -305,7 +305,7 @@ namespace DXApp.Forms.GestionCargas
                 if (columnasACargar.Contains("ResponsableId") && (entidadOrigen.ResponsableId > 0 && entidadOrigen.ResponsableId != null))
                 {
                     var responsable = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
-                    vm.Responsable = responsable.Nombre;
+                    vm.Responsable = responsable?.Nombre;
                 }
 
                 // Only an empty EntidadOrigen is filled, so an origin that was already set is
@@ -337,9 +337,9 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Castracion_DoubleClick(object sender, EventArgs e)
         {
             object entidadOrigen = null;
-            // GetFocusedRow returns null when no row is focused, and the cast and member access
-            // then throw.
-            entidadOrigen = ((VM_CargasCastracion)gvResultadosDeBusqueda_Castracion.GetFocusedRow()).EntidadOrigen;
+            // GetFocusedRow returns null when no row is focused, and entidadOrigen then stays
+            // null.
+            entidadOrigen = (gvResultadosDeBusqueda_Castracion.GetFocusedRow() as VM_CargasCastracion)?.EntidadOrigen;
             if (entidadOrigen != null)
             {
                 VM_CargasCastracion recuperada = (VM_CargasCastracion)entidadOrigen;
