@@ -47,9 +47,9 @@ namespace DXApp.Forms.GestionCargas
 			// a row always belongs to the active farm and user.
 			entidadPrincipal_Pesada.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
 			entidadPrincipal_Pesada.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-			// Throws when the view model has no AnimalId, so only rows that were matched to an
-			// animal should reach this method.
-			entidadPrincipal_Pesada.AnimalId = vm.AnimalId.Value;
+			// A view model with no AnimalId leaves AnimalId at its default, so rows that were not
+			// matched to an animal can also reach this method.
+			entidadPrincipal_Pesada.AnimalId = vm.AnimalId.GetValueOrDefault();
 			entidadPrincipal_Pesada.OrigenEntradaEventoId = vm.OrigenCargaId;
 
 			// A combo is set only when the row carries a value, so an empty field leaves the
@@ -122,9 +122,8 @@ namespace DXApp.Forms.GestionCargas
 					vm.RP = _rp;
 				}
 				if (columnasACargar.Contains("Observaciones")) vm.Observaciones = entidadOrigen.Observaciones;
-				// Value throws when CodigoValidacion is null. The exception is swallowed by the
-				// empty catch, and the fields after this line are then left unfilled.
-				if (columnasACargar.Contains("CodigoValidacion")) vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
+				// A null CodigoValidacion leaves the view model's value as it was.
+				if (columnasACargar.Contains("CodigoValidacion") && entidadOrigen.CodigoValidacion.HasValue) vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
 				if (columnasACargar.Contains("ErrorValidacion")) vm.ErrorValidacion = entidadOrigen.ErrorValidacion;
 				if (columnasACargar.Contains("ResponsableId"))
 				{
@@ -132,9 +131,8 @@ namespace DXApp.Forms.GestionCargas
 					{
 						Responsable responsable = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
 						// Responsible names come from the cached list in RepositorioParametros. An
-						// id missing from that list makes responsable null, and that exception is
-						// swallowed as well.
-						vm.Responsable = responsable.Nombre;
+						// id missing from that list leaves the name empty.
+						vm.Responsable = responsable?.Nombre;
 					}
 				}
 				// EntidadOrigen is set only once, so refilling a view model keeps its first source
@@ -183,10 +181,8 @@ namespace DXApp.Forms.GestionCargas
 		private void gcResultadosDeBusqueda_Pesada_DoubleClick(object sender, EventArgs e)
 		{
 			object EntidadLleno = null;
-			// GetFocusedRow is cast without a null check, so a double-click with no focused row
-			// throws. EntidadOrigen is then cast to VM_CargasPesada, which fails for any other
-			// type.
-			EntidadLleno = ((VM_CargasPesada)gvResultadosDeBusqueda_Pesada.GetFocusedRow()).EntidadOrigen;
+			// With no focused row, EntidadLleno stays null and nothing is opened.
+			EntidadLleno = ((VM_CargasPesada)gvResultadosDeBusqueda_Pesada.GetFocusedRow())?.EntidadOrigen;
 
 			if (EntidadLleno != null)
 			{
