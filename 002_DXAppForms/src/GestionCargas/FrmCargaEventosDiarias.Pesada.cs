@@ -383,24 +383,24 @@ namespace DXApp.Forms.GestionCargas
             AgregarAnimalAPendiente_Pesada();
         }
 
-        private void IncluirAnimalesPendientes_Pesada()
+        private async void IncluirAnimalesPendientes_Pesada()
         {
             gcResultadosDeBusqueda_Pesada.BeginUpdate();
             this.gvResultadosDeBusqueda_Pesada.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Pesada_FocusedRowChanged);
             string[] columnasACargar = gvResultadosDeBusqueda_Pesada.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarPendientesAPrincipal_Pesada(listaEntidades_Pesada);
+            await AgregarPendientesAPrincipal_Pesada(listaEntidades_Pesada);
             InicializarEstadoDeColumnas_Pesada();
             this.gvResultadosDeBusqueda_Pesada.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Pesada_FocusedRowChanged);
             gcResultadosDeBusqueda_Pesada.EndUpdate();
             gvResultadosDeBusqueda_Pesada_FocusedRowChanged(this, null);
         }
 
-        private void IncluirAnimalesSeleccionados_Pesada()
+        private async void IncluirAnimalesSeleccionados_Pesada()
         {
             gcResultadosDeBusqueda_Pesada.BeginUpdate();
             this.gvResultadosDeBusqueda_Pesada.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Pesada_FocusedRowChanged);
             string[] columnasACargar = gvResultadosDeBusqueda_Pesada.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarSeleccionadosAPrincipal_Pesada(listaEntidades_Pesada, columnasACargar: columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Pesada(listaEntidades_Pesada, columnasACargar: columnasACargar);
             InicializarEstadoDeColumnas_Pesada();
             this.gvResultadosDeBusqueda_Pesada.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Pesada_FocusedRowChanged);
             gcResultadosDeBusqueda_Pesada.EndUpdate();
