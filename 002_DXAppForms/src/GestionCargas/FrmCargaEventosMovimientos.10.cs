@@ -60,7 +60,7 @@ namespace DXApp.Forms.GestionCargas
                         e.Appearance.ForeColor = Color.White;
                         e.HighPriority = true;
                     }
-                    else if (View.GetRowCellDisplayText(e.RowHandle, View.Columns["ErrorValidacion"]).Substring(0,11).ToLower() == "advertencia")
+                    else if (View.GetRowCellDisplayText(e.RowHandle, View.Columns["ErrorValidacion"]).ToLower().StartsWith("advertencia"))
                     {
                         e.Appearance.BackColor = Color.LightYellow;
                         e.Appearance.ForeColor = Color.Black;
@@ -87,11 +87,12 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Reads an .xlsx whose first row holds column headers, builds one entity per data row and
         /// validates it. The rows are then appended to the grid list, which is not cleared. Any
-        /// exception is caught and only its message is kept.
+        /// exception is caught and its message is shown.
         /// </summary>
         public async Task ImportarExcelSpreadSheet_CambioEstablecimiento()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -126,6 +127,7 @@ namespace DXApp.Forms.GestionCargas
                         // loading many rows does not repaint or fire the handler once per row.
                         gcResultadosDeBusqueda_CambioEstablecimiento.BeginUpdate();
                         gvResultadosDeBusqueda_CambioEstablecimiento.FocusedRowChanged -= gvResultadosDeBusqueda_CambioEstablecimiento_FocusedRowChanged; // Desuscribirse
+                        enActualizacion = true;
                         string[] columnasACargar = gvResultadosDeBusqueda_CambioEstablecimiento.VisibleColumns.Select(c => c.FieldName).ToArray();
                         // Data starts at row 2 because row 1 holds the headers.
                         for (int i = 2; i <= ultimafila; i++)
@@ -202,6 +204,7 @@ namespace DXApp.Forms.GestionCargas
                         // so the detail view matches the final focused row.
                         gvResultadosDeBusqueda_CambioEstablecimiento.FocusedRowChanged += gvResultadosDeBusqueda_CambioEstablecimiento_FocusedRowChanged; // Volver a suscribirse
                         gcResultadosDeBusqueda_CambioEstablecimiento.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_CambioEstablecimiento_FocusedRowChanged(this, null);
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                     }
@@ -210,18 +213,27 @@ namespace DXApp.Forms.GestionCargas
             catch (Exception ex)
             {
                 string errorMessage = ex.Message;
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_CambioEstablecimiento.FocusedRowChanged -= gvResultadosDeBusqueda_CambioEstablecimiento_FocusedRowChanged;
+                    gvResultadosDeBusqueda_CambioEstablecimiento.FocusedRowChanged += gvResultadosDeBusqueda_CambioEstablecimiento_FocusedRowChanged;
+                    gcResultadosDeBusqueda_CambioEstablecimiento.EndUpdate();
+                }
+                if (DevExpress.XtraSplashScreen.SplashScreenManager.Default != null) DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+                XtraMessageBox.Show(errorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
         /// <summary>
         /// Deletes the movement events and weighings of load idCarga inside one transaction.
         /// Afterwards it either removes the load or marks it visible, then recalculates the
-        /// affected animals' movements. Returns false on any failure, or if the load does not
+        /// affected animals' movements. Returns false if the deletion fails, or if the load does not
         /// exist.
         /// </summary>
         private async Task<bool> EliminarEntidad_CambioEstablecimiento()
         {
             List<CDatos.DataModel.Animal> animalesCambioEstablecimiento = new List<CDatos.DataModel.Animal>();
+            bool confirmado = false;
             Cursor.Current = Cursors.WaitCursor;
             try
             {
@@ -269,6 +281,7 @@ namespace DXApp.Forms.GestionCargas
 
                             // Confirmar los cambios (commit)
                             transaction.Commit();
+                            confirmado = true;
 
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
@@ -308,9 +321,11 @@ namespace DXApp.Forms.GestionCargas
                         }
                         catch (Exception ex)
                         {
-                            transaction.Rollback();
+                            if (!confirmado) transaction.Rollback();
                             Trace.TraceError("Error en EliminarCargaCambioEstablecimiento: " + ex.Message);
-                            return false;
+                            Cursor.Current = Cursors.Default;
+                            if (DevExpress.XtraSplashScreen.SplashScreenManager.Default != null) DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+                            return confirmado;
                         }
                     }
                 }
@@ -339,19 +354,19 @@ namespace DXApp.Forms.GestionCargas
             
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 19)
             {
-                fila = (gvParcial_CambioRP.GetFocusedRow() as VM_CargasCambioRP).EntidadOrigen;
+                fila = (gvParcial_CambioRP.GetFocusedRow() as VM_CargasCambioRP)?.EntidadOrigen;
                 if (fila != null) BorrarParcial_CambioRP(fila);
             }
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 1)
             {
-                fila = (gvParcial_CambioLote.GetFocusedRow() as VM_CargasCambioLote).EntidadOrigen;
+                fila = (gvParcial_CambioLote.GetFocusedRow() as VM_CargasCambioLote)?.EntidadOrigen;
                 if (fila != null) BorrarParcial_CambioLote(fila);
             }
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 2)
             {
-                fila = (gvParcial_CambioEstablecimiento.GetFocusedRow() as VM_CargasCambioEstablecimiento).EntidadOrigen;
+                fila = (gvParcial_CambioEstablecimiento.GetFocusedRow() as VM_CargasCambioEstablecimiento)?.EntidadOrigen;
                 if (fila != null) BorrarParcial_CambioEstablecimiento(fila);
             }
         }
