@@ -452,6 +452,7 @@ namespace DXApp.Forms.GestionCargas
 					    if (!await EliminarCarga())
 					    {
 						    XtraMessageBox.SmartTextWrap = true;
+						    SplashScreenManager.CloseForm(false);
 						    XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
 					    }
 					    else
@@ -462,6 +463,7 @@ namespace DXApp.Forms.GestionCargas
 						    Hide();
 						    AnimalCache.ClearCacheAnimalesActivos();
 						    await DataBases.CargarIndicadoresAnimales();
+						    SplashScreenManager.CloseForm(false);
 						    puedeCerrarFormulario = true;
 					    }
 					    
