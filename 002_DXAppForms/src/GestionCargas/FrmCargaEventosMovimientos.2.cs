@@ -446,8 +446,9 @@ namespace DXApp.Forms.GestionCargas
                 gvResultadosDeBusqueda_CambioRP.RefreshData();
                 #endregion
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
