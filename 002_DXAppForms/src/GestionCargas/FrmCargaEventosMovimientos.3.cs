@@ -65,8 +65,9 @@ namespace DXApp.Forms.GestionCargas
         {
             teRP.Text = string.IsNullOrEmpty(rp) ? string.Empty : rp;
             BuscarAnimal();
-            // Throws if BuscarAnimal found no animal, since bovino is then null.
-            entidadPrincipal_CambioRP.AnimalId = bovino.AnimalId;
+            // The animal id is only set if BuscarAnimal found an animal.
+            if (bovino != null)
+                entidadPrincipal_CambioRP.AnimalId = bovino.AnimalId;
 
             ucCargaCambioRP.teRPNuevo.Text = string.IsNullOrEmpty(entidadPrincipal_CambioRP.RPActual) ? string.Empty : entidadPrincipal_CambioRP.RPActual;
             ucCargaCambioRP.meNotas.Text = entidadPrincipal_CambioRP.Observaciones;
@@ -389,6 +390,8 @@ namespace DXApp.Forms.GestionCargas
                 vm.Responsable = ucCargaCambioRP.sleResponsable.Text;
             }
             vm.Obs = ucCargaCambioRP.meNotas.Text;
+            if (bovino != null)
+                vm.AnimalId = bovino.AnimalId;
 
             return vm;
         }
@@ -485,13 +488,14 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_CambioRP.RPAnterior = vm.RPActual;
             entidadPrincipal_CambioRP.RPActual = vm.RPNuevo;
             entidadPrincipal_CambioRP.Fecha = vm.Fecha;
-            entidadPrincipal_CambioRP.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_CambioRP.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_CambioRP.Observaciones = vm.Obs;
             entidadPrincipal_CambioRP.ResponsableId = vm.ResponsableId;
             entidadPrincipal_CambioRP.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            // Value throws when the form VM has no animal id, so an animal must be found before
-            // calling this.
-            entidadPrincipal_CambioRP.AnimalId = vm.AnimalId.Value;
+            // The form VM has an animal id only while an animal is searched; a pending row is
+            // removed after the controls were cleared, so none is set then.
+            if (vm.AnimalId != null)
+                entidadPrincipal_CambioRP.AnimalId = vm.AnimalId.Value;
             
             if (vm.ResponsableId != null)
                 ucCargaCambioRP.sleResponsable.EditValue = vm.ResponsableId;
