@@ -31,6 +31,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet_CambioRP()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 //abrir excel situado en una ruta
@@ -73,6 +74,7 @@ namespace DXApp.Forms.GestionCargas
                         // run once for every added row. It is turned back on afterwards.
                         gcResultadosDeBusqueda_CambioRP.BeginUpdate();
                         gvResultadosDeBusqueda_CambioRP.FocusedRowChanged -= gvResultadosDeBusqueda_CambioRP_FocusedRowChanged;
+                        enActualizacion = true;
 
                         // This value is not used anywhere in this method.
                         string[] columnasACargar = gvResultadosDeBusqueda_CambioRP.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -121,7 +123,7 @@ namespace DXApp.Forms.GestionCargas
                         // valida las lineas importadas y las agrega a la grilla
                         await ValidaCargaCambioRPAsync(listaImportada_CambioRP);
                         // This cast only works if the bound list is a BindingList of this type.
-                        // Otherwise the cast throws and the empty catch hides the error.
+                        // Otherwise the cast throws and the catch reports the error.
                         var listVM = (BindingList<VM_CargasCambioRP>)listaEntidades_CambioRP;
 
                         foreach (VM_CargasCambioRP entidadOrigen in listaImportada_CambioRP)
@@ -141,17 +143,25 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda_CambioRP.FocusedRowChanged += gvResultadosDeBusqueda_CambioRP_FocusedRowChanged;
                         gcResultadosDeBusqueda_CambioRP.EndUpdate();
+                        enActualizacion = false;
                         // The handler is called once by hand so the detail controls match the row
                         // that has focus after the load.
                         gvResultadosDeBusqueda_CambioRP_FocusedRowChanged(this, null);
-                        // If an exception happens before this line, the empty catch skips it and
-                        // the wait form stays open.
+                        // If an exception happens before this line, the catch closes the wait
+                        // form and restores the grid.
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_CambioRP.FocusedRowChanged += gvResultadosDeBusqueda_CambioRP_FocusedRowChanged;
+                    gcResultadosDeBusqueda_CambioRP.EndUpdate();
+                }
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                XtraMessageBox.Show("Error al importar el archivo: " + ex.Message);
             }
         }
 
@@ -295,9 +305,8 @@ namespace DXApp.Forms.GestionCargas
                 switch (sleEvento.Text)
                 {
                     case "Cambio Caravana":
-                        // This cast throws if no row has focus, because GetFocusedRow returns
-                        // null.
-                        entidad = ((VM_CargasCambioRP)gvParcial_CambioRP.GetFocusedRow()).EntidadOrigen;
+                        // If no row has focus, GetFocusedRow returns null and entidad stays null.
+                        entidad = (gvParcial_CambioRP.GetFocusedRow() as VM_CargasCambioRP)?.EntidadOrigen;
                         break;
                 }
             }
