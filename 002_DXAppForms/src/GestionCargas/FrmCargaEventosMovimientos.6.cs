@@ -442,9 +442,8 @@ namespace DXApp.Forms.GestionCargas
             if (bovino != null)
             {
                 entidadPrincipal.AnimalId = bovino.AnimalId;
-                // FirstOrDefault picks the first earlier event in the collection's order, not
-                // necessarily the most recent one before the date.
-                EventoCambioLote ev = bovino.CambiosLote.FirstOrDefault(x => x.Fecha < entidadPrincipal.Fecha);
+                // The most recent event before the date is taken as the earlier lot change.
+                EventoCambioLote ev = bovino.CambiosLote.OrderByDescending(x => x.Fecha).FirstOrDefault(x => x.Fecha < entidadPrincipal.Fecha);
                 if(ev != null)
                 {
                     // The cast throws if that earlier event has no destination lot.
@@ -589,9 +588,9 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_CambioLote_DoubleClick(object sender, EventArgs e)
         {
             object entidad = null;
-            // GetFocusedRow returns null on an empty grid, so this cast-and-access throws a
-            // NullReferenceException when nothing is focused.
-            entidad = ((VM_CargasCambioLote)gvResultadosDeBusqueda_CambioLote.GetFocusedRow()).EntidadOrigen;
+            // GetFocusedRow returns null on an empty grid, in which case entidad stays null when
+            // nothing is focused.
+            entidad = ((VM_CargasCambioLote)gvResultadosDeBusqueda_CambioLote.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
                 VM_CargasCambioLote vmCargasPesada = (VM_CargasCambioLote)entidad;
