@@ -162,12 +162,13 @@ namespace DXApp.Forms.GestionCargas
                 }
 
                 // Totals are recalculated only when loading succeeds. If an exception is thrown,
-                // the catch below ends the method without a message or a recount.
+                // the catch below shows the error and ends the method without a recount.
                 PonerTotales_CambioEstablecimiento();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -497,9 +498,8 @@ namespace DXApp.Forms.GestionCargas
                 entidadPrincipal.AnimalId = bovino.AnimalId;
                 using (Model m = new Model())
                 {
-                    // FirstOrDefault has no ordering, so any earlier move for the animal can be
-                    // returned, not only the latest one.
-                    var cet = m.CambiosEstablecimientos.FirstOrDefault(x => x.Fecha < entidadPrincipal.Fecha && x.AnimalId == bovino.AnimalId);
+                    // Earlier moves are ordered by date, so the latest one before this date is used.
+                    var cet = m.CambiosEstablecimientos.Where(x => x.Fecha < entidadPrincipal.Fecha && x.AnimalId == bovino.AnimalId).OrderByDescending(x => x.Fecha).FirstOrDefault();
                     if (cet != null)
                     {
                         // The cast throws if that move has no destination.
