@@ -97,7 +97,7 @@ namespace DXApp.Forms.GestionCargas
             // The RP of the focused row's source entry is copied into the search box. The search
             // then sets bovino, which is shown next, so the search must run first.
             object entidad = null;
-            entidad = ((VM_CargasCambioEstablecimiento)gvResultadosDeBusqueda_CambioEstablecimiento.GetFocusedRow()).EntidadOrigen;
+            entidad = ((VM_CargasCambioEstablecimiento)gvResultadosDeBusqueda_CambioEstablecimiento.GetFocusedRow())?.EntidadOrigen;
 
             if (entidad != null)
             {
