@@ -89,6 +89,7 @@ namespace DXApp.Forms.GestionCargas
 					formUC.origen = 55;
 					formUC.PrepararFormulario(FrmEventoSanitarioUC.Verbo.Crear, ref unEventoSanitario, data);
 				}
+				formUC.Guardado -= Evento_Guardado;
 				formUC.Guardado += Evento_Guardado;
 				formUC.Show();
 				formUC.Guardar();
@@ -170,6 +171,7 @@ namespace DXApp.Forms.GestionCargas
 					formUC.origen = 55;
 					formUC.PrepararFormulario(FrmEventoDesparacitadoUC.Verbo.Crear, ref elEvento, data);
 				}
+				formUC.Guardado -= Evento_Guardado;
 				formUC.Guardado += Evento_Guardado;
 				formUC.Show();
 			}
@@ -498,8 +500,9 @@ namespace DXApp.Forms.GestionCargas
             if (formUC == null)
             {
                 var frm = new FrmEventoDesteteUC();
-                // In the branch that creates the form, idCarga and origen are set and Guardar is
-                // called.
+                EventoDestete unEvento = null;
+                // In the branch that creates the form, idCarga and origen are set and the form is
+                // prepared for the animal. It is saved once, after it is shown.
                 if (bovino != null)
                 {
                     var data = new DTOFrmEventoMachoYHembra()
@@ -509,7 +512,7 @@ namespace DXApp.Forms.GestionCargas
                     frm.idCarga = this.idCarga;
                     frm.origen = 55;
 
-                    frm.Guardar();
+                    frm.PrepararFormulario(FrmEventoDesteteUC.Verbo.Crear, ref unEvento, data);
                 }
                 frm.Dock = DockStyle.Left;
                 frm.TopLevel = false;
