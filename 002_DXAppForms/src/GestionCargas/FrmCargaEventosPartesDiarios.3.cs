@@ -123,6 +123,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
                 uc.Show();
                 // In this "Mas" variant the form is saved right after it is shown, so each
@@ -301,6 +302,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
                 uc.Show();
                 // The reused form is saved at once, as in the first-creation branch.
@@ -480,6 +482,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
 
                 uc.Show();
@@ -652,6 +655,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
                 uc.Show();
                 // The reused service form is saved right after Show, so each call stores one
