@@ -82,6 +82,7 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
                 }
+                instanciaFrmEvento.Guardado -= Evento_Guardado;
                 instanciaFrmEvento.Guardado += Evento_Guardado;
                 instanciaFrmEvento.Show();
 
@@ -124,9 +125,6 @@ namespace DXApp.Forms.GestionCargas
                     frmEventoUC.ucCargaSuplemento.BuscarRechazoCarga();
                     frmEventoUC.ucCargaSuplemento.CargaId = this.idCarga;
                     frmEventoUC.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
-                    // Guardar runs here, right after the panel is prepared for the animal, while
-                    // the panel is still detached from tlpEvento.
-                    frmEventoUC.Guardar();
                 }
                 // Configurar el Dock y agregar al panel
                 frmEventoUC.Dock = DockStyle.Left;
@@ -400,7 +398,6 @@ namespace DXApp.Forms.GestionCargas
                     frmEventoUC.ucCargaUbre.BuscarRechazoCarga();
                     frmEventoUC.ucCargaUbre.CargaId = this.idCarga;
                     frmEventoUC.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoUbreUC.Verbo.Crear, ref evento, parametros);
-                    frmEventoUC.Guardar();
                 }
                 // Configurar el Dock y agregar al panel
                 frmEventoUC.Dock = DockStyle.Left;
