@@ -195,8 +195,9 @@ namespace DXApp.Forms.GestionCargas
 
                     // This second animal pass also takes the calves kept back in the first pass,
                     // since their births are deleted by now. Any animal still referenced by a kept
-                    // herd move goes through this same delete.
-                    animales = db.Animales.Where(x => x.CargaId == idCarga).ToList();
+                    // herd move is left in place.
+                    var idsAnimalConCLRetenido = clANoBorrar.Select(c => c.AnimalId).Distinct().ToList();
+                    animales = db.Animales.Where(x => x.CargaId == idCarga && !idsAnimalConCLRetenido.Contains(x.AnimalId)).ToList();
                     db.Animales.RemoveRange(animales);
                     db.SaveChanges();
                 }
