@@ -283,6 +283,7 @@ namespace DXApp.Forms.GestionCargas
                 // The existing form is reused rather than rebuilt, so this branch skips EsCarga,
                 // CargaId and the lot, action and rejection lookups; those values stay as they
                 // were set when the form was first created.
+                frm.Guardado -= Evento_Guardado;
                 frm.Guardado += Evento_Guardado;
                 frm.Show();
             }
@@ -342,6 +343,7 @@ namespace DXApp.Forms.GestionCargas
                     frm.origen = 55;
                     frm.PrepararFormulario(FrmEventoAbortoUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
                 }
+                frm.Guardado -= Evento_Guardado;
                 frm.Guardado += Evento_Guardado;
                 frm.Show();
                 // On reuse the form is saved only after it is prepared and shown, so the save sees
@@ -411,6 +413,7 @@ namespace DXApp.Forms.GestionCargas
                     frm.origen = 55;
                     frm.PrepararFormulario(FrmEventoCastracionUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
                 }
+                frm.Guardado -= Evento_Guardado;
                 frm.Guardado += Evento_Guardado;
                 frm.Show();
             }
@@ -479,6 +482,7 @@ namespace DXApp.Forms.GestionCargas
                     frm.origen = 55;
                     frm.PrepararFormulario(FrmEventoCastracionUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
                 }
+                frm.Guardado -= Evento_Guardado;
                 frm.Guardado += Evento_Guardado;
                 frm.Show();
                 frm.Guardar();
@@ -551,6 +555,7 @@ namespace DXApp.Forms.GestionCargas
                     frm.origen = 55;
                     frm.PrepararFormulario(FrmEventoSanitarioUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
                 }
+                frm.Guardado -= Evento_Guardado;
                 frm.Guardado += Evento_Guardado;
                 frm.Show();
             }
