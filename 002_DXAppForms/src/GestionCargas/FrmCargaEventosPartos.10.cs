@@ -56,9 +56,14 @@ namespace DXApp.Forms.GestionCargas
                         // service on 3 June of the previous year give 280. The editor's DateTime
                         // is used with its time part here, so a time component on the service date
                         // can take one day off the count.
-                        diffechas = ucCargaParto.deFecha.DateTime - s.Fecha;
-                        dias = diffechas.Days;
-                        vm.DG = dias;
+                        if (ucCargaParto.deFecha.EditValue != null && ucCargaParto.deFecha.Text != "")
+                        {
+                            diffechas = ucCargaParto.deFecha.DateTime - s.Fecha;
+                            dias = diffechas.Days;
+                            vm.DG = dias;
+                        }
+                        else
+                            vm.DG = ucCargaParto.DG;
                         vm.FechaServicio = s.Fecha;
                     }
                     else
