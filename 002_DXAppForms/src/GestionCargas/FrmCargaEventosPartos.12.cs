@@ -52,6 +52,7 @@ namespace DXApp.Forms.GestionCargas
                 string strRP = null;
                 // A short-lived context is opened only for this lookup. The mother's tag is read
                 // from the Animales table rather than taken from the event record.
+                bovino = null;
                 using (Model db = new Model())
                 {
                     // A null or non-positive AnimalId means there is no mother to look up, so no
@@ -72,7 +73,8 @@ namespace DXApp.Forms.GestionCargas
 
             if (columnasACargar.Contains("CodigoValidacion"))
             {
-                vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
+                if (entidadOrigen.CodigoValidacion.HasValue)
+                    vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
             }
 
             // The validation error text is copied as it is, so the grid shows the message stored
