@@ -357,8 +357,8 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Removes from the main list the last row whose RP matches the given entity. The date is
-        /// not compared, so when one animal has several rows only one of them is removed.
+        /// Removes from the main list the last row whose RP and date match the given entity. When
+        /// one animal has several rows only one of them is removed.
         /// </summary>
         private void Borrar_Parto(Object entidad)
         {
@@ -379,11 +379,11 @@ namespace DXApp.Forms.GestionCargas
                     int indice = 0;
                     bool estaEnLaLista = false;
                     // The loop does not stop at a match, so indice ends on the last row with that
-                    // RP. With no match, nothing is removed.
+                    // RP and date. With no match, nothing is removed.
                     foreach (VM_CargasParto vm_c in listaEntidades_Parto)
                     {
                         string rp_eliminado = vm_c.RP;
-                        if (rp_eliminado == vm_p.RP)
+                        if (rp_eliminado == vm_p.RP && vm_c.Fecha == vm_p.Fecha)
                         {
                             indice = i;
                             estaEnLaLista = true;
