@@ -45,6 +45,8 @@ namespace DXApp.Forms.GestionCargas
                 using (var model = new Model())
                 using (var transaccion = model.Database.BeginTransaction())
                 {
+                    var confirmado = false;
+
                     try
                     {
                         // Animal.Lactancias is loaded so the loops can gather every lactation of
@@ -179,6 +181,7 @@ namespace DXApp.Forms.GestionCargas
 
 
                         transaccion.Commit();
+                        confirmado = true;
 
                         SplashScreenManager.CloseForm();
 
@@ -265,13 +268,14 @@ namespace DXApp.Forms.GestionCargas
                     {
                         // For a failure before the commit, this undoes every delete and raw update
                         // made through the transaction, and false is returned.
-                        transaccion.Rollback();
+                        if (!confirmado) transaccion.Rollback();
+                        else SplashScreenManager.CloseForm(false);
 
                         Trace.TraceError($"Error en GuardarCargaParto: {ex.Message}");
 
                         Cursor.Current = Cursors.Default;
 
-                        return false;
+                        return confirmado;
                     }
                 }
 
