@@ -30,6 +30,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet_Parto()
         {
             string ruta = "";
+            bool gridEnActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -75,6 +76,7 @@ namespace DXApp.Forms.GestionCargas
                         // The focus handler is detached while rows are added so it does not run
                         // for every row. It is attached again and run once after loading.
                         gvResultadosDeBusqueda_Parto.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gvResultadosDeBusqueda_Parto_FocusedRowChanged);
+                        gridEnActualizacion = true;
                         //recorro el excel
                         string[] columnasACargar = gvResultadosDeBusqueda_Parto.VisibleColumns.Select(c => c.FieldName).ToArray();
                         // Row 1 holds the headers. Every row up to EndRowIndex becomes an entry,
@@ -437,6 +439,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas_Parto();
                         gvResultadosDeBusqueda_Parto.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gvResultadosDeBusqueda_Parto_FocusedRowChanged);
                         gcResultadosDeBusqueda_Parto.EndUpdate();
+                        gridEnActualizacion = false;
                         // The handler is run once by hand so the controls that depend on the
                         // focused row match the new data. It receives null event args here.
                         gvResultadosDeBusqueda_Parto_FocusedRowChanged(this, null);
@@ -446,7 +449,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-
+                SplashScreenManager.CloseForm(false);
+                if (gridEnActualizacion)
+                {
+                    gvResultadosDeBusqueda_Parto.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gvResultadosDeBusqueda_Parto_FocusedRowChanged);
+                    gcResultadosDeBusqueda_Parto.EndUpdate();
+                }
+                XtraMessageBox.Show("Error al importar el archivo: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
