@@ -41,6 +41,7 @@ namespace DXApp.Forms.GestionCargas
             string estadoCria2 = "";
             string sexoCria3 = "";
             string estadoCria3 = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -74,6 +75,7 @@ namespace DXApp.Forms.GestionCargas
                         // EndUpdate.
                         gvResultadosDeBusqueda_Parto.FocusedRowChanged -=
                             gvResultadosDeBusqueda_Parto_FocusedRowChanged;
+                        enActualizacion = true;
                         //cargamos las columnas de los resultados dinámicamente usando linq
                         var columnasACargar = gvResultadosDeBusqueda_Parto
                             .VisibleColumns.Select(c => c.FieldName)
@@ -295,6 +297,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda_Parto.FocusedRowChanged +=
                             gvResultadosDeBusqueda_Parto_FocusedRowChanged;
                         gcResultadosDeBusqueda_Parto.EndUpdate();
+                        enActualizacion = false;
 
                         // It is called with null arguments to refresh the detail state for the
                         // focused row once loading has finished.
@@ -308,6 +311,15 @@ namespace DXApp.Forms.GestionCargas
             {
                 // An error on any line stops everything after it. The message includes the last
                 // line that was read.
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda_Parto.FocusedRowChanged +=
+                        gvResultadosDeBusqueda_Parto_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Parto.EndUpdate();
+                }
+                SplashScreenManager.CloseForm(false);
+                Cursor.Current = Cursors.Default;
+                Enabled = true;
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }//catch
         }
