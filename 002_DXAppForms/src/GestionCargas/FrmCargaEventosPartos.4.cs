@@ -219,6 +219,7 @@ namespace DXApp.Forms.GestionCargas
                                 XtraMessageBox.SmartTextWrap = true;
                                 var Resultado = XtraMessageBox.Show("Hay Partos de la carga que no pudieron ser borrados por tener crías con eventos.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, DefaultBoolean.True);
                             }
+                            dbContextTransacction.Commit();
                             Trace.TraceInformation("Borrado Ok");
                         }
                         catch (Exception ex)
