@@ -20,7 +20,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Builds one calving row per selected animal in gridView1, filling every row from the same
         /// bulk-entry control ucCargaPartoMasivo. It validates the batch and appends it to the
-        /// pending-load grid. Any exception thrown here is swallowed, so a failure part-way leaves
+        /// pending-load grid. Any exception thrown here is shown to the user, and a failure part-way leaves
         /// listVM unchanged and the grid is not refreshed.
         /// </summary>
         private async Task AgregarSeleccionadosAPrincipal_Parto(IBindingList listaDeEntidadesGenerica, string[] columnasACargar)
@@ -41,7 +41,7 @@ namespace DXApp.Forms.GestionCargas
                     {
 
                         // The grid row is cast to VM_Animal and its source to Animal. A
-                        // row of any other type throws, and the catch below swallows it.
+                        // row of any other type throws, and the catch below reports it.
                         object fila = ((GestionAnimales.VM_Animal)gridView1.GetRow(i)).EntidadOrigen;
 
                         // Selected rows that carry no source entity are skipped.
@@ -310,8 +310,9 @@ namespace DXApp.Forms.GestionCargas
                 gcResultadosDeBusqueda_Parto.DataSource = listVM;
                 gvResultadosDeBusqueda_Parto.RefreshData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Parto", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
