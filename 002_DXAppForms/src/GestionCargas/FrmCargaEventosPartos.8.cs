@@ -439,6 +439,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Parto", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
