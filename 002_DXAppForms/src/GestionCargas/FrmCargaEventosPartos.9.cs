@@ -226,8 +226,10 @@ namespace DXApp.Forms.GestionCargas
                 gcResultadosDeBusqueda_Parto.DataSource = listVM;
                 gvResultadosDeBusqueda_Parto.RefreshData();
             }
-            catch (Exception) 
+            catch (Exception ex) 
             {
+                gcResultadosDeBusqueda_Parto.RefreshDataSource();
+                XtraMessageBox.Show(ex.Message, "Partos", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
            
         }
