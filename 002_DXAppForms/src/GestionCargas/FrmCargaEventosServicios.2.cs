@@ -280,6 +280,7 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando Servicios...");
                         // Guardar los cambios y refrescar
                         bool rs = await EliminarCarga();
+                        SplashScreenManager.CloseForm(false);
                         if (!rs)
                         {
                             XtraMessageBox.SmartTextWrap = true;
