@@ -259,8 +259,7 @@ namespace DXApp.Forms.GestionCargas
                                 entidad.Responsable = ucCargaServicioMasivo.sleResponsable.Text;
                                 // The Id comes from parsing EditValue as an int. A lookup with
                                 // text but a null or non-numeric EditValue throws here, and the
-                                // empty catch below then drops the whole batch without any
-                                // message.
+                                // catch below then drops the whole batch and shows the error.
                                 entidad.ResponsableId = int.Parse(ucCargaServicioMasivo.sleResponsable.EditValue.ToString());
 
                             }
@@ -338,6 +337,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception exc)
             {
+                MessageBox.Show(exc.ToString());
             }
         }
 
@@ -378,11 +378,12 @@ namespace DXApp.Forms.GestionCargas
         private void CargarEntidadEnControles_Servicio()
         {
             // Looks up the animal again from the stored identifier. If the lookup fails, bovino is
-            // null and the next line throws.
+            // null and the animal Id is left as it was.
             teRP.Text = string.IsNullOrEmpty(rp) ? string.Empty : rp;
             BuscarAnimal();
 
-            entidadPrincipal_Servicio.AnimalId = bovino.AnimalId;
+            if (bovino != null)
+                entidadPrincipal_Servicio.AnimalId = bovino.AnimalId;
             ucCargaServicio.deFecha.EditValue = entidadPrincipal_Servicio.Fecha;
             if (entidadPrincipal_Servicio.ResponsableId.HasValue)
                 ucCargaServicio.sleResponsable.EditValue = entidadPrincipal_Servicio.ResponsableId.Value;
