@@ -63,6 +63,7 @@ namespace DXApp.Forms.GestionCargas
                             // the grid.
                             if (item.Animal != null)
                             {
+                                vm.AnimalId = item.AnimalId;
                                 // The displayed identifier falls back in order: RP, then
                                 // Trazabilidad, then IdentificadorElectronico; if all three are
                                 // null or empty, RP stays unset.
@@ -530,7 +531,7 @@ namespace DXApp.Forms.GestionCargas
         {
             VMUnico_Servicio vm = ObtenerVM_Servicio();
             entidadPrincipal_Servicio.Fecha = vm.Fecha;
-            entidadPrincipal_Servicio.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_Servicio.EstablecimientoId = Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Servicio.Observaciones = vm.Obs;
             entidadPrincipal_Servicio.ResponsableId = vm.ResponsableId;
             entidadPrincipal_Servicio.MedicamentoId = vm.MedicamentoId;
