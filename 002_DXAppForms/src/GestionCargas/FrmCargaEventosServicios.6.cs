@@ -92,7 +92,7 @@ namespace DXApp.Forms.GestionCargas
         private void gridControlParcial_Servicio_Click(object sender, EventArgs e)
         {
             var registro = new object();
-            registro = ((VM_CargasServicio)gvParcial_Servicio.GetFocusedRow()).EntidadOrigen;
+            registro = ((VM_CargasServicio)gvParcial_Servicio.GetFocusedRow())?.EntidadOrigen;
             sbEliminarParcial.Enabled = true;
         }
         #endregion
@@ -174,7 +174,7 @@ namespace DXApp.Forms.GestionCargas
         /// </summary>
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
-            LookUpEdit lkpEdit = sender as LookUpEdit;
+            PopupBaseEdit lkpEdit = sender as PopupBaseEdit;
             if (e.KeyCode == Keys.Delete)
             {
                 lkpEdit.ClosePopup();
@@ -410,7 +410,7 @@ namespace DXApp.Forms.GestionCargas
         {
             Cursor.Current = Cursors.WaitCursor;
             var registro = new object();
-            registro = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
+            registro = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow())?.EntidadOrigen;
             if (registro != null) Borrar_Servicio(registro);
             Cursor.Current = Cursors.Default;
         }
