@@ -526,6 +526,7 @@ namespace DXApp.Forms.GestionCargas
         public async Task ImportarExcelSpreadSheet_Servicio()
         {
             string ruta = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog openfile1 = new OpenFileDialog();
@@ -566,6 +567,7 @@ namespace DXApp.Forms.GestionCargas
 
                         //Volver al Estado Original de las Columnas
                         gcResultadosDeBusqueda_Servicio.BeginUpdate();
+                        enActualizacion = true;
                         // The focus handler is detached while rows are added so it does not fire
                         // for every row; it is attached again and then called once by hand after
                         // EndUpdate.
@@ -655,6 +657,7 @@ namespace DXApp.Forms.GestionCargas
                         gvResultadosDeBusqueda_Servicio.FocusedRowChanged += gvResultadosDeBusqueda_Servicio_FocusedRowChanged;
 
                         gcResultadosDeBusqueda_Servicio.EndUpdate();
+                        enActualizacion = false;
                         gvResultadosDeBusqueda_Servicio_FocusedRowChanged(this, null);
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
@@ -662,8 +665,18 @@ namespace DXApp.Forms.GestionCargas
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                if (enActualizacion)
+                {
+                    gcResultadosDeBusqueda_Servicio.EndUpdate();
+                }
+                gvResultadosDeBusqueda_Servicio.FocusedRowChanged -= gvResultadosDeBusqueda_Servicio_FocusedRowChanged;
+                gvResultadosDeBusqueda_Servicio.FocusedRowChanged += gvResultadosDeBusqueda_Servicio_FocusedRowChanged;
+                System.Windows.Forms.Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
