@@ -347,13 +347,10 @@ namespace DXApp.Forms.GestionCargas
             using (var context = new Model())
             {
                 var animalId = vm.AnimalId;
-                // The cast to int throws when vm.AnimalId is null. If no animal is found, the
-                // AnimalId left over from an earlier call stays on entidadPrincipal_Ubre.
-                bovino = context.Animales.Include(x => x.Lactancias).Where(x => x.AnimalId == (int)vm.AnimalId).FirstOrDefault();
-                if (bovino != null)
-                {
-                    entidadPrincipal_Ubre.AnimalId = bovino.AnimalId;
-                }
+                // If vm.AnimalId is null or no animal is found, AnimalId is cleared on
+                // entidadPrincipal_Ubre.
+                bovino = context.Animales.Include(x => x.Lactancias).Where(x => x.AnimalId == vm.AnimalId).FirstOrDefault();
+                entidadPrincipal_Ubre.AnimalId = bovino?.AnimalId;
             }
             // LactanciaId is always cleared here, even though Lactancias are loaded with the
             // animal.
@@ -430,9 +427,9 @@ namespace DXApp.Forms.GestionCargas
             VMUnico_Ubre entidadVMPrincipal = ObtenerVM_Ubre();
             entidadPrincipal_Ubre.CondicionCorporal = entidadVMPrincipal.CC;
             entidadPrincipal_Ubre.Fecha = entidadVMPrincipal.Fecha;
-            // EstablecimientoId is copied from VMUnico_Ubre, which ObtenerVM_Ubre never sets,
-            // unlike the other mappers that use RepositorioParametros.EstablecimientoActual.
-            entidadPrincipal_Ubre.EstablecimientoId = entidadVMPrincipal.EstablecimientoId;
+            // EstablecimientoId comes from RepositorioParametros.EstablecimientoActual, as in
+            // the other mappers.
+            entidadPrincipal_Ubre.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Ubre.Observaciones = entidadVMPrincipal.Obs;
             entidadPrincipal_Ubre.ResponsableId = entidadVMPrincipal.ResponsableId;
             entidadPrincipal_Ubre.MedicamentoId = entidadVMPrincipal.MedicamentoId;
