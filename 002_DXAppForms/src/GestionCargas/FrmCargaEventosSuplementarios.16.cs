@@ -294,9 +294,10 @@ namespace DXApp.Forms.GestionCargas
                         cambiar = true;
                     }
                     else
+                    {
                         cambiar = false;
-
-                    rbMasiva.Checked = true;
+                        rbMasiva.Checked = true;
+                    }
                 }
                 else
                     cambiar = true;
