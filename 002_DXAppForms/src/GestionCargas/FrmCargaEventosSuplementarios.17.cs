@@ -377,10 +377,10 @@ namespace DXApp.Forms.GestionCargas
 
             VM_Animal animalSeleccionado = (VM_Animal)gridView1.GetFocusedRow();
 
-            entidad = animalSeleccionado.EntidadOrigen;
+            entidad = animalSeleccionado != null ? animalSeleccionado.EntidadOrigen : null;
             if (entidad != null)
             {
-                if (entidad is Animal)
+                if (entidad is Animal && ((Animal)entidad).Sexo == (int)CN.tipoSexo.hembra)
                     ConsultarAnimalHembra((Animal)entidad);
                 else if (entidad is Animal)
                     ConsultarAnimalMacho((Animal)entidad);
