@@ -413,7 +413,7 @@ namespace DXApp.Forms.GestionCargas
 
         }
 
-        private void IncluirAnimalesSeleccionados_Desparacitado()
+        private async void IncluirAnimalesSeleccionados_Desparacitado()
         {
 
             gcResultadosDeBusqueda_Desparacitado.BeginUpdate();
@@ -423,12 +423,13 @@ namespace DXApp.Forms.GestionCargas
                 gvResultadosDeBusqueda_Desparacitado.VisibleColumns.Select(c => c.FieldName).ToArray();
             // Rows taken from the mass-load panel are validated there before they reach the detail
             // grid. The column names are gathered here but are not used by that method.
-            AgregarSeleccionadosAPrincipal_Desparacitado(listaEntidades_Desparacitado, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Desparacitado(listaEntidades_Desparacitado, columnasACargar);
             InicializarEstadoDeColumnas_Desparacitado();
             gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged +=
                 gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged;
             gcResultadosDeBusqueda_Desparacitado.EndUpdate();
             gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged(this, null);
+            PonerTotales_Desparacitado();
 
         }
 
