@@ -236,6 +236,7 @@ namespace DXApp.Forms.GestionCargas
                     // Each row with an "RP" column opens its own context for this lookup.
                     using (var db = new CDatos.Model())
                     {
+                        bovino = null;
                         if (entidadOrigen.AnimalId > 0 && entidadOrigen.AnimalId != null)
                             bovino = db.Animales.Where(x => x.AnimalId == entidadOrigen.AnimalId).FirstOrDefault();
                     }
@@ -330,7 +331,7 @@ namespace DXApp.Forms.GestionCargas
         {
             object entidadX = null;
             entidadX =
-            ((VM_CargasSuplemento)gvResultadosDeBusqueda_Suplemento.GetFocusedRow()).EntidadOrigen;
+            gvResultadosDeBusqueda_Suplemento.GetFocusedRow();
 
             if (entidadX != null)
             {
