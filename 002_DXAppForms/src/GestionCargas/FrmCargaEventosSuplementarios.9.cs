@@ -147,7 +147,7 @@ namespace DXApp.Forms.GestionCargas
         }
                
 
-        private void IncluirAnimalesPendientes_Profilaxis()//Todos los pendientes
+        private async void IncluirAnimalesPendientes_Profilaxis()//Todos los pendientes
         {
             gcResultadosDeBusqueda_Profilaxis.BeginUpdate();
 
@@ -157,10 +157,10 @@ namespace DXApp.Forms.GestionCargas
             //Agarramos todas las columnas visibles
             var columnasACargar = gvResultadosDeBusqueda_Profilaxis.VisibleColumns.Select(c => c.FieldName).ToArray();
 
-            // The async method is not awaited, so the work after its first await (validation,
-            // adding to the main list, rebinding) can run after EndUpdate and after the handler is
-            // reattached below.
-            AgregarPendientesAPrincipal_Profilaxis(listaEntidades_Profilaxis);
+            // The async method is awaited, so validation, adding to the main list and rebinding
+            // finish before the column states are reset, the handler is reattached and EndUpdate
+            // runs.
+            await AgregarPendientesAPrincipal_Profilaxis(listaEntidades_Profilaxis);
 
             //Reasignamos los estados que corresponda (porque el Bounded los pisa en el medio)
             InicializarEstadoDeColumnas_Profilaxis();
@@ -596,14 +596,14 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Loads the double-clicked row back into the form: it sets the RP, looks the animal up
-        /// again, and shows that record in the user controls. The cast throws when no row has
+        /// again, and shows that record in the user controls. Nothing happens when no row has
         /// focus.
         /// </summary>
         private void gcResultadosDeBusqueda_Profilaxis_DoubleClick(object sender, EventArgs e)
         {
             object entidadOrigen = null;
             
-                entidadOrigen = ((VM_CargasProfilaxis)gvResultadosDeBusqueda_Profilaxis.GetFocusedRow()).EntidadOrigen;
+                entidadOrigen = gvResultadosDeBusqueda_Profilaxis.GetFocusedRow() is VM_CargasProfilaxis ? ((VM_CargasProfilaxis)gvResultadosDeBusqueda_Profilaxis.GetFocusedRow()).EntidadOrigen : null;
             
 
             if (entidadOrigen != null)
