@@ -400,9 +400,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_Podal.CondicionCorporal = vm.CC;
             entidadPrincipal_Podal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Podal.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            // Requires vm.AnimalId to have a value; a null AnimalId throws
-            // InvalidOperationException.
-            entidadPrincipal_Podal.AnimalId = vm.AnimalId.Value;
+            // AnimalId is copied only when vm.AnimalId has a value.
+            if (vm.AnimalId.HasValue) entidadPrincipal_Podal.AnimalId = vm.AnimalId.Value;
             entidadPrincipal_Podal.OrigenEntradaEventoId = vm.OrigenCargaId;
             // Lookup editors are updated only for ids that are present, so a null id leaves the
             // editor showing the previous selection.
@@ -444,8 +443,8 @@ namespace DXApp.Forms.GestionCargas
             var vm = ObtenerVM_Podal();
             entidadPrincipal_Podal.CondicionCorporal = vm.CC;
             entidadPrincipal_Podal.Fecha = vm.Fecha;
-            // EstablecimientoId comes from the VMUnico_Podal, which ObtenerVM_Podal never sets.
-            entidadPrincipal_Podal.EstablecimientoId = vm.EstablecimientoId;
+            // EstablecimientoId comes from the current establishment.
+            entidadPrincipal_Podal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Podal.Observaciones = vm.Obs;
             entidadPrincipal_Podal.ResponsableId = vm.ResponsableId;
             entidadPrincipal_Podal.MedicamentoId = vm.MedicamentoId;
@@ -512,9 +511,9 @@ namespace DXApp.Forms.GestionCargas
                 }
                 if (columnasACargar.Contains("CodigoValidacion"))
                 {
-                    // A null CodigoValidacion throws here and stops filling the rest of the view
-                    // model.
-                    vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
+                    // A null CodigoValidacion leaves the view model's code unset.
+                    if (entidadOrigen.CodigoValidacion.HasValue)
+                        vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
                 }
                 if (columnasACargar.Contains("ErrorValidacion"))
                 {
