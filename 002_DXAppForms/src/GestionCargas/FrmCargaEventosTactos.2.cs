@@ -38,6 +38,7 @@ namespace DXApp.Forms.GestionCargas
             #region leer excel SpreadSheetLight
 
             string ruta = "";
+            bool gridEnEdicion = false;
 
             try
             {
@@ -77,8 +78,8 @@ namespace DXApp.Forms.GestionCargas
                         }
 
                         Cursor.Current = Cursors.WaitCursor;
-                        // The form is disabled here and is not re-enabled in this method; the
-                        // caller turns it back on after the import.
+                        // The form is disabled here and is re-enabled in this method only on failure; the
+                        // caller turns it back on after a successful import.
                         this.Enabled = false;
 
                         //lista temporal para mostrar errores en la importación
@@ -89,6 +90,7 @@ namespace DXApp.Forms.GestionCargas
 
                         //desactivo eventos generados por el grid
                         gcResultadosDeBusqueda_Tacto.BeginUpdate();
+                        gridEnEdicion = true;
                         gvResultadosDeBusqueda_Tacto.FocusedRowChanged -= gvResultadosDeBusqueda_Tacto_FocusedRowChanged;
                         string[] columnasACargar = gvResultadosDeBusqueda_Tacto.VisibleColumns.Select(c => c.FieldName).ToArray();
                         // Row 1 holds the headers, so data starts at row 2; an empty sheet with
@@ -224,6 +226,7 @@ namespace DXApp.Forms.GestionCargas
                         //Activo los eventos generados por el grid
                         gvResultadosDeBusqueda_Tacto.FocusedRowChanged += gvResultadosDeBusqueda_Tacto_FocusedRowChanged;
                         gcResultadosDeBusqueda_Tacto.EndUpdate();
+                        gridEnEdicion = false;
                         gvResultadosDeBusqueda_Tacto_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
 
@@ -234,7 +237,14 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-
+                SplashScreenManager.CloseForm(false);
+                if (gridEnEdicion)
+                {
+                    gvResultadosDeBusqueda_Tacto.FocusedRowChanged += gvResultadosDeBusqueda_Tacto_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Tacto.EndUpdate();
+                }
+                this.Enabled = true;
+                throw;
             }
         }
 
@@ -247,8 +257,9 @@ namespace DXApp.Forms.GestionCargas
             string ruta = "";
             string line = "";
             double cc = 0;
-            // rp, toro and cc live outside the loop, so a line that leaves one of them empty keeps
-            // the value from the previous record.
+            bool gridEnEdicion = false;
+            // rp, toro and cc live outside the loop and are reset for each record, so a line that
+            // leaves one of them empty does not reuse the value from the previous record.
             string rp = "";
             string toro = "";
 
@@ -281,6 +292,7 @@ namespace DXApp.Forms.GestionCargas
 
                         //desactivo eventos generados por el grid
                         gcResultadosDeBusqueda_Tacto.BeginUpdate();
+                        gridEnEdicion = true;
                         gvResultadosDeBusqueda_Tacto.FocusedRowChanged -= gvResultadosDeBusqueda_Tacto_FocusedRowChanged;
                         string[] columnasACargar = gvResultadosDeBusqueda_Tacto.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -295,6 +307,9 @@ namespace DXApp.Forms.GestionCargas
                                 // line is skipped.
                                 if (fields[0] == "6")
                                 {
+                                    rp = "";
+                                    toro = "";
+                                    cc = 0;
 
                                     //RP
                                     if (fields[1] != "")
@@ -397,6 +412,7 @@ namespace DXApp.Forms.GestionCargas
                         //Activo los eventos generados por el grid
                         gvResultadosDeBusqueda_Tacto.FocusedRowChanged += gvResultadosDeBusqueda_Tacto_FocusedRowChanged;
                         gcResultadosDeBusqueda_Tacto.EndUpdate();
+                        gridEnEdicion = false;
                         gvResultadosDeBusqueda_Tacto_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -407,6 +423,12 @@ namespace DXApp.Forms.GestionCargas
             {
                 // The message includes the last line read, so the user can locate the record that
                 // broke the import.
+                SplashScreenManager.CloseForm(false);
+                if (gridEnEdicion)
+                {
+                    gvResultadosDeBusqueda_Tacto.FocusedRowChanged += gvResultadosDeBusqueda_Tacto_FocusedRowChanged;
+                    gcResultadosDeBusqueda_Tacto.EndUpdate();
+                }
                 MessageBox.Show("error en linea: " + line + ex.ToString());
             }
         }
