@@ -95,7 +95,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -106,7 +106,7 @@ namespace DXApp.Forms.GestionCargas
                 var listEntidades = new List<VM_CargasTacto>();
 
                 // The cast assumes the main list is a BindingList of VM_CargasTacto; any other
-                // list type throws and is swallowed by the catch.
+                // list type throws and is reported by the catch.
                 var listVM = (BindingList<VM_CargasTacto>)listaDeEntidadesGenerica;
                 // Rows are read through the view, so only rows that pass the current filter of the
                 // pending grid are moved.
@@ -129,7 +129,7 @@ namespace DXApp.Forms.GestionCargas
 
                         // Only the first letter of Resultado is tested, so "Preñada" and "Vacia"
                         // are told apart by "P"; an empty or null Resultado throws here and the
-                        // catch drops the whole batch silently.
+                        // catch drops the whole batch and shows the error.
                         if (entidad.Resultado.Substring(0, 1).ToUpper() == "P")
                         {
                             entidad.ServicioId = filaSeleccionada.ServicioId;
@@ -202,7 +202,7 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
