@@ -90,7 +90,7 @@ namespace DXApp.Forms.GestionCargas
                         e.Appearance.ForeColor = Color.White;
                         e.HighPriority = true;
                     }
-                    else if (mensajeError.Substring(0, 11).ToLower() == "advertencia")
+                    else if (mensajeError.ToLower().StartsWith("advertencia"))
                     {
                         // As in the "ok" branch, CambioDG "1" turns the text red. Warnings keep
                         // the light yellow background whether or not it is set.
@@ -147,9 +147,9 @@ namespace DXApp.Forms.GestionCargas
         private void gridControlParcial_Tacto_Click(object sender, EventArgs e)
         {
             object entidad = null;
-            // GetFocusedRow is cast with "as" and dereferenced without a null check. Clicking with
-            // no focused row in the partial grid throws here.
-            entidad = (gvParcial_Tacto.GetFocusedRow() as VM_CargasTacto).EntidadOrigen;
+            // GetFocusedRow is cast with "as", so with no focused row in the partial grid the
+            // entity is left null.
+            entidad = (gvParcial_Tacto.GetFocusedRow() as VM_CargasTacto)?.EntidadOrigen;
             sbEliminarParcial.Enabled = true;
         }
 
