@@ -105,12 +105,12 @@ namespace DXApp.Forms.GestionCargas
 
                         // Eliminar los servicios de la carga que no estén referenciados por otros eventos
                         Trace.TraceInformation("Eliminando acciones realacionadas");
-                        // The query runs before this batch's abortions are removed. A service
-                        // still referenced by any abortion, including one from this batch, is
-                        // therefore kept.
+                        // The query runs before this batch's abortions are removed. Abortions
+                        // from this batch are therefore ignored, and only a service referenced
+                        // by an abortion of another batch is kept.
                         var servicios = model.Servicios
                             .Where(s => s.CargaId == idCarga
-                                && !model.Abortos.Any(a => a.ServicioId == s.ServicioId)
+                                && !model.Abortos.Any(a => a.ServicioId == s.ServicioId && a.CargaId != idCarga)
                                 && !model.Partos.Any(p => p.ServicioId == s.ServicioId)
                                 && !model.Tactos.Any(t => t.ServicioId == s.ServicioId))
                             .ToList();
