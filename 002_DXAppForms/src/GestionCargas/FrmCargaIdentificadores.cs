@@ -221,6 +221,7 @@ namespace DXApp.Forms.GestionCargas
 
             string source = "";
             int ordenColumna = 1;
+            bool actualizando = false;
             try
             {
                 OpenFileDialog dialog = new OpenFileDialog();
@@ -262,6 +263,7 @@ namespace DXApp.Forms.GestionCargas
                         // FocusedRowChanged is detached for the load and then raised once by hand
                         // afterwards.
                         gcResultadosDeBusqueda.BeginUpdate();
+                        actualizando = true;
 
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnas = gvResultadosDeBusqueda.VisibleColumns
@@ -417,6 +419,7 @@ namespace DXApp.Forms.GestionCargas
 
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                         Cursor.Current = Cursors.Default;
@@ -426,6 +429,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception e)
             {
+                SplashScreenManager.CloseForm(false);
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
                 MessageBox.Show(e.ToString());
             }
 
@@ -446,6 +456,7 @@ namespace DXApp.Forms.GestionCargas
             string source = "";
             string line = "";
             int ordenColumna = 1;
+            bool actualizando = false;
             try
             {
                 OpenFileDialog dialog = new OpenFileDialog();
@@ -468,6 +479,7 @@ namespace DXApp.Forms.GestionCargas
 
 
                         gcResultadosDeBusqueda.BeginUpdate();
+                        actualizando = true;
 
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
                         string[] columnas = gvResultadosDeBusqueda.VisibleColumns
@@ -484,6 +496,8 @@ namespace DXApp.Forms.GestionCargas
                                 // fields. A shorter one throws, and the catch shows that line.
                                 if (mAbortos[0] == "18")
                                 {
+                                    rp = null;
+                                    bovino = null;
                                     if (mAbortos[1] != "")
                                     {
                                         rp = mAbortos[1];
@@ -593,6 +607,7 @@ namespace DXApp.Forms.GestionCargas
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                         SplashScreenManager.CloseForm();
                     }
@@ -600,6 +615,13 @@ namespace DXApp.Forms.GestionCargas
             }
             catch (Exception e)
             {
+                SplashScreenManager.CloseForm(false);
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
                 MessageBox.Show("error en linea: " + line + e.ToString());
             }
             finally
@@ -876,7 +898,9 @@ namespace DXApp.Forms.GestionCargas
                     {
                         SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                         SplashScreenManager.Default.SetWaitFormCaption("Borrando Identificadores...");
-                        if (!await RutinasCargas.EliminarCargaIdentificadores(idCarga))
+                        bool eliminado = await RutinasCargas.EliminarCargaIdentificadores(idCarga);
+                        SplashScreenManager.CloseForm(false);
+                        if (!eliminado)
                         {
                             XtraMessageBox.SmartTextWrap = true;
                             XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarEliminar"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, DefaultBoolean.True);
@@ -1392,8 +1416,8 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_DoubleClick(object sender, EventArgs e)
         {
             object entidad = null;
-            entidad = ((VM_CargasIdentificador)(gvResultadosDeBusqueda.GetFocusedRow())).EntidadOrigen;
-            if (entidad != null)
+            entidad = ((VM_CargasIdentificador)(gvResultadosDeBusqueda.GetFocusedRow()))?.EntidadOrigen;
+            if (entidad != null && ((VM_CargasIdentificador)entidad).AnimalId.HasValue)
             {
 
                 var animalElement = (VM_CargasIdentificador)entidad;
@@ -1660,51 +1684,58 @@ namespace DXApp.Forms.GestionCargas
                     {
                         var myAnimal = model.Animales.Where(x =>  x.EstablecimientoId==RepositorioParametros.EstablecimientoActual.EstablecimientoId &&
                         (x.RP.ToLower()==newEnt.RP || x.Trazabilidad.ToLower() == newEnt.RP || x.IdentificadorElectronico.ToLower() == newEnt.RP) ).FirstOrDefault();
+                        // Once the animal is read, the edited row leaves the lists, so the checks
+                        // below don't find it as a repeat of itself.
+                        listaImportada.Remove(vmCaravana);
+                        if (idx != -1) listaEntidades.RemoveAt(idx);
                         if (myAnimal !=null)
                         {
-                            if (myAnimal.Trazabilidad != null && vmCaravana.Trazabilidad != null && (myAnimal.Trazabilidad != vmCaravana.Trazabilidad) && vmCaravana.Trazabilidad != "" && myAnimal.Trazabilidad !="")
+                            newEnt.ErrorValidacion = "Ok";
+                            newEnt.CodigoValidacion = (int)respuestaAMostrar.Ok;
+                            newEnt.Validacion = "Ok";
+                            if (myAnimal.Trazabilidad != null && newEnt.Trazabilidad != null && (myAnimal.Trazabilidad != newEnt.Trazabilidad) && newEnt.Trazabilidad != "" && myAnimal.Trazabilidad !="")
                             {
-                                vmCaravana.ErrorValidacion = "Advertencia-Trazabilidad en Animal distinta, si desea Cambiarla chequee la opcion Reemplazar las Trazabilidades con Datos...";
+                                newEnt.ErrorValidacion = "Advertencia-Trazabilidad en Animal distinta, si desea Cambiarla chequee la opcion Reemplazar las Trazabilidades con Datos...";
 
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Advertencia;
-                                vmCaravana.Validacion = "Advertencia";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Advertencia;
+                                newEnt.Validacion = "Advertencia";
                             }
-                            else if (myAnimal.IdentificadorElectronico != null && vmCaravana.Identificador != null && (myAnimal.IdentificadorElectronico != vmCaravana.Identificador) && vmCaravana.Identificador != "" && myAnimal.IdentificadorElectronico != "")
+                            else if (myAnimal.IdentificadorElectronico != null && newEnt.Identificador != null && (myAnimal.IdentificadorElectronico != newEnt.Identificador) && newEnt.Identificador != "" && myAnimal.IdentificadorElectronico != "")
                             {
-                                vmCaravana.ErrorValidacion = "Advertencia-Identificador en Animal distinta, si desea Cambiarla chequee la opcion Reemplazar los IDs con Datos...";
+                                newEnt.ErrorValidacion = "Advertencia-Identificador en Animal distinta, si desea Cambiarla chequee la opcion Reemplazar los IDs con Datos...";
 
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Advertencia;
-                                vmCaravana.Validacion = "Advertencia";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Advertencia;
+                                newEnt.Validacion = "Advertencia";
                             }
-                            else if (ValidaBuscarEnLista(vmCaravana.RP) == true)
+                            else if (ValidaBuscarEnLista(newEnt.RP) == true)
                             {
-                                vmCaravana.ErrorValidacion = "Ya existe el evento para el animal en la carga ";
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Error;
-                                vmCaravana.Validacion = "Error";
+                                newEnt.ErrorValidacion = "Ya existe el evento para el animal en la carga ";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Error;
+                                newEnt.Validacion = "Error";
                             }
-                            else if (vmCaravana.Identificador != null && vmCaravana.Identificador != "" && ValidaBuscarEnListaID(vmCaravana.Identificador) == true)
+                            else if (newEnt.Identificador != null && newEnt.Identificador != "" && ValidaBuscarEnListaID(newEnt.Identificador) == true)
                             {
-                                vmCaravana.ErrorValidacion = "Ya existe el Identificador Electrónico en la carga ";
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Error;
-                                vmCaravana.Validacion = "Error";
+                                newEnt.ErrorValidacion = "Ya existe el Identificador Electrónico en la carga ";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Error;
+                                newEnt.Validacion = "Error";
                             }
-                            else if (NAnimal.ColisionIdentificadorElectronico(vmCaravana.Identificador, -1) == true)
+                            else if (NAnimal.ColisionIdentificadorElectronico(newEnt.Identificador, -1) == true)
                             {
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Error;
-                                vmCaravana.Validacion = "Error";
-                                vmCaravana.ErrorValidacion = "Ya existe un animal con el identificador electronico en la base";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Error;
+                                newEnt.Validacion = "Error";
+                                newEnt.ErrorValidacion = "Ya existe un animal con el identificador electronico en la base";
                             }
-                            else if (vmCaravana.Trazabilidad != null && vmCaravana.Trazabilidad!="" && ValidaBuscarEnListaTrazabilidad(vmCaravana.Trazabilidad) == true)
+                            else if (newEnt.Trazabilidad != null && newEnt.Trazabilidad!="" && ValidaBuscarEnListaTrazabilidad(newEnt.Trazabilidad) == true)
                             {
-                                vmCaravana.ErrorValidacion = "Ya existe Trazabilidad en la carga ";
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Error;
-                                vmCaravana.Validacion = "Error";
+                                newEnt.ErrorValidacion = "Ya existe Trazabilidad en la carga ";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Error;
+                                newEnt.Validacion = "Error";
                             }
-                            else if (NAnimal.ColisionTrazabilidad(vmCaravana.Trazabilidad, -1) == true)
+                            else if (NAnimal.ColisionTrazabilidad(newEnt.Trazabilidad, -1) == true)
                             {
-                                vmCaravana.CodigoValidacion = (int)respuestaAMostrar.Error;
-                                vmCaravana.Validacion = "Error";
-                                vmCaravana.ErrorValidacion = "Ya existe un animal con la Trazabilidad en la base";
+                                newEnt.CodigoValidacion = (int)respuestaAMostrar.Error;
+                                newEnt.Validacion = "Error";
+                                newEnt.ErrorValidacion = "Ya existe un animal con la Trazabilidad en la base";
                             }
                         }
                         else
@@ -1721,7 +1752,7 @@ namespace DXApp.Forms.GestionCargas
                     if (idx != -1)
                     {
 
-                        listaEntidades[idx] = newEnt;
+                        listaEntidades.Insert(idx, newEnt);
                     }
 
 
