@@ -443,9 +443,9 @@ namespace DXApp.Forms.GestionCargas
             swLUE_RazaN3.EditValueChanged -= swLUE_RazaN3_EditValueChanged;
 
             //Reset los controles a su estado original
-            if (Raza1 == null && Raza2 == null && Raza3 == null)
+            if (Raza1 == null)
             {
-                // Entered when every breed is empty. Only the first breed stays enabled, and all
+                // Entered when the first breed is empty. Only the first breed stays enabled, and all
                 // proportions are cleared and locked.
                 swLUE_RazaN1.EditValue = null;
                 lciRazaN1.Enabled = true;            
@@ -495,9 +495,9 @@ namespace DXApp.Forms.GestionCargas
                 // The second proportion gets the remainder of 16. For example, 10 in the first
                 // gives 6 in the second. If the first is still 16, there is no remainder, so the
                 // second is set to 1 and the sum becomes 17 until the user lowers the first.
-                if (int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()) != 16)
+                if (Convert.ToInt32(swLUE_ProporciónRaza1.EditValue) != 16)
                 {
-                    swLUE_ProporciónRaza2.EditValue = 16 - int.Parse(swLUE_ProporciónRaza1.EditValue.ToString());
+                    swLUE_ProporciónRaza2.EditValue = 16 - Convert.ToInt32(swLUE_ProporciónRaza1.EditValue);
                 }
                 else
                 {
