@@ -238,11 +238,18 @@ namespace DXApp.Forms.GestionCargas
             dxErrorProvider.SetError(seCantidad, "");
             dxErrorProvider.SetError(cheMacho, "");
 
-            // Only a blank start tag is rejected here, and the text is trimmed so whitespace alone
-            // counts as blank.
+            // A blank or non-numeric start tag is rejected here, and the text is trimmed so
+            // whitespace alone counts as blank.
+            int rpInicial;
             if (string.IsNullOrEmpty(teRPInicial.Text.Trim()))
             {
                 dxErrorProvider.SetError(teRPInicial, "Debe Ingresar una Caravana de Inicio");
+
+                esValido = false;
+            }
+            else if (!Int32.TryParse(teRPInicial.Text, out rpInicial))
+            {
+                dxErrorProvider.SetError(teRPInicial, "La Caravana de Inicio debe ser numérica");
 
                 esValido = false;
             }
