@@ -114,7 +114,7 @@ namespace DXApp.Forms.GestionCargas
         private List<VM_ProporciónDeRaza> proporcionesDeRazaN1 { get; set; }
         private List<VM_ProporciónDeRaza> proporcionesDeRazaN2 { get; set; }
         private List<VM_ProporciónDeRaza> proporcionesDeRazaN3 { get; set; }
-        private static BindingList<VM_AltaMasiva> _listalistaEntidades { get; set; }
+        private BindingList<VM_AltaMasiva> _listalistaEntidades { get; set; }
 
         /// <summary>
         /// The caller's list is not copied; additions made here show up directly in whatever grid
@@ -143,12 +143,11 @@ namespace DXApp.Forms.GestionCargas
 
             AsignarEventoKeyDown(this);           
 
-            // The list is kept in a static property, so every open instance of this form shares
-            // the last list passed in. Opening a second form replaces the target list of the
-            // first.
+            // The list is kept per instance, so each open form adds rows to the list it was
+            // given.
             _listalistaEntidades = listalistaEntidades;
 
-            // sec starts at the number of rows already in the shared list. For example, with 5
+            // sec starts at the number of rows already in the list. For example, with 5
             // rows already loaded, counting continues from 5 rather than restarting at 0.
             sec = _listalistaEntidades.Count();
 
