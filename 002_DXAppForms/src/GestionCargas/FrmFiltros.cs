@@ -74,8 +74,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Selects the current farm's animals, narrows them with the panel's filters and loads one
-        /// VM_Animal per id. On any exception the previous RespuestaFiltroAnimalesCargas is left as
-        /// it was.
+        /// VM_Animal per id. On any exception RespuestaFiltroAnimalesCargas is set to null and the
+        /// error is shown.
         /// </summary>
         public void BuscarAnimalesCoincidentesCargas()
         {
@@ -110,7 +110,7 @@ namespace DXApp.Forms.GestionCargas
                         List<int> idsAnimales = listEntidades.Select(a => a.AnimalId).ToList();
 
                         // LlenarVMAsync runs synchronously and returns null on failure. The
-                        // foreach would then throw, and the outer catch keeps the old result.
+                        // foreach would then throw, and the outer catch clears the result.
                         var listaVM = LlenarVMAsync(idsAnimales);
 
                         foreach (var vm in listaVM)
@@ -174,8 +174,10 @@ namespace DXApp.Forms.GestionCargas
                 // empty list, not null.
                 RespuestaFiltroAnimalesCargas = collectionCargas;
             }
-            catch (Exception)
+            catch (Exception ex)
             { 
+                RespuestaFiltroAnimalesCargas = null;
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
