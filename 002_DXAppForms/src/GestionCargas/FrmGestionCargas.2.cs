@@ -328,9 +328,12 @@ namespace DXApp.Forms.GestionCargas
         {
             // The last visible column is the one that carries the summaries. Its summaries are
             // cleared and its width is reset to 200 before the dialog opens.
-            DevExpress.XtraGrid.Columns.GridColumn columnaOrdenada = this.gvResultadosDeBusqueda.VisibleColumns[this.gvResultadosDeBusqueda.VisibleColumns.Count - 1];
-            this.gvResultadosDeBusqueda.Columns[columnaOrdenada.AbsoluteIndex].Summary.Clear();   //los resumenes los maneja esta columna, las demás no deberían de tenerlos.
-            this.gvResultadosDeBusqueda.Columns[columnaOrdenada.AbsoluteIndex].Width = 200;
+            if (this.gvResultadosDeBusqueda.VisibleColumns.Count > 0)
+            {
+                DevExpress.XtraGrid.Columns.GridColumn columnaOrdenada = this.gvResultadosDeBusqueda.VisibleColumns[this.gvResultadosDeBusqueda.VisibleColumns.Count - 1];
+                this.gvResultadosDeBusqueda.Columns[columnaOrdenada.AbsoluteIndex].Summary.Clear();   //los resumenes los maneja esta columna, las demás no deberían de tenerlos.
+                this.gvResultadosDeBusqueda.Columns[columnaOrdenada.AbsoluteIndex].Width = 200;
+            }
 
             FrmPlantillaColumnas frm = new FrmPlantillaColumnas(this.gvResultadosDeBusqueda, this.VMEntidad, nombreDePlantillaSeleccionada);
             frm.ConfigurarTituloDelFormulario();
