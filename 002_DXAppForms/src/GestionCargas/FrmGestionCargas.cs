@@ -455,7 +455,7 @@ namespace DXApp.Forms.GestionCargas
                 if (Respuesta.FiltroId != null)
                 {
                     filtroListado = Respuesta.Filtro;
-                    TipoDeDatoDelVM = typeof(DXApp.Forms.GestionAcciones.VM_Acciones);
+                    TipoDeDatoDelVM = typeof(DXApp.Forms.GestionCargas.VM_Cargas);
                     bbiConfiguracionDeColumnas.Enabled = true;
                     nombreDePlantillaSeleccionada = Respuesta;
                     EjecutarBusqueda();
@@ -469,7 +469,7 @@ namespace DXApp.Forms.GestionCargas
                 if (Respuesta.FiltroId != null)
                 {
                     filtroListado = Respuesta.Filtro;
-                    TipoDeDatoDelVM = typeof(DXApp.Forms.GestionAcciones.VM_Acciones);
+                    TipoDeDatoDelVM = typeof(DXApp.Forms.GestionCargas.VM_Cargas);
                     bbiConfiguracionDeColumnas.Enabled = true;
                     nombreDePlantillaSeleccionada = Respuesta;
                     AplicarFiltro();
@@ -485,6 +485,11 @@ namespace DXApp.Forms.GestionCargas
                 // Always true here, because nombreDePlantillaSeleccionada was set to null just
                 // above.
                 if (nombreDePlantillaSeleccionada == null) bbiConfiguracionDeColumnas.Enabled = false;
+            }
+            else
+            {
+                CambiarEstado(listaEntidades != null && listaEntidades.Count > 0 ? EstadoBusqueda.ConResultados : EstadoBusqueda.SinResultados);
+                bbiConfiguracionDeColumnas.Enabled = true;
             }
         }
         #endregion
