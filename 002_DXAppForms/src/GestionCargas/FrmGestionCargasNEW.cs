@@ -216,6 +216,10 @@ namespace DXApp.Forms.GestionCargas
                     gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                     gcResultadosDeBusqueda.EndUpdate();
                     gvResultadosDeBusqueda_FocusedRowChanged(this, null);
+                    if (listaEntidades.Count > 0)
+                        CambiarEstado(EstadoBusqueda.ConResultados);
+                    else
+                        CambiarEstado(EstadoBusqueda.SinResultados);
                     PonerTotales();
                 }
 
