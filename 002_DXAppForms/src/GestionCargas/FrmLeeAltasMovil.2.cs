@@ -85,7 +85,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Builds one bull row from a mobile line. Fields are picked by position through
         /// BuscaCadena: 4 is Apodo, 10 is RP, 6 is HBA and 7 is Nombre. The line carries no dates,
-        /// so both dates are set to five years before now.
+        /// so both dates are set to five years before today.
         /// </summary>
         private void CargarToros(string linea)
         {
@@ -96,7 +96,7 @@ namespace DXApp.Forms.GestionCargas
             vaToro.HBA = DXApp.Movil.FileProcessor.BuscaCadena(linea, 6);
             vaToro.Nombre = DXApp.Movil.FileProcessor.BuscaCadena(linea, 7);
 
-            DateTime date2 = DateTime.Now;
+            DateTime date2 = DateTime.Now.Date;
             vaToro.FechaNacimiento = date2.AddYears(-5);
 
             vaToro.FechaIngreso = date2.AddYears(-5);
@@ -632,7 +632,10 @@ namespace DXApp.Forms.GestionCargas
 
             if (vaValor != null && vaValor != "" && vaValor != "0")
             {
-                vaMedicamento.DiasProtocolo = int.Parse(vaValor);
+                if (int.TryParse(vaValor, out iVal))
+                {
+                    vaMedicamento.DiasProtocolo = iVal;
+                }
             }
 
 
