@@ -262,9 +262,8 @@ namespace DXApp.Forms.GestionCargas
                     {
                         entidad.TipoDiagnosticoId = int.Parse(campo);
 
-                        // The id must exist in TiposDiagnostico, because .Descripcion is read
-                        // straight from FirstOrDefault.
-                        entidad.TipoDiagnostico = Negocio.Clases.RepositorioParametros.TiposDiagnostico.Where(x => x.TipoDiagnosticoId == entidad.TipoDiagnosticoId).FirstOrDefault().Descripcion;
+                        // An id not found in TiposDiagnostico leaves TipoDiagnostico null.
+                        entidad.TipoDiagnostico = Negocio.Clases.RepositorioParametros.TiposDiagnostico.Where(x => x.TipoDiagnosticoId == entidad.TipoDiagnosticoId).FirstOrDefault()?.Descripcion;
                     }
                 }
                 campo = FileProcessor.BuscaCadena(linea, 9);
