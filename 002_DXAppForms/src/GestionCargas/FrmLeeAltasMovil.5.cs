@@ -48,7 +48,7 @@ namespace DXApp.Forms.GestionCargas
                     anRP = ((VM_Toros)Item).RP ?? ((VM_Toros)Item).Apodo ?? ((VM_Toros)Item).HBA;
 
                     // Comparación
-                    if (anRP == A.RP)
+                    if (anRP == (A.RP ?? A.Apodo ?? A.HBA))
                     {
                         // A later match overwrites an earlier one, so only the last matching row
                         // is removed.
