@@ -383,6 +383,8 @@ namespace DXApp.Forms.GestionCargas
             gvResultadosDeBusqueda_Animales.FocusedRowChanged -= gvResultadosDeBusqueda_Animales_FocusedRowChanged;
             var columnasACargar = gvResultadosDeBusqueda_Animales.VisibleColumns.Select(c => c.FieldName).ToArray();
             this.Enabled = false;
+            try
+            {
             // Validation runs on the thread pool. After the await, execution returns to the UI
             // thread, which is what lets the bound BindingList below be changed safely.
             await ValidarCargaAnimalAsync(listaImportada_Animales);
@@ -404,8 +406,12 @@ namespace DXApp.Forms.GestionCargas
             }
 
             InicializarEstadoDeColumnas_Animales();
+            }
+            finally
+            {
             gvResultadosDeBusqueda_Animales.FocusedRowChanged += gvResultadosDeBusqueda_Animales_FocusedRowChanged;
             gcResultadosDeBusqueda_Animales.EndUpdate();
+            }
             // The handler is called once by hand, with null event args, to sync with the final
             // focused row. Any code added to that handler must accept a null e.
             gvResultadosDeBusqueda_Animales_FocusedRowChanged(this, null);
