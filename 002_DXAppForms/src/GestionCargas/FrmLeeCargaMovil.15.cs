@@ -143,9 +143,9 @@ namespace DXApp.Forms.GestionCargas
                 StrAux = BuscaCadena(linea, (int)EnumMovil_Cria.Peso);
                 // Only a positive weight is stored. Zero or negative leaves Peso at its default,
                 // and a non-numeric value throws in double.Parse.
-                if ((StrAux != null) && (StrAux != "")&&(double.Parse(StrAux)>0))
+                if ((StrAux != null) && (StrAux != "")&&(double.Parse(StrAux.Replace('.', ','))>0))
                 {
-                    entidad.Peso = double.Parse(StrAux);
+                    entidad.Peso = double.Parse(StrAux.Replace('.', ','));
                 }
                 if (EventoSanitarioId > 0)
                 {
