@@ -376,15 +376,10 @@ namespace DXApp.Forms.GestionCargas
                     // NullReferenceException.
                     obj = ((VM_CargasAborto)gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
                     VM_CargasAborto Apem_tbEntidad = (VM_CargasAborto)obj;
-                    // Only a pending record (Estado 0) turns the buttons on. Nothing in this
-                    // branch turns them off, so after a pending row is clicked the buttons stay
-                    // enabled when a non-pending row is clicked next. They are disabled only when
-                    // the grid has no rows.
-                    if (Apem_tbEntidad.Estado == 0)
-                    {
-                        sbEditar.Enabled = true;
-                        sbEliminar.Enabled = true;
-                    }
+                    // Only a pending record (Estado 0) turns the buttons on; any other record
+                    // turns them off. They are also disabled when the grid has no rows.
+                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
+                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
                 }
             }
             else
@@ -405,11 +400,8 @@ namespace DXApp.Forms.GestionCargas
                     // VM_CargasTacto, and only Estado 0 enables the buttons.
                     obj = ((VM_CargasTacto)gvResultadosDeBusqueda_Tacto.GetFocusedRow()).EntidadOrigen;
                     VM_CargasTacto Apem_tbEntidad = (VM_CargasTacto)obj;
-                    if (Apem_tbEntidad.Estado == 0)
-                    {
-                        sbEditar.Enabled = true;
-                        sbEliminar.Enabled = true;
-                    }
+                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
+                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
                 }
             }
             else
@@ -430,11 +422,8 @@ namespace DXApp.Forms.GestionCargas
                     // (Estado 0) enables the buttons.
                     obj = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
                     VM_CargasServicio Apem_tbEntidad = (VM_CargasServicio)obj;
-                    if (Apem_tbEntidad.Estado == 0)
-                    {
-                        sbEditar.Enabled = true;
-                        sbEliminar.Enabled = true;
-                    }
+                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
+                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
                 }
             }
             else
@@ -455,11 +444,8 @@ namespace DXApp.Forms.GestionCargas
                     // (Estado 0) enables the buttons.
                     obj = ((VM_CargasDescarte)gvResultadosDeBusqueda_Descarte.GetFocusedRow()).EntidadOrigen;
                     VM_CargasDescarte Apem_tbEntidad = (VM_CargasDescarte)obj;
-                    if (Apem_tbEntidad.Estado == 0)
-                    {
-                        sbEditar.Enabled = true;
-                        sbEliminar.Enabled = true;
-                    }
+                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
+                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
                 }
             }
             else
