@@ -31,8 +31,7 @@ namespace DXApp.Forms.GestionCargas
             if (gvResultadosDeBusqueda_Parto.RowCount > 0)
             {
                 // Only a pending row (Estado 0) turns on Edit and Delete. A focused row that is
-                // not pending leaves both buttons as they already were, and an empty grid turns
-                // both off.
+                // not pending turns both off, and an empty grid turns both off.
                 if ((VM_CargasParto)gvResultadosDeBusqueda_Parto.GetFocusedRow() != null)
                 {
                     // EntidadOrigen is dynamic. The cast below succeeds only if it holds a
@@ -44,6 +43,11 @@ namespace DXApp.Forms.GestionCargas
                     {
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
+                    }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
                     }
                 }
             }
@@ -286,9 +290,9 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Tacto_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            // The focused row is cast and dereferenced before the null test, so the null test only
-            // covers an empty EntidadOrigen. A grid with no focused row throws here.
-            EntidadOrigen = ((VM_CargasTacto)this.gvResultadosDeBusqueda_Tacto.GetFocusedRow()).EntidadOrigen;
+            // A grid with no focused row leaves EntidadOrigen null, so the null test covers both
+            // a missing row and an empty EntidadOrigen.
+            EntidadOrigen = ((VM_CargasTacto)this.gvResultadosDeBusqueda_Tacto.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
