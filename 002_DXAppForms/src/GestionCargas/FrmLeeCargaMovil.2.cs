@@ -235,7 +235,7 @@ namespace DXApp.Forms.GestionCargas
                                     // ._XT, so it no longer ends in .TXT and is not matched again
                                     // on the next run. If the download throws, the rename is never
                                     // reached and the file stays eligible.
-                                    string newName = Path.Combine(remoteDir, Path.GetFileNameWithoutExtension(itemf.FullName) + "._XT");
+                                    string newName = $"{remoteDir}/{Path.GetFileNameWithoutExtension(itemf.FullName)}._XT";
                                     await ftpUploader.RenameFileAsync(itemf.FullName, newName);
                                 }
                                 else if (sNombre.EndsWith(".ZIP", StringComparison.OrdinalIgnoreCase))
@@ -260,7 +260,7 @@ namespace DXApp.Forms.GestionCargas
                                     }
                                     //Descomprime las Fotos
 
-                                    string newName = Path.Combine(remoteDir, Path.GetFileNameWithoutExtension(itemf.FullName) + "._IP");
+                                    string newName = $"{remoteDir}/{Path.GetFileNameWithoutExtension(itemf.FullName)}._IP";
                                     await ftpUploader.RenameFileAsync(itemf.FullName, newName);
                                     File.Delete(localFilePath);
                                 }
@@ -305,13 +305,22 @@ namespace DXApp.Forms.GestionCargas
             SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
             SplashScreenManager.Default.SetWaitFormCaption("Descargando de la WEB...");
 
-            // If BuscarEnInternet throws, the lines below never run. The splash stays open and the
-            // form stays disabled.
-            await BuscarEnInternet();
-
-            SplashScreenManager.CloseForm();
-            Cursor.Current = Cursors.Default;
-            this.Enabled = true;
+            // If BuscarEnInternet throws, the error is shown, and the splash is closed and the
+            // form enabled again in every case.
+            try
+            {
+                await BuscarEnInternet();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Recibir del Movil", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+                Cursor.Current = Cursors.Default;
+                this.Enabled = true;
+            }
 
 
 
