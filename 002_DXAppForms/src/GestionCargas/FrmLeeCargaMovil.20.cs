@@ -155,7 +155,7 @@ namespace DXApp.Forms.GestionCargas
                 if (entidad != null)
                     Borrar_Ubre(entidad);
             }
-            if (TCG.SelectedTabPageName == "grillaDetalle_CambioLote")
+            if (TCG.SelectedTabPageName == "grillaDetalle_CL")
             {
                 entidad = ((VM_CargasCambioLote)gvResultadosDeBusqueda_CambioLote.GetFocusedRow())?.EntidadOrigen;
                 if (entidad != null)
@@ -173,13 +173,13 @@ namespace DXApp.Forms.GestionCargas
                 if (entidad != null)
                     Borrar_Profilaxis(entidad);
             }
-            if (TCG.SelectedTabPageName == "grillaDetalle_Suplemento")
+            if (TCG.SelectedTabPageName == "grillaDetalle_Suplementos")
             {
                 entidad = ((VM_CargasSuplemento)gvResultadosDeBusqueda_Suplemento.GetFocusedRow())?.EntidadOrigen;
                 if (entidad != null)
                     Borrar_Suplemento(entidad);
             }
-            if (TCG.SelectedTabPageName == "grillaDetalle_Desparacitado")
+            if (TCG.SelectedTabPageName == "grillaDetalle_Desparacitados")
             {
                 entidad = ((VM_CargasDesparacitado)gvResultadosDeBusqueda_Desparacitado.GetFocusedRow())?.EntidadOrigen;
                 if (entidad != null)
@@ -191,7 +191,7 @@ namespace DXApp.Forms.GestionCargas
                 if (entidad != null)
                     Borrar_Castracion(entidad);
             }
-            if (TCG.SelectedTabPageName == "grillaDetalle_Destete")
+            if (TCG.SelectedTabPageName == "grillaDetalle_Destetes")
             {
                 entidad = ((VM_CargasDestete)gvResultadosDeBusqueda_Destete.GetFocusedRow())?.EntidadOrigen;
                 if (entidad != null)
