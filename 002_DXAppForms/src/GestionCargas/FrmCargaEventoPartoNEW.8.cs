@@ -23,8 +23,9 @@ namespace DXApp.Forms.GestionCargas
     {
         /// <summary>
         /// Deletes every calving of batch idCarga, unlinks the affected animals, removes services
-        /// nothing else uses and the calvings' lactations, then recalculates. Returns true on
-        /// success and false on any exception, which is only traced and never rethrown.
+        /// nothing else uses and the calvings' lactations, then recalculates. Returns true once
+        /// the deletions are committed and false on an exception before that; exceptions are
+        /// only traced and never rethrown.
         /// </summary>
         public async Task<bool> EliminarCargaParto()
         {
@@ -49,6 +50,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     using (var transaction = model.Database.BeginTransaction())
                     {
+                        var confirmado = false;
                         try
                         {
                             //Obtengo partos por cargaId
@@ -158,6 +160,7 @@ namespace DXApp.Forms.GestionCargas
                             // The deletions above stay in place even if the recalculation or the
                             // batch update fails.
                             transaction.Commit();
+                            confirmado = true;
 
                             SplashScreenManager.CloseForm();
                             SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
@@ -216,14 +219,15 @@ namespace DXApp.Forms.GestionCargas
 
                         catch (Exception excep)
                         {
-                            // This catch handles failures both before and after the commit. The
-                            // cursor is reset here because the outer catch does not reset it; both
-                            // catches close the splash screen.
+                            // This catch handles failures both before and after the commit. Only a
+                            // failure before the commit is rolled back and returns false. The cursor
+                            // is reset here because the outer catch does not reset it; both catches
+                            // close the splash screen.
                             SplashScreenManager.CloseForm(false);
-                            transaction.Rollback();
+                            if (!confirmado) transaction.Rollback();
                             Trace.TraceError("Error en GuardarCargaParto: " + excep.Message);
                             Cursor.Current = Cursors.Default;
-                            return false;
+                            return confirmado;
                         }
                     }
 
