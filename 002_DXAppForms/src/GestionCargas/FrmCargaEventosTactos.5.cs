@@ -525,10 +525,9 @@ namespace DXApp.Forms.GestionCargas
                 {
                     string rp = entidadAux.RP;
                
-                        // Matching uses RP only, not date. When several rows share the RP, the
-                        // last one wins. For example, with RPs A, B, A, the entry at index 2 is
-                        // removed.
-                        if (rp == entidad_.RP) 
+                        // The confirmed row itself is removed, even when several rows share
+                        // its RP.
+                        if (entidadAux == entidad_) 
                         {
                             indiceBusqueda = i;
                             encontre = true;
