@@ -399,5 +399,23 @@ namespace Tests.Cargas
                 Assert.Equal("A1", Pantalla.Campo<List<VM_CargasAborto>>(frm, "listaImportada").Single().RP);
             }
         }
+
+        [Fact]
+        public void Identificadores_UnLibroQueNoSePuedeLeerCierraLaEspera()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            // A damaged workbook: the import shows its error, and the wait form must not stay over the screen.
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Identificadores.xlsx");
+            System.IO.File.WriteAllText(ruta, "no es un libro");
+            Consultas(() =>
+            {
+                using (var frm = new FrmCargaIdentificadores())
+                {
+                    Assert.NotNull(Pantalla.ElegirArchivo(ruta, frm.ImportarExcelSpreadSheet));
+                    Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+                }
+            });
+        }
     }
 }
