@@ -417,5 +417,19 @@ namespace Tests.Cargas
                 }
             });
         }
+
+        [Fact]
+        public void Filtros_UnaBusquedaQueFallaNoDevuelveLosAnimalesDeLaAnterior()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            // The answer of an earlier search; this one fails, as its rows don't map to animals.
+            FrmFiltros.RespuestaFiltroAnimalesCargas = new BindingList<VM_Animal> { new VM_Animal { AnimalId = 7, RP = "T7" } };
+            var filas = new DataTable();
+            filas.Columns.Add("Otra");
+            filas.Rows.Add("x");
+            var frm = new FrmFiltros { Origen = 1 };
+            Assert.NotNull(Pantalla.ElegirArchivo(null, () => Consultas(() => Invocar(frm, typeof(FrmFiltros), "sbAsignar_Click", null, EventArgs.Empty), filas)));
+            Assert.Null(FrmFiltros.RespuestaFiltroAnimalesCargas);
+        }
     }
 }
