@@ -72,6 +72,11 @@ namespace DXApp.Forms.GestionCargas
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
                     }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
+                    }
                 }
             }
             else
@@ -94,6 +99,11 @@ namespace DXApp.Forms.GestionCargas
                     {
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
+                    }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
                     }
                 }
             }
@@ -118,6 +128,11 @@ namespace DXApp.Forms.GestionCargas
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
                     }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
+                    }
                 }
             }
             else
@@ -129,8 +144,8 @@ namespace DXApp.Forms.GestionCargas
 
         private void gcResultadosDeBusqueda_CambioLote_Click(object sender, EventArgs e)
         {
-            // This handler has no RowCount test. Both buttons are turned off only when no row is
-            // focused.
+            // This handler has no RowCount test. Both buttons are turned off when no row is
+            // focused or the focused row is not pending.
             if ((VM_CargasCambioLote)gvResultadosDeBusqueda_CambioLote.GetFocusedRow() != null)
             {
                 dynamic EntidadOrigen = ((VM_CargasCambioLote)gvResultadosDeBusqueda_CambioLote.GetFocusedRow())
@@ -140,6 +155,11 @@ namespace DXApp.Forms.GestionCargas
                 {
                     sbEditar.Enabled = true;
                     sbEliminar.Enabled = true;
+                }
+                else
+                {
+                    sbEditar.Enabled = false;
+                    sbEliminar.Enabled = false;
                 }
             }
             else
@@ -151,7 +171,7 @@ namespace DXApp.Forms.GestionCargas
         
         private void gcResultadosDeBusqueda_Pesada_Click(object sender, EventArgs e)
         {
-            // As with lot changes, only a missing focused row disables the buttons here.
+            // As with lot changes, there is no RowCount test here.
             if ((VM_CargasPesada)gvResultadosDeBusqueda_Pesada.GetFocusedRow() != null)
             {
                 dynamic EntidadOrigen = ((VM_CargasPesada)gvResultadosDeBusqueda_Pesada.GetFocusedRow())
@@ -161,6 +181,11 @@ namespace DXApp.Forms.GestionCargas
                 {
                     sbEditar.Enabled = true;
                     sbEliminar.Enabled = true;
+                }
+                else
+                {
+                    sbEditar.Enabled = false;
+                    sbEliminar.Enabled = false;
                 }
             }
             else
@@ -183,6 +208,11 @@ namespace DXApp.Forms.GestionCargas
                     {
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
+                    }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
                     }
                 }
             }
@@ -208,6 +238,11 @@ namespace DXApp.Forms.GestionCargas
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
                     }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
+                    }
                 }
             }
             else
@@ -230,6 +265,11 @@ namespace DXApp.Forms.GestionCargas
                     {
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
+                    }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
                     }
                 }
             }
@@ -255,6 +295,11 @@ namespace DXApp.Forms.GestionCargas
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
                     }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
+                    }
                 }
             }
             else
@@ -277,6 +322,11 @@ namespace DXApp.Forms.GestionCargas
                     {
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
+                    }
+                    else
+                    {
+                        sbEditar.Enabled = false;
+                        sbEliminar.Enabled = false;
                     }
                 }
             }
@@ -307,7 +357,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Servicio_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasServicio)this.gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasServicio)this.gvResultadosDeBusqueda_Servicio.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -320,7 +370,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Descarte_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasDescarte)this.gvResultadosDeBusqueda_Descarte.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasDescarte)this.gvResultadosDeBusqueda_Descarte.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -333,7 +383,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Parto_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasParto)this.gvResultadosDeBusqueda_Parto.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasParto)this.gvResultadosDeBusqueda_Parto.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -346,7 +396,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Clinica_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasClinica)this.gvResultadosDeBusqueda_Clinica.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasClinica)this.gvResultadosDeBusqueda_Clinica.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -359,7 +409,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Podal_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasPodal)this.gvResultadosDeBusqueda_Podal.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasPodal)this.gvResultadosDeBusqueda_Podal.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -372,7 +422,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Ubre_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasUbre)this.gvResultadosDeBusqueda_Ubre.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasUbre)this.gvResultadosDeBusqueda_Ubre.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -387,7 +437,7 @@ namespace DXApp.Forms.GestionCargas
             dynamic EntidadOrigen = null;
             // Although it is named for lot changes, this handler reads the abortion grid and its
             // VM_CargasAborto rows.
-            EntidadOrigen = ((VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -400,7 +450,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Pesada_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasPesada)this.gvResultadosDeBusqueda_Pesada.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasPesada)this.gvResultadosDeBusqueda_Pesada.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -413,7 +463,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Profilaxis_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasProfilaxis)this.gvResultadosDeBusqueda_Profilaxis.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasProfilaxis)this.gvResultadosDeBusqueda_Profilaxis.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -426,7 +476,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Desparacitado_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasDesparacitado)this.gvResultadosDeBusqueda_Desparacitado.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasDesparacitado)this.gvResultadosDeBusqueda_Desparacitado.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -439,7 +489,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Suplemento_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasSuplemento)this.gvResultadosDeBusqueda_Suplemento.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasSuplemento)this.gvResultadosDeBusqueda_Suplemento.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -452,7 +502,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Castracion_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasCastracion)this.gvResultadosDeBusqueda_Castracion.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasCastracion)this.gvResultadosDeBusqueda_Castracion.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -465,7 +515,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Destete_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            EntidadOrigen = ((VM_CargasDestete)this.gvResultadosDeBusqueda_Destete.GetFocusedRow()).EntidadOrigen;
+            EntidadOrigen = ((VM_CargasDestete)this.gvResultadosDeBusqueda_Destete.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
@@ -501,7 +551,7 @@ namespace DXApp.Forms.GestionCargas
         {
             dynamic EntidadOrigen = null;
             EntidadOrigen =
-                ((VM_CargasIdentificador)this.gvResultadosDeBusqueda_Identificadores.GetFocusedRow()).EntidadOrigen;
+                ((VM_CargasIdentificador)this.gvResultadosDeBusqueda_Identificadores.GetFocusedRow())?.EntidadOrigen;
 
 
             if (EntidadOrigen != null)
