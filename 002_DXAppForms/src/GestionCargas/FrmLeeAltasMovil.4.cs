@@ -300,9 +300,7 @@ namespace DXApp.Forms.GestionCargas
             }
             else if (TCG.SelectedTabPageName == "grillaDetalle_Toro")
             {
-                // The bull grid row is cast to VM_Toros, while the save step works with
-                // VM_CargasToro.
-                entidad = ((DXApp.Forms.GestionToros.VM_Toros)gvResultadosDeBusqueda_Toro.GetFocusedRow())?.EntidadOrigen;
+                entidad = ((VM_CargasToro)gvResultadosDeBusqueda_Toro.GetFocusedRow())?.EntidadOrigen;
 
                 if (entidad != null)
                     Borrar_Toro(entidad);

@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using Conexion;
 using Negocio;
-using DXApp.Forms.GestionToros;
+using DXApp.Forms.GestionAnimalesToros;
 
 namespace DXApp.Forms.GestionCargas
 {
@@ -18,10 +18,9 @@ namespace DXApp.Forms.GestionCargas
         //METODOS UTILIZADO PARA BORRAR UN REGISTRO
         private void Borrar_Toro(object entidad)
         {
-            var A = new VM_Toros();
+            var A = new VM_CargasToro();
 
-            // This cast throws if the entity is not a VM_Toros.
-            A = (VM_Toros)entidad;
+            A = (VM_CargasToro)entidad;
 
             DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
             var result = DevExpress.XtraEditors.XtraMessageBox.Show("Esta a punto de Eliminar el Toro " + A.RP, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
@@ -45,7 +44,7 @@ namespace DXApp.Forms.GestionCargas
                     string anRP;
 
                     // Obtener el valor de forma dinámica
-                    anRP = ((VM_Toros)Item).RP ?? ((VM_Toros)Item).Apodo ?? ((VM_Toros)Item).HBA;
+                    anRP = ((VM_CargasToro)Item).RP ?? ((VM_CargasToro)Item).Apodo ?? ((VM_CargasToro)Item).HBA;
 
                     // Comparación
                     if (anRP == (A.RP ?? A.Apodo ?? A.HBA))
@@ -67,9 +66,8 @@ namespace DXApp.Forms.GestionCargas
                 contador = 0;
                 posicion = 0;
 
-                // This cast throws unless the list is a BindingList<VM_Toros>. ResetBindings
-                // raises a Reset change so the bound grid reloads every row.
-                var newEntityList = (BindingList<VM_Toros>)listaEntidades_Toro;
+                // ResetBindings raises a Reset change so the bound grid reloads every row.
+                var newEntityList = (BindingList<VM_CargasToro>)listaEntidades_Toro;
                 newEntityList.ResetBindings();
             }
         }
