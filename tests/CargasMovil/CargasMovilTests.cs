@@ -121,5 +121,44 @@ namespace Tests.CargasMovil
                 Assert.Equal(1, filas[1].CodigoValidacion);
             }
         }
+
+        [Fact]
+        public void LeerPesada_TomaElPesoConDecimalesConPunto()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            string[] campos = Enumerable.Repeat("", 57).ToArray();
+            campos[0] = "101"; campos[1] = "A124"; campos[2] = "0000042"; campos[3] = "PES"; campos[5] = "14/01/2024"; campos[55] = "455.5";
+
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                Llamar(frm, "CargarPesada", string.Join(";", campos), new Animal { AnimalId = 6, RP = "A124" }, new DateTime(2024, 1, 14));
+                Assert.Equal(455.5, Campo<List<VM_CargasPesada>>(frm, "listaImportada_Pesada").Single().Peso);
+            }
+        }
+
+        [Fact]
+        public void ElegirFila_SoloUnaPendienteDejaEditarYEliminar()
+        {
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                var servicios = Campo<System.ComponentModel.IBindingList>(frm, "listaEntidades_Servicio");
+                foreach (int estado in new[] { 0, 1 })
+                {
+                    var fila = new VM_CargasServicio { RP = "A" + estado, Estado = estado };
+                    fila.EntidadOrigen = fila;
+                    servicios.Add(fila);
+                }
+                var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvResultadosDeBusqueda_Servicio");
+                var editar = Campo<DevExpress.XtraEditors.SimpleButton>(frm, "sbEditar");
+
+                vista.FocusedRowHandle = 0;
+                Llamar(frm, "gcResultadosDeBusqueda_Servicio_Click", frm, EventArgs.Empty);
+                Assert.True(editar.Enabled);
+                vista.FocusedRowHandle = 1;
+                Llamar(frm, "gcResultadosDeBusqueda_Servicio_Click", frm, EventArgs.Empty);
+                Assert.False(editar.Enabled);
+                Assert.False(Campo<DevExpress.XtraEditors.SimpleButton>(frm, "sbEliminar").Enabled);
+            }
+        }
     }
 }
