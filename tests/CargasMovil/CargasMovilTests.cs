@@ -160,5 +160,29 @@ namespace Tests.CargasMovil
                 Assert.False(Campo<DevExpress.XtraEditors.SimpleButton>(frm, "sbEliminar").Enabled);
             }
         }
+
+        [Fact]
+        public void EliminarToroDelMovil_QuitaElToroConfirmado()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            using (var frm = new FrmLeeAltasMovil())
+            {
+                var toros = Campo<System.ComponentModel.IBindingList>(frm, "listaEntidades_Toro");
+                var toro = new global::DXApp.Forms.GestionAnimalesToros.VM_CargasToro { RP = "T7", Apodo = "Zorro" };
+                toro.EntidadOrigen = toro;
+                toros.Add(toro);
+                Campo<DevExpress.XtraLayout.TabbedControlGroup>(frm, "TCG").SelectedTabPage = Campo<DevExpress.XtraLayout.LayoutControlGroup>(frm, "grillaDetalle_Toro");
+                Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvResultadosDeBusqueda_Toro").FocusedRowHandle = 0;
+
+                // El aviso "Esta a punto de Eliminar el Toro" se contesta que sí.
+                var si = new System.Windows.Forms.Timer { Interval = 100 };
+                si.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) ((Button)f.AcceptButton).PerformClick(); };
+                si.Start();
+                try { Llamar(frm, "sbEliminar_Click", frm, EventArgs.Empty); }
+                finally { si.Stop(); }
+
+                Assert.Empty(toros);
+            }
+        }
     }
 }
