@@ -328,6 +328,8 @@ namespace DXApp.Forms.GestionCargas
             }
 
             vm.Obs = ucCargaCambioLote.meNotas.Text;
+            if (bovino != null)
+                vm.AnimalId = bovino.AnimalId;
             return vm;
         }
 
@@ -464,12 +466,15 @@ namespace DXApp.Forms.GestionCargas
             var vm = ObtenerVM_CambioLote();
 
             entidadPrincipal_CambioLote.Fecha = vm.Fecha;
-            entidadPrincipal_CambioLote.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_CambioLote.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_CambioLote.Observaciones = vm.Obs;
             entidadPrincipal_CambioLote.ResponsableId = vm.ResponsableId;
             entidadPrincipal_CambioLote.LoteDestinoId = vm.LoteDestinoId;
             entidadPrincipal_CambioLote.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            entidadPrincipal_CambioLote.AnimalId = vm.AnimalId.Value;
+            // The form VM has an animal id only while an animal is searched; a pending row is
+            // removed after the controls were cleared, so none is set then.
+            if (vm.AnimalId != null)
+                entidadPrincipal_CambioLote.AnimalId = vm.AnimalId.Value;
 
                 if (vm.AccionId.HasValue)
                     ucCargaCambioLote.sleAccion.EditValue = vm.AccionId;
