@@ -390,6 +390,8 @@ namespace DXApp.Forms.GestionCargas
             }
 
             vm.Obs = ucCargaCambioEstablecimiento.meNotas.Text;
+            if (bovino != null)
+                vm.AnimalId = bovino.AnimalId;
             return vm;
         }
 
@@ -521,19 +523,17 @@ namespace DXApp.Forms.GestionCargas
             VMUnico_CambioEstablecimiento vm = ObtenerVM_CambioEstablecimiento();
 
             entidadPrincipal_CambioEstablecimiento.Fecha = vm.Fecha;
-            // EstablecimientoId is taken from the view model here, while the other transfer
-            // methods use RepositorioParametros.EstablecimientoActual.
-            entidadPrincipal_CambioEstablecimiento.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_CambioEstablecimiento.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_CambioEstablecimiento.Observaciones = vm.Obs;
             entidadPrincipal_CambioEstablecimiento.ResponsableId = vm.ResponsableId;
             entidadPrincipal_CambioEstablecimiento.Peso = vm.Peso;
             entidadPrincipal_CambioEstablecimiento.RPNuevo = vm.RPNuevo;
             entidadPrincipal_CambioEstablecimiento.EstablecimientoDestinoId = vm.EstablecimientoDestinoId;
             entidadPrincipal_CambioEstablecimiento.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            // The cast throws when AnimalId is null. ObtenerVM_CambioEstablecimiento does not set
-            // AnimalId, so it is null here unless VMUnico_CambioEstablecimiento gives it a value
-            // of its own.
-            entidadPrincipal_CambioEstablecimiento.AnimalId = (int)vm.AnimalId;
+            // The form VM has an animal id only while an animal is searched; a pending row is
+            // removed after the controls were cleared, so none is set then.
+            if (vm.AnimalId != null)
+                entidadPrincipal_CambioEstablecimiento.AnimalId = (int)vm.AnimalId;
 
             // Only non-null ids are written back to the lookups, so an empty value leaves the
             // previous selection showing.
