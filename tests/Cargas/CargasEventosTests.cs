@@ -431,5 +431,56 @@ namespace Tests.Cargas
             Assert.NotNull(Pantalla.ElegirArchivo(null, () => Consultas(() => Invocar(frm, typeof(FrmFiltros), "sbAsignar_Click", null, EventArgs.Empty), filas)));
             Assert.Null(FrmFiltros.RespuestaFiltroAnimalesCargas);
         }
+
+        [Fact]
+        public void Movimientos_QuitarUnPendienteLoSacaYVuelveAPermitirElegirElModo()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.UsuarioActual = new Usuario { UsuarioId = 1, Login = "prueba" };
+            // The pending move of T7 as Agregar leaves it, with its animal; the controls, and the
+            // animal searched, cleared after. Each kind of move is removed with the same button.
+            void Quitar<T>(int evento, string lista, string grilla, T pendiente)
+            {
+                // The screen's constructor reads the establishment's lots in SQL Server; the
+                // pending grids and their delete button are built by InitializeComponent alone.
+                var frm = (FrmCargaEventosMovimientos)FormatterServices.GetUninitializedObject(typeof(FrmCargaEventosMovimientos));
+                typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+                Invocar(frm, typeof(FrmCargaEventosMovimientos), "InitializeComponent");
+                using (frm)
+                {
+                    frm.Show();
+                    typeof(T).GetProperty("EntidadOrigen").SetValue(pendiente, pendiente);
+                    var pendientes = new List<T> { pendiente };
+                    typeof(FrmCargaEventosMovimientos).GetProperty(lista, Miembro).SetValue(frm, pendientes);
+                    Pantalla.Campo<DevExpress.XtraGrid.GridControl>(frm, grilla).DataSource = pendientes;
+                    Pantalla.Campo<SearchLookUpEdit>(frm, "sleEvento").EditValue = evento;
+                    Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Enabled = false;
+
+                    // Yes to the question whether to remove it.
+                    var reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                    reloj.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray().Where(f => f.Modal))
+                            f.AcceptButton?.PerformClick();
+                    };
+                    reloj.Start();
+                    try
+                    {
+                        Invocar(frm, typeof(FrmCargaEventosMovimientos), "sbEliminarParcial_Click", null, EventArgs.Empty);
+                    }
+                    finally
+                    {
+                        reloj.Dispose();
+                    }
+                    Assert.Empty(pendientes);
+                    Assert.True(Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Enabled);
+                    // The button again, with nothing left in the grid, does nothing.
+                    Invocar(frm, typeof(FrmCargaEventosMovimientos), "sbEliminarParcial_Click", null, EventArgs.Empty);
+                }
+            }
+            Quitar(19, "listaEntidadesParciales_CambioRP", "gridControlParcial_CambioRP", new VM_CargasCambioRP { AnimalId = 7, RPAnterior = "T7", RPNuevo = "N7", Fecha = Fecha });
+            Quitar(1, "listaEntidadesParciales_CambioLote", "gridControlParcial_CambioLote", new VM_CargasCambioLote { AnimalId = 7, RP = "T7", Fecha = Fecha });
+            Quitar(2, "listaEntidadesParciales_CambioEstablecimiento", "gridControlParcial_CambioEstablecimiento", new VM_CargasCambioEstablecimiento { AnimalId = 7, RP = "T7", Fecha = Fecha });
+        }
     }
 }
