@@ -352,7 +352,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Builds one lot-change entry for each animal selected in gridView1, using the shared
         /// values from the bulk controls. It validates the entries and adds them to the main list.
-        /// Any error is swallowed.
+        /// Any error is shown.
         /// </summary>
         private async Task AgregarSeleccionadosAPrincipal_CambioLote(IBindingList listaDeEntidadesGenerica, string[] columnasACargar)
         {
@@ -447,8 +447,9 @@ namespace DXApp.Forms.GestionCargas
                 gcResultadosDeBusqueda_CambioLote.DataSource = listVM;
                 gvResultadosDeBusqueda_CambioLote.RefreshData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
