@@ -524,7 +524,7 @@ namespace DXApp.Forms.GestionCargas
                                 entidad.Responsable = this.ucCargaCambioEstablecimientoMasivo.sleResponsable.Text;
                                 // The combo text being non-empty is taken to mean EditValue holds
                                 // an integer id. A null or non-numeric EditValue throws, and the
-                                // empty catch below drops the whole batch.
+                                // catch below shows it and drops the whole batch.
                                 entidad.ResponsableId = Int32.Parse(this.ucCargaCambioEstablecimientoMasivo.sleResponsable.EditValue.ToString());
                             }
                             if (this.ucCargaCambioEstablecimientoMasivo.sleAccion.Text != "")
@@ -582,8 +582,10 @@ namespace DXApp.Forms.GestionCargas
                 gvResultadosDeBusqueda_CambioEstablecimiento.RefreshData();
 
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         #endregion
