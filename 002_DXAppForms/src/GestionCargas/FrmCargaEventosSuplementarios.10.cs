@@ -347,12 +347,11 @@ namespace DXApp.Forms.GestionCargas
                 int pos = 0;
                 int posParaBorrar = 0;
                 bool encontrado = false;
-                // Matches on RP only, like Borrar_Profilaxis, so with duplicate RPs the last
-                // matching pending row is removed.
+                // As in Borrar_Profilaxis, the confirmed pending row itself is removed.
                 foreach (VM_CargasProfilaxis item in listaEntidadesParciales_Profilaxis)
                 {
                     string variable = item.RP;
-                    if (variable == _seleccionada.RP)
+                    if (item == _seleccionada)
                     {
                         posParaBorrar = pos;
                         encontrado = true;
