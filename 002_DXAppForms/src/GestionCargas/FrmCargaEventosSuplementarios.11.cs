@@ -345,9 +345,10 @@ namespace DXApp.Forms.GestionCargas
             // recuperamos entidad que se encuentra en Parcial
 
             object entidadrecuperada = null;
-            // If no row is focused, GetFocusedRow returns null and this cast throws, because
-            // nothing catches it.
-            entidadrecuperada = ((VM_CargasProfilaxis)this.gvParcial_Profilaxis.GetFocusedRow()).EntidadOrigen;
+            // If no row is focused, GetFocusedRow returns null and nothing is done.
+            var filaFoco = this.gvParcial_Profilaxis.GetFocusedRow() as VM_CargasProfilaxis;
+            if (filaFoco == null) return;
+            entidadrecuperada = filaFoco.EntidadOrigen;
             this.sbEliminarParcial.Enabled = true;
 
 
