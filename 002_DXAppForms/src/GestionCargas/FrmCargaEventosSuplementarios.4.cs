@@ -565,7 +565,9 @@ namespace DXApp.Forms.GestionCargas
         {
             object obj = null;
             // Clicking a pending row enables the button that removes it from the pending list.
-            obj = ((VM_CargasDesparacitado)gvParcial_Desparacitado.GetFocusedRow()).EntidadOrigen;
+            var filaParcial = gvParcial_Desparacitado.GetFocusedRow() as VM_CargasDesparacitado;
+            if (filaParcial == null) return;
+            obj = filaParcial.EntidadOrigen;
             sbEliminarParcial.Enabled = true;
         }
     }
