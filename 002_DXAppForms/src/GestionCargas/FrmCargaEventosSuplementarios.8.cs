@@ -143,7 +143,9 @@ namespace DXApp.Forms.GestionCargas
         private void gridControlParcial_Suplemento_Click(object sender, EventArgs e)
         {
             object entidad = null;
-            entidad = ((VM_CargasSuplemento)gvParcial_Suplemento.GetFocusedRow()).EntidadOrigen;
+            VM_CargasSuplemento filaFoco = gvParcial_Suplemento.GetFocusedRow() as VM_CargasSuplemento;
+            if (filaFoco == null) return;
+            entidad = filaFoco.EntidadOrigen;
 
             sbEliminarParcial.Enabled = true;
         }
