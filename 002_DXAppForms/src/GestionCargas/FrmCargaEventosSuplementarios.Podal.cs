@@ -439,6 +439,8 @@ namespace DXApp.Forms.GestionCargas
             // The focused row's origin is read here, but only the removal button state changes as
             // a result.
             var entidad = (VM_CargasPodal)gvParcial_Podal.GetFocusedRow();
+            if (entidad == null)
+                return;
 
             selectedObject = entidad.EntidadOrigen;
 
