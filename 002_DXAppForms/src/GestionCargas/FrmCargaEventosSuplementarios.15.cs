@@ -45,9 +45,8 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Podal_DoubleClick(object sender, EventArgs e)
         {
             object entidadOrigenObj = null;
-            // Throws when no row is focused, because GetFocusedRow then returns null and the cast
-            // result is dereferenced.
-            entidadOrigenObj = ((VM_CargasPodal)gvResultadosDeBusqueda_Podal.GetFocusedRow()).EntidadOrigen;
+            // When no row is focused, GetFocusedRow returns null and nothing is loaded.
+            entidadOrigenObj = ((VM_CargasPodal)gvResultadosDeBusqueda_Podal.GetFocusedRow())?.EntidadOrigen;
             if (entidadOrigenObj != null)
             {
                 // EntidadOrigen must itself hold a VM_CargasPodal; any other type makes this cast
