@@ -544,9 +544,9 @@ namespace DXApp.Forms.GestionCargas
                 gcResultadosDeBusqueda_Podal.DataSource = listVM;
                 gvResultadosDeBusqueda_Podal.RefreshData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Error al agregar los animales seleccionados: " + ex.Message);
             }
         }
         public void PrepararParaCargaPodal()
