@@ -97,8 +97,8 @@ namespace DXApp.Forms.GestionCargas
                                 entidad.Responsable =
                                     ucCargaDesparacitadoMasivo.sleResponsable.Text;
                                 // EditValue must hold an integer id whenever the text is not
-                                // empty. Otherwise int.Parse throws and the empty catch below
-                                // drops the whole selection with no message.
+                                // empty. Otherwise int.Parse throws and the catch below drops
+                                // the whole selection and shows the error.
                                 entidad.ResponsableId = int.Parse(ucCargaDesparacitadoMasivo.sleResponsable.EditValue.ToString());
                             }
 
@@ -176,8 +176,9 @@ namespace DXApp.Forms.GestionCargas
                 gcResultadosDeBusqueda_Desparacitado.DataSource = listVM;
                 gvResultadosDeBusqueda_Desparacitado.RefreshData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Error al agregar los animales seleccionados: " + ex.Message);
             }
         }
 
