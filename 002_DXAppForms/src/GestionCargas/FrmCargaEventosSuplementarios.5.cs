@@ -201,7 +201,10 @@ namespace DXApp.Forms.GestionCargas
                 this.gcResultadosDeBusqueda_Suplemento.DataSource = listVM;
                 this.gvResultadosDeBusqueda_Suplemento.RefreshData();
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error al agregar los animales seleccionados: " + ex.Message);
+            }
         }
 
         public void PrepararParaCargaSuplemento()
