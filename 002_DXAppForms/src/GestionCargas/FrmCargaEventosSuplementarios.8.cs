@@ -383,8 +383,8 @@ namespace DXApp.Forms.GestionCargas
                             {
                                 entidad.Responsable = ucCargaProfilaxisMasivo.sleResponsable.Text;
                                 // The EditValue is expected to hold an integer id whenever the
-                                // text is non-empty; otherwise int.Parse throws. The empty catch
-                                // then discards the whole batch without any message.
+                                // text is non-empty; otherwise int.Parse throws. The catch then
+                                // discards the whole batch and shows the error.
                                 entidad.ResponsableId = int.Parse(ucCargaProfilaxisMasivo.sleResponsable.EditValue.ToString());
                             }
                             if (ucCargaProfilaxisMasivo.sleAccion.Text != "")
@@ -443,9 +443,9 @@ namespace DXApp.Forms.GestionCargas
 
                 gvResultadosDeBusqueda_Profilaxis.RefreshData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Error al agregar los animales seleccionados: " + ex.Message);
             }
         }
         public void PrepararParaCargaProfilaxis()
