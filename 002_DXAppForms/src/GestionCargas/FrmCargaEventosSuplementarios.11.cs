@@ -447,8 +447,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Builds one udder event per selected animal from the values in the bulk-entry control,
-        /// validates them and appends them to the bound list. Exceptions are swallowed, and nothing
-        /// is added then.
+        /// validates them and appends them to the bound list. On an exception the error is shown,
+        /// and nothing is added then.
         /// </summary>
         private async Task AgregarSeleccionadosAPrincipal_Ubre(System.ComponentModel.IBindingList listaDeEntidadesGenerica, string[] columnasACargar)
         {
@@ -557,8 +557,9 @@ namespace DXApp.Forms.GestionCargas
             }
 
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Error al agregar los animales seleccionados: " + ex.Message);
             }
         }
 
