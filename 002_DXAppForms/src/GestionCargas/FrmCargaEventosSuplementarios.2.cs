@@ -395,7 +395,7 @@ namespace DXApp.Forms.GestionCargas
             AgregarAnimalAPendiente_Desparacitado();
         }
 
-        private void IncluirAnimalesPendientes_Desparacitado()
+        private async void IncluirAnimalesPendientes_Desparacitado()
         {
 
             gcResultadosDeBusqueda_Desparacitado.BeginUpdate();
@@ -403,7 +403,7 @@ namespace DXApp.Forms.GestionCargas
                 gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged;
             string[] columnasACargar =
                 gvResultadosDeBusqueda_Desparacitado.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarPendientesAPrincipal_Desparacitado(listaEntidades_Desparacitado);
+            await AgregarPendientesAPrincipal_Desparacitado(listaEntidades_Desparacitado);
             InicializarEstadoDeColumnas_Desparacitado();
             gvResultadosDeBusqueda_Desparacitado.FocusedRowChanged +=
                 gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged;
