@@ -427,14 +427,14 @@ namespace DXApp.Forms.GestionCargas
         /// Same detach, load, reattach and focus sequence as the group path, but the rows come from
         /// the pending grid.
         /// </summary>
-        private void IncluirAnimalesPendientes_Suplemento()
+        private async void IncluirAnimalesPendientes_Suplemento()
         {
             this.gcResultadosDeBusqueda_Suplemento.BeginUpdate();
             this.gvResultadosDeBusqueda_Suplemento.FocusedRowChanged -= gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
 
             var columnasACargar = this.gvResultadosDeBusqueda_Suplemento.VisibleColumns.Select(c => c.FieldName).ToArray();
 
-            AgregarPendientesAPrincipal_Suplemento(this.listaEntidades_Suplemento);
+            await AgregarPendientesAPrincipal_Suplemento(this.listaEntidades_Suplemento);
 
             this.InicializarEstadoDeColumnas_Suplemento();
 
@@ -448,14 +448,14 @@ namespace DXApp.Forms.GestionCargas
         /// Wraps the group move in BeginUpdate and EndUpdate, with the focus handler detached so
         /// that it fires only once, after the rows are added.
         /// </summary>
-        private void IncluirAnimalesSeleccionados_Suplemento()
+        private async void IncluirAnimalesSeleccionados_Suplemento()
         {
             this.gcResultadosDeBusqueda_Suplemento.BeginUpdate();
             this.gvResultadosDeBusqueda_Suplemento.FocusedRowChanged -= gvResultadosDeBusqueda_Suplemento_FocusedRowChanged;
 
             var columnasACargar = this.gvResultadosDeBusqueda_Suplemento.VisibleColumns.Select(c => c.FieldName).ToArray();
 
-            AgregarSeleccionadosAPrincipal_Suplemento(this.listaEntidades_Suplemento, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Suplemento(this.listaEntidades_Suplemento, columnasACargar);
 
             this.InicializarEstadoDeColumnas_Suplemento();
 
