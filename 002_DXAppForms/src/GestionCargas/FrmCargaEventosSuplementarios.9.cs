@@ -176,7 +176,7 @@ namespace DXApp.Forms.GestionCargas
         }
 
 
-        private void IncluirAnimalesSeleccionados_Profilaxis()
+        private async void IncluirAnimalesSeleccionados_Profilaxis()
         {
             gcResultadosDeBusqueda_Profilaxis.BeginUpdate();
 
@@ -186,7 +186,7 @@ namespace DXApp.Forms.GestionCargas
             //Agarramos todas las columnas visibles
             var columnasACargar = gvResultadosDeBusqueda_Profilaxis.VisibleColumns.Select(c => c.FieldName).ToArray();
             //Recorremos la grilla para ir cargando en la lista a mostrar
-            AgregarSeleccionadosAPrincipal_Profilaxis(listaEntidades_Profilaxis, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Profilaxis(listaEntidades_Profilaxis, columnasACargar);
 
             //Reasignamos los estados que corresponda (porque el Bounded los pisa en el medio)
             InicializarEstadoDeColumnas_Profilaxis();
