@@ -163,28 +163,27 @@ namespace DXApp.Forms.GestionCargas
         /// the bulk change so it does not fire for each added row, then called once by hand with
         /// null arguments to sync the form.
         /// </summary>
-        private void IncluirAnimalesPendientes_Ubre()
+        private async void IncluirAnimalesPendientes_Ubre()
         {
             gcResultadosDeBusqueda_Ubre.BeginUpdate();
             gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
             var columnasAMostrar = gvResultadosDeBusqueda_Ubre.VisibleColumns.Select(c => c.FieldName).ToArray();
-            // The returned Task is not awaited, so anything after the first await inside it runs
-            // after EndUpdate and the focused-row call below; grid refreshes in that method can
-            // land after this method has returned.
-            AgregarPendientesAPrincipal_Ubre(listaEntidades_Ubre);
+            // The returned Task is awaited, so the rows are added and the grid rebound before the
+            // column states are reset and EndUpdate runs.
+            await AgregarPendientesAPrincipal_Ubre(listaEntidades_Ubre);
             InicializarEstadoDeColumnas_Ubre();
             gvResultadosDeBusqueda_Ubre.FocusedRowChanged += gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
             gcResultadosDeBusqueda_Ubre.EndUpdate();
             gvResultadosDeBusqueda_Ubre_FocusedRowChanged(this, null);
         }
 
-        private void IncluirAnimalesSeleccionados_Ubre()
+        private async void IncluirAnimalesSeleccionados_Ubre()
         {
             gcResultadosDeBusqueda_Ubre.BeginUpdate();
             gvResultadosDeBusqueda_Ubre.FocusedRowChanged -= gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
             var columnasAMostrar = gvResultadosDeBusqueda_Ubre.VisibleColumns.Select(c => c.FieldName).ToArray();
 
-            AgregarSeleccionadosAPrincipal_Ubre(listaEntidades_Ubre, columnasAMostrar);
+            await AgregarSeleccionadosAPrincipal_Ubre(listaEntidades_Ubre, columnasAMostrar);
 
             InicializarEstadoDeColumnas_Ubre();
             gvResultadosDeBusqueda_Ubre.FocusedRowChanged += gvResultadosDeBusqueda_Ubre_FocusedRowChanged;
