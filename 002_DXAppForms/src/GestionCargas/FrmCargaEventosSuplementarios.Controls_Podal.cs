@@ -165,13 +165,13 @@ namespace DXApp.Forms.GestionCargas
             AgregarAnimalAPendiente_Podal();
         }
 
-        private void IncluirAnimalesPendientes_Podal()
+        private async void IncluirAnimalesPendientes_Podal()
         {
             this.gcResultadosDeBusqueda_Podal.BeginUpdate();
             this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= gvResultadosDeBusqueda_Podal_FocusedRowChanged;
 
             var columnasACargar = gvResultadosDeBusqueda_Podal.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarPendientesAPrincipal_Podal(listaEntidades_Podal);
+            await AgregarPendientesAPrincipal_Podal(listaEntidades_Podal);
             InicializarEstadoDeColumnas_Podal();
 
             this.gvResultadosDeBusqueda_Podal.FocusedRowChanged += gvResultadosDeBusqueda_Podal_FocusedRowChanged;
@@ -180,12 +180,12 @@ namespace DXApp.Forms.GestionCargas
             gvResultadosDeBusqueda_Podal_FocusedRowChanged(this, null);
 
         }
-        private void IncluirAnimalesSeleccionados_Podal()
+        private async void IncluirAnimalesSeleccionados_Podal()
         {
             this.gcResultadosDeBusqueda_Podal.BeginUpdate();
             this.gvResultadosDeBusqueda_Podal.FocusedRowChanged -= gvResultadosDeBusqueda_Podal_FocusedRowChanged;
             var columnasACargar = gvResultadosDeBusqueda_Podal.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarSeleccionadosAPrincipal_Podal(listaEntidades_Podal, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Podal(listaEntidades_Podal, columnasACargar);
 
             InicializarEstadoDeColumnas_Podal();
 
