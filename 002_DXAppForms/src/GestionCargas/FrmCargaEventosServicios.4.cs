@@ -184,12 +184,12 @@ namespace DXApp.Forms.GestionCargas
             gvResultadosDeBusqueda_Servicio_FocusedRowChanged(this, null);
         }
 
-        private void IncluirAnimalesSeleccionados_Servicio()
+        private async void IncluirAnimalesSeleccionados_Servicio()
         {
             gcResultadosDeBusqueda_Servicio.BeginUpdate();
             this.gvResultadosDeBusqueda_Servicio.FocusedRowChanged -= gvResultadosDeBusqueda_Servicio_FocusedRowChanged;
             string[] columnasACargar = gvResultadosDeBusqueda_Servicio.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarSeleccionadosAPrincipal_Servicio(listaEntidades_Servicio, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Servicio(listaEntidades_Servicio, columnasACargar);
             InicializarEstadoDeColumnas_Servicio();
             this.gvResultadosDeBusqueda_Servicio.FocusedRowChanged += gvResultadosDeBusqueda_Servicio_FocusedRowChanged;
             gcResultadosDeBusqueda_Servicio.EndUpdate();
