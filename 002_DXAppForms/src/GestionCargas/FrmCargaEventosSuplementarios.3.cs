@@ -308,12 +308,12 @@ namespace DXApp.Forms.GestionCargas
         }
         /// <summary>
         /// Opens the record for the focused row: it sets the tag, runs the animal search, and then
-        /// shows the record for the animal that search found. The cast throws if no row is focused.
+        /// shows the record for the animal that search found. Nothing happens if no row is focused.
         /// </summary>
         private void gcResultadosDeBusqueda_Desparacitado_DoubleClick(object sender, EventArgs e)
         {
             object estado = null;
-            estado = ((VM_CargasDesparacitado)gvResultadosDeBusqueda_Desparacitado.GetFocusedRow()).EntidadOrigen;
+            estado = ((VM_CargasDesparacitado)gvResultadosDeBusqueda_Desparacitado.GetFocusedRow())?.EntidadOrigen;
             if (estado != null)
             {
                 // EntidadOrigen is treated as a view model here, while LlenarVM_Desparacitado
