@@ -183,12 +183,12 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Casts EntidadOrigen to VM_CargasServicio, while LlenarVM_Servicio stores an
         /// EventoServicio there. Opening the animal record only works for rows whose origin is a
-        /// VM_CargasServicio. Double-clicking with no focused row throws on the cast result.
+        /// VM_CargasServicio. Double-clicking with no focused row does nothing.
         /// </summary>
         private void gcResultadosDeBusqueda_Servicio_DoubleClick(object sender, EventArgs e)
         {
             object entidadOrigen = null;
-            entidadOrigen = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
+            entidadOrigen = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow())?.EntidadOrigen;
             if (entidadOrigen != null)
             {
                 VM_CargasServicio vm = (VM_CargasServicio)entidadOrigen;
