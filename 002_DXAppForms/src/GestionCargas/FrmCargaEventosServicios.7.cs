@@ -35,7 +35,7 @@ namespace DXApp.Forms.GestionCargas
         {
             object objeto = null;
             // The focused row must be a VM_Animal, and EntidadOrigen may be null.
-            objeto = ((GestionAnimales.VM_Animal)gridView1.GetFocusedRow()).EntidadOrigen;
+            objeto = ((GestionAnimales.VM_Animal)gridView1.GetFocusedRow())?.EntidadOrigen;
 
             if (objeto != null)
             {
