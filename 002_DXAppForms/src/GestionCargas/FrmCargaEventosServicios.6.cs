@@ -600,7 +600,7 @@ namespace DXApp.Forms.GestionCargas
         private void sbEliminarParcial_Click(object sender, EventArgs e)
         {
             var registro = new object();
-            registro = ((VM_CargasServicio)gvParcial_Servicio.GetFocusedRow()).EntidadOrigen;
+            registro = ((VM_CargasServicio)gvParcial_Servicio.GetFocusedRow())?.EntidadOrigen;
             if (registro != null) BorrarParcial_Servicio(registro);
         }
         private void sbCancelarSeleccionados_Click(object sender, EventArgs e)
