@@ -503,14 +503,14 @@ namespace DXApp.Forms.GestionCargas
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoDesparacitado)
             {
                 var entidad = (VM_CargasDesparacitado)gvParcial_Desparacitado.GetFocusedRow();
-                selectedObject = entidad.EntidadOrigen;
+                selectedObject = entidad?.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Desparacitado(selectedObject);
             }
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoSuplementos)
             {
                 var entidad = (VM_CargasSuplemento)gvParcial_Suplemento.GetFocusedRow();
-                selectedObject = entidad.EntidadOrigen;
+                selectedObject = entidad?.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Suplemento(selectedObject);
             }
@@ -518,14 +518,14 @@ namespace DXApp.Forms.GestionCargas
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoPodales)
             {
                 var entidad = (VM_CargasPodal)gvParcial_Podal.GetFocusedRow();
-                selectedObject = entidad.EntidadOrigen;
+                selectedObject = entidad?.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Podal(selectedObject);
             }
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoRevisionTetasUbre)
             {
                 var entidad = (VM_CargasUbre)gvParcial_Ubre.GetFocusedRow();
-                selectedObject = entidad.EntidadOrigen;
+                selectedObject = entidad?.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Ubre(selectedObject);
             }
