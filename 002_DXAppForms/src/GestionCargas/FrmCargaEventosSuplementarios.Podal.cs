@@ -495,8 +495,8 @@ namespace DXApp.Forms.GestionCargas
             // non-null.
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == Eventos.CodigosEventos.IdEventoProfilaxisSanitaria)
             {
-                var entidad = (VM_CargasCambioRP)gvParcial_Profilaxis.GetFocusedRow();
-                selectedObject = entidad.EntidadOrigen;
+                var entidad = (VM_CargasProfilaxis)gvParcial_Profilaxis.GetFocusedRow();
+                selectedObject = entidad?.EntidadOrigen;
                 if (selectedObject != null)
                     BorrarParcial_Profilaxis(selectedObject);
             }
