@@ -189,15 +189,15 @@ namespace DXApp.Forms.GestionCargas
         #endregion
 
         /// <summary>
-        /// Copies the controls onto the entity. EstablecimientoId comes from the view model here,
-        /// unlike the other transfer methods, which use the session farm.
+        /// Copies the controls onto the entity. EstablecimientoId comes from the session farm, as
+        /// in the other transfer methods.
         /// </summary>
         void TransferirDatosDeVMAEntidad_Desparacitado()
         {
             var vm = ObtenerVM_Desparacitado();
             entidadPrincipal_Desparacitado.CondicionCorporal = vm.CC;
             entidadPrincipal_Desparacitado.Fecha = vm.Fecha;
-            entidadPrincipal_Desparacitado.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_Desparacitado.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Desparacitado.Observaciones = vm.Obs;
             entidadPrincipal_Desparacitado.ResponsableId = vm.ResponsableId;
             entidadPrincipal_Desparacitado.MedicamentoId = vm.MedicamentoId;
