@@ -186,8 +186,8 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Copies the screen values straight onto the entity. Unlike the grid path,
-        /// EstablecimientoId here comes from the view model, not from the session.
+        /// Copies the screen values straight onto the entity. As in the grid path,
+        /// EstablecimientoId comes from the session.
         /// </summary>
         private void TransferirDatosDeVMAEntidad_Suplemento()
         {
@@ -195,7 +195,7 @@ namespace DXApp.Forms.GestionCargas
             var vm = ObtenerVM_Suplemento();
             entidadPrincipal_Suplemento.CondicionCorporal = vm.CC;
             entidadPrincipal_Suplemento.Fecha = vm.Fecha;
-            entidadPrincipal_Suplemento.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_Suplemento.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Suplemento.Observaciones = vm.Obs;
             entidadPrincipal_Suplemento.ResponsableId = vm.ResponsableId;
             entidadPrincipal_Suplemento.MedicamentoId = vm.MedicamentoId;
