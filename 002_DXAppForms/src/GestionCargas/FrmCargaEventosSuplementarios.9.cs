@@ -475,7 +475,7 @@ namespace DXApp.Forms.GestionCargas
             var vm = ObtenerVM_Profilaxis();
             entidadPrincipal_Profilaxis.CondicionCorporal = vm.CC;
             entidadPrincipal_Profilaxis.Fecha = vm.Fecha;
-            entidadPrincipal_Profilaxis.EstablecimientoId = vm.EstablecimientoId;
+            entidadPrincipal_Profilaxis.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Profilaxis.Observaciones = vm.Obs;
             entidadPrincipal_Profilaxis.ResponsableId = vm.ResponsableId;
             entidadPrincipal_Profilaxis.MedicamentoId = vm.MedicamentoId;
