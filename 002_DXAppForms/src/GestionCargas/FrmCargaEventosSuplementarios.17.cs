@@ -1070,7 +1070,7 @@ namespace DXApp.Forms.GestionCargas
         private void sleResponsable_KeyUp(object sender, KeyEventArgs e)
         {
             // Delete clears the person in charge, which GuardarCarga then saves as 0.
-            var lookUp = sender as DevExpress.XtraEditors.LookUpEdit;
+            var lookUp = sender as DevExpress.XtraEditors.PopupBaseEdit;
             if (e.KeyCode == Keys.Delete && lookUp != null)
             {
                 lookUp.ClosePopup();
