@@ -457,21 +457,7 @@ namespace Tests.Cargas
                     Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Enabled = false;
 
                     // Yes to the question whether to remove it.
-                    var reloj = new System.Windows.Forms.Timer { Interval = 200 };
-                    reloj.Tick += (s, e) =>
-                    {
-                        foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray().Where(f => f.Modal))
-                            f.AcceptButton?.PerformClick();
-                    };
-                    reloj.Start();
-                    try
-                    {
-                        Invocar(frm, typeof(FrmCargaEventosMovimientos), "sbEliminarParcial_Click", null, EventArgs.Empty);
-                    }
-                    finally
-                    {
-                        reloj.Dispose();
-                    }
+                    ContestarSi(() => Invocar(frm, typeof(FrmCargaEventosMovimientos), "sbEliminarParcial_Click", null, EventArgs.Empty));
                     Assert.Empty(pendientes);
                     Assert.True(Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Enabled);
                     // The button again, with nothing left in the grid, does nothing.
@@ -481,6 +467,78 @@ namespace Tests.Cargas
             Quitar(19, "listaEntidadesParciales_CambioRP", "gridControlParcial_CambioRP", new VM_CargasCambioRP { AnimalId = 7, RPAnterior = "T7", RPNuevo = "N7", Fecha = Fecha });
             Quitar(1, "listaEntidadesParciales_CambioLote", "gridControlParcial_CambioLote", new VM_CargasCambioLote { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Quitar(2, "listaEntidadesParciales_CambioEstablecimiento", "gridControlParcial_CambioEstablecimiento", new VM_CargasCambioEstablecimiento { AnimalId = 7, RP = "T7", Fecha = Fecha });
+        }
+
+        /// <summary>Runs accion while a timer answers Yes, its first button, to each message box it opens.</summary>
+        private static void ContestarSi(Action accion)
+        {
+            var reloj = new System.Windows.Forms.Timer { Interval = 200 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray())
+                    Pantalla.Descendientes(f).OfType<System.Windows.Forms.Button>().OrderBy(b => b.Left).First().PerformClick();
+            };
+            reloj.Start();
+            try { accion(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+        }
+
+        /// <summary>
+        /// The entry screen of deworming, supplement, prophylaxis, hoof and udder events, with its
+        /// lists made as choosing an event makes them (that step reads its load type from the server).
+        /// </summary>
+        private static FrmCargaEventosSuplementarios Suplementarios()
+        {
+            var repositorio = typeof(global::Negocio.Clases.RepositorioParametros);
+            foreach (string lista in new[] { "Responsables", "Medicamentos", "Acciones", "Rechazos", "Diagnosticos" })
+            {
+                var propiedad = repositorio.GetProperty(lista);
+                propiedad.SetValue(null, Activator.CreateInstance(propiedad.PropertyType));
+            }
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento = new List<Parametro> { new Parametro { Referencia = 18, EstablecimientoId = 1, Valor = 1 } };
+            FrmCargaEventosSuplementarios frm = null;
+            Consultas(() => frm = new FrmCargaEventosSuplementarios());
+            frm.InicializarListaDeEntidades();
+            return frm;
+        }
+
+        [Fact]
+        public void Suplementarios_AlPasarAIndividualConPendientesYDescartarlosQuedaIndividual()
+        {
+            using (var frm = Suplementarios())
+            {
+                var individual = Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual");
+                Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbMasiva").Checked = true;
+                Pantalla.Campo<IList>(frm, "listaAnimales").Add(new VM_Animal { AnimalId = 7, RP = "T7" });
+
+                ContestarSi(() => individual.Checked = true);
+
+                Assert.True(individual.Checked);
+                Assert.Same(Pantalla.Campo<TabNavigationPage>(frm, "tnpCargaIndividual"), Pantalla.Campo<TabPane>(frm, "tabPane1").SelectedPage);
+            }
+        }
+
+        [Fact]
+        public void Suplementarios_UnClicEnLaGrillaDePendientesVaciaNoFalla()
+        {
+            using (var frm = Suplementarios())
+            {
+                foreach (string evento in new[] { "Profilaxis", "Desparacitado", "Suplemento", "Podal" })
+                    Invocar(Pantalla.Campo<DevExpress.XtraGrid.GridControl>(frm, "gridControlParcial_" + evento), typeof(System.Windows.Forms.Control), "OnClick", EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void Suplementarios_SuprEnElResponsableLoVacia()
+        {
+            using (var frm = Suplementarios())
+            {
+                var responsable = Pantalla.Campo<SearchLookUpEdit>(frm, "sleResponsable");
+                responsable.EditValue = 3;
+                Invocar(responsable, typeof(System.Windows.Forms.Control), "OnKeyUp", new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Delete));
+                Assert.Null(responsable.EditValue);
+            }
         }
     }
 }
