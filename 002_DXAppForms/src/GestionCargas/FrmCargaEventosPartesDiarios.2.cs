@@ -52,7 +52,6 @@ namespace DXApp.Forms.GestionCargas
 					// The event starts as null and is passed by ref together with the animal id,
 					// so the form builds a new event for this animal.
 					frm.PrepararFormulario(FrmEventoSanitarioUC.Verbo.Crear, ref unEventoSanitario, data);
-					frm.Guardar();
 				}
 				frm.Dock = DockStyle.Left;
 				frm.ucCargaEventoSanitario.sliActualizacion.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -220,9 +219,6 @@ namespace DXApp.Forms.GestionCargas
                     frm.ucCargaDesparacitado.BuscarRechazoCarga();
                     frm.ucCargaDesparacitado.CargaId = this.idCarga;
                     frm.PrepararFormulario(FrmEventoDesparacitadoUC.Verbo.Crear, ref elEvento, data);
-                    // Saves right after preparing, while the form is still detached from
-                    // tlpEvento.
-                    frm.Guardar();
                 }
                 frm.Dock = DockStyle.Left;
                 frm.ucCargaDesparacitado.sliActualizacion.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -235,7 +231,7 @@ namespace DXApp.Forms.GestionCargas
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
-                // Saves again once the form is embedded and shown.
+                // Saves once the form is embedded and shown.
                 frm.Guardar();
             }
             else
@@ -371,8 +367,6 @@ namespace DXApp.Forms.GestionCargas
                     frm.ucCargaDescarte.EsCarga = true;
                     frm.ucCargaDescarte.CargaId = this.idCarga;
                     frm.PrepararFormulario(FrmEventoDescarteUC.Verbo.Crear, ref unEvento, data);
-                    // First save, made before the form is embedded.
-                    frm.Guardar();
                 }
                 frm.Dock = DockStyle.Left;
                 frm.ucCargaDescarte.sliActualizacion.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -69,7 +69,6 @@ namespace DXApp.Forms.GestionCargas
                     // starts a new record from the DTO, which carries only the selected animal's
                     // AnimalId.
                     frm.PrepararFormulario(FrmEventoPartoUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
-                    frm.Guardar();
 
                 }
 
@@ -262,7 +261,6 @@ namespace DXApp.Forms.GestionCargas
                     frm.ucCargaPata.BuscarRechazoCarga();
                     frm.ucCargaPata.CargaId = idCarga;
                     frm.PrepararFormulario(FrmEventoPodalUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
-                    frm.Guardar();
                 }
 
                 frm.Dock = DockStyle.Left;
@@ -440,9 +438,6 @@ namespace DXApp.Forms.GestionCargas
                     frm.ucCargaProfilaxis.CargaId = idCarga;
                     frm.PrepararFormulario(FrmEventoProfilaxisUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
                     
-                    // When an animal is selected, Guardar is called before the form is embedded,
-                    // and again after Show below.
-                    frm.Guardar();
                 }
 
                 frm.Dock = DockStyle.Left;
@@ -615,9 +610,6 @@ namespace DXApp.Forms.GestionCargas
                     frm.ucCargaServicio.BuscarRechazoCarga();
                     frm.ucCargaServicio.CargaId = idCarga;
                     frm.PrepararFormulario(FrmEventoServicioUC.Verbo.Crear, ref evento, 0, null, dtoFrmEventoBase);
-                    // When an animal is selected, Guardar runs before the form is embedded, and
-                    // again after it is shown.
-                    frm.Guardar();
                 }
 
                 frm.Dock = DockStyle.Left;

@@ -309,9 +309,6 @@ namespace DXApp.Forms.GestionCargas
                     formulario.ucCargaAborto.BuscarRechazoCarga();
                     formulario.ucCargaAborto.CargaId = idCarga;
                     formulario.PrepararFormulario(FrmEventoAbortoUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
-                    // This save runs after PrepararFormulario and before the form is docked and
-                    // shown, so it works on a form that is not yet placed in tlpEvento.
-                    formulario.Guardar();
                 }
                 formulario.Dock = DockStyle.Left;
                 formulario.ucCargaAborto.sliActualizacion.Visibility = LayoutVisibility.Never;
@@ -326,7 +323,7 @@ namespace DXApp.Forms.GestionCargas
 
                 tlpEvento.Controls.Add(formulario, 0, 0);
                 formulario.Show();
-                // The same form is saved again once it is inside tlpEvento and visible.
+                // The form is saved once it is inside tlpEvento and visible.
                 formulario.Guardar();
             }
             else
@@ -451,7 +448,6 @@ namespace DXApp.Forms.GestionCargas
                     formulario.ucCargaCastracion.EsCarga = true;
                     formulario.ucCargaCastracion.CargaId = idCarga;
                     formulario.PrepararFormulario(FrmEventoCastracionUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
-                    formulario.Guardar();
                 }
                 formulario.Dock = DockStyle.Left;
 
