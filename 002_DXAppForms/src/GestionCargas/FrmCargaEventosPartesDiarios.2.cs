@@ -248,6 +248,7 @@ namespace DXApp.Forms.GestionCargas
                     formUC.origen = 55;
                     formUC.PrepararFormulario(FrmEventoDesparacitadoUC.Verbo.Crear, ref elEvento, data);
                 }
+                formUC.Guardado -= Evento_Guardado;
                 formUC.Guardado += Evento_Guardado;
                 formUC.Show();
                 // In the reuse branch, saving happens after Show, on the form prepared for the
@@ -325,6 +326,7 @@ namespace DXApp.Forms.GestionCargas
                     formUC.origen = 55;
                     formUC.PrepararFormulario(FrmEventoDescarteUC.Verbo.Crear, ref elEvento, data);
                 }
+                formUC.Guardado -= Evento_Guardado;
                 formUC.Guardado += Evento_Guardado;
                 formUC.Show();
             }
@@ -396,6 +398,7 @@ namespace DXApp.Forms.GestionCargas
                     formUC.origen = 55;
                     formUC.PrepararFormulario(FrmEventoDescarteUC.Verbo.Crear, ref elEvento, data);
                 }
+                formUC.Guardado -= Evento_Guardado;
                 formUC.Guardado += Evento_Guardado;
                 formUC.Show();
                 formUC.Guardar();
@@ -465,6 +468,7 @@ namespace DXApp.Forms.GestionCargas
                     formUC.origen = 55;
                     formUC.PrepararFormulario(FrmEventoDesteteUC.Verbo.Crear, ref unEvento, data);
                 }
+                formUC.Guardado -= Evento_Guardado;
                 formUC.Guardado += Evento_Guardado;
                 formUC.Show();
             }
@@ -535,6 +539,7 @@ namespace DXApp.Forms.GestionCargas
                     // is saved.
                     formUC.PrepararFormulario(FrmEventoDesteteUC.Verbo.Crear, ref unEvento, data);
                 }
+                formUC.Guardado -= Evento_Guardado;
                 formUC.Guardado += Evento_Guardado;
                 formUC.Show();
                 formUC.Guardar();
@@ -610,6 +615,7 @@ namespace DXApp.Forms.GestionCargas
                     formUC.origen = 55;
                     formUC.PrepararFormulario(FrmEventoPartoUC.Verbo.Crear, ref unEvento, data);
                 }
+                formUC.Guardado -= Evento_Guardado;
                 formUC.Guardado += Evento_Guardado;
                 formUC.Show();
             }

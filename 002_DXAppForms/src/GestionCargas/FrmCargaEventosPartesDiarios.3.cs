@@ -212,6 +212,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
                 uc.Show();
 
@@ -391,6 +392,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
 
                 uc.Show();
@@ -565,6 +567,7 @@ namespace DXApp.Forms.GestionCargas
 
                 }
 
+                uc.Guardado -= Evento_Guardado;
                 uc.Guardado += Evento_Guardado;
                 uc.Show();
 

@@ -151,6 +151,7 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
                 }
+                instanciaFrmEvento.Guardado -= Evento_Guardado;
                 instanciaFrmEvento.Guardado += Evento_Guardado;
                 instanciaFrmEvento.Show();
                 // On the reuse path, Guardar runs after the panel is prepared again and shown.
@@ -223,6 +224,7 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoTactoUC.Verbo.Crear, ref evento, parametros);
                 }
+                instanciaFrmEvento.Guardado -= Evento_Guardado;
                 instanciaFrmEvento.Guardado += Evento_Guardado;
                 instanciaFrmEvento.Show();
 
@@ -289,6 +291,7 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoTactoUC.Verbo.Crear, ref evento, parametros);
                 }
+                instanciaFrmEvento.Guardado -= Evento_Guardado;
                 instanciaFrmEvento.Guardado += Evento_Guardado;
                 instanciaFrmEvento.Show();
 
@@ -359,6 +362,7 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoUbreUC.Verbo.Crear, ref evento, parametros);
                 }
+                instanciaFrmEvento.Guardado -= Evento_Guardado;
                 instanciaFrmEvento.Guardado += Evento_Guardado;
                 instanciaFrmEvento.Show();
 
@@ -424,6 +428,7 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoUbreUC.Verbo.Crear, ref evento, parametros);
                 }
+                instanciaFrmEvento.Guardado -= Evento_Guardado;
                 instanciaFrmEvento.Guardado += Evento_Guardado;
                 instanciaFrmEvento.Show();
                 instanciaFrmEvento.Guardar();
