@@ -337,9 +337,8 @@ namespace DXApp.Forms.GestionCargas
         }
         /// <summary>
         /// Saves only the event lists that hold rows. Each save awaits the previous one, so the
-        /// lists are saved one after another, not in parallel. Only the result of the last list
-        /// saved reaches the check below. Example: a failed Clinica save followed by a successful
-        /// Pesada save leaves the success value in place, and no error is shown.
+        /// lists are saved one after another, not in parallel. A failure in any list reaches the
+        /// check below, even when a later list saves without trouble.
         /// </summary>
         private async Task<bool> GuardarCarga()
         {
@@ -352,7 +351,7 @@ namespace DXApp.Forms.GestionCargas
 
             if (listaEntidades_Clinica.Count > 0)
             {
-                retorno = await RutinasCargas.GuardarCarga_ClinicaAsync(
+                retorno &= await RutinasCargas.GuardarCarga_ClinicaAsync(
                 idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId,
                 ResponsableId, meNotas.Text,
                 (BindingList<VM_CargasClinica>)this.listaEntidades_Clinica);
@@ -369,7 +368,7 @@ namespace DXApp.Forms.GestionCargas
             // Pesada
             if (listaEntidades_Pesada.Count > 0)
             {
-                retorno = await RutinasCargas.GuardarCarga_PesadaAsync(
+                retorno &= await RutinasCargas.GuardarCarga_PesadaAsync(
                     idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId,
                     ResponsableId, meNotas.Text,
                     (BindingList<VM_CargasPesada>)this.listaEntidades_Pesada);
@@ -383,7 +382,7 @@ namespace DXApp.Forms.GestionCargas
             // Castracion
             if (listaEntidades_Castracion.Count > 0)
             {
-                retorno = await RutinasCargas.GuardarCarga_CastracionAsync(
+                retorno &= await RutinasCargas.GuardarCarga_CastracionAsync(
                     idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId,
                     ResponsableId, meNotas.Text,
                     (BindingList<VM_CargasCastracion>)this.listaEntidades_Castracion);
@@ -398,7 +397,7 @@ namespace DXApp.Forms.GestionCargas
 
             if (listaEntidades_Descarte.Count > 0)
             {
-                retorno = await RutinasCargas.GuardarCarga_DescarteAsync(
+                retorno &= await RutinasCargas.GuardarCarga_DescarteAsync(
                     idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId,
                     ResponsableId, meNotas.Text,
                     (BindingList<VM_CargasDescarte>)this.listaEntidades_Descarte);
@@ -413,7 +412,7 @@ namespace DXApp.Forms.GestionCargas
             // Destete
             if (listaEntidades_Destete.Count > 0)
             {
-                retorno = await RutinasCargas.GuardarCarga_DesteteAsync(
+                retorno &= await RutinasCargas.GuardarCarga_DesteteAsync(
                     idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId,
                     ResponsableId, meNotas.Text,
                     (BindingList<VM_CargasDestete>)this.listaEntidades_Destete);
@@ -610,6 +609,7 @@ namespace DXApp.Forms.GestionCargas
                             // The form is hidden before the indicator reload so it cannot be used
                             // while the cache is rebuilt. It is then disposed, because the batch
                             // it showed no longer exists.
+                            SplashScreenManager.CloseForm(false);
                             this.Hide();
                             AnimalCache.ClearCacheAnimalesActivos();
                             await DataBases.CargarIndicadoresAnimales();
