@@ -576,9 +576,8 @@ namespace DXApp.Forms.GestionCargas
         private void gridControlParcial_Pesada_Click(object sender, EventArgs e)
         {
             dynamic row = null;
-            // The focused row is taken as a VM_CargasPesada. With no focused row, this line throws
-            // before the delete button is enabled.
-            row = ((VM_CargasPesada)gvParcial_Pesada.GetFocusedRow()).EntidadOrigen;
+            // The focused row is taken as a VM_CargasPesada. With no focused row, row stays null.
+            row = ((VM_CargasPesada)gvParcial_Pesada.GetFocusedRow())?.EntidadOrigen;
 
             this.sbEliminarParcial.Enabled = true;
         }

@@ -578,14 +578,14 @@ namespace DXApp.Forms.GestionCargas
         {
             object entidadOrigenObj = null;
 
-            entidadOrigenObj = ((VM_CargasDestete)gvParcial_Destete.GetFocusedRow()).EntidadOrigen;
+            entidadOrigenObj = ((VM_CargasDestete)gvParcial_Destete.GetFocusedRow())?.EntidadOrigen;
 
             sbEliminarParcial.Enabled = true;
         }
         /// <summary>
         /// Dispatches on the event type selected in sleEvento, and each branch reads the focused
-        /// row of its own partial grid. A null EditValue runs nothing, and a row without
-        /// EntidadOrigen is not deleted.
+        /// row of its own partial grid. A null EditValue runs nothing, and no focused row or a row
+        /// without EntidadOrigen is not deleted.
         /// </summary>
         private void sbEliminarParcial_Click(object sender, EventArgs e)
         {
@@ -593,31 +593,31 @@ namespace DXApp.Forms.GestionCargas
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 9)
             {
-                entidadOrigenObj = ((VM_CargasClinica)gvParcial_Clinica.GetFocusedRow()).EntidadOrigen;
+                entidadOrigenObj = ((VM_CargasClinica)gvParcial_Clinica.GetFocusedRow())?.EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Clinica(entidadOrigenObj);
             }
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 8)
             {
-                entidadOrigenObj = ((VM_CargasPesada)gvParcial_Pesada.GetFocusedRow()).EntidadOrigen;
+                entidadOrigenObj = ((VM_CargasPesada)gvParcial_Pesada.GetFocusedRow())?.EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Pesada(entidadOrigenObj);
             }
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
-                entidadOrigenObj = ((VM_CargasCastracion)gvParcial_Castracion.GetFocusedRow()).EntidadOrigen;
+                entidadOrigenObj = ((VM_CargasCastracion)gvParcial_Castracion.GetFocusedRow())?.EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Castracion(entidadOrigenObj);
             }
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 10)
             {
-                entidadOrigenObj = ((VM_CargasDescarte)gvParcial_Descarte.GetFocusedRow()).EntidadOrigen;
+                entidadOrigenObj = ((VM_CargasDescarte)gvParcial_Descarte.GetFocusedRow())?.EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Descarte(entidadOrigenObj);
             }
 
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 17)
             {
-                entidadOrigenObj = ((VM_CargasDestete)gvParcial_Destete.GetFocusedRow()).EntidadOrigen;
+                entidadOrigenObj = ((VM_CargasDestete)gvParcial_Destete.GetFocusedRow())?.EntidadOrigen;
                 if (entidadOrigenObj != null) BorrarParcial_Destete(entidadOrigenObj);
             }
         }
