@@ -160,7 +160,7 @@ namespace DXApp.Forms.GestionCargas
            
             // The focused row's source entity is cast back to VM_CargasDescarte, and its RP drives
             // the lookup of the animal shown.
-            entidad = ((VM_CargasDescarte)gvResultadosDeBusqueda_Descarte.GetFocusedRow()).EntidadOrigen;
+            entidad = ((VM_CargasDescarte)gvResultadosDeBusqueda_Descarte.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
                 VM_CargasDescarte v1 = (VM_CargasDescarte)entidad;

@@ -155,7 +155,7 @@ namespace DXApp.Forms.GestionCargas
         {
 
             object entidad = null;
-            entidad = ((VM_CargasDestete)gvResultadosDeBusqueda_Destete.GetFocusedRow()).EntidadOrigen;
+            entidad = ((VM_CargasDestete)gvResultadosDeBusqueda_Destete.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
                 VM_CargasDestete vm = (VM_CargasDestete)entidad;

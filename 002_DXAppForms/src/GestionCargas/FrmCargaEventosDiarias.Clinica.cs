@@ -351,10 +351,9 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_Clinica_DoubleClick(object sender, EventArgs e)
         {
             object obj = null;
-            // The focused row is cast before the null check, so a double click with no focused row
-            // throws NullReferenceException. EntidadOrigen also has to cast to VM_CargasClinica
-            // for the RP to be read.
-            obj = ((VM_CargasClinica)gvResultadosDeBusqueda_Clinica.GetFocusedRow()).EntidadOrigen;
+            // A double click with no focused row leaves obj null. EntidadOrigen has to cast to
+            // VM_CargasClinica for the RP to be read.
+            obj = ((VM_CargasClinica)gvResultadosDeBusqueda_Clinica.GetFocusedRow())?.EntidadOrigen;
             if (obj != null)
             {
                 var vm = (VM_CargasClinica)obj;
