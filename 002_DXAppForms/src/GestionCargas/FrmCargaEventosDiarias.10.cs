@@ -549,8 +549,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_Descarte.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Descarte.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
 
-            // This needs vm.AnimalId to be set. Calling .Value on an empty nullable throws.
-            entidadPrincipal_Descarte.AnimalId = vm.AnimalId.Value;
+            // A row with no AnimalId, one not matched to an animal, leaves AnimalId at its default.
+            entidadPrincipal_Descarte.AnimalId = vm.AnimalId.GetValueOrDefault();
             entidadPrincipal_Descarte.OrigenEntradaEventoId = vm.OrigenCargaId;
 
             // Lookups are only set when the entry has an id, so blank values do not clear what the

@@ -454,9 +454,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_Destete.Peso = vm.Peso;
             entidadPrincipal_Destete.EstablecimientoId = Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Destete.UsuarioId = Negocio.Clases.RepositorioParametros.UsuarioActual.UsuarioId;
-            // This requires vm.AnimalId to have a value. The cast throws InvalidOperationException
-            // when it is null.
-            entidadPrincipal_Destete.AnimalId = (int)vm.AnimalId;
+            // A row with no AnimalId, one not matched to an animal, leaves AnimalId at its default.
+            entidadPrincipal_Destete.AnimalId = vm.AnimalId.GetValueOrDefault();
             entidadPrincipal_Destete.OrigenEntradaEventoId = vm.OrigenCargaId;
             // Only non-null keys are pushed to the lookup editors, so an empty value leaves the
             // previous selection in place.

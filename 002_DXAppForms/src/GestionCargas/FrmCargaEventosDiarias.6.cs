@@ -193,8 +193,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_Castracion.CondicionCorporal = vm.CC;
             entidadPrincipal_Castracion.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Castracion.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            // This cast throws when the row has no AnimalId.
-            entidadPrincipal_Castracion.AnimalId = (int)vm.AnimalId;
+            // A row with no AnimalId, one not matched to an animal, leaves AnimalId at its default.
+            entidadPrincipal_Castracion.AnimalId = vm.AnimalId.GetValueOrDefault();
             entidadPrincipal_Castracion.OrigenEntradaEventoId = vm.OrigenCargaId;
 
 

@@ -150,9 +150,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_Clinica.Peso = vm.Peso;
             entidadPrincipal_Clinica.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             entidadPrincipal_Clinica.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            // The cast throws InvalidOperationException if the row has no AnimalId. Rows reaching
-            // this path must therefore have an animal resolved.
-            entidadPrincipal_Clinica.AnimalId = (int)vm.AnimalId;
+            // A row with no AnimalId, one not matched to an animal, leaves AnimalId at its default.
+            entidadPrincipal_Clinica.AnimalId = vm.AnimalId.GetValueOrDefault();
             entidadPrincipal_Clinica.OrigenEntradaEventoId = vm.OrigenCargaId;
 
             if (vm.AccionId != null)
