@@ -326,7 +326,7 @@ namespace DXApp.Forms.GestionCargas
             AgregarAnimalAPendiente_Descarte();
 
         }
-        private void IncluirAnimalesPendientes_Descarte()
+        private async void IncluirAnimalesPendientes_Descarte()
         {
 
 
@@ -335,7 +335,7 @@ namespace DXApp.Forms.GestionCargas
             this.gvResultadosDeBusqueda_Descarte.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Descarte_FocusedRowChanged);
 
             string[] lstColumns = (this.gvResultadosDeBusqueda_Descarte.VisibleColumns.Select(c => c.FieldName)).ToArray();
-            AgregarPendientesAPrincipal_Descarte(this.listaEntidades_Descarte);
+            await AgregarPendientesAPrincipal_Descarte(this.listaEntidades_Descarte);
 
             this.InicializarEstadoDeColumnas_Descarte();
             this.gvResultadosDeBusqueda_Descarte.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Descarte_FocusedRowChanged);
@@ -344,7 +344,7 @@ namespace DXApp.Forms.GestionCargas
 
 
         }
-        private void IncluirAnimalesSeleccionados_Descarte()
+        private async void IncluirAnimalesSeleccionados_Descarte()
         {
 
 
@@ -353,7 +353,7 @@ namespace DXApp.Forms.GestionCargas
             this.gvResultadosDeBusqueda_Descarte.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Descarte_FocusedRowChanged);
 
             string[] lstColumns = (this.gvResultadosDeBusqueda_Descarte.VisibleColumns.Select(c => c.FieldName)).ToArray();
-            AgregarSeleccionadosAPrincipal_Descarte(this.listaEntidades_Descarte, lstColumns);
+            await AgregarSeleccionadosAPrincipal_Descarte(this.listaEntidades_Descarte, lstColumns);
 
             this.InicializarEstadoDeColumnas_Descarte();
             this.gvResultadosDeBusqueda_Descarte.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Descarte_FocusedRowChanged);

@@ -236,24 +236,24 @@ namespace DXApp.Forms.GestionCargas
             AgregarAnimalAPendiente_Destete();
         }
 
-        private void IncluirAnimalesPendientes_Destete()
+        private async void IncluirAnimalesPendientes_Destete()
         {
             this.gcResultadosDeBusqueda_Destete.BeginUpdate();
             this.gvResultadosDeBusqueda_Destete.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Destete_FocusedRowChanged);
             string[] columnasACargar = this.gvResultadosDeBusqueda_Destete.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarPendientesAPrincipal_Destete(listaEntidades_Destete);
+            await AgregarPendientesAPrincipal_Destete(listaEntidades_Destete);
             InicializarEstadoDeColumnas_Destete();
             this.gvResultadosDeBusqueda_Destete.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Destete_FocusedRowChanged);
             this.gcResultadosDeBusqueda_Destete.EndUpdate();
             gvResultadosDeBusqueda_Destete_FocusedRowChanged(this, null);
         }
 
-        private void IncluirAnimalesSeleccionados_Destete()
+        private async void IncluirAnimalesSeleccionados_Destete()
         {
             this.gcResultadosDeBusqueda_Destete.BeginUpdate();
             this.gvResultadosDeBusqueda_Destete.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Destete_FocusedRowChanged);
             string[] columnasACargar = this.gvResultadosDeBusqueda_Destete.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarSeleccionadosAPrincipal_Destete(listaEntidades_Destete, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Destete(listaEntidades_Destete, columnasACargar);
             InicializarEstadoDeColumnas_Destete();
             this.gvResultadosDeBusqueda_Destete.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Destete_FocusedRowChanged);
             this.gcResultadosDeBusqueda_Destete.EndUpdate();

@@ -409,13 +409,13 @@ namespace DXApp.Forms.GestionCargas
         {
             AgregarAnimalAPendiente_Clinica();
         }
-        private void IncluirAnimalesPendientes_Clinica()
+        private async void IncluirAnimalesPendientes_Clinica()
         {
             this.gcResultadosDeBusqueda_Clinica.BeginUpdate();
             this.gvResultadosDeBusqueda_Clinica.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Clinica_FocusedRowChanged);
             string[] columnasACargar = this.gvResultadosDeBusqueda_Clinica.VisibleColumns.Select(c => c.FieldName).ToArray();
 
-            AgregarPendientesAPrincipal_Clinica(this.listaEntidades_Clinica);
+            await AgregarPendientesAPrincipal_Clinica(this.listaEntidades_Clinica);
 
             this.InicializarEstadoDeColumnas_Clinica();
 
@@ -423,13 +423,13 @@ namespace DXApp.Forms.GestionCargas
             this.gcResultadosDeBusqueda_Clinica.EndUpdate();
             this.gvResultadosDeBusqueda_Clinica_FocusedRowChanged(this, null);
         }
-        private void IncluirAnimalesSeleccionados_Clinica()
+        private async void IncluirAnimalesSeleccionados_Clinica()
         {
             this.gcResultadosDeBusqueda_Clinica.BeginUpdate();
             this.gvResultadosDeBusqueda_Clinica.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_Clinica_FocusedRowChanged);
             string[] columnasACargar = this.gvResultadosDeBusqueda_Clinica.VisibleColumns.Select(c => c.FieldName).ToArray();
 
-            AgregarSeleccionadosAPrincipal_Clinica(this.listaEntidades_Clinica, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Clinica(this.listaEntidades_Clinica, columnasACargar);
 
             this.InicializarEstadoDeColumnas_Clinica();
 

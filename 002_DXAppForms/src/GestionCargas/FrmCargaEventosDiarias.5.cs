@@ -589,13 +589,13 @@ namespace DXApp.Forms.GestionCargas
             AgregarAnimalAPendiente_Castracion();
 
         }
-        private void IncluirAnimalesPendientes_Castracion()
+        private async void IncluirAnimalesPendientes_Castracion()
         {
             gcResultadosDeBusqueda_Castracion.BeginUpdate();
 
             gvResultadosDeBusqueda_Castracion.FocusedRowChanged -= gvResultadosDeBusqueda_Castracion_FocusedRowChanged;
             string[] columnasACargar = gvResultadosDeBusqueda_Castracion.VisibleColumns.Select(c => c.FieldName).ToArray();
-            AgregarPendientesAPrincipal_Castracion(listaEntidades_Castracion);
+            await AgregarPendientesAPrincipal_Castracion(listaEntidades_Castracion);
             InicializarEstadoDeColumnas_Castracion();
             gvResultadosDeBusqueda_Castracion.FocusedRowChanged += gvResultadosDeBusqueda_Castracion_FocusedRowChanged;
 
@@ -606,15 +606,13 @@ namespace DXApp.Forms.GestionCargas
 
             gvResultadosDeBusqueda_Castracion_FocusedRowChanged(this, null);
         }
-        private void IncluirAnimalesSeleccionados_Castracion()
+        private async void IncluirAnimalesSeleccionados_Castracion()
         {
             gcResultadosDeBusqueda_Castracion.BeginUpdate();
 
             gvResultadosDeBusqueda_Castracion.FocusedRowChanged -= gvResultadosDeBusqueda_Castracion_FocusedRowChanged;
             string[] columnasACargar = gvResultadosDeBusqueda_Castracion.VisibleColumns.Select(c => c.FieldName).ToArray();
-            // The call returns a Task that is not awaited, so the grid work after it can run
-            // before the async validation has added the rows.
-            AgregarSeleccionadosAPrincipal_Castracion(listaEntidades_Castracion, columnasACargar);
+            await AgregarSeleccionadosAPrincipal_Castracion(listaEntidades_Castracion, columnasACargar);
             InicializarEstadoDeColumnas_Castracion();
             gvResultadosDeBusqueda_Castracion.FocusedRowChanged += gvResultadosDeBusqueda_Castracion_FocusedRowChanged;
 
