@@ -86,6 +86,11 @@ namespace DXApp.Forms.GestionCargas
 					formUC.ucCargaEventoSanitario.LimpiarControles();
 					formUC.idCarga = this.idCarga;
 					formUC.origen = 55;
+					formUC.ucCargaEventoSanitario.EsCarga = true;
+					formUC.ucCargaEventoSanitario.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+					formUC.ucCargaEventoSanitario.BuscarAccionCarga();
+					formUC.ucCargaEventoSanitario.BuscarRechazoCarga();
+					formUC.ucCargaEventoSanitario.CargaId = this.idCarga;
 					formUC.PrepararFormulario(FrmEventoSanitarioUC.Verbo.Crear, ref unEventoSanitario, data);
 				}
 				formUC.Guardado -= Evento_Guardado;
@@ -168,6 +173,11 @@ namespace DXApp.Forms.GestionCargas
 					formUC.ucCargaDesparacitado.LimpiarControles();
 					formUC.idCarga = this.idCarga;
 					formUC.origen = 55;
+					formUC.ucCargaDesparacitado.EsCarga = true;
+					formUC.ucCargaDesparacitado.BuscarLotes(Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+					formUC.ucCargaDesparacitado.BuscarAccionCarga();
+					formUC.ucCargaDesparacitado.BuscarRechazoCarga();
+					formUC.ucCargaDesparacitado.CargaId = this.idCarga;
 					formUC.PrepararFormulario(FrmEventoDesparacitadoUC.Verbo.Crear, ref elEvento, data);
 				}
 				formUC.Guardado -= Evento_Guardado;
@@ -246,6 +256,11 @@ namespace DXApp.Forms.GestionCargas
                     formUC.ucCargaDesparacitado.LimpiarControles();
                     formUC.idCarga = this.idCarga;
                     formUC.origen = 55;
+                    formUC.ucCargaDesparacitado.EsCarga = true;
+                    formUC.ucCargaDesparacitado.BuscarLotes(Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                    formUC.ucCargaDesparacitado.BuscarAccionCarga();
+                    formUC.ucCargaDesparacitado.BuscarRechazoCarga();
+                    formUC.ucCargaDesparacitado.CargaId = this.idCarga;
                     formUC.PrepararFormulario(FrmEventoDesparacitadoUC.Verbo.Crear, ref elEvento, data);
                 }
                 formUC.Guardado -= Evento_Guardado;
@@ -324,6 +339,8 @@ namespace DXApp.Forms.GestionCargas
                     formUC.ucCargaDescarte.LimpiarControles();
                     formUC.idCarga = this.idCarga;
                     formUC.origen = 55;
+                    formUC.ucCargaDescarte.EsCarga = true;
+                    formUC.ucCargaDescarte.CargaId = this.idCarga;
                     formUC.PrepararFormulario(FrmEventoDescarteUC.Verbo.Crear, ref elEvento, data);
                 }
                 formUC.Guardado -= Evento_Guardado;
@@ -396,6 +413,8 @@ namespace DXApp.Forms.GestionCargas
                     formUC.ucCargaDescarte.LimpiarControles();
                     formUC.idCarga = this.idCarga;
                     formUC.origen = 55;
+                    formUC.ucCargaDescarte.EsCarga = true;
+                    formUC.ucCargaDescarte.CargaId = this.idCarga;
                     formUC.PrepararFormulario(FrmEventoDescarteUC.Verbo.Crear, ref elEvento, data);
                 }
                 formUC.Guardado -= Evento_Guardado;

@@ -207,6 +207,10 @@ namespace DXApp.Forms.GestionCargas
                     uc.ucCargaPata.LimpiarControles();
                     uc.idCarga = idCarga;
                     uc.origen = (int)EventosRapidos.CargaDiaria;
+                    uc.ucCargaPata.EsCarga = true;
+                    uc.ucCargaPata.BuscarAccionCarga();
+                    uc.ucCargaPata.BuscarRechazoCarga();
+                    uc.ucCargaPata.CargaId = idCarga;
                     uc.PrepararFormulario(FrmEventoPodalUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
 
 
@@ -296,6 +300,10 @@ namespace DXApp.Forms.GestionCargas
                     uc.ucCargaPata.LimpiarControles();
                     uc.idCarga = idCarga;
                     uc.origen = (int)EventosRapidos.CargaDiaria;
+                    uc.ucCargaPata.EsCarga = true;
+                    uc.ucCargaPata.BuscarAccionCarga();
+                    uc.ucCargaPata.BuscarRechazoCarga();
+                    uc.ucCargaPata.CargaId = idCarga;
                     uc.PrepararFormulario(FrmEventoPodalUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
 
 
@@ -387,6 +395,11 @@ namespace DXApp.Forms.GestionCargas
                     uc.ucCargaProfilaxis.LimpiarControles();
                     uc.idCarga = idCarga;
                     uc.origen = (int)EventosRapidos.CargaDiaria;
+                    uc.ucCargaProfilaxis.EsCarga = true;
+                    uc.ucCargaProfilaxis.BuscarLotes(Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                    uc.ucCargaProfilaxis.BuscarAccionCarga();
+                    uc.ucCargaProfilaxis.BuscarRechazoCarga();
+                    uc.ucCargaProfilaxis.CargaId = idCarga;
                     uc.PrepararFormulario(FrmEventoProfilaxisUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
 
 
@@ -474,6 +487,11 @@ namespace DXApp.Forms.GestionCargas
                     uc.ucCargaProfilaxis.LimpiarControles();
                     uc.idCarga = idCarga;
                     uc.origen = (int)EventosRapidos.CargaDiaria;
+                    uc.ucCargaProfilaxis.EsCarga = true;
+                    uc.ucCargaProfilaxis.BuscarLotes(Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                    uc.ucCargaProfilaxis.BuscarAccionCarga();
+                    uc.ucCargaProfilaxis.BuscarRechazoCarga();
+                    uc.ucCargaProfilaxis.CargaId = idCarga;
                     uc.PrepararFormulario(FrmEventoProfilaxisUC.Verbo.Crear, ref evento, dtoFrmEventoBase);
 
 

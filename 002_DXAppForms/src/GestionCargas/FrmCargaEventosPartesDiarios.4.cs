@@ -80,6 +80,11 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.ucCargaSuplemento.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
+                    instanciaFrmEvento.ucCargaSuplemento.EsCarga = true;
+                    instanciaFrmEvento.ucCargaSuplemento.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                    instanciaFrmEvento.ucCargaSuplemento.BuscarAccionCarga();
+                    instanciaFrmEvento.ucCargaSuplemento.BuscarRechazoCarga();
+                    instanciaFrmEvento.ucCargaSuplemento.CargaId = this.idCarga;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado -= Evento_Guardado;
@@ -149,6 +154,11 @@ namespace DXApp.Forms.GestionCargas
                     instanciaFrmEvento.ucCargaSuplemento.LimpiarControles();
                     instanciaFrmEvento.idCarga = this.idCarga;
                     instanciaFrmEvento.origen = (int)EventosRapidos.CargaDiaria;
+                    instanciaFrmEvento.ucCargaSuplemento.EsCarga = true;
+                    instanciaFrmEvento.ucCargaSuplemento.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                    instanciaFrmEvento.ucCargaSuplemento.BuscarAccionCarga();
+                    instanciaFrmEvento.ucCargaSuplemento.BuscarRechazoCarga();
+                    instanciaFrmEvento.ucCargaSuplemento.CargaId = this.idCarga;
                     instanciaFrmEvento.PrepararFormulario(DXApp.Forms.Eventos.FrmEventoSuplementoUC.Verbo.Crear, ref evento, parametros);
                 }
                 instanciaFrmEvento.Guardado -= Evento_Guardado;

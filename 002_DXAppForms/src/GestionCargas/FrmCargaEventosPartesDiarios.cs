@@ -549,6 +549,11 @@ namespace DXApp.Forms.GestionCargas
                     frm.ucCargaEventoSanitario.LimpiarControles();
                     frm.idCarga = idCarga;
                     frm.origen = 55;
+                    frm.ucCargaEventoSanitario.EsCarga = true;
+                    frm.ucCargaEventoSanitario.BuscarLotes(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                    frm.ucCargaEventoSanitario.BuscarAccionCarga();
+                    frm.ucCargaEventoSanitario.BuscarRechazoCarga();
+                    frm.ucCargaEventoSanitario.CargaId = idCarga;
                     frm.PrepararFormulario(FrmEventoSanitarioUC.Verbo.Crear, ref evento, dTOFrmEventoMachoYHembra);
                 }
                 frm.Guardado -= Evento_Guardado;
