@@ -540,5 +540,88 @@ namespace Tests.Cargas
                 Assert.Null(responsable.EditValue);
             }
         }
+
+        private static void ListasVacias()
+        {
+            // What the start loads from SQL Server and the event forms list: nothing here.
+            global::Negocio.Clases.RepositorioParametros.Responsables = new List<Responsable>();
+            global::Negocio.Clases.RepositorioParametros.Acciones = new List<Accion>();
+            global::Negocio.Clases.RepositorioParametros.Rechazos = new List<Rechazo>();
+            global::Negocio.Clases.RepositorioParametros.Medicamentos = new List<Medicamento>();
+            global::Negocio.Clases.RepositorioParametros.Diagnosticos = new List<Diagnostico>();
+            global::Negocio.Clases.RepositorioParametros.TiposDescarte = new List<TipoDescarte>();
+            global::Negocio.Clases.RepositorioParametros.MotivoDescarte = new List<MotivoDescarte>();
+        }
+
+        private static FrmCargaEventosDiarias DiariasSinServidor()
+        {
+            ListasVacias();
+            // The screen's constructor loads lots from SQL Server; its grids, buttons and the event
+            // lists are built here as InitializeComponent and the constructor build them.
+            var frm = (FrmCargaEventosDiarias)FormatterServices.GetUninitializedObject(typeof(FrmCargaEventosDiarias));
+            typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            Invocar(frm, typeof(FrmCargaEventosDiarias), "InitializeComponent");
+            typeof(FrmCargaEventosDiarias).GetProperty("listaEntidades_Pesada", Miembro).SetValue(frm, new BindingList<VM_CargasPesada>());
+            return frm;
+        }
+
+        [Fact]
+        public void Diarias_BorrarUnaPesadaCuyoAnimalNoSeEncontroPideConfirmarla()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.UsuarioActual = new Usuario { Login = "prueba" };
+            Consultas(() =>
+            {
+                using (var frm = DiariasSinServidor())
+                {
+                    // A row of the file whose tag no animal holds: validation leaves it with no AnimalId.
+                    var fila = new VM_CargasPesada { RP = "X1", Fecha = Fecha, CodigoValidacion = 1 };
+                    fila.EntidadOrigen = fila;
+                    // The question opens (Mono draws its text, so only its buttons are read); it is
+                    // closed unanswered.
+                    string confirmacion = Pantalla.ElegirArchivo(null, () => Invocar(frm, typeof(FrmCargaEventosDiarias), "Borrar_Pesada", fila));
+                    Assert.NotNull(confirmacion);
+                }
+            });
+        }
+
+        [Fact]
+        public void Diarias_ElClicEnLaGrillaDePendientesVaciaNoFalla()
+        {
+            Consultas(() =>
+            {
+                using (var frm = DiariasSinServidor())
+                {
+                    Invocar(frm, typeof(FrmCargaEventosDiarias), "gridControlParcial_Pesada_Click", null, EventArgs.Empty);
+                    Invocar(frm, typeof(FrmCargaEventosDiarias), "gridControlParcial_Destete_Click", null, EventArgs.Empty);
+                }
+            });
+        }
+
+        [Fact]
+        public void ParteDiario_ElFormularioReusadoAvisaUnaSolaVezCadaGuardado()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento = new List<Parametro> { new Parametro { Referencia = 18, EstablecimientoId = 4, Valor = 1 } };
+            global::Negocio.Clases.RepositorioParametros.TiposDeEntidadDeDatosEventoBovino = new List<TipoDeEntidadDeDatosEventoBovino>
+            {
+                new TipoDeEntidadDeDatosEventoBovino { Id = 6, ValorReferencia = 6, Descripción = "Desparasitación" },
+            };
+            ListasVacias();
+            Consultas(() =>
+            {
+                using (var frm = new FrmCargaEventosPartesDiarios())
+                {
+                    // No animal found for the tag typed: choosing the event opens its form unprepared,
+                    // and Enter on it reuses that form.
+                    typeof(FrmCargaEventosPartesDiarios).GetField("bovino", Miembro).SetValue(frm, null);
+                    Pantalla.Campo<LookUpEdit>(frm, "sleEvento").EditValue = 6;
+                    Invocar(frm, typeof(FrmCargaEventosPartesDiarios), "sleEvento_KeyDown", null, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+                    var formulario = Pantalla.Campo<System.Windows.Forms.Control>(frm, "tlpEvento").Controls.OfType<global::DXApp.Forms.Eventos.FrmEventoDesparacitadoUC>().Single();
+                    var guardado = (Delegate)typeof(global::DXApp.Forms.Eventos.FrmEventoDesparacitadoUC).GetField("Guardado", Miembro).GetValue(formulario);
+                    Assert.Single(guardado.GetInvocationList());
+                }
+            });
+        }
     }
 }
