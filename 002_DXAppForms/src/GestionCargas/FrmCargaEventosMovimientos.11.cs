@@ -282,9 +282,8 @@ namespace DXApp.Forms.GestionCargas
 	    }
         /// <summary>
         /// Saves each non-empty event list in turn with the same batch header (idCarga, date, type,
-        /// current farm, person in charge, notes). retorno is overwritten by each save, so only the
-        /// last non-empty list's result decides the outcome. An earlier failure followed by a later
-        /// success counts as success.
+        /// current farm, person in charge, notes). A failure in any list decides the outcome, even
+        /// when a later list saves without trouble.
         /// </summary>
         private async Task<bool> GuardarCarga()
         {
@@ -295,7 +294,7 @@ namespace DXApp.Forms.GestionCargas
 	        if (sleResponsable.EditValue != null && sleResponsable.EditValue.ToString() != "") ResponsableId = int.Parse(sleResponsable.EditValue.ToString());
 	        if (listaEntidades_CambioRP.Count > 0)
 	        {
-		        retorno = await RutinasCargas.GuardarCarga_CambioRPAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioRP>)listaEntidades_CambioRP);
+		        retorno &= await RutinasCargas.GuardarCarga_CambioRPAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioRP>)listaEntidades_CambioRP);
                 var listVM = (BindingList<VM_CargasCambioRP>)listaEntidades_CambioRP;
                 // After saving, the grid shows only rows whose CodigoValidacion is not 1. This is
                 // a lazy LINQ query over the BindingList, not a bound list, so later list changes
@@ -307,7 +306,7 @@ namespace DXApp.Forms.GestionCargas
 
 	        if (listaEntidades_CambioLote.Count > 0)
 	        {
-		        retorno = await RutinasCargas.GuardarCarga_CambioLoteAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioLote>)listaEntidades_CambioLote, chkDarAltaLotes.Checked);
+		        retorno &= await RutinasCargas.GuardarCarga_CambioLoteAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioLote>)listaEntidades_CambioLote, chkDarAltaLotes.Checked);
                 var listVMclote = (BindingList<VM_CargasCambioLote>)listaEntidades_CambioLote;
                 var selclote = listVMclote.Where(m => m.CodigoValidacion != 1);
                 gcResultadosDeBusqueda_CambioLote.DataSource = selclote;
@@ -316,7 +315,7 @@ namespace DXApp.Forms.GestionCargas
 
 	        if (listaEntidades_CambioEstablecimiento.Count > 0)
 	        {
-		        retorno = await RutinasCargas.GuardarCarga_CambioEstablecimientoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioEstablecimiento>)listaEntidades_CambioEstablecimiento);
+		        retorno &= await RutinasCargas.GuardarCarga_CambioEstablecimientoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, meNotas.Text, (BindingList<VM_CargasCambioEstablecimiento>)listaEntidades_CambioEstablecimiento);
                 var listVMcEstablecimiento = (BindingList<VM_CargasCambioEstablecimiento>)listaEntidades_CambioEstablecimiento;
                 var selcEstablecimiento = listVMcEstablecimiento.Where(m => m.CodigoValidacion != 1);
                 gcResultadosDeBusqueda_CambioEstablecimiento.DataSource = selcEstablecimiento;
