@@ -435,14 +435,12 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_CambioLote_DoubleClick(object sender, EventArgs e)
         {
             dynamic EntidadOrigen = null;
-            // Although it is named for lot changes, this handler reads the abortion grid and its
-            // VM_CargasAborto rows.
-            EntidadOrigen = ((VM_CargasAborto)this.gvResultadosDeBusqueda_Aborto.GetFocusedRow())?.EntidadOrigen;
+            EntidadOrigen = ((VM_CargasCambioLote)this.gvResultadosDeBusqueda_CambioLote.GetFocusedRow())?.EntidadOrigen;
             
 
             if (EntidadOrigen != null)
             {
-                VM_CargasAborto Entidad = (VM_CargasAborto)EntidadOrigen;
+                VM_CargasCambioLote Entidad = (VM_CargasCambioLote)EntidadOrigen;
                 ConsultarRegistro((int)Entidad.AnimalId);
             }
         }
