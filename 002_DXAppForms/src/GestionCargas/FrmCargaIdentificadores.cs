@@ -1236,7 +1236,7 @@ namespace DXApp.Forms.GestionCargas
         {
             Cursor.Current = Cursors.WaitCursor;
             object entidad = null;
-            entidad = ((VM_CargasIdentificador)(gvResultadosDeBusqueda.GetFocusedRow())).EntidadOrigen;
+            entidad = ((VM_CargasIdentificador)(gvResultadosDeBusqueda.GetFocusedRow()))?.EntidadOrigen;
             if (entidad != null)
                 Borrar(entidad);
 
