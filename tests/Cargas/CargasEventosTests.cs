@@ -457,7 +457,7 @@ namespace Tests.Cargas
                     Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Enabled = false;
 
                     // Yes to the question whether to remove it.
-                    ContestarSi(() => Invocar(frm, typeof(FrmCargaEventosMovimientos), "sbEliminarParcial_Click", null, EventArgs.Empty));
+                    Pantalla.ContestarSi(() => Invocar(frm, typeof(FrmCargaEventosMovimientos), "sbEliminarParcial_Click", null, EventArgs.Empty));
                     Assert.Empty(pendientes);
                     Assert.True(Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Enabled);
                     // The button again, with nothing left in the grid, does nothing.
@@ -467,20 +467,6 @@ namespace Tests.Cargas
             Quitar(19, "listaEntidadesParciales_CambioRP", "gridControlParcial_CambioRP", new VM_CargasCambioRP { AnimalId = 7, RPAnterior = "T7", RPNuevo = "N7", Fecha = Fecha });
             Quitar(1, "listaEntidadesParciales_CambioLote", "gridControlParcial_CambioLote", new VM_CargasCambioLote { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Quitar(2, "listaEntidadesParciales_CambioEstablecimiento", "gridControlParcial_CambioEstablecimiento", new VM_CargasCambioEstablecimiento { AnimalId = 7, RP = "T7", Fecha = Fecha });
-        }
-
-        /// <summary>Runs accion while a timer answers Yes, its first button, to each message box it opens.</summary>
-        private static void ContestarSi(Action accion)
-        {
-            var reloj = new System.Windows.Forms.Timer { Interval = 200 };
-            reloj.Tick += (s, e) =>
-            {
-                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray())
-                    Pantalla.Descendientes(f).OfType<System.Windows.Forms.Button>().OrderBy(b => b.Left).First().PerformClick();
-            };
-            reloj.Start();
-            try { accion(); }
-            finally { reloj.Stop(); reloj.Dispose(); }
         }
 
         /// <summary>
@@ -512,7 +498,7 @@ namespace Tests.Cargas
                 Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbMasiva").Checked = true;
                 Pantalla.Campo<IList>(frm, "listaAnimales").Add(new VM_Animal { AnimalId = 7, RP = "T7" });
 
-                ContestarSi(() => individual.Checked = true);
+                Pantalla.ContestarSi(() => individual.Checked = true);
 
                 Assert.True(individual.Checked);
                 Assert.Same(Pantalla.Campo<TabNavigationPage>(frm, "tnpCargaIndividual"), Pantalla.Campo<TabPane>(frm, "tabPane1").SelectedPage);

@@ -175,11 +175,7 @@ namespace Tests.CargasMovil
                 Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvResultadosDeBusqueda_Toro").FocusedRowHandle = 0;
 
                 // El aviso "Esta a punto de Eliminar el Toro" se contesta que sí.
-                var si = new System.Windows.Forms.Timer { Interval = 100 };
-                si.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) ((Button)f.AcceptButton).PerformClick(); };
-                si.Start();
-                try { Llamar(frm, "sbEliminar_Click", frm, EventArgs.Empty); }
-                finally { si.Stop(); }
+                global::Tests.Gestion.Pantalla.ContestarSi(() => Llamar(frm, "sbEliminar_Click", frm, EventArgs.Empty));
 
                 Assert.Empty(toros);
             }

@@ -8,7 +8,7 @@ namespace Tests.Gestion
 {
     /// <summary>
     /// Reaches the controls and private steps of a screen, so a test runs the screen's own code
-    /// the way its buttons do; and answers the file dialog an import opens.
+    /// the way its buttons do; and answers the file dialog an import opens, or Yes to a question.
     /// </summary>
     internal static class Pantalla
     {
@@ -79,6 +79,20 @@ namespace Tests.Gestion
                 reloj.Dispose();
             }
             return otroDialogo;
+        }
+
+        /// <summary>Runs accion while a timer answers Yes, its first button, to each message box it opens.</summary>
+        public static void ContestarSi(Action accion)
+        {
+            var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    Descendientes(f).OfType<Button>().OrderBy(b => b.Left).First().PerformClick();
+            };
+            reloj.Start();
+            try { accion(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
         }
 
         public static System.Collections.Generic.IEnumerable<Control> Descendientes(Control c)
