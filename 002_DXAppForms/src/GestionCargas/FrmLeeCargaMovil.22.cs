@@ -31,12 +31,11 @@ namespace DXApp.Forms.GestionCargas
                 int indx = 0;
                 int indxsel = 0;
                 bool deleted = false;
-                // Matching is by RP only. If several rows share the RP, the last one in the list
-                // is removed, not necessarily the row that was clicked.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasSuplemento svu in listaEntidades_Suplemento)
                 {
                     string findRP = svu.RP;
-                    if (findRP == eliminar.RP)
+                    if (svu == eliminar)
                     {
                         indxsel = indx;
                         deleted = true;
