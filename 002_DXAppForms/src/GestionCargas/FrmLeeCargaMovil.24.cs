@@ -540,7 +540,7 @@ namespace DXApp.Forms.GestionCargas
                             nuevoError.Estado = 0;
                             nuevoError.NroOrden = ordencarga;
                             ordencarga++;
-                            nuevoError.Observaciones = itemError.Observaciones;
+                            nuevoError.Observaciones = itemError.Validacion;
                             nuevoError.FechaArchivo = itemError.FechaArchivo;
                             nuevoError.Evento = itemError.Evento;
                             // All rows in this batch are tied to the same idCarga.
