@@ -36,8 +36,9 @@ namespace DXApp.Forms.GestionCargas
             // BuscarCarga, and the saves below receive -1 if no branch replaces it.
             idCarga = -1;
             // The form stays disabled through all the awaits below so the user cannot edit or save
-            // again mid-import. It is re-enabled only on the last line.
+            // again mid-import. It is re-enabled when the method ends, whether or not it fails.
             Enabled = false;
+            try {
             // With no responsible person selected, ResponsableId stays 0. The update below then
             // keeps the stored one instead of clearing it.
             if (sleResponsable.EditValue != null && sleResponsable.EditValue.ToString() != "")
@@ -380,7 +381,12 @@ namespace DXApp.Forms.GestionCargas
             chkDarAltaLotes.Visible = false;
             chkReemplazarID.Visible = false;
             chkReemplazarTrazabilidad.Visible = false;
-            Enabled = true;
+            } catch (Exception ex) {
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            } finally {
+                Cursor.Current = Cursors.Default;
+                Enabled = true;
+            }
         }
     }
 }
