@@ -87,7 +87,11 @@ namespace DXApp.Forms.GestionCargas
             if (int.Parse(idArchivo)>0)
             {
                 var vmArchivo = listaArchivos.FirstOrDefault(a => a.IDARCHIVO == idArchivo);
-                if (vmArchivo == null) return;
+                if (vmArchivo == null)
+                {
+                    ResumeLayout();
+                    return;
+                }
                 sPath = vmArchivo.PATH;
                 pathArchivo = sPath;
                 sNombre = vmArchivo.NARCHIVO;
@@ -116,6 +120,7 @@ namespace DXApp.Forms.GestionCargas
                         if (frmLeeAltas != null)
                         {
                             frmLeeAltas.BringToFront();
+                            ResumeLayout();
                             return;
                         }
                         else
@@ -295,6 +300,10 @@ namespace DXApp.Forms.GestionCargas
                 this.TCG.SelectedTabPage = grillaResumen;
                 ResumeLayout();
                 Refresh();
+            }
+            else
+            {
+                ResumeLayout();
             }
         }
         /// <summary>
