@@ -334,7 +334,7 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// Checks one calf key against all five calf slots of every entry in listaEntidades_Parto.
+        /// Checks one calf key against all five calf slots of every entry in listaEntidades_Parto and listaImportada_Parto.
         /// Only the first non-empty argument is used, in the order tag, traceability, electronic
         /// id. With all three empty, the result is false.
         /// </summary>
@@ -345,32 +345,33 @@ namespace DXApp.Forms.GestionCargas
             // The list is copied into a List so that the LINQ query runs over a snapshot, not over
             // the bound collection.
             List<VM_CargasParto> listaEntidades1 = new List<VM_CargasParto>((IEnumerable<VM_CargasParto>)this.listaEntidades_Parto);
+            listaEntidades1.AddRange(this.listaImportada_Parto);
             List<VM_CargasParto> listaEntidadesElegidos = new List<VM_CargasParto>();
 
             listaEntidadesElegidos.Clear();
 
-            if (rp != "")
+            if (!string.IsNullOrEmpty(rp))
             { 
                 listaEntidadesElegidos = listaEntidades1.Where(x => (x.RPC1 == rp || x.RPC2 == rp || x.RPC3 == rp || x.RPC4 == rp || x.RPC5 == rp)).ToList();
             }
             else
             {
-                if(trazabilidad != "")
+                if(!string.IsNullOrEmpty(trazabilidad))
                 {
                     listaEntidadesElegidos = listaEntidades1.Where(x => (x.TrazabilidadC1 == trazabilidad || x.TrazabilidadC2 == trazabilidad || x.TrazabilidadC3 == trazabilidad || x.TrazabilidadC4 == trazabilidad || x.TrazabilidadC5 == trazabilidad)).ToList();
                 }
                 else
                 {
-                    if (identificador != "")
+                    if (!string.IsNullOrEmpty(identificador))
                     {
                         listaEntidadesElegidos = listaEntidades1.Where(x => (x.IdentificadorElectronicoC1 == identificador || x.IdentificadorElectronicoC2 == identificador || x.IdentificadorElectronicoC3 == identificador || x.IdentificadorElectronicoC4 == identificador || x.IdentificadorElectronicoC5 == identificador)).ToList();
                     }
                 }
             }
 
-            // A count above one means the key appears on more than one entry. A single match is
-            // taken to be the entry itself.
-            if (listaEntidadesElegidos.Count() > 1) esta = true; 
+            // Any match means the key already appears on another entry, since the entry being
+            // built is in neither list yet.
+            if (listaEntidadesElegidos.Count() > 0) esta = true; 
 
             return esta;
         }
