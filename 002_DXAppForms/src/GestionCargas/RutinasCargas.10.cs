@@ -479,10 +479,6 @@ namespace DXApp.Forms.GestionCargas
                                 bovino = BuscarAnimalId((int)entidad.AnimalId.Value);
 
                                 listaAnimalesCastracion.Add(bovino);
-
-                                entidad.ErrorValidacion = "Insertado";
-                                entidad.Validacion = "Insertado";
-                                entidad.Estado = (int)ConstantesRegistro.ACTUALIZADO;
                             }
 
                             // Staff records are saved first, in the same transaction, so their
@@ -520,6 +516,13 @@ namespace DXApp.Forms.GestionCargas
                             // The commit happens only after both saves complete, so staff and
                             // castrations are persisted together or not at all.
                             transaction.Commit();
+
+                            foreach (var entidad in castracionesACargar.ToList())
+                            {
+                                entidad.ErrorValidacion = "Insertado";
+                                entidad.Validacion = "Insertado";
+                                entidad.Estado = (int)ConstantesRegistro.ACTUALIZADO;
+                            }
 
                             Indicadores.ActualizarIndicadoresAnimal(listaAnimalesCastracion);
                             Trace.TraceInformation("GuardarCargaCastracion completado con éxito.");
