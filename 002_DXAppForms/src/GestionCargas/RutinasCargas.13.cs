@@ -431,9 +431,6 @@ namespace DXApp.Forms.GestionCargas
                                 }
 
                                 nuevosCambioRPs.Add(CambioRP);
-                                entidad.ErrorValidacion = "Insertado";
-                                entidad.Estado = 1;
-                                entidad.Validacion = "Insertado";
                             }
 
                             // Guardar primero las entidades principales (Carga y Responsables)
@@ -462,7 +459,7 @@ namespace DXApp.Forms.GestionCargas
                                 {
                                     if (entidad.Responsable != null && !entidad.ResponsableId.HasValue)
                                     {
-                                        var responsable = nuevosResponsables.Find(x => x.Nombre == entidad.Responsable);
+                                        var responsable = nuevosResponsables.Find(x => x.Nombre.Equals(entidad.Responsable, StringComparison.OrdinalIgnoreCase));
                                         if (responsable != null)
                                         {
                                             evento.ResponsableId = responsable.ResponsableId;
@@ -481,6 +478,13 @@ namespace DXApp.Forms.GestionCargas
                             // Commits only after both saves have succeeded. The indicator refresh
                             // and cache reload below fall outside the transaction.
                             transaction.Commit();
+
+                            foreach (var entidad in CambioRPACargar)
+                            {
+                                entidad.ErrorValidacion = "Insertado";
+                                entidad.Estado = 1;
+                                entidad.Validacion = "Insertado";
+                            }
 
                             // Eliminar duplicados de animalesCambioRP
                             var animalesUnicos = new HashSet<Animal>(animalesCambioRP);
