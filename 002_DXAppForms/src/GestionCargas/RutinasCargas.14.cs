@@ -257,7 +257,7 @@ namespace DXApp.Forms.GestionCargas
                             // saved (Estado 0) are loaded, so rows with the owner warning (code 2)
                             // are still saved.
                             var animalesACargar = listaEntidades
-                                .Where(x => x.CodigoValidacion != 1 && x.Estado == 0); // Filtro directo
+                                .Where(x => x.CodigoValidacion != 1 && x.Estado == 0).ToList(); // Filtro directo
 
                             var tasks = new List<Task>();
 
@@ -308,16 +308,10 @@ namespace DXApp.Forms.GestionCargas
                                     }
                                 }
                                 
-                                // Rows are marked as inserted while the entities are still being
-                                // built, before any save succeeds.
-                                entidad.ErrorValidacion = "Insertado";
-                                entidad.Validacion = "Insertado";
-                                entidad.Estado = 1;
-
+                                // Rows are marked as inserted only after the commit below
+                                // succeeds.
                                 var animal = CrearToro(entidad, carga);
                                 nuevosAnimales.Add(animal);
-
-                                entidad.ErrorValidacion = "Insertado";
                             }
                             dbContext.Animales.AddRange(nuevosAnimales);
                             tasks.Add(dbContext.SaveChangesAsync());
@@ -374,6 +368,13 @@ namespace DXApp.Forms.GestionCargas
                             await dbContext.SaveChangesAsync();
 
                             transaction.Commit();
+
+                            foreach (var entidad in animalesACargar)
+                            {
+                                entidad.ErrorValidacion = "Insertado";
+                                entidad.Validacion = "Insertado";
+                                entidad.Estado = 1;
+                            }
 
 
                             // Caches are refreshed only after the commit, so they never hold
