@@ -57,12 +57,6 @@ namespace DXApp.Forms.GestionCargas
                             {
                                 var newDiagnostico = CrearDiagnostico(_context, item);
                                 diagnosticoInsertar.Add(newDiagnostico);
-
-                                // These marks are set on the caller's bound rows, so the grid
-                                // shows them as inserted.
-                                item.ErrorValidacion = "Insertado";
-                                item.Validacion = "Insertado";
-                                item.EstadoCarga = 1;
                             }
 
                             Trace.TraceInformation($"Guardando Diagnosticos.");
@@ -136,6 +130,15 @@ namespace DXApp.Forms.GestionCargas
                             // The commit comes after both saves, so diagnoses and their group
                             // links are stored together or not at all.
                             transaction.Commit();
+
+                            // These marks are set on the caller's bound rows, so the grid
+                            // shows them as inserted.
+                            foreach (var item in listaEnviar)
+                            {
+                                item.ErrorValidacion = "Insertado";
+                                item.Validacion = "Insertado";
+                                item.EstadoCarga = 1;
+                            }
                             Trace.TraceInformation("ImportarDiagnosticos completado con éxito.");
 
                             // The cached list is reloaded from the context after the commit, so it
