@@ -136,6 +136,14 @@ namespace DXApp.Forms.GestionCargas
 
                                 //Validar si el evento no es posterior a un parto o aborto (validacion de DG en preñez) y obtener el servicio preñez
 
+                                if (string.IsNullOrEmpty(entidad.Resultado))
+                                {
+                                    entidad.ErrorValidacion = "Resultado no informado.";
+                                    entidad.CodigoValidacion = 1;
+                                    entidad.Validacion = "Error";
+                                    return false;
+                                }
+
                                 if (entidad.Resultado.Substring(0, 1).ToUpper() == "P")
                                 {
                                     if (entidad.ServicioId == null)
