@@ -200,12 +200,6 @@ namespace DXApp.Forms.GestionCargas
                                 }
                                 EventoServicio servicio = CrearServicio(bd, entidad, carga);
                                 nuevosServicios.Add(servicio);
-                                // The row is marked inserted before the final save. If that save
-                                // fails the shown rows still read "Insertado" although nothing was
-                                // stored.
-                                entidad.ErrorValidacion = "Insertado";
-                                entidad.Estado = 1;
-                                entidad.Validacion = "Insertado";
                             }
                             Trace.TraceInformation("Guardando entidades dependientes...");
                             Trace.TraceInformation("Asignando IDs...");
@@ -251,6 +245,14 @@ namespace DXApp.Forms.GestionCargas
 
                             // Confirmar la transacción
                             transaction.Commit();
+
+                            // The rows are marked inserted only once the batch is committed.
+                            foreach (var entidad in serviciosACargar)
+                            {
+                                entidad.ErrorValidacion = "Insertado";
+                                entidad.Estado = 1;
+                                entidad.Validacion = "Insertado";
+                            }
 
                             //refrescar los toros y responsables
                             RepositorioParametros.Responsables = bd.Responsables.ToList();
