@@ -397,11 +397,10 @@ namespace DXApp.Forms.GestionCargas
                                 else entidad.ToroId = RepositorioParametros.ToroNoRegistrado.AnimalId;
                             }
                         }
-                        else
+                        else if (entidad.ToroId == null)
                         {
-                            // When no bull name is given, the shared "not registered" bull is
-                            // used. That happens even if a matched service had already set ToroId,
-                            // so the service's bull is overwritten.
+                            // When no bull name is given and no matched service already set
+                            // ToroId, the shared "not registered" bull is used.
                             entidad.ErrorValidacion = "Advertencia-Toro No Cargado, Se usará no Registrado";
                             entidad.CodigoValidacion = 2;
                             entidad.ToroId = RepositorioParametros.ToroNoRegistrado.AnimalId;
