@@ -99,7 +99,7 @@ namespace DXApp.Forms.GestionCargas
 
                             // Only rows that are still pending (Estado 0) and whose
                             // CodigoValidacion is not 1 are saved.
-                            var clinicasACargar = listaEntidades_Clinica.Where(x => x.CodigoValidacion != 1 && x.Estado == 0);
+                            var clinicasACargar = listaEntidades_Clinica.Where(x => x.CodigoValidacion != 1 && x.Estado == 0).ToList();
 
                             var nuevosClinicas = new System.Collections.Generic.List<CDatos.DataModel.EventoEvSanitario>();
                             var nuevosEventosAcciones = new System.Collections.Generic.List<EventoAccionASeguir>();
@@ -160,13 +160,6 @@ namespace DXApp.Forms.GestionCargas
                                     }
                                 }
                                 nuevosClinicas.Add(clinica);
-
-                                // Rows marked Estado 1 no longer pass the filter on Estado == 0,
-                                // so saving the same list again does not insert them a second
-                                // time.
-                                entidad.ErrorValidacion = "Insertado";
-                                entidad.Validacion = "Insertado";
-                                entidad.Estado = 1;
                             }
 
                             System.Diagnostics.Trace.TraceInformation("Guardando entidades dependientes...");
@@ -246,6 +239,16 @@ namespace DXApp.Forms.GestionCargas
                             // Commits only after both saves succeed. Any failure before this point
                             // undoes both.
                             transaction.Commit();
+
+                            // Rows marked Estado 1 no longer pass the filter on Estado == 0,
+                            // so saving the same list again does not insert them a second
+                            // time.
+                            foreach (var entidad in clinicasACargar)
+                            {
+                                entidad.ErrorValidacion = "Insertado";
+                                entidad.Validacion = "Insertado";
+                                entidad.Estado = 1;
+                            }
                             System.Diagnostics.Trace.TraceInformation("GuardarCargaCastracion completado con éxito.");
 
                             // Reloads the cached handler list so that handlers created in this
