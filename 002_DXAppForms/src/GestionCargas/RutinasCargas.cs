@@ -424,7 +424,7 @@ namespace DXApp.Forms.GestionCargas
             if (vm.Alternativo.Length > 50) vm.Alternativo = vm.Alternativo.Substring(0, 49);
             entidadPrincipal.Alternativo = vm.Alternativo; // string
             // When the condition fails, the medicine type falls back to 1.
-            if (vm.TipoMedicamento != null) entidadPrincipal.TipoMedicamentoId =  (int)vm.TipoMedicamentoId; // int
+            if (vm.TipoMedicamentoId != null) entidadPrincipal.TipoMedicamentoId =  (int)vm.TipoMedicamentoId; // int
             else entidadPrincipal.TipoMedicamentoId = 1;
             
             entidadPrincipal.DiasProtocolo = vm.DiasProtocolo; // int
