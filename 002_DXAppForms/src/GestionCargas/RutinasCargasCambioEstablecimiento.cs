@@ -213,7 +213,7 @@ namespace DXApp.Forms.GestionCargas
                                 // Buscar el lote por número en el establecimiento actual
                                 lote = dbContext.Lotes
                               .FirstOrDefault(x => x.EstablecimientoId ==
-                                          RepositorioParametros.EstablecimientoActual.EstablecimientoId &&
+                                          EstablecimientoId &&
                                           x.Numero == numeroLote);
                             }
                             else
@@ -465,13 +465,6 @@ namespace DXApp.Forms.GestionCargas
                                 // Preparar para insertar
                                 nuevosCambioEstablecimientos.Add(cambioEstablecimiento);
 
-                                // Actualizar la entidad VM_CargasCambioEstablecimiento
-                                entidad.ErrorValidacion = "Insertado";
-                                // Estado 1 keeps the row out of both this filter and the
-                                // validation on any later run.
-                                entidad.Estado = 1;
-                                entidad.Validacion = "Insertado";
-
                             }// FIN FOR EACH
 
                             // Guardar todas las entidades necesarias previamente
@@ -544,6 +537,16 @@ namespace DXApp.Forms.GestionCargas
                             // succeeded.
                             dbContextTransaction.Commit();
 
+                            foreach (var entidad in CambioEstablecimientoACargar)
+                            {
+                                // Actualizar la entidad VM_CargasCambioEstablecimiento
+                                entidad.ErrorValidacion = "Insertado";
+                                // Estado 1 keeps the row out of both this filter and the
+                                // validation on any later run.
+                                entidad.Estado = 1;
+                                entidad.Validacion = "Insertado";
+                            }
+
                             // 1. Eliminar duplicados usando un HashSet.  Un HashSet solo mantiene valores únicos.  Esto elimina duplicados de forma eficiente.
                             var animalesUnicos = new HashSet<Animal>(animalesCambioEstablecimiento);
 
@@ -571,8 +574,8 @@ namespace DXApp.Forms.GestionCargas
                         }
                         catch (Exception e)
                         {
-                            // The rollback undoes both saves. Rows already marked "Insertado" in
-                            // memory keep that mark.
+                            // The rollback undoes both saves. Rows are marked "Insertado" only
+                            // after the commit.
                             dbContextTransaction.Rollback();
                             Cursor.Current = Cursors.Default;
                             var inner = e.InnerException;
