@@ -10,7 +10,7 @@ namespace DXApp.Forms.GestionCargas
     /// PropertyChanged only when the stored value actually changes, so reassigning the same value
     /// during validation does not refresh the row.
     /// </summary>
-    public class VM_CargasIdentificador
+    public class VM_CargasIdentificador : INotifyPropertyChanged
     {
 
         private int? animalId;
