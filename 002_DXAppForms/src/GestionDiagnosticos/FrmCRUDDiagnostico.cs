@@ -350,6 +350,7 @@ namespace DXApp.Forms.GestionDiagnosticos
             if (tipo == 2 || tipo == 3 || tipo == 4 || tipo == 5 || tipo == 7)
             {
                 sleSubtipo.Enabled = true;
+                sleSubtipo.EditValue = -1;
                 BuscarSubTiposDiagnosticos(tipo);
             }
             else
@@ -568,6 +569,7 @@ namespace DXApp.Forms.GestionDiagnosticos
         #region métodos Principales
         private void CargarNuevaEntidadEnPropiedad()
         {
+            idEntidadPrincipal = null;
             entidadPrincipal = new Diagnostico();
         }
 
