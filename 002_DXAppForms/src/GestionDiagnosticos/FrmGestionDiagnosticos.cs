@@ -1149,7 +1149,7 @@ namespace DXApp.Forms.GestionDiagnosticos
 				FrmFiltrosPlantillas.TipoDeEntidad = typeof(Diagnostico);
 				TipoDeDatoDelVM = typeof(VM_Diagnosticos);
 
-				cliente.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosDiagnosticos";
+				cliente.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosDiagnostico";
 				cliente.panelFiltrosDeBusqueda.Filtro = filtroListado;
 				cliente.ShowDialog();
 				// The rows shown are the ones the dialog returns in RespuestaPlantillaDiagnostico.
