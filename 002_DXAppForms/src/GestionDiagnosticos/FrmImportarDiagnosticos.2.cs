@@ -39,7 +39,7 @@ namespace DXApp.Forms.GestionDiagnosticos
             string descripcion = null;
             string tipo = null;
             string subtipo = null;
-            descripcion = entidad.Descripcion.ToString();
+            descripcion = entidad.Descripcion?.ToString();
 
             if (entidad.TipoDiagnostico != null)
                 tipo = entidad.TipoDiagnostico.ToString();
@@ -514,10 +514,14 @@ namespace DXApp.Forms.GestionDiagnosticos
                 {
                     if (entidad.Activo)
                     {
-                        listaDiagnosticosTacto.Add(entidad);
-                        listaDiagnosticosUbre.Add(entidad);
-                        listaDiagnosticosPata.Add(entidad);
-                        listaDiagnosticosClinica.Add(entidad);
+                        if (!listaTacto.Contains(entidad) && !listaDiagnosticosTacto.Contains(entidad))
+                            listaDiagnosticosTacto.Add(entidad);
+                        if (!listaUbre.Contains(entidad) && !listaDiagnosticosUbre.Contains(entidad))
+                            listaDiagnosticosUbre.Add(entidad);
+                        if (!listaPata.Contains(entidad) && !listaDiagnosticosPata.Contains(entidad))
+                            listaDiagnosticosPata.Add(entidad);
+                        if (!listaClinica.Contains(entidad) && !listaDiagnosticosClinica.Contains(entidad))
+                            listaDiagnosticosClinica.Add(entidad);
 
                     }
                 }
