@@ -340,6 +340,7 @@ namespace DXApp.Forms.GestionDiagnosticos
         {
 
             string path = "";
+            bool enActualizacion = false;
             try
             {
                 OpenFileDialog open = new OpenFileDialog();
@@ -383,13 +384,14 @@ namespace DXApp.Forms.GestionDiagnosticos
                             Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                             // The form is disabled for the whole load. Nothing in this method
                             // turns it back on, so the caller has to re-enable it on every path,
-                            // including when an exception is swallowed by the empty catch.
+                            // including when the catch below reports an exception.
                             this.Enabled = false;
 
                             listaImportada = new List<VM_Diagnosticos>();
                             listaImportada.Clear();
 
                             gcResultadosDeBusqueda.BeginUpdate();
+                            enActualizacion = true;
                             // FocusedRowChanged is detached while rows are added under BeginUpdate
                             // so it does not fire once per inserted row. It is reattached before
                             // EndUpdate and then invoked once by hand with a null argument, so any
@@ -454,6 +456,7 @@ namespace DXApp.Forms.GestionDiagnosticos
                             InicializarEstadoDeColumnas();
                             gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                             gcResultadosDeBusqueda.EndUpdate();
+                            enActualizacion = false;
 
 
 
@@ -470,8 +473,15 @@ namespace DXApp.Forms.GestionDiagnosticos
                 }
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                MessageBox.Show("Error al importar el archivo: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -479,6 +489,7 @@ namespace DXApp.Forms.GestionDiagnosticos
         {
             string path = "";
             string linea = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -499,6 +510,7 @@ namespace DXApp.Forms.GestionDiagnosticos
                         listaImportada.Clear();
 
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
 
 
@@ -570,6 +582,7 @@ namespace DXApp.Forms.GestionDiagnosticos
                         InicializarEstadoDeColumnas();
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
 
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
                     }
@@ -577,6 +590,12 @@ namespace DXApp.Forms.GestionDiagnosticos
             }
             catch (Exception e)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
                 MessageBox.Show("error en linea: " + linea + e.ToString());
             }
         }
