@@ -629,6 +629,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                 // not touch them.
                 LimpiarControles();
                 entidadPrincipal = null;
+                idEntidadPrincipal = null;
                 PrepararFormulario(Verbo.Crear, ref entidadPrincipal);
             }
         }
