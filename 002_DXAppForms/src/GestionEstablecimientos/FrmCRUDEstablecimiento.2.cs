@@ -572,9 +572,9 @@ namespace DXApp.Forms.GestionEstablecimientos
 
             this.meNotas.Text = string.IsNullOrEmpty(this.entidadPrincipal.Notas) ? string.Empty : this.entidadPrincipal.Notas;
 
-            // This assigns the postal code as the province combo's text after the combo has been
+            // This assigns the postal code to its own text box after the province combo has been
             // set from ids.
-            this.sleProvincia.Text = string.IsNullOrEmpty(this.entidadPrincipal.CP) ? string.Empty : this.entidadPrincipal.CP;
+            this.teCP.Text = string.IsNullOrEmpty(this.entidadPrincipal.CP) ? string.Empty : this.entidadPrincipal.CP;
             
             // The last-update date is formatted as day/month/year; a DateTime always formats to a
             // non-empty string here, so the fallback branch is not reached.
