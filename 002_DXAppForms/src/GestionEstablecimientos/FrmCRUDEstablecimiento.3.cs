@@ -384,21 +384,25 @@ namespace DXApp.Forms.GestionEstablecimientos
                     // true.
                     if (EntidadParaEliminar != null)
                     {
-                        //Primero ACCEDEMOS al BD para obtener los datos necesarios
-                        List<ContactoEstablecimiento> contactos = datos.ContactosEstablecimiento.Where(c => c.EstablecimientoId == EntidadParaEliminar.EstablecimientoId).ToList();
-                        // Contacts are removed and saved first, then parameters, and only then the
-                        // establishment itself. That way no contact or parameter row still refers
-                        // to it when it is deleted.
-                        datos.ContactosEstablecimiento.RemoveRange(contactos);
-                        datos.SaveChanges();
-                        List<Parametro> parametros = datos.Parametros.Where(x => x.EstablecimientoId == EntidadParaEliminar.EstablecimientoId).ToList();
-                        datos.Parametros.RemoveRange(parametros);
-                        datos.SaveChanges();
-                        datos.Contactos = null;
-                        // Each SaveChanges above commits its step on its own before the next step
-                        // starts.
-                        datos.Establecimientos.Remove(EntidadParaEliminar);
-                        datos.SaveChanges();
+                        using (var dbContextTransaction = datos.Database.BeginTransaction())
+                        {
+                            //Primero ACCEDEMOS al BD para obtener los datos necesarios
+                            List<ContactoEstablecimiento> contactos = datos.ContactosEstablecimiento.Where(c => c.EstablecimientoId == EntidadParaEliminar.EstablecimientoId).ToList();
+                            // Contacts are removed and saved first, then parameters, and only then the
+                            // establishment itself. That way no contact or parameter row still refers
+                            // to it when it is deleted.
+                            datos.ContactosEstablecimiento.RemoveRange(contactos);
+                            datos.SaveChanges();
+                            List<Parametro> parametros = datos.Parametros.Where(x => x.EstablecimientoId == EntidadParaEliminar.EstablecimientoId).ToList();
+                            datos.Parametros.RemoveRange(parametros);
+                            datos.SaveChanges();
+                            datos.Contactos = null;
+                            // All steps run in one transaction, which is committed only after the
+                            // establishment itself has been deleted.
+                            datos.Establecimientos.Remove(EntidadParaEliminar);
+                            datos.SaveChanges();
+                            dbContextTransaction.Commit();
+                        }
 
 
                         // The log line reads entidadPrincipal, so it must stay before
