@@ -75,6 +75,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                             // Undoes anything written inside the transaction when the attach or
                             // the save throws.
                             transaccion.Rollback();
+                            resultado = false;
                         }
                     }
                 }
