@@ -266,6 +266,8 @@ namespace DXApp.Forms.GestionEstablecimientos
                 // The female branch keeps the Hembras position from the reset at the top, column
                 // 2, row 3, and only hides the male panel.
                 ucIndicadoresEstablecimiento.tlMachos.Visible = false;
+                ucIndicadoresEstablecimiento.Origen = 0;
+                ucIndicadoresEstablecimiento.lcHembras.Text = "Distribución por Categoría Hembras";
                 ucIndicadoresEstablecimiento.OrigenLoteo = 1;
                 ucIndicadoresEstablecimiento.lcLoteos.Text = $" Distribución Animales Activos Por Lote (Hembras)";
                 ucIndicadoresEstablecimiento.Establecimiento = this.entidadPrincipal;
