@@ -139,7 +139,7 @@ namespace DXApp.Forms.GestionEstablecimientos
             teTelefono.Text = string.IsNullOrEmpty(entidadPrincipal.Telefono) ? string.Empty : entidadPrincipal.Telefono;
             teEmail.Text = string.IsNullOrEmpty(entidadPrincipal.Email) ? string.Empty : entidadPrincipal.Email;
             meNotas.Text = string.IsNullOrEmpty(entidadPrincipal.Notas) ? string.Empty : entidadPrincipal.Notas;
-            sleProvincia.Text = string.IsNullOrEmpty(entidadPrincipal.CP) ? string.Empty : entidadPrincipal.CP;
+            teCP.Text = string.IsNullOrEmpty(entidadPrincipal.CP) ? string.Empty : entidadPrincipal.CP;
             sliActualizacion.Text = "F.Ult. Actualización (" +
                                     (string.IsNullOrEmpty(entidadPrincipal.FechaUltimaActualizacion.ToString("dd/MM/yyyy"))
                                         ? string.Empty
@@ -581,7 +581,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                         // If the deleted establishment is the one currently selected for the
                         // session, the session selection is cleared so nothing keeps pointing at
                         // the removed record.
-                        if (RepositorioParametros.EstablecimientoActual.EstablecimientoId == entidadPrincipal.EstablecimientoId)
+                        if (RepositorioParametros.EstablecimientoActual != null && RepositorioParametros.EstablecimientoActual.EstablecimientoId == entidadPrincipal.EstablecimientoId)
                             RepositorioParametros.EstablecimientoActual = null;
                         entidadPrincipal = null;
                     }
