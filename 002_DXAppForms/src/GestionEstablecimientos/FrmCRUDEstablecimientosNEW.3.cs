@@ -340,6 +340,10 @@ namespace DXApp.Forms.GestionEstablecimientos
             if (this.entidadPrincipal != null && this.entidadPrincipal.EstablecimientoId != null)
                 vm.EstablecimientoId = this.entidadPrincipal.EstablecimientoId;
 
+            // The office id has no control on this form, so the stored value is carried over.
+            if (this.entidadPrincipal != null)
+                vm.OficinaElladexId = this.entidadPrincipal.OficinaElladexId;
+
             return vm;
         }
         /// <summary>
@@ -415,10 +419,20 @@ namespace DXApp.Forms.GestionEstablecimientos
             {
 
                 SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
-                SplashScreenManager.Default.SetWaitFormCaption("Actualizando..." + entidadPrincipal.Nombre);
-                Indicadores.ActualizarTotalesAnimalesEstablecimiento(entidadPrincipal.EstablecimientoId);
-                await DataBases.CargarIndicadoresAnimales();
-                await DataBases.CargarIndicadoresEstablecimientos();
+                try
+                {
+                    SplashScreenManager.Default.SetWaitFormCaption("Actualizando..." + entidadPrincipal.Nombre);
+                    Indicadores.ActualizarTotalesAnimalesEstablecimiento(entidadPrincipal.EstablecimientoId);
+                    await DataBases.CargarIndicadoresAnimales();
+                    await DataBases.CargarIndicadoresEstablecimientos();
+                }
+                catch (Exception)
+                {
+                    SplashScreenManager.CloseForm(false);
+                    XtraMessageBox.SmartTextWrap = true;
+                    XtraMessageBox.Show("Error al actualizar los indicadores.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 SplashScreenManager.CloseForm();
             }
 
