@@ -406,7 +406,7 @@ namespace DXApp.Forms.GestionEstablecimientos
             // button keeps its current state.
             if (idCiudad > 0)
             {
-                var lista = new Ciudad();
+                Ciudad lista = null;
                 if (Negocio.Clases.RepositorioParametros.Ciudades != null)
                     lista = Negocio.Clases.RepositorioParametros.Ciudades.Where(c => c.CiudadId == idCiudad).FirstOrDefault();
 
