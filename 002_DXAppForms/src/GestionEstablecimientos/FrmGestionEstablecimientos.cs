@@ -1404,18 +1404,19 @@ namespace DXApp.Forms.GestionEstablecimientos
                 FrmFiltrosPlantillas.TipoDeEntidad = typeof(Establecimiento);
                 this.TipoDeDatoDelVM = typeof(VM_Establecimientos);
 
-                frm.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosEstablecimientos";
+                frm.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosEstablecimiento";
                 frm.panelFiltrosDeBusqueda.Filtro = filtroListado;
 
                 frm.ShowDialog();
 
                 if (FrmFiltrosPlantillas.RespuestaPlantillaEstablecimiento != null)
                 {
+                    if (this.filtroListado != null)
                     using (var ctx = CDatos.ConexionActual.CrearDbContext())
                     {
                         ctx.Configuration.ProxyCreationEnabled = false;
 
-                        // filtroListado must be set at this point.
+                        // Without a filter the labels are left as they are.
                         filtroListado = ctx.FiltrosDeBusqueda.Where(x => x.FiltroId == this.filtroListado.FiltroId).FirstOrDefault();
                         this.panelFiltrosDeBusqueda.Filtro = filtroListado;
 
