@@ -41,6 +41,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
             // MEDICAMENTO MOSTRAR PARA VACUNACION, PARA DESPARACITACION, OTROS DPRODUCTOS SANITARIOS Y VITAMINACION
             if (eventoId == (int)enumEventos.Vacunacion || eventoId == (int)enumEventos.Desparacitacion
                 || eventoId == (int)enumEventos.OtraAplicacion
+                || eventoId == (int)enumEventos.AplicacionHormonal
                 || eventoId == (int)enumEventos.Diagnostico
                 || eventoId == (int)enumEventos.Itv
                 || eventoId == (int)enumEventos.ProtocoloReproductivo
