@@ -44,7 +44,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 			if (valor == 5 || valor == 6 ||
 			   valor == 7 || valor == 9 ||
 			   valor == 11 || valor == 12 ||
-			   valor == 13 || valor == 16 ||
+			   valor == 13 || valor == 14 || valor == 16 ||
 			   valor == 17 || valor == 18)
 			{
 				//Medicamentos
