@@ -122,8 +122,9 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     // used as an exclusive bound. For example, an end of 10/03 becomes 11/03
                     // 00:00, so births at any time on 10/03 still match.
                     fechaFin = deNacidoHasta.DateTime.Date.AddDays(1);
+                    DateTime fechaFinNacido = fechaFin;
                     estadoAux += " / Nacidas entre: (" + deNacidoDesde.Text + " y " + deNacidoHasta.Text + ") ";
-                    query = query.Where(p => p.FechaNacimiento >= deNacidoDesde.DateTime && p.FechaNacimiento < fechaFin);
+                    query = query.Where(p => p.FechaNacimiento >= deNacidoDesde.DateTime && p.FechaNacimiento < fechaFinNacido);
                 }
                 else if (deNacidoDesde.Text != "")
                 {
