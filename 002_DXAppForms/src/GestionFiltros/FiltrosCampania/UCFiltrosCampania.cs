@@ -318,23 +318,21 @@ namespace DXApp.Forms.GestionFiltros.FiltrosCampania
         {
             try
             {
-                var resultado = await Task.Run(() =>
+                int resultado;
+                using (var dbContext = ConexionActual.CrearDbContext())
                 {
-                    using (var dbContext = ConexionActual.CrearDbContext())
-                    {
-                        dbContext.Configuration.ProxyCreationEnabled = false;
-                        // Same scope as EjecutarQueryParcial, so both report the same total for
-                        // the same filters.
-                        var tmpQuery = dbContext.Campanias
-                            .Where(x => x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId)
-                            .OrderBy(x => x.Descripcion)
-                            .AsNoTracking();
+                    dbContext.Configuration.ProxyCreationEnabled = false;
+                    // Same scope as EjecutarQueryParcial, so both report the same total for
+                    // the same filters.
+                    var tmpQuery = dbContext.Campanias
+                        .Where(x => x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId)
+                        .OrderBy(x => x.Descripcion)
+                        .AsNoTracking();
 
-                        tmpQuery = GetQuery(tmpQuery);
+                    tmpQuery = GetQuery(tmpQuery);
 
-                        return tmpQuery != null ? tmpQuery.Count() : 0;
-                    }
-                }, token);
+                    resultado = await Task.Run(() => tmpQuery != null ? tmpQuery.Count() : 0, token);
+                }
 
                 // The await resumes on the UI thread that called this method, so the label is set
                 // there.
