@@ -244,7 +244,8 @@ namespace DXApp.Forms.GestionFiltros.FiltrosCargas
             if (deDesde.Text != "")
             {
                 filtros += " / Entre: (" + deDesde.Text;
-                q = q.Where(p => p.Fecha >= deDesde.DateTime);
+                DateTime fechaDesde = deDesde.DateTime;
+                q = q.Where(p => p.Fecha >= fechaDesde);
             }
             if (deHasta.Text != "")
             {
@@ -539,27 +540,29 @@ namespace DXApp.Forms.GestionFiltros.FiltrosCargas
         {
             try
             {
+                using var db = ConexionActual.CrearDbContext();
+                db.Configuration.ProxyCreationEnabled = false;
+
+                // The base filters (current establishment, Visible != 1, TipoCargaId != 22)
+                // must match EjecutarQueryParcial so that both paths report the same total.
+                var query = db.Cargas
+                                            .Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId &&
+                                                        x.Visible != 1 &&
+                                                              x.TipoCargaId != 22)
+                                                              .OrderByDescending(x => x.Fecha).ThenBy(x => x.TipoCarga.Descripcion)
+                                                              .AsNoTracking();
+
+
+                query = this.GetQuery(query);
+
                 // Ejecutar la consulta en un hilo separado utilizando Task.Run
                 var resultado = await Task.Run(() =>
                 {
-                    using var db = ConexionActual.CrearDbContext();
-                    db.Configuration.ProxyCreationEnabled = false;
-
-                    // The base filters (current establishment, Visible != 1, TipoCargaId != 22)
-                    // must match EjecutarQueryParcial so that both paths report the same total.
-                    var query = db.Cargas
-                                                .Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId &&
-                                                            x.Visible != 1 &&
-                                                                  x.TipoCargaId != 22)
-                                                                  .OrderByDescending(x => x.Fecha).ThenBy(x => x.TipoCarga.Descripcion)
-                                                                  .AsNoTracking();
-
-
-                    query = this.GetQuery(query);
-
                     // Retornar el resultado de la consulta
                     return query?.Count() ?? 0;
                 }, token);
+
+                token.ThrowIfCancellationRequested();
 
                 // Actualizar la interfaz de usuario con el resultado de la consulta parcial
                 this.labelControl1.Text = string.Format("Total: {0}", resultado);
