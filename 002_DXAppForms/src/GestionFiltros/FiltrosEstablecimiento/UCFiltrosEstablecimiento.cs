@@ -632,26 +632,22 @@ namespace DXApp.Forms.GestionFiltros.FiltrosEstablecimiento
         {
             try
             {
-                int resultado = await Task.Run(() =>
+                using (var ctx = CDatos.ConexionActual.CrearDbContext())
                 {
-                    using (var ctx = CDatos.ConexionActual.CrearDbContext())
-                    {
-                        ctx.Configuration.ProxyCreationEnabled = false;
+                    ctx.Configuration.ProxyCreationEnabled = false;
 
-                        var query = ctx.Establecimientos
-                            .OrderBy(x => x.Nombre)
-                            .AsNoTracking();
+                    var query = ctx.Establecimientos
+                        .OrderBy(x => x.Nombre)
+                        .AsNoTracking();
 
-                        query = GetQuery(query);  // Método que aplica los filtros
+                    query = GetQuery(query);  // Método que aplica los filtros
 
+                    int resultado = await Task.Run(() => query?.Count() ?? 0, token);
 
-                        return query?.Count() ?? 0;
-                    }
-                }, token);
-
-                // In WinForms the await resumes on the UI synchronization context, so the label is
-                // written on the UI thread.
-                labelControl1.Text = $"Total: {resultado}";
+                    // In WinForms the await resumes on the UI synchronization context, so the label is
+                    // written on the UI thread.
+                    labelControl1.Text = $"Total: {resultado}";
+                }
             }
             catch (OperationCanceledException)
             {
