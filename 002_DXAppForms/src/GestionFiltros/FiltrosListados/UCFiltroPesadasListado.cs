@@ -484,7 +484,8 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados {
                     .OrderByDescending(x => x.Animal.RP)
                     .ThenBy(x => x.Fecha)
                     .AsNoTracking();
-                query = GetQuery(query);
+                // The filters read the editors, so the query is built on the UI thread.
+                query = (IQueryable<EventoPesada>)Invoke(new Func<IQueryable<EventoPesada>>(() => GetQuery(query)));
                 // A null query yields a count of 0.
                 return query?.Count() ?? 0;
             }
