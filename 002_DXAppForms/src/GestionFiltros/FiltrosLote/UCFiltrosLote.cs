@@ -369,35 +369,35 @@ namespace DXApp.Forms.GestionFiltros.FiltrosLote
         {
             try
             {
-                // If the token is already cancelled before the work starts, the delegate does not
-                // run and the await throws OperationCanceledException.
-                int resultado = await Task.Run(() =>
+                using (var db = ConexionActual.CrearDbContext())
                 {
-                    using (var db = ConexionActual.CrearDbContext())
+                    db.Configuration.ProxyCreationEnabled = false;
+
+                    // Only lots of the current farm, ordered by description.
+                    // ProxyCreationEnabled and AsNoTracking mean plain entities that the
+                    // context does not track.
+                    IQueryable<Lote> query = db.Lotes
+                                        .Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
+                                        .OrderBy(x => x.Descripcion)
+                                        .AsNoTracking();
+
+                    query = GetQuery(query); // Método que aplica todos los filtros
+
+                    // If the token is already cancelled before the work starts, the delegate does not
+                    // run and the await throws OperationCanceledException.
+                    int resultado = await Task.Run(() =>
                     {
-                        db.Configuration.ProxyCreationEnabled = false;
-
-                        // Only lots of the current farm, ordered by description.
-                        // ProxyCreationEnabled and AsNoTracking mean plain entities that the
-                        // context does not track.
-                        IQueryable<Lote> query = db.Lotes
-                                            .Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
-                                            .OrderBy(x => x.Descripcion)
-                                            .AsNoTracking();
-
-                        query = GetQuery(query); // Método que aplica todos los filtros
-
                         // Count is translated to a database count, so no rows are loaded.
                         return query?.Count() ?? 0;
-                    }
-                }, token);
+                    }, token);
 
-                // A newer tick may have cancelled this token while the count ran. Throwing here
-                // drops the older result so it cannot overwrite the label with a count for filters
-                // that are no longer current.
-                token.ThrowIfCancellationRequested();
-                // After the await, execution resumes on the UI thread, which owns labelControl1.
-                labelControl1.Text = $"Total: {resultado}";
+                    // A newer tick may have cancelled this token while the count ran. Throwing here
+                    // drops the older result so it cannot overwrite the label with a count for filters
+                    // that are no longer current.
+                    token.ThrowIfCancellationRequested();
+                    // After the await, execution resumes on the UI thread, which owns labelControl1.
+                    labelControl1.Text = $"Total: {resultado}";
+                }
             }
             catch (OperationCanceledException)
             {
@@ -622,7 +622,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosLote
             this.teNombre.Size = new System.Drawing.Size(699, 24);
             this.teNombre.StyleController = this.layoutControl1;
             this.teNombre.TabIndex = 4;
-            this.teNombre.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // sleTipoLote
             // 
@@ -645,7 +644,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosLote
             this.sleTipoLote.Size = new System.Drawing.Size(699, 24);
             this.sleTipoLote.StyleController = this.layoutControl1;
             this.sleTipoLote.TabIndex = 5;
-            this.sleTipoLote.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             this.sleTipoLote.KeyUp += new System.Windows.Forms.KeyEventHandler(this.sleTipoLote_KeyUp);
             // 
             // searchLookUpEdit1View
@@ -677,7 +675,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosLote
             this.rbActivos.Size = new System.Drawing.Size(76, 20);
             this.rbActivos.StyleController = this.layoutControl1;
             this.rbActivos.TabIndex = 65;
-            this.rbActivos.CheckedChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
+            this.rbActivos.CheckedChanged += new System.EventHandler(this.ControlCambioValor);
             // 
             // rbInactivos
             // 
@@ -689,7 +687,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosLote
             this.rbInactivos.Size = new System.Drawing.Size(88, 20);
             this.rbInactivos.StyleController = this.layoutControl1;
             this.rbInactivos.TabIndex = 64;
-            this.rbInactivos.CheckedChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
+            this.rbInactivos.CheckedChanged += new System.EventHandler(this.ControlCambioValor);
             // 
             // lcUnico
             // 
