@@ -519,16 +519,15 @@ namespace DXApp.Forms.GestionFiltros.FiltrosMedicamento
         {
             try
             {
-                var resultado = await Task.Run(() =>
+                int resultado;
+                using (var db = ConexionActual.CrearDbContext())
                 {
-                    using (var db = ConexionActual.CrearDbContext())
-                    {
-                        db.Configuration.ProxyCreationEnabled = false;
-                        var query = db.Medicamentos.OrderBy(x => x.Descripcion).AsNoTracking();
-                        query = GetQuery(query);
-                        return query?.Count() ?? 0;
-                    }
-                }, token);
+                    db.Configuration.ProxyCreationEnabled = false;
+                    var query = db.Medicamentos.OrderBy(x => x.Descripcion).AsNoTracking();
+                    query = GetQuery(query);
+                    resultado = query == null ? 0 : await query.CountAsync(token);
+                }
+                token.ThrowIfCancellationRequested();
 
                 // This line runs on the UI thread, because the await resumes on the captured
                 // Windows Forms context.
