@@ -137,12 +137,12 @@ namespace DXApp.Forms.GestionFiltros.FiltrosMotivoDescarte
                 myQuery = myQuery.Where(p => p.Activo == false);
                 filtro_aplicado_estado = "Estado: Inactivo";
             }
-            if (cheVisualiza.Checked == true)
+            if (cheVisualiza.Checked == true && cheNoVisualiza.Checked == false)
             {
                 filtro_aplicado_estado = filtro_aplicado_estado + " / " + cheVisualiza.Text + ": Si ";
                 myQuery = myQuery.Where(p => p.Visualizar == 1);
             }
-            if (cheNoVisualiza.Checked == true)
+            if (cheNoVisualiza.Checked == true && cheVisualiza.Checked == false)
             {
                 filtro_aplicado_estado = filtro_aplicado_estado + " / " + cheNoVisualiza.Text + ": Si ";
                 myQuery = myQuery.Where(p => p.Visualizar != 1);
@@ -346,20 +346,20 @@ namespace DXApp.Forms.GestionFiltros.FiltrosMotivoDescarte
         {
             try
             {
-                var resultado = await Task.Run(() =>
+                using (var context = ConexionActual.CrearDbContext())
                 {
-                    using (var context = ConexionActual.CrearDbContext())
+                    context.Configuration.ProxyCreationEnabled = false;
+                    IQueryable<CDatos.DataModel.MotivoDescarte> queryTotales = context.MotivosDescate
+                        .OrderBy(x => x.Descripcion).AsNoTracking();
+                    queryTotales = GetQuery(queryTotales);
+                    var resultado = await Task.Run(() =>
                     {
-                        context.Configuration.ProxyCreationEnabled = false;
-                        IQueryable<CDatos.DataModel.MotivoDescarte> queryTotales = context.MotivosDescate
-                            .OrderBy(x => x.Descripcion).AsNoTracking();
-                        queryTotales = GetQuery(queryTotales);
                         // Count() is composed into the query rather than loading rows.
                         return queryTotales?.Count() ?? 0;
-                    }
-                }, token);
+                    }, token);
 
-                this.labelControl1.Text = $"Total: {resultado}";
+                    this.labelControl1.Text = $"Total: {resultado}";
+                }
             }
             catch (OperationCanceledException)
             {
