@@ -885,22 +885,25 @@ namespace DXApp.Forms.GestionFiltros.FiltrosResponsables
         {
             try
             {
-                // The count runs on a worker thread with its own DbContext, created and disposed
-                // inside the lambda, so the UI thread does not wait on the database.
-                int resultado = await Task.Run(() =>
+                // The query is built on the UI thread, where GetQuery reads the editors. Only the
+                // count runs on a worker thread, so the UI thread does not wait on the database.
+                using (CDatos.Model model = ConexionActual.CrearDbContext())
                 {
-                    using (CDatos.Model model = ConexionActual.CrearDbContext())
+                    model.Configuration.ProxyCreationEnabled = false;
+                    IQueryable<Responsable> query = model.Responsables.OrderBy(x => x.Nombre).AsNoTracking();
+                    query = GetQuery(query);
+                    int resultado = await Task.Run(() =>
                     {
-                        model.Configuration.ProxyCreationEnabled = false;
-                        IQueryable<Responsable> query = model.Responsables.OrderBy(x => x.Nombre).AsNoTracking();
-                        query = GetQuery(query);
                         return query != null ? query.Count() : 0; // Asegúrate de manejar el caso en que la consulta sea nula
-                    }
-                }, token);
+                    }, token);
 
-                // The await resumes on the captured WinForms context, so the label is written on
-                // the UI thread.
-                this.labelControl1.Text = $"Total: {resultado}";
+                    if (token.IsCancellationRequested)
+                        return;
+
+                    // The await resumes on the captured WinForms context, so the label is written on
+                    // the UI thread.
+                    this.labelControl1.Text = $"Total: {resultado}";
+                }
             }
             catch (OperationCanceledException)
             {
