@@ -230,7 +230,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
                 aux = aux + " / " + lciIdElectronico.Text + ": " + teIdentificadorElectronico.Text;
                 c = c.Where(p => p.IdentificadorElectronico.ToLower().StartsWith(idelect.ToLower()) || p.IdentificadorElectronico.ToLower().EndsWith(idelect.ToLower()));
             }
-            if (TorosEnServicios != null && TorosEnServicios.Any())
+            if (TorosEnServicios != null && (deDesde.Text != "" || deHasta.Text != ""))
             {
                 c = c.Where(a => TorosEnServicios.Contains(a.AnimalId));
             }
@@ -385,31 +385,37 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
         {
             try
             {
-                int resultado = await Task.Run(() =>
+                using (Model ctx = ConexionActual.CrearDbContext())
                 {
-                    using (Model ctx = ConexionActual.CrearDbContext())
+                    ctx.Configuration.ProxyCreationEnabled = false;
+                    string textoDesde = deDesde.Text;
+                    string textoHasta = deHasta.Text;
+                    DateTime fechaDesde = deDesde.DateTime;
+                    DateTime fechaHasta = deHasta.DateTime;
+                    List<EventoServicio> servicios = await Task.Run(() =>
                     {
-                        ctx.Configuration.ProxyCreationEnabled = false;
-                        if (deDesde.Text != "" && deHasta.Text != "")
-                            ServiciosDadosEntreFechas = ctx.Servicios.Where(s => s.Fecha >= deDesde.DateTime && s.Fecha <= deHasta.DateTime).ToList();
-                        else if (deDesde.Text != "")
-                            ServiciosDadosEntreFechas = ctx.Servicios.Where(s => s.Fecha >= deDesde.DateTime).ToList();
-                        else if (deHasta.Text != "")
-                            ServiciosDadosEntreFechas = ctx.Servicios.Where(s => s.Fecha <= deHasta.DateTime).ToList();
-                        if (ServiciosDadosEntreFechas.Count > 0)
-                        {
-                            TorosEnServicios = ServiciosDadosEntreFechas.Where(s => s.ToroId != null).Select(a => a.ToroId.Value).Distinct().ToList();
-                        }
+                        if (textoDesde != "" && textoHasta != "")
+                            return ctx.Servicios.Where(s => s.Fecha >= fechaDesde && s.Fecha <= fechaHasta).ToList();
+                        else if (textoDesde != "")
+                            return ctx.Servicios.Where(s => s.Fecha >= fechaDesde).ToList();
+                        else if (textoHasta != "")
+                            return ctx.Servicios.Where(s => s.Fecha <= fechaHasta).ToList();
+                        return new List<EventoServicio>();
+                    }, token);
+                    token.ThrowIfCancellationRequested();
 
-                        IQueryable<Animal> c = ctx.Animales.Where(x => x.TipoAnimalId == 10 && x.Sexo == 1).OrderBy(x => x.Apodo).AsNoTracking();
-                        c = GetQuery(c);
+                    ServiciosDadosEntreFechas = servicios;
+                    TorosEnServicios = ServiciosDadosEntreFechas.Where(s => s.ToroId != null).Select(a => a.ToroId.Value).Distinct().ToList();
 
-                        return c?.Count() ?? 0; // Retornar 0 si el resultado es nulo
-                    }
-                }, token);
+                    IQueryable<Animal> c = ctx.Animales.Where(x => x.TipoAnimalId == 10 && x.Sexo == 1).OrderBy(x => x.Apodo).AsNoTracking();
+                    c = GetQuery(c);
 
-                // Actualizar la interfaz de usuario en el hilo principal
-                labelControl1.Text = $"Total: {resultado}";
+                    int resultado = await Task.Run(() => c?.Count() ?? 0, token); // Retornar 0 si el resultado es nulo
+                    token.ThrowIfCancellationRequested();
+
+                    // Actualizar la interfaz de usuario en el hilo principal
+                    labelControl1.Text = $"Total: {resultado}";
+                }
             }
             catch (OperationCanceledException)
             {
