@@ -138,8 +138,11 @@ namespace DXApp.Forms.GestionFiltros
 
         private void sbCancelar_Click(object sender, EventArgs e)
         {
-            // Same logic as Aceptar, so Respuesta holds the ticked state either way.
-            LogicaDelBotonCerrar();
+            // Respuesta holds the state the list had when it was opened, so the changes are discarded.
+            Respuesta = (listaFiltros ?? new BindingList<VMFiltro>())
+                .Select(f => new VMFiltro { Nombre = f.Nombre, Visibilidad = f.Visibilidad })
+                .ToList();
+            this.Dispose();
         }
 
         #endregion
