@@ -292,10 +292,11 @@ namespace DXApp.Forms.GestionFiltros
             else /* Si no hay una configuración inicial se debe generar y establecer como tal */
             {
                 // With no stored states, the initial filters are added with default state and
-                // saved. The panel is then reloaded so it is built from what was stored.
+                // saved. If any were added, the panel is then reloaded so it is built from what was stored.
                 GenerarConfiguracionInicial();
                 CrearSnapshot();
-                CargarSnapshot();
+                if (flpFiltrosDeBusqueda.Controls.OfType<INonGenericFiltroFrmBusqueda>().Any())
+                    CargarSnapshot();
             }
         }
 
