@@ -306,9 +306,9 @@ namespace DXApp.Forms.GestionFiltros
             {
                 List<FiltroDeBusqueda> filtrosDeBusquedas_Id = null;
                 NFiltrosDeBusqueda N = new NFiltrosDeBusqueda();
-                // EditValue must be non-null and parse as an int. Ids of zero or less skip the
-                // lookup and nothing is inserted.
-                if (int.Parse(sleFiltros.EditValue.ToString()) > 0) filtrosDeBusquedas_Id = N.BuscarFiltroXID(int.Parse(sleFiltros.EditValue.ToString()));
+                // EditValue must parse as an int when set. With no value, or an id of zero or
+                // less, the lookup is skipped and nothing is inserted.
+                if (sleFiltros.EditValue != null && int.Parse(sleFiltros.EditValue.ToString()) > 0) filtrosDeBusquedas_Id = N.BuscarFiltroXID(int.Parse(sleFiltros.EditValue.ToString()));
                 if (filtrosDeBusquedas_Id != null)
                 {
                     var myFiltro = filtrosDeBusquedas_Id.FirstOrDefault();
