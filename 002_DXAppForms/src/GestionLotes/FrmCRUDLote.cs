@@ -497,6 +497,7 @@ namespace DXApp.Forms.GestionLotes
             {
                 LimpiarControles();
                 entidadPrincipal = null;
+                idEntidadPrincipal = null;
                 PrepararFormulario(Verbo.Crear, ref entidadPrincipal);
                 // Each new lot advances the counter by one more. After 8 is proposed, the next new
                 // lot gets 9. Duplicates against stored lots are caught by HayColision when
