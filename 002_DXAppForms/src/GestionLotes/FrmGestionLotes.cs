@@ -688,12 +688,13 @@ namespace DXApp.Forms.GestionLotes
         /// Saves the visible columns in on-screen order, numbering VisibleIndex from 1. A column
         /// with no matching VM field record is skipped and does not use a number. For example,
         /// visible columns A, B (no record) and C are stored as A=1 and C=2. Empty colors are
-        /// stored as null so that applying the template leaves the grid's default. The selected
-        /// template must not be null.
+        /// stored as null so that applying the template leaves the grid's default. With no selected
+        /// template nothing is saved and false is returned.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool resultado = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
             List<Listado_CampoDePlantilla> listaDeCampos = new List<Listado_CampoDePlantilla>();
             int visibleIndex = 1;
             var listaDeCamposEnGrilla = this.gvResultadosDeBusqueda.Columns.Where(g => g.Visible == true).OrderBy(x => x.VisibleIndex).ToArray();
@@ -1233,7 +1234,7 @@ namespace DXApp.Forms.GestionLotes
             frmFiltrosPlantillas.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(Lote);
             FrmFiltrosPlantillas.TipoDeEntidad = typeof(Lote);
             TipoDeDatoDelVM = typeof(VM_Lotes);
-            frmFiltrosPlantillas.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosLotes";
+            frmFiltrosPlantillas.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosLote";
             frmFiltrosPlantillas.panelFiltrosDeBusqueda.Filtro = filtroListado;
             frmFiltrosPlantillas.ShowDialog();
             if (FrmFiltrosPlantillas.RespuestaPlantillaLote != null)
