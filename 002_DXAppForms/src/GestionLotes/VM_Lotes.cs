@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace DXApp.Forms.GestionLotes
 {
-    public class VM_Lotes
+    public class VM_Lotes : INotifyPropertyChanged
     {
         private int loteid;
         private string descripcion;
