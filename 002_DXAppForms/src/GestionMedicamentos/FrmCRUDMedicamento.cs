@@ -325,6 +325,7 @@ namespace DXApp.Forms.GestionMedicamentos
             seDiasProtocolo.Text = "";
             cheActivo.IsOn = true;
             entidadPrincipal = null;
+            idEntidadPrincipal = null;
             listaVisibles.Clear();
             EstablecerControlesEnSoloLectura(false);
         }
@@ -461,9 +462,8 @@ namespace DXApp.Forms.GestionMedicamentos
             // compared as text, so both places must change together.
             if (vm.TipoMedicamentoId == 3 || vm.TipoMedicamentoId == 4)
             {
-                // A null DiasProtocolo makes the lifted comparison false, so only an explicit zero
-                // or negative value is flagged.
-                if ((vm.DiasProtocolo <= 0))
+                // A null, zero or negative DiasProtocolo is flagged.
+                if ((vm.DiasProtocolo == null || vm.DiasProtocolo <= 0))
                 {
                     dxErrorProvider.SetError(seDiasProtocolo, resxOwn.GetString("RequeridoDiasProtocolo"));
                     ok = false;
