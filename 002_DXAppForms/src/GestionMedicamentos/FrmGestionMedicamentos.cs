@@ -948,7 +948,7 @@ namespace DXApp.Forms.GestionMedicamentos
                 frmCRUDMedicamentos.PrepararFormulario(FrmCRUDMedicamento.Verbo.Crear, ref EntidadOrigen, 0, null);
                 frmCRUDMedicamentos.ShowDialog();
                 #region Volver a Cargar
-                CambiarEstado(EstadoBusqueda.ConResultados);
+                EjecutarBusqueda();
                 string[] columnasCargadas = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
                 #endregion
             }
@@ -1395,7 +1395,7 @@ namespace DXApp.Forms.GestionMedicamentos
                 frmMantenimientoVehiculo.panelFiltrosDeBusqueda.TipoDeEntidad = typeof(Medicamento);
                 FrmFiltrosPlantillas.TipoDeEntidad = typeof(Medicamento);
                 TipoDeDatoDelVM = typeof(VM_Medicamentos);
-                frmMantenimientoVehiculo.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosMedicamentos";
+                frmMantenimientoVehiculo.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosMedicamento";
                 frmMantenimientoVehiculo.panelFiltrosDeBusqueda.Filtro = filtroListado;
                 frmMantenimientoVehiculo.ShowDialog();
 
