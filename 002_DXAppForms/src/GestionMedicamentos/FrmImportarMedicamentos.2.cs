@@ -40,6 +40,7 @@ namespace DXApp.Forms.GestionMedicamentos
             // Kept outside the try so the catch can show the line that was being parsed when
             // parsing failed.
             string LineaImportada = "";
+            bool enActualizacion = false;
 
             try
             {
@@ -65,6 +66,7 @@ namespace DXApp.Forms.GestionMedicamentos
 
                         // Quitar el evento FocusedRowChanged temporalmente
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        enActualizacion = true;
 
                         // Obtener los campos de las columnas visibles del GridView de destino
                         string[] camposExcel = gvResultadosDeBusqueda.VisibleColumns
@@ -135,6 +137,7 @@ namespace DXApp.Forms.GestionMedicamentos
                         gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
 
                         gcResultadosDeBusqueda.EndUpdate();
+                        enActualizacion = false;
 
                         // Called directly because the handler was detached while the rows were
                         // added. The handler does not read its event args, so null is accepted.
@@ -146,6 +149,11 @@ namespace DXApp.Forms.GestionMedicamentos
             }
             catch (Exception ex)
             {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += gvResultadosDeBusqueda_FocusedRowChanged;
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
                 MessageBox.Show("error en linea: " + LineaImportada + ex.ToString());
             }
         }
