@@ -316,6 +316,7 @@ namespace DXApp.Forms.GestionMedicamentos
         public void ImportarExcelSpreadSheet()
         {
             string archi = "";
+            bool actualizando = false;
             try
             {
                 OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -363,6 +364,7 @@ namespace DXApp.Forms.GestionMedicamentos
                         // run as focus moves during loading. It is attached again afterwards and
                         // called once directly.
                         gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                        actualizando = true;
 
                         string[] sColumns = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
 
@@ -427,6 +429,7 @@ namespace DXApp.Forms.GestionMedicamentos
                         // holds even when several imports are run in the same form.
                         gvResultadosDeBusqueda.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_FocusedRowChanged);
                         gcResultadosDeBusqueda.EndUpdate();
+                        actualizando = false;
                         // The handler is called with null event arguments, so it must not read
                         // them.
                         gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -436,8 +439,14 @@ namespace DXApp.Forms.GestionMedicamentos
 
             #region Catch 
 
-            catch
+            catch (Exception ex)
             {
+                if (actualizando)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                MessageBox.Show("No se pudo importar el archivo: " + ex.Message, "Cria-R Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             #endregion
         }
