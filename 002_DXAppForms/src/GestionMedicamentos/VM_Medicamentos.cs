@@ -6,7 +6,7 @@ using System;
 
 namespace DXApp.Forms.GestionMedicamentos
 {
-    public class VM_Medicamentos
+    public class VM_Medicamentos : System.ComponentModel.INotifyPropertyChanged
     {
         public VM_Medicamentos()
         {
