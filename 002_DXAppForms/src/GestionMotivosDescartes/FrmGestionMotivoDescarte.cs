@@ -265,6 +265,12 @@ namespace DXApp.Forms.GestionMotivosDescartes
             }
             catch (Exception exc)
             {
+                if (this.listaEntidades == null)
+                {
+                    this.InicializarListaDeEntidades();
+                }
+                XtraMessageBox.SmartTextWrap = true;
+                XtraMessageBox.Show(exc.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -1330,12 +1336,12 @@ namespace DXApp.Forms.GestionMotivosDescartes
 
         private void bbiExportarExcel_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
-            ExportarPlantillas.ExportarGridAPDFConTitulo(gcResultadosDeBusqueda,lcTitulo.Text);
+            ExportarPlantillas.ExportarGridAExcelConTitulo(gcResultadosDeBusqueda,lcTitulo.Text);
         }
 
         private void bbiExportarPDF_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
-            ExportarPlantillas.ExportarGridAExcelConTitulo(gcResultadosDeBusqueda, lcTitulo.Text);
+            ExportarPlantillas.ExportarGridAPDFConTitulo(gcResultadosDeBusqueda, lcTitulo.Text);
         }
 
         /// <summary>
