@@ -231,8 +231,9 @@ namespace DXApp.Forms.GestionPoblaciones
                         foreach (var animal in lista_)
                         {
                             // The database lookup runs only for animals not already in lista.
-                            if (!lista.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
-                                entidadOrigen = contexto.Animales.FirstOrDefault(x => x.AnimalId == animal.AnimalId);
+                            if (lista.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                                continue;
+                            entidadOrigen = contexto.Animales.FirstOrDefault(x => x.AnimalId == animal.AnimalId);
 
                             if (entidadOrigen != null)
                                 animal.EntidadOrigen = (Animal)entidadOrigen;
@@ -878,6 +879,7 @@ namespace DXApp.Forms.GestionPoblaciones
         private void CargarNuevaEntidadEnPropiedad()
         {
             this.entidadPrincipal = new Poblacion();
+            idEntidadPrincipal = null;
         }
 
         #endregion
