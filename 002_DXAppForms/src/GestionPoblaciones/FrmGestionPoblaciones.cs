@@ -187,7 +187,7 @@ namespace DXApp.Forms.GestionPoblaciones
                 // A ResponsableId of zero or less leaves Responsable unset. The name comes from
                 // RepositorioParametros.Responsables, not from the database.
                 if (columnasACargar.Contains("Responsable"))
-                { if (entidadOrigen.ResponsableId > 0) vm.Responsable = RepositorioParametros.Responsables.FirstOrDefault(x => x.ResponsableId == entidadOrigen.ResponsableId).Nombre;
+                { if (entidadOrigen.ResponsableId > 0) vm.Responsable = RepositorioParametros.Responsables.FirstOrDefault(x => x.ResponsableId == entidadOrigen.ResponsableId)?.Nombre;
                 }
                 if (columnasACargar.Contains("Activo"))
                 { vm.Activo = entidadOrigen.Estado;
@@ -1128,12 +1128,12 @@ namespace DXApp.Forms.GestionPoblaciones
         private void bbiImprimir_ElementClick(object sender, NavElementEventArgs e)
         {
             string nombrePropietario = null;
-            if (RepositorioParametros.EstablecimientoActual.Propietario != null)
+            if (RepositorioParametros.EstablecimientoActual?.Propietario != null)
                 nombrePropietario = RepositorioParametros.EstablecimientoActual.Propietario.Nombre;
 
             string filtrosAplicados = LlenarRepositorios.ObtenerFiltroEnEspanol(gvResultadosDeBusqueda);
 
-            Impresion.MostrarVisorPersonalizadoGrid(gcResultadosDeBusqueda, lcTitulo.Text, meFiltros.Text, filtrosAplicados, RepositorioParametros.EstablecimientoActual.Nombre + " (" + nombrePropietario + ")", true);
+            Impresion.MostrarVisorPersonalizadoGrid(gcResultadosDeBusqueda, lcTitulo.Text, meFiltros.Text, filtrosAplicados, RepositorioParametros.EstablecimientoActual?.Nombre + " (" + nombrePropietario + ")", true);
         }
 
         #endregion
@@ -1234,6 +1234,8 @@ namespace DXApp.Forms.GestionPoblaciones
                 if (DXApp.Forms.GestionFiltros.FrmFiltrosPlantillas.RespuestaPlantillaPoblacion != null)
                 {
                     // Recupero el filtro seleccionado o creado.
+                    // Without a filter the labels are left as they are.
+                    if (filtroListado != null)
                     using (var dbContext = ConexionActual.CrearDbContext())
                     {
                         dbContext.Configuration.ProxyCreationEnabled = false;
