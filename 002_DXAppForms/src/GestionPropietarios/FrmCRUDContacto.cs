@@ -556,11 +556,14 @@ namespace DXApp.Forms.GestionPropietarios
             if (VerboActualDelFormulario == Verbo.Modificar)
             {
                
-                // PrepararFormulario(Consultar) runs next whether or not the save succeeded. It
-                // reloads the controls from entidadPrincipal and makes them read-only.
+                // PrepararFormulario(Consultar) runs next only when the save left the form in
+                // Consultar. It reloads the controls from entidadPrincipal and makes them read-only.
                 LogicaBotonCrearYModificarEntidad();
-                PrepararFormulario(Verbo.Consultar, ref entidadPrincipal);
-                ConfigurarTituloDeFormulario();
+                if (VerboActualDelFormulario == Verbo.Consultar)
+                {
+                    PrepararFormulario(Verbo.Consultar, ref entidadPrincipal);
+                    ConfigurarTituloDeFormulario();
+                }
             }
             else
             {
@@ -641,6 +644,7 @@ namespace DXApp.Forms.GestionPropietarios
 
                         // After a successful save, the buttons switch to the Consultar set and the
                         // title is rebuilt with the saved name.
+                        EstablecerControlesEnSoloLectura(true);
                         CambiarEstado(Verbo.Consultar);
                         EstablecerFoco();
                         ConfigurarTituloDeFormulario();
@@ -750,6 +754,7 @@ namespace DXApp.Forms.GestionPropietarios
                 // The new entity for Crear is made by PrepararFormulario. entidadPrincipal is
                 // passed by ref only to match its signature.
                 this.entidadPrincipal = null; //recien creado el form (constructor vacio)
+                this.idEntidadPrincipal = null;
                 this.PrepararFormulario(Verbo.Crear, ref entidadPrincipal);
             }
         }
