@@ -455,6 +455,7 @@ namespace DXApp.Forms.GestionPropietarios
 
             //Borro la entidad
             entidadPrincipal = null;
+            idEntidadPrincipal = null;
             EstablecerControlesEnSoloLectura(false);
             if(this.teNombre.Enabled)
             this.teNombre.Focus();
@@ -783,6 +784,7 @@ namespace DXApp.Forms.GestionPropietarios
                         catch (Exception)
                         {
                             Atransaction.Rollback();
+                            eliminoOk = false;
 
                         }
 
@@ -963,6 +965,7 @@ namespace DXApp.Forms.GestionPropietarios
                         catch (Exception)
                         {
                             Atransaction.Rollback();
+                            guardoOk = false;
 
                         }
 
@@ -1004,6 +1007,7 @@ namespace DXApp.Forms.GestionPropietarios
                         catch (Exception)
                         {
                             Atransaction.Rollback();
+                            guardoOk = false;
 
                         }
                     }
