@@ -528,7 +528,7 @@ namespace DXApp.Forms.GestionPropietarios
             plantillasDeBusquedaDialog.ShowDialog();
 
             var pSeleccionada = FrmPlantilla.Respuesta;
-            if (this.nombreDePlantillaSeleccionada == null)
+            if (this.nombreDePlantillaSeleccionada == null && pSeleccionada != null)
             {
                 this.InicializarListaDeEntidades();
                 this.AplicarConfiguracionAColumnas(pSeleccionada);
@@ -1287,6 +1287,7 @@ namespace DXApp.Forms.GestionPropietarios
 
         private void bbiExportarPlantilla_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
+            if (this.nombreDePlantillaSeleccionada == null) return;
             ExportarPlantillas.ExportarPlantilla(this.nombreDePlantillaSeleccionada.NombreDePlantillaId);
         }
 
@@ -1318,7 +1319,7 @@ namespace DXApp.Forms.GestionPropietarios
 
                 this.TipoDeDatoDelVM = typeof(VM_Propietarios);
 
-                frmFiltrosPlantillas.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosPropietarios";
+                frmFiltrosPlantillas.panelFiltrosDeBusqueda.UCFiltro = "UCFiltrosPropietario";
                 frmFiltrosPlantillas.panelFiltrosDeBusqueda.Filtro = filtroListado;
                 frmFiltrosPlantillas.ShowDialog();
                 // The dialog returns its owner list through a static property. Null means nothing
