@@ -590,10 +590,13 @@ namespace DXApp.Forms.GestionPropietariosExternos
             if (verboActualDelFormulario == Verbo.Modificar)
             {
                 LogicaBotonCrearYModificarEntidad();
-                // This reloads the controls from entidadPrincipal and switches back to read-only
-                // Consultar.
-                PrepararFormulario(Verbo.Consultar, ref entidadPrincipal);
-                ConfigurarTituloDeFormulario();
+                // Once the save has left the form in Consultar, this reloads the controls from
+                // entidadPrincipal in read-only mode.
+                if (verboActualDelFormulario == Verbo.Consultar)
+                {
+                    PrepararFormulario(Verbo.Consultar, ref entidadPrincipal);
+                    ConfigurarTituloDeFormulario();
+                }
             }
             else
             {
@@ -759,6 +762,7 @@ namespace DXApp.Forms.GestionPropietariosExternos
             {
                 LimpiarControles();
                 entidadPrincipal = null;
+                idEntidadPrincipal = null;
                 // The Crear branch of PrepararFormulario never reads the entity, so passing null
                 // is allowed.
                 PrepararFormulario(Verbo.Crear, ref entidadPrincipal);
