@@ -487,7 +487,7 @@ namespace DXApp.Forms.GestionPropietariosExternos
             Listado_NombreDePlantilla respuesta = FrmPlantilla.Respuesta;
 
             // Caso en que use "Sin Plantilla"
-            if (nombreDePlantillaSeleccionada == null)
+            if (nombreDePlantillaSeleccionada == null && respuesta != null)
             {
                 // Limpiar columnas
                 InicializarListaDeEntidades();
@@ -737,14 +737,16 @@ namespace DXApp.Forms.GestionPropietariosExternos
             this.lcTitulo.Text = this.resxOwn.GetString("TituloEnABMC");
         }
         /// <summary>
-        /// Replaces all stored fields of the selected template with the currently visible columns,
-        /// so nombreDePlantillaSeleccionada must be set. Columns whose field is not registered as a
+        /// Replaces all stored fields of the selected template with the currently visible columns.
+        /// With no nombreDePlantillaSeleccionada nothing is saved and false is returned. Columns whose field is not registered as a
         /// VM field for this VMId are dropped. Positions are renumbered from 1 with no gaps:
         /// visible columns A, B, C, where B has no VM field, are saved as A=1 and C=2.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool exito = true;
+            if (nombreDePlantillaSeleccionada == null)
+                return false;
 
             List<Listado_CampoDePlantilla> CamposPlantillaTemp = new List<Listado_CampoDePlantilla>();
             int Index = 1;
