@@ -560,7 +560,7 @@ namespace DXApp.Forms.GestionResponsables
             }
 
             // Numero is required and must not be zero, so "0" or "000" fails here.
-            if (vmUnico.Numero == null || int.Parse(vmUnico.Numero) == 0)
+            if (vmUnico.Numero == null || (int.TryParse(vmUnico.Numero, out int numeroValor) && numeroValor == 0))
             {
                 dxErrorProvider.SetError(teNumero, resxOwn.GetString("ColisionNumero"));
                 pasaTodoLosRequeridos = false;
@@ -693,6 +693,7 @@ namespace DXApp.Forms.GestionResponsables
             {
                 LimpiarControles();
                 entidadPrincipal = null;
+                this.idEntidadPrincipal = null;
                 PrepararFormulario(Verbo.Crear, ref entidadPrincipal);
                 BuscarNumeracion();
 
@@ -1001,6 +1002,7 @@ namespace DXApp.Forms.GestionResponsables
                         catch (Exception exTransaction)
                         {
                             transaction.Rollback();
+                            presultado = false;
                         }
                     }
 
@@ -1113,6 +1115,7 @@ namespace DXApp.Forms.GestionResponsables
             vmUnico.Email = (string.IsNullOrEmpty(teEmail.Text.Trim())) ? null : teEmail.Text.Trim();
             vmUnico.Notas = (string.IsNullOrEmpty(meNotas.Text.Trim())) ? null : meNotas.Text.Trim();
             vmUnico.CP = (string.IsNullOrEmpty(teCP.Text.Trim())) ? null : teCP.Text.Trim();
+            vmUnico.Fax = entidadPrincipal?.Fax;
             vmUnico.Activo = cheActivo.IsOn;
             // Se lo pongo sólo cuando no es nulo
             if (this.IdEntidadPrincipal.HasValue)
