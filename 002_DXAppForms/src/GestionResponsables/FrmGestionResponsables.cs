@@ -225,9 +225,9 @@ namespace DXApp.Forms.GestionResponsables
                     entidadesEncontradas = queryListado.ToList();
 
                     //filtro De consulta
-                    meFiltros.Text = panelFiltrosDeBusqueda.FiltrosAplicados.First().ToString();
-                    // The line above needs at least one entry in FiltrosAplicados. With none,
-                    // First() throws and no rows are loaded.
+                    meFiltros.Text = panelFiltrosDeBusqueda.FiltrosAplicados.FirstOrDefault()?.ToString() ?? string.Empty;
+                    // With no entry in FiltrosAplicados the text is left empty and the rows are
+                    // still loaded.
                     filtroAplicado = LlenarRepositorios.ObtenerFiltroEnEspanol(gvResultadosDeBusqueda);
                     // Example: meFiltros "activos" and a grid filter "ciudad x" produce "Búsqueda:
                     // ACTIVOS / Filtros: CIUDAD X".
@@ -604,7 +604,7 @@ namespace DXApp.Forms.GestionResponsables
             {
                 this.InicializarListaDeEntidades();
                 this.AplicarConfiguracionAColumnas(resultado);
-                if (resultado.FiltroId != null)
+                if (resultado != null && resultado.FiltroId != null)
                 {
                     this.filtroListado = resultado.Filtro;
                     this.TipoDeDatoDelVM = typeof(GestionAcciones.VM_Acciones);
@@ -1467,6 +1467,8 @@ namespace DXApp.Forms.GestionResponsables
 
                 if (FrmFiltrosPlantillas.RespuestaPlantillaResponsable != null)
                 {
+                    // Without a filter the labels are left as they are.
+                    if (this.filtroListado != null)
                     using (Model dbContext = ConexionActual.CrearDbContext())
                     {
                         // This block re-reads the filter and refreshes the filter label. The rows
