@@ -129,6 +129,7 @@ namespace DXApp.Forms.GestionResponsables
         {
 
             string archivoExcel = "";
+            bool enActualizacion = false;
             try
             {
                 var OpenFileDialog1 = new OpenFileDialog();
@@ -171,6 +172,7 @@ namespace DXApp.Forms.GestionResponsables
                         listaImportada = new List<VM_Responsables>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
 
 
@@ -224,12 +226,22 @@ namespace DXApp.Forms.GestionResponsables
                     };
                 };
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
+                MessageBox.Show("Error al importar el archivo: " + archivoExcel + " " + ex.Message);
+            }
         }
         public void ImportarSW()
         {
             string archivoSW = "";
             string linea = "";
+            bool enActualizacion = false;
             try
             {
                 var OpenFileDialog1 = new OpenFileDialog();
@@ -248,6 +260,7 @@ namespace DXApp.Forms.GestionResponsables
                         listaImportada = new List<VM_Responsables>();
                         listaImportada.Clear();
                         gcResultadosDeBusqueda.BeginUpdate();
+                        enActualizacion = true;
                         gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
 
                         string[] nombreColVisibles = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
@@ -310,6 +323,12 @@ namespace DXApp.Forms.GestionResponsables
             {
                 // One failing line stops the whole file. Rows read before it stay out of the grid
                 // because the append loop is never reached.
+                if (enActualizacion)
+                {
+                    gvResultadosDeBusqueda.FocusedRowChanged -= new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gvResultadosDeBusqueda.FocusedRowChanged += new FocusedRowChangedEventHandler(gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
                 MessageBox.Show("error en linea: " + linea + ex.ToString());
             }
         }
@@ -448,11 +467,14 @@ namespace DXApp.Forms.GestionResponsables
                     Regex ValidaEmail = new Regex("^(?!\\.)(\"([^\"\\r\\\\]|\\\\[\"\\r\\\\])*\"|([-a-z0-9!#$%&'*+/=?^_`{|}~]|(?<!\\.)\\.)*)(?<!\\.)@[a-z0-9][\\w\\.-]*[a-z0-9]\\.[a-z][a-z\\.]*[a-z]$", RegexOptions.IgnoreCase);
                     if (entidad.Email != null && entidad.Email != "" && ValidaEmail.IsMatch(entidad.Email) == false)
                     {
-                        entidad.ErrorValidacion = "Advertencia-Email con Error.";
-                        entidad.CodigoValidacion = 2; // Le sacaremos el Email y se agregará al importar.
+                        if (ok)
+                        {
+                            entidad.ErrorValidacion = "Advertencia-Email con Error.";
+                            entidad.CodigoValidacion = 2; // Le sacaremos el Email y se agregará al importar.
+                            entidad.Validacion = "Advertencia";
+                        }
                         // The address is dropped so the row can still be stored without it.
                         entidad.Email = null;
-                        entidad.Validacion = "Advertencia";
                     }
                     // Controla que el Correo es válido **
 
@@ -466,10 +488,13 @@ namespace DXApp.Forms.GestionResponsables
                         ciu = (from x in Negocio.Clases.RepositorioParametros.Ciudades where x.Descripcion.Equals(ciudad, StringComparison.OrdinalIgnoreCase) select x).FirstOrDefault();
                         if (ciu == null)
                         {
-                            entidad.ErrorValidacion = "Advertencia-Ciudad No Encontrada";
-                            entidad.CodigoValidacion = 2; // Le sacaremos la Ciudad y se agregará.
+                            if (ok)
+                            {
+                                entidad.ErrorValidacion = "Advertencia-Ciudad No Encontrada";
+                                entidad.CodigoValidacion = 2; // Le sacaremos la Ciudad y se agregará.
+                                entidad.Validacion = "Advertencia";
+                            }
                             entidad.CiudadId = null;
-                            entidad.Validacion = "Advertencia";
                         }
                         else
                         {
@@ -486,10 +511,13 @@ namespace DXApp.Forms.GestionResponsables
                         act = (from x in Negocio.Clases.RepositorioParametros.Actividades where x.Descripcion.Equals(actividad, StringComparison.OrdinalIgnoreCase) select x).FirstOrDefault();
                         if (act == null)
                         {
-                            entidad.ErrorValidacion = "Advertencia-Actividad No Encontrada";
-                            entidad.CodigoValidacion = 2; // Le sacaremos la Actividad y se agregará.
+                            if (ok)
+                            {
+                                entidad.ErrorValidacion = "Advertencia-Actividad No Encontrada";
+                                entidad.CodigoValidacion = 2; // Le sacaremos la Actividad y se agregará.
+                                entidad.Validacion = "Advertencia";
+                            }
                             entidad.ActividadId = null;
-                            entidad.Validacion = "Advertencia";
                         }
                         else
                         {
@@ -600,6 +628,7 @@ namespace DXApp.Forms.GestionResponsables
             SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando ...");
 
             bool ok = RutinasCargas.GuardarCargaResponsable(listaEntidades as BindingList<VM_Responsables>);
+            SplashScreenManager.CloseForm(false);
 
             if (!ok)
             {
