@@ -12,7 +12,7 @@ namespace DXApp.Forms.GestionResponsables
     /// View model for one responsible party. Each property setter raises PropertyChanged only when
     /// the value actually changes, so subscribers see one notification per real edit.
     /// </summary>
-    public class VM_Responsables
+    public class VM_Responsables : INotifyPropertyChanged
     {
         private int responsableid;
         private string errorValidacion;
