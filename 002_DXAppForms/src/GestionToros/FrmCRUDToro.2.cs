@@ -33,8 +33,10 @@ namespace DXApp.Forms.GestionToros
                 this.sleRaza.Text = "";
             }
             if (this.deNacimiento.Enabled)
+            {
                 this.deNacimiento.Text = "";
-            this.deNacimiento.EditValue = null;
+                this.deNacimiento.EditValue = null;
+            }
 
             if (this.tePadre.Enabled)
             {
@@ -317,6 +319,7 @@ namespace DXApp.Forms.GestionToros
                                 this.entidadPrincipal.PropietarioId != vM.PropietarioId ||
                                 this.entidadPrincipal.Apodo != vM.Apodo ||
                                 this.entidadPrincipal.NumeroHerdBook != vM.NumeroHerdBook ||
+                                this.entidadPrincipal.Observaciones != vM.Notas ||
                                 this.HayCambioEnImagen() ||
                                 this.entidadPrincipal.FechaNacimiento != vM.FechaNacimiento ||
                                 this.entidadPrincipal.Raza1Id != vM.RazaId ||
