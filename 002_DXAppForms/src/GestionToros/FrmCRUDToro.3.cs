@@ -208,7 +208,7 @@ namespace DXApp.Forms.GestionToros
                             entidadPrincipal.Padre = null;
   
                             //Si no hay imagen nueva, queda lo que ya tenia. 
-                            if (nuevaImagen != null) entidadPrincipal.ImagenId = nuevaImagen.ImagenId;
+                            if (nuevaImagen != null && nuevaImagen.ImagenId != 0) entidadPrincipal.ImagenId = nuevaImagen.ImagenId;
 
                             db.Animales.Attach(entidadPrincipal);
                             db.Entry(entidadPrincipal).State = System.Data.Entity.EntityState.Modified;
@@ -417,9 +417,9 @@ namespace DXApp.Forms.GestionToros
             entidadPrincipal.NumeroHerdBook = vm.NumeroHerdBook;
             entidadPrincipal.EstadoAnimalId = vm.EstadoAnimalId;
             entidadPrincipal.FechaNacimiento = vm.FechaNacimiento;
-            // The view model never sets ImagenId here, so this clears it; the save methods set it
-            // again from the image handling.
-            entidadPrincipal.ImagenId = vm.ImagenId;
+            // The view model never sets ImagenId here, so the current one is kept; the save methods
+            // set it again from the image handling.
+            entidadPrincipal.ImagenId = vm.ImagenId ?? entidadPrincipal.ImagenId;
             entidadPrincipal.MadreX = vm.MadreX;
             entidadPrincipal.PadreX = vm.PadreX;
             entidadPrincipal.FechaIngreso = vm.FechaIngreso;
