@@ -397,8 +397,8 @@ namespace DXApp.Forms.GestionToros
         }
 
         /// <summary>
-        /// The title text is built into a local only, and ConsultarGenealogia falls through with no
-        /// case.
+        /// The title text is built into a local and assigned to the form caption, and
+        /// ConsultarGenealogia falls through with no case.
         /// </summary>
         private void ConfigurarTituloDeFormulario()
         {
@@ -419,7 +419,7 @@ namespace DXApp.Forms.GestionToros
                     break;
 
             }
-
+            Text = text;
         }
 
         private void CargarEntidadEnPropiedad(Animal entidad)
@@ -449,9 +449,8 @@ namespace DXApp.Forms.GestionToros
                     Operatoria.MarcarAccionesAnteriores(ultimaAccion);
                 }
 
-                // The culling label is shown only when there are two or more culls, so an animal
-                // with exactly one cull keeps slCUT hidden and no earlier culls are marked.
-                if (entidadPrincipal.Rechazos.Count > 1)
+                // The culling label is shown when there is at least one cull.
+                if (entidadPrincipal.Rechazos.Count > 0)
                 {
                     // The most recent cull is taken by date, with Rechazo included so that Detalle
                     // can be read for the label after the query.
