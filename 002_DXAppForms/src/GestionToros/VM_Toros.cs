@@ -9,7 +9,7 @@ namespace DXApp.Forms.GestionToros
     /// equal value raises no event. Strings compare by content, and for nullables null equals null
     /// but null differs from 0.
     /// </summary>
-    public class VM_Toros
+    public class VM_Toros : INotifyPropertyChanged
     {
         private int animalId;
         private string nombre;
