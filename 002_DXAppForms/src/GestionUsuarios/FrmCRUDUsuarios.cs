@@ -613,6 +613,7 @@ namespace DXApp.Forms.GestionUsuarios
             {
                 LimpiarControles();
                 entidadPrincipal = null;
+                idEntidadPrincipal = null;
                 PrepararFormulario(Verbo.Crear, ref entidadPrincipal);
             }
         }
