@@ -130,6 +130,7 @@ namespace DXApp.Forms.GestionUsuarios
             // run once by hand below.
             this.gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
             listaEntidades.Clear();
+            bool actualizacionCerrada = false;
             try
             {
 
@@ -160,6 +161,7 @@ namespace DXApp.Forms.GestionUsuarios
                 InicializarEstadoDeColumnas();
                 this.gvResultadosDeBusqueda.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_FocusedRowChanged);
                 gcResultadosDeBusqueda.EndUpdate();
+                actualizacionCerrada = true;
                 // This manual call with null arguments sets the state from the final focused row.
                 // The handler never reads its arguments.
                 gvResultadosDeBusqueda_FocusedRowChanged(this, null);
@@ -169,6 +171,12 @@ namespace DXApp.Forms.GestionUsuarios
             }
             catch (Exception)
             {
+                if (!actualizacionCerrada)
+                {
+                    this.gvResultadosDeBusqueda.FocusedRowChanged -= gvResultadosDeBusqueda_FocusedRowChanged;
+                    this.gvResultadosDeBusqueda.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvResultadosDeBusqueda_FocusedRowChanged);
+                    gcResultadosDeBusqueda.EndUpdate();
+                }
                 CambiarEstado(EstadoBusqueda.SinResultados);
             }
 
@@ -523,7 +531,7 @@ namespace DXApp.Forms.GestionUsuarios
             // There are three outcomes: no template before, a different one chosen, or none
             // returned. Getting the current template back runs no branch and leaves the grid as it
             // is.
-            if (nombreDePlantillaSeleccionada == null)
+            if (nombreDePlantillaSeleccionada == null && respuesta != null)
             {
                 InicializarListaDeEntidades();
                 AplicarConfiguracionAColumnas(respuesta);
@@ -538,7 +546,7 @@ namespace DXApp.Forms.GestionUsuarios
             else if (nombreDePlantillaSeleccionada != null && respuesta != null && respuesta.NombreDePlantillaId != nombreDePlantillaSeleccionada.NombreDePlantillaId)
             {
                 // A different template was picked, so the columns are rebuilt and reconfigured,
-                // but no search runs here.
+                // and the search runs again.
                 InicializarListaDeEntidades();
 
                 AplicarConfiguracionAColumnas(respuesta);
@@ -548,6 +556,7 @@ namespace DXApp.Forms.GestionUsuarios
                     bbiConfiguracionDeColumnas.Enabled = true;
                     nombreDePlantillaSeleccionada = respuesta;
                 }
+                EjecutarBusqueda();
             }
             else if (respuesta == null)
             {
@@ -734,6 +743,8 @@ namespace DXApp.Forms.GestionUsuarios
         private bool GuardarConfiguracionDeColumnas()
         {
             bool RESPUESTA = true;
+            if (nombreDePlantillaSeleccionada == null)
+                return false;
             List<Listado_CampoDePlantilla> NuevaPlantilla = new List<Listado_CampoDePlantilla>();
             // Saved indices are renumbered from 1 with no gaps, whatever the grid's own
             // VisibleIndex values are. Visible columns at 0, 2 and 5 are stored as 1, 2 and 3.
@@ -753,8 +764,8 @@ namespace DXApp.Forms.GestionUsuarios
                         CampoDePlantillaNew.ColumnWidth = gridColumn.Width;
                         CampoDePlantillaNew.VMId = VMEntidad.VMId;
                         CampoDePlantillaNew.CampoDeVMId = cm.CamposVMId;
-                        // A selected template is required. It is read before the try blocks below,
-                        // so a null here surfaces as an exception rather than as a false result.
+                        // A selected template is required. Without one the method returns false
+                        // at its start.
                         CampoDePlantillaNew.NombreDePlantillaId = nombreDePlantillaSeleccionada.NombreDePlantillaId;
                         CampoDePlantillaNew.VisibleIndex = visibleIndex;
                         CampoDePlantillaNew.NombreDeCampo = gridColumn.FieldName;
@@ -1017,6 +1028,7 @@ namespace DXApp.Forms.GestionUsuarios
                 FrmA.ShowDialog();
                 CambiarEstado(EstadoBusqueda.ConResultados);
                 var columnas = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
+                ActualizarBusqueda(listaEntidades, columnas);
 
             }
         }
@@ -1050,6 +1062,7 @@ namespace DXApp.Forms.GestionUsuarios
                 FrmA.PrepararFormulario(FrmCRUDUsuarios.Verbo.Modificar, ref entidad, null);
                 FrmA.ShowDialog();
                 var columnas = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray(); 
+                ActualizarBusqueda(listaEntidades, columnas);
             }
         }
 
