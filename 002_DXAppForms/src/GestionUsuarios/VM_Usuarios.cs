@@ -8,7 +8,7 @@ namespace DXApp.Forms.GestionUsuarios
     /// Row model for the user grid. Each setter stores and raises PropertyChanged only when the new
     /// value differs, so reassigning the same text raises no event.
     /// </summary>
-    public class VM_Usuarios
+    public class VM_Usuarios : INotifyPropertyChanged
     {
         private int usuarioid;
         private string descripcion;
