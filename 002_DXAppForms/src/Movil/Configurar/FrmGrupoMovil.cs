@@ -594,13 +594,13 @@ namespace DXApp.Forms.Movil.Configurar
             List<GrupoMovil> listaResultadoNumero = new List<GrupoMovil>();
             listaResultadoNumero = RutinasMovil.gruposMovil.Where(x => x.Codigo == vMUnico.Numero).ToList();
 
-            // When editing, one match is the group being edited itself, so only more than one
+            // When editing, a match with the group being edited itself is ignored, and any other
             // match counts as a collision. When creating, any match does. Names are compared with
             // ==, so the check is exact and case-sensitive: "Ventas" and "ventas" do not collide.
             // A null Numero matches no group.
             if (verboActualDelFormulario == Verbo.Modificar)
             {
-                if (listaResultado.Count() > 1)
+                if (listaResultado.Any(x => x.GrupoId != idEntidadPrincipal))
                 {
                     hayColision = true;
                     dxErrorProvider.SetError(teNombre, resxOwn.GetString("ColisionNombre"));
@@ -609,7 +609,7 @@ namespace DXApp.Forms.Movil.Configurar
 
                     dxErrorProvider.SetError(teNombre, "");
 
-                if (listaResultadoNumero.Count() > 1)
+                if (listaResultadoNumero.Any(x => x.GrupoId != idEntidadPrincipal))
                 {
                     hayColision = true;
                     dxErrorProvider.SetError(teNumero, resxOwn.GetString("ColisionNombre"));
@@ -671,7 +671,7 @@ namespace DXApp.Forms.Movil.Configurar
                         if (entidadPrincipal.Nombre != VMUnico.Nombre ||
                             entidadPrincipal.Codigo != VMUnico.Numero ||
                             entidadPrincipal.emailPrincipal != VMUnico.emailPrincipal ||
-                            entidadPrincipal.emails != VMUnico.EmailsGrupo)
+                            !(entidadPrincipal.emails ?? new List<EmailGrupo>()).SequenceEqual(VMUnico.EmailsGrupo))
                             hayCambios = true;
                     }
                     break;
@@ -803,8 +803,8 @@ namespace DXApp.Forms.Movil.Configurar
 
             if (entidadOrigen != null)
             {
+                if (!LogicaBotonCerrar(false)) return;
                 entidadPrincipal = (GrupoMovil)entidadOrigen;
-                LogicaBotonCerrar(false);
                 PrepararFormulario(Verbo.Modificar, ref entidadPrincipal);
                 tabPane1.SelectedPage = tnpModificarGrupo;
 
@@ -1034,7 +1034,6 @@ namespace DXApp.Forms.Movil.Configurar
             RutinasMovil.GuardarGruposMovil(RutinasMovil.gruposMovil);
             RutinasMovil.gruposMovil.Clear();
             RutinasMovil.LeerGruposMovil();
-            guardo = true;
             // Only in Modificar does the form stay open, switched to read-only Consultar. In any
             // other state it is disposed.
             if (VerboActualDelFormulario == Verbo.Modificar)
@@ -1045,7 +1044,10 @@ namespace DXApp.Forms.Movil.Configurar
                 bbiConsultar.Visible = true;
             }
             else
+            {
+                guardo = true;
                 this.Dispose();
+            }
         }
 
         /// <summary>
@@ -1107,8 +1109,8 @@ namespace DXApp.Forms.Movil.Configurar
             }
             if (entidadOrigen != null)
             {
+                if (!LogicaBotonCerrar(false)) return;
                 entidadPrincipal = (GrupoMovil)entidadOrigen;
-                LogicaBotonCerrar(false);
                 PrepararFormulario(Verbo.Consultar, ref entidadPrincipal);
                 tabPane1.SelectedPage = tnpModificarGrupo;
             }
@@ -1119,7 +1121,7 @@ namespace DXApp.Forms.Movil.Configurar
 
             if (gridControl.MainView is GridView)
             {
-                entidadOrigen = ((VMGruposMovil)gridView.GetFocusedRow()).EntidadOrigen;
+                entidadOrigen = ((VMGruposMovil)gridView.GetFocusedRow())?.EntidadOrigen;
             }
             else if (gridControl.MainView is CardView)
             {
@@ -1127,7 +1129,6 @@ namespace DXApp.Forms.Movil.Configurar
             }
             if (entidadOrigen != null)
             {
-                entidadPrincipal = (GrupoMovil)entidadOrigen;
                 AbrirConsultar();
             }
         }
@@ -1159,7 +1160,7 @@ namespace DXApp.Forms.Movil.Configurar
                     EmailGrupo recurso = new EmailGrupo();
                     // In Crear this is the GrupoId of the new GrupoMovil, which has not been set
                     // yet.
-                    recurso.GrupoId = entidadPrincipal.GrupoId;
+                    recurso.GrupoId = entidadPrincipal != null ? entidadPrincipal.GrupoId : 0;
                     // Ids are the current maximum plus one, starting at 1 on an empty list. With
                     // ids 1, 2 and 5 the next is 6. After removing 5, the next id is 3 again.
                     recurso.EmailId = emailGrupos.Count == 0 ? 1 : emailGrupos.Max(x => x.EmailId) + 1;
@@ -1198,14 +1199,14 @@ namespace DXApp.Forms.Movil.Configurar
 
             if (gcResultadosDeBusqueda.MainView is GridView)
             {
-                entidadOrigen = ((VMEmailsGrupo)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
+                entidadOrigen = ((VMEmailsGrupo)gvResultadosDeBusqueda.GetFocusedRow())?.EntidadOrigen;
             }
             else if (gcResultadosDeBusqueda.MainView is CardView)
             {
                 entidadOrigen = ((VMEmailsGrupo)gvResultadosDeBusqueda.GetFocusedRow()).EntidadOrigen;
             }
             EmailGrupo memail = (EmailGrupo)entidadOrigen;
-            var mr = emailGrupos.FirstOrDefault(x => x.EmailId == memail.EmailId);
+            var mr = emailGrupos.FirstOrDefault(x => memail != null && x.EmailId == memail.EmailId);
             if (mr != null)
             {
                 emailGrupos.Remove(mr);
