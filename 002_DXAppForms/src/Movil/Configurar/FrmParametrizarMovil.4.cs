@@ -385,9 +385,9 @@ namespace DXApp.Forms.Movil.Configurar
             listaDiagTUbre.Insert(newHandle, item);
 
             // Refresca el data source y actualiza el foco del GridView
-            bindingSourceDTP.ResetBindings(false);
+            bindingSourceDTU.ResetBindings(false);
             view.FocusedRowHandle = newHandle;              // Un primer foco posible
-            bindingSourceA.ResetBindings(false);            // Refrescar nuevamente (dependiendo del comportamiento)
+            bindingSourceDTU.ResetBindings(false);            // Refrescar nuevamente (dependiendo del comportamiento)
             view.FocusedRowHandle = newHandle;              // Asegurarse de que el cambio se refleja
         }
         #endregion
