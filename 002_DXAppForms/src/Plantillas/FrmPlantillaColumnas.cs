@@ -252,11 +252,11 @@ namespace DXApp.Forms.Plantillas
                 int visibleColumnsCount = vms.Where(i => i.VisibleIndex != -1).Count();
                 if (row.VisibleIndex > -1 && row.VisibleIndex < visibleColumnsCount - 1)
                 {
-                    // Moving a row down is done by moving the next visible column up one place,
-                    // which swaps the two. Example: with 4 visible columns and the row at 2, the
+                    // Moving a row down is done by moving the next listed visible column up to
+                    // this row's place, which swaps the two. Example: with 4 visible columns and the row at 2, the
                     // column at 3 moves to 2 and the row ends at 3.
-                    VM nextVM = vms.First(i => i.VisibleIndex == row.VisibleIndex + 1);
-                    nextVM.SubirColumna();
+                    VM nextVM = vms.Where(i => i.VisibleIndex > row.VisibleIndex).OrderBy(i => i.VisibleIndex).First();
+                    nextVM.GridColumn.VisibleIndex = row.VisibleIndex;
                 }
             }
         }
