@@ -17,11 +17,11 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             List<VM_ListadoEventos> dataAgrupar = new List<VM_ListadoEventos>();    
 
             // Iterar sobre las filas visibles del GridView
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
-                // RowCount counts visible rows including group rows, so each index is mapped to a
-                // handle and group rows are skipped; only data rows feed the summary.
-                int rowHandle = view.GetVisibleRowHandle(i);
+                // DataRowCount counts the filtered data rows, including those in collapsed groups,
+                // and each index is a data row handle; only data rows feed the summary.
+                int rowHandle = i;
                 if (!view.IsGroupRow(rowHandle))
                 {
                     VM_ListadoEventos row = view.GetRow(rowHandle) as VM_ListadoEventos;
