@@ -767,7 +767,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 result.AddRange(k);
 
             //Sencillo agrupado por toro y separo mas abajo por animal
-            var detalleser = eventos
+            Func<IEnumerable<VM_ListadoEventos>, List<EventoDetalleVM>> detalleser = servicios => servicios
                 .Where(x => x.TipoEventoId == 12)
                 .OrderBy(s => s.Toro)
                .GroupBy(
@@ -794,9 +794,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                    };
                })
                           .ToList();
-            // Every service-type subrow receives the same full bull list as its Detalles. With two
-            // service types, for example, each subrow repeats every bull with its counts over all
-            // services, not just that service type's own.
+            // Every service-type subrow receives its own bull list as its Detalles, counted only
+            // over that service type's events.
             var tipo = eventos
                 .Where(x => x.TipoEventoId == 12)
                 .OrderBy(s => s.TServicioId)
@@ -816,7 +815,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                    return new EventoSubcategoriaVM
                    {
                        Descripcion = descrip, // Acceso seguro al valor
-                       Detalles = detalleser.ToList(),
+                       Detalles = detalleser(grupo),
                        CgVq = cgVq,
                        CgV1 = cgV1,
                        CgV2 = cgV2,
