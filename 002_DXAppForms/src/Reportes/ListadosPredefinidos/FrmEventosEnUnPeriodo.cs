@@ -266,8 +266,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 // change to save.
                 CambioPlantilla = false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private async Task<List<Listado_NombreDePlantilla>> ObtenerListaDePlantillasAsync()
@@ -446,11 +447,11 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     bbiConfiguracionDeColumnas.Enabled = true;
                     nombreDePlantillaSeleccionada = plantillaSeleccionada;
 
-                    panelFiltrosBusqueda.TipoDeEntidad = typeof(EventoTacto);
+                    panelFiltrosBusqueda.TipoDeEntidad = typeof(VMEventoAnimal);
 
-                    TipoDeDatoDelVM = typeof(VM_ListadoTactos);
+                    TipoDeDatoDelVM = typeof(VM_ListadoEventos);
 
-                    panelFiltrosBusqueda.UCFiltro = "UCFiltroEventosListado";
+                    panelFiltrosBusqueda.UCFiltro = "UCFiltroListadoEventos";
 
                     panelFiltrosBusqueda.Filtro = filtroListado;
 
