@@ -358,7 +358,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 if (nombrePlantilla.FiltroId.HasValue)  // Si la plantilla tiene un filtro
                 {
                     filtroListado = nombrePlantilla.Filtro;
-                    TipoDeDatoDelVM = typeof(VM_Acciones);
+                    TipoDeDatoDelVM = typeof(VM_ListadoPesadas);
 
                     this.bbiConfiguracionDeColumnas.Enabled = true;
                     // nombreDePlantillaSeleccionada is only kept here when the template has a
@@ -377,7 +377,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 if (nombrePlantilla.FiltroId.HasValue)  // Si la plantilla tiene un filtro
                 {
                     filtroListado = nombrePlantilla.Filtro;
-                    TipoDeDatoDelVM = typeof(VM_Acciones);
+                    TipoDeDatoDelVM = typeof(VM_ListadoPesadas);
 
                     this.bbiConfiguracionDeColumnas.Enabled = true;
                     nombreDePlantillaSeleccionada = nombrePlantilla; // Asigna la plantilla seleccionada
