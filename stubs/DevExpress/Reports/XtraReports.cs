@@ -111,6 +111,8 @@ namespace DevExpress.XtraReports.UI
 
     public class XRPanel : XRControl { }
 
+    public class XRPageBreak : XRControl { }
+
     public class XRPictureBox : XRControl
     {
         public DevExpress.XtraPrinting.Drawing.ImageSource ImageSource { get; set; }

@@ -79,6 +79,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             float ntotStartX = 21f; // Posición inicial X
             // Starts below the title labels in Detail, which end near Y = 55.
             float startY = 100f; // Posición inicial Y
+            float pageTop = 0f; // Y donde empieza la página actual
 
             // Truncating division: a 1139-wide area gives 11 columns. A width under 100 gives 0,
             // and then every tile wraps to a new row.
@@ -96,11 +97,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     // 12 months and 11 columns, month 12 lands at column 0 of a second row at Y =
                     // 260.
                     startY += (ntotRowHeight * 3) + 10; // Avanza a la siguiente fila
-                    // When the next row would end below pageHeight, Y goes back to 60. Nothing
-                    // here inserts a page break.
-                    if (startY + ntotRowHeight * 3 > pageHeight) // Maneja el salto de página
+                    // When the next row would end below pageHeight, a page break is placed 60
+                    // above it, so the row starts at Y = 60 on the new page.
+                    if (startY - pageTop + ntotRowHeight * 3 > pageHeight) // Maneja el salto de página
                     {
-                        startY = 60f;
+                        pageTop = startY - 60f;
+                        Detail.Controls.Add(new XRPageBreak { LocationFloat = new DevExpress.Utils.PointFloat(0f, pageTop) });
                     }
                 }
 
@@ -143,9 +145,10 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             {
                 currentColumn = 0;
                 startY += (ntotRowHeight * 3) + 10; // Avanza a la siguiente fila
-                if (startY + ntotRowHeight * 3 > pageHeight) // Maneja el salto de página
+                if (startY - pageTop + ntotRowHeight * 3 > pageHeight) // Maneja el salto de página
                 {
-                    startY = 60f;
+                    pageTop = startY - 60f;
+                    Detail.Controls.Add(new XRPageBreak { LocationFloat = new DevExpress.Utils.PointFloat(0f, pageTop) });
                 }
             }
             var lDemorados = new XRLabel
@@ -318,6 +321,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
             // 1139 / 200 truncates to 5 tiles per row.
             int number = (int)(pageWidth / ntotColWidth); // Calcula cuántas columnas caben
+            float maxAlturaFila = 0f;
 
 
             int currentColumn = 0;
@@ -331,8 +335,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 if (currentColumn >= number)
                 {
                     currentColumn = 0;
-                    // Row step is a fixed 160, however many bulls a tile lists.
-                    startY += (ntotRowHeight * 3) + 10; // Avanza a la siguiente fila
+                    // Row step is 160, or more when a tile in the row lists more bulls.
+                    startY += Math.Max((ntotRowHeight * 3) + 10, maxAlturaFila + 10); // Avanza a la siguiente fila
+                    maxAlturaFila = 0f;
                     if (startY + ntotRowHeight * 3 > pageHeight) // Maneja el salto de página
                     {
                         startY = 60f;
@@ -406,6 +411,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     SubBandToro.Controls.Add(valorColorAsignado);
                     alturaToro = alturaToro + 60;
                 }
+                maxAlturaFila = Math.Max(maxAlturaFila, alturaToro);
 
                 currentColumn++; // Incrementa la columna para la próxima celda
             }
@@ -425,6 +431,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             float startY = 60f; // Posición inicial Y
 
             int number = (int)(pageWidth / ntotColWidth); // Calcula cuántas columnas caben
+            float maxAlturaFila = 0f;
 
             int currentColumn = 0;
 
@@ -435,7 +442,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 if (currentColumn >= number)
                 {
                     currentColumn = 0;
-                    startY += (ntotRowHeight * 3) + 10; // Avanza a la siguiente fila
+                    startY += Math.Max((ntotRowHeight * 3) + 10, maxAlturaFila + 10); // Avanza a la siguiente fila
+                    maxAlturaFila = 0f;
                     if (startY + ntotRowHeight * 3 > pageHeight) // Maneja el salto de página
                     {
                         startY = 60f;
@@ -510,6 +518,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     SubBandLote.Controls.Add(valorColorAsignado);
                     alturaToro = alturaToro + 60;
                 }
+                maxAlturaFila = Math.Max(maxAlturaFila, alturaToro);
 
                 currentColumn++; // Incrementa la columna para la próxima celda
             }
