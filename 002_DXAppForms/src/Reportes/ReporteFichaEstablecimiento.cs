@@ -221,7 +221,7 @@ namespace DXApp.Forms.Reportes
                                 // TipoAnimalId 6 or 10. They are not a separate sex.
                                 var cToros = animales.Where(x => x.Sexo == 1 && (x.TipoAnimalId == 6 || x.TipoAnimalId == 10)).Count();
 
-                                xrLabel37.Text = (cMachos + cHembras + cToros).ToString();
+                                xrLabel37.Text = (cMachos + cHembras).ToString();
                                 lMachos.Text = cMachos.ToString();
                                 lHembras.Text = cHembras.ToString();
                                 xrLabel43.Text = cToros.ToString();
@@ -272,9 +272,9 @@ namespace DXApp.Forms.Reportes
                                 // The divisor is converted to double, so this division keeps
                                 // decimals. For example, 5 pregnant out of 8 gives "62.5%".
                                 // Terneras (type 4) are left out of the divisor, but pregnant
-                                // females of any type count in the numerator. A zero divisor does
-                                // not throw here; it yields NaN or infinity.
-                                pp = (cpreniadas * 100) / double.Parse((cTipo1 + cTipo2 + cTipo3).ToString());
+                                // females of any type count in the numerator. A zero divisor gives
+                                // 0.
+                                pp = (cTipo1 + cTipo2 + cTipo3) > 0 ? (cpreniadas * 100) / double.Parse((cTipo1 + cTipo2 + cTipo3).ToString()) : 0;
                                 lpPreñadas.Text = string.Format("{0:0.0}%", pp);
 
                                 cTipo1 = animales.Where(x => x.Sexo == 2 && x.TipoAnimalId == 1 && x.EstadoReproductivoId == 2).ToList().Count;
@@ -283,17 +283,17 @@ namespace DXApp.Forms.Reportes
                                 // type 1 total before cTipo1 was reused. This step must stay after
                                 // that label is set. From here on, cTipo1 holds only the pregnant
                                 // type 1 count.
-                                pp = (cTipo1 * 100) / double.Parse(l2parto.Text.ToString());
+                                pp = double.Parse(l2parto.Text.ToString()) > 0 ? (cTipo1 * 100) / double.Parse(l2parto.Text.ToString()) : 0;
                                 lpV2P.Text = string.Format("{0:0.0}%", pp);
 
                                 cTipo2 = animales.Where(x => x.Sexo == 2 && x.TipoAnimalId == 2 && x.EstadoReproductivoId == 2).ToList().Count;
                                 lcV1P.Text = cTipo2.ToString();
-                                pp = (cTipo2 * 100) / double.Parse(l1parto.Text.ToString());
+                                pp = double.Parse(l1parto.Text.ToString()) > 0 ? (cTipo2 * 100) / double.Parse(l1parto.Text.ToString()) : 0;
                                 lpV1P.Text = string.Format("{0:0.0}%", pp);
 
                                 cTipo3 = animales.Where(x => x.Sexo == 2 && x.TipoAnimalId == 3 && x.EstadoReproductivoId == 2).ToList().Count;
                                 lcVQP.Text = cTipo3.ToString();
-                                pp = (cTipo3 * 100) / double.Parse(lVq.Text.ToString());
+                                pp = double.Parse(lVq.Text.ToString()) > 0 ? (cTipo3 * 100) / double.Parse(lVq.Text.ToString()) : 0;
                                 lpVQP.Text = string.Format("{0:0.0}%", pp);
 
 
