@@ -332,9 +332,17 @@ namespace DXApp.Forms.UserControl
                 var columns = gridView.Columns.ToArray();
                 foreach (var column in columns)
                 {
-                    // Only the probable-calving column is hidden, so the type, sex and
-                    // calving-date columns stay visible.
+                    // Hides the probable-calving, type, sex, date and id columns, which this
+                    // view doesn't fill.
                     if (column.Name == "colFechaProbableParto")
+                        column.Visible = false;
+                    if (column.Name == "colTipoAnimal")
+                        column.Visible = false;
+                    if (column.Name == "colSexo")
+                        column.Visible = false;
+                    if (column.Name == "colFecha")
+                        column.Visible = false;
+                    if (column.Name.EndsWith("ID"))
                         column.Visible = false;
                 }
 
@@ -561,9 +569,9 @@ namespace DXApp.Forms.UserControl
                 if (column.Name == "colEdad")
                     column.Visible = false;
                 if (column.Name == "colFecha")
-                    column.Visible = false;
+                    column.Visible = true;
                 if (column.Name == "colTipoAnimal")
-                    column.Visible = false;
+                    column.Visible = true;
                 if (column.Name == "colSexo")
                     column.Visible = false;
             }
@@ -579,7 +587,7 @@ namespace DXApp.Forms.UserControl
 
         private void gridView_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
-            if (e.Column.FieldName == "gridColumn2")
+            if (e.Column.FieldName == "Identificacion")
             {
                 var parts1 = ExtraerPartes(e.Value1?.ToString());
                 var parts2 = ExtraerPartes(e.Value2?.ToString());
