@@ -257,6 +257,8 @@ namespace DXApp.Forms.UserControl
                             // try.
                             if (eventoBovinoAborto.Servicio != null)
                                 servicio = eventoBovinoAborto.Servicio.Fecha.ToShortDateString();
+                            else
+                                servicio = null;
                             if (eventoBovinoAborto.MedicamentoId.HasValue)
                                 medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(x => x.MedicamentoId == eventoBovinoAborto.MedicamentoId).Descripcion;
                             else
@@ -461,6 +463,8 @@ namespace DXApp.Forms.UserControl
                                 tipo = null;
                             if (eventoBovinoParto.Servicio != null)
                                 servicio = eventoBovinoParto.Servicio.Fecha.ToShortDateString();
+                            else
+                                servicio = null;
                             if (eventoBovinoParto.MedicamentoId.HasValue)
                                 medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(x => x.MedicamentoId == eventoBovinoParto.MedicamentoId).Descripcion;
                             else
@@ -963,9 +967,11 @@ namespace DXApp.Forms.UserControl
                             else
                                 servicio = null;
 
-                            // fecha_pa is written only when a probable calving date exists.
+                            // fecha_pa is reset when no probable calving date exists.
                             if (eventoBovinoTacto.FechaProbableParto.HasValue)
                                 fecha_pa = eventoBovinoTacto.FechaProbableParto.Value;
+                            else
+                                fecha_pa = new DateTime();
                             if (eventoBovinoTacto.MedicamentoId.HasValue)
                                 medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(x => x.MedicamentoId == eventoBovinoTacto.MedicamentoId).Descripcion;
                             else
@@ -1270,7 +1276,7 @@ namespace DXApp.Forms.UserControl
                             if (medicamento != null)
                                 vm.Detalle += " / Medicamento " + medicamento;
                             if (accion_a_seguir != null)
-                                vm.Detalle = "Accion: " + accion_a_seguir;
+                                vm.Detalle += " / Accion: " + accion_a_seguir;
                             if (codigo_rechazo != null)
                                 vm.Detalle += " / Rechazo/Cut: " + codigo_rechazo;
                             if (lote != null)
@@ -1347,7 +1353,7 @@ namespace DXApp.Forms.UserControl
                             if (medicamento != null)
                                 vm.Detalle += " / Medicamento: " + medicamento;
                             if (accion_a_seguir != null)
-                                vm.Detalle = "Accion: " + accion_a_seguir;
+                                vm.Detalle += " / Accion: " + accion_a_seguir;
                             if (codigo_rechazo != null)
                                 vm.Detalle += " / Cut: " + codigo_rechazo;
                             if (responsable != null)
