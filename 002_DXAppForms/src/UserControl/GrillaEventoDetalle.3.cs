@@ -95,10 +95,10 @@ namespace DXApp.Forms.UserControl
                 EventoDestete destete = null;
                 EventoParto parto = null;
                 destete = this.bovino.Destetes.Where(x => x.AnimalId == hembra.AnimalId).FirstOrDefault();
-                // Ascending order by Fecha makes this the earliest birth, not the latest.
-                parto = this.bovino.Partos.Where(x => x.AnimalId == hembra.AnimalId).OrderBy(x => x.Fecha).FirstOrDefault();
+                // Descending order by Fecha makes this the latest birth.
+                parto = this.bovino.Partos.Where(x => x.AnimalId == hembra.AnimalId).OrderByDescending(x => x.Fecha).FirstOrDefault();
 
-                // Button 5 stays available for a female with CondicionNNId 2 whose earliest birth
+                // Button 5 stays available for a female with CondicionNNId 2 whose latest birth
                 // is not marked weaned, even if a weaning is already recorded. Otherwise it shows
                 // only while no weaning exists.
                 if ((hembra.CondicionNNId == 2) && (parto) != null && (parto.Destetado != true))
