@@ -209,10 +209,8 @@ namespace DXApp.Forms.UserControl
                             {
                                 command.CommandType = CommandType.StoredProcedure;
                                 command.Parameters.AddWithValue("@AnimalId", Bovino.AnimalId);
-                                // The procedure receives exactly the spinner's months back from
-                                // the current moment, time of day included. It is not truncated to
-                                // the start of the month.
-                                command.Parameters.AddWithValue("@FechaInicio", DateTime.Now.AddMonths(-Convert.ToInt32(this.seDias.Value)));
+                                // The procedure receives the period start computed above.
+                                command.Parameters.AddWithValue("@FechaInicio", fechaInicioPeriodo);
 
                                 using (SqlDataReader reader = command.ExecuteReader())
                                 {
@@ -408,11 +406,11 @@ namespace DXApp.Forms.UserControl
                                             evento.Detalle += " / CC.: " + cc.ToString();
 
                                         if (accionseguir != null)
-                                            evento.Detalle = " / Acc.: " + accionseguir;
+                                            evento.Detalle += " / Acc.: " + accionseguir;
                                         if (rechazo != null)
-                                            evento.Detalle = "/ Rech.: " + rechazo;
+                                            evento.Detalle += "/ Rech.: " + rechazo;
                                         if (loteDestino != null)
-                                            evento.Detalle = "/ Lote.: " + loteDestino;
+                                            evento.Detalle += "/ Lote.: " + loteDestino;
 
                                         evento.Detalle = evento.Detalle += " / Estab.: " + establecimiento;
 
@@ -481,6 +479,7 @@ namespace DXApp.Forms.UserControl
                 catch (Exception ex)
                 {
                     Console.Write(ex.Message);
+                    XtraMessageBox.Show(ex.Message);
                 }
             }
 
