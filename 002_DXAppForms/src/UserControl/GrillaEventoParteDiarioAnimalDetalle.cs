@@ -508,7 +508,7 @@ namespace DXApp.Forms.UserControl
 
                                 var evento3 = item as EventoAborto;
                                 if (evento3.TipoAborto != null) descartado = evento3.TipoAborto.Descripcion; else descartado = null;
-                                if (evento3.Servicio != null) fechaServicio = evento3.Servicio.Fecha.ToShortDateString();
+                                if (evento3.Servicio != null) fechaServicio = evento3.Servicio.Fecha.ToShortDateString(); else fechaServicio = null;
                                 if (evento3.Medicamento != null) medicamento = evento3.Medicamento.Descripcion; else medicamento = null;
                                 // The first else binds to the inner if and the second to the outer
                                 // if. So a missing AccionASeguir and an AccionASeguir without
@@ -624,7 +624,7 @@ namespace DXApp.Forms.UserControl
                                     vmitem.Destetado = 0;
 
                                 if (evento1.TipoParto != null) descartado = evento1.TipoParto.Descripcion; else descartado = null;
-                                if (evento1.Servicio != null) fechaServicio = evento1.Servicio.Fecha.ToShortDateString();
+                                if (evento1.Servicio != null) fechaServicio = evento1.Servicio.Fecha.ToShortDateString(); else fechaServicio = null;
                                 if (evento1.Medicamento != null) medicamento = evento1.Medicamento.Descripcion; else medicamento = null;
                                 if (evento1.AccionASeguir != null) if (evento1.AccionASeguir.Accion != null) accionseguir = evento1.AccionASeguir.Accion.Detalle; else accionseguir = null; else accionseguir = null;
                                 if (evento1.AccionRechazo != null) if (evento1.AccionRechazo.Rechazo != null) cut = evento1.AccionRechazo.Rechazo.Detalle; else cut = null; else cut = null;
@@ -776,7 +776,7 @@ namespace DXApp.Forms.UserControl
                             case EventoTacto ETACTO:
                                 var evento5 = item as EventoTacto;
 
-                                if (evento5.Servicio != null) fechaServicio = evento5.Servicio.Fecha.ToShortDateString();
+                                if (evento5.Servicio != null) fechaServicio = evento5.Servicio.Fecha.ToShortDateString(); else fechaServicio = null;
                                 if (evento5.Medicamento != null) medicamento = evento5.Medicamento.Descripcion; else medicamento = null;
                                 if (evento5.Diagnostico != null) diagnostico = evento5.Diagnostico.Descripcion; else diagnostico = null;
                                 if (evento5.AccionASeguir != null) if (evento5.AccionASeguir.Accion != null) accionseguir = evento5.AccionASeguir.Accion.Detalle; else accionseguir = null; else accionseguir = null;
@@ -908,7 +908,7 @@ namespace DXApp.Forms.UserControl
                                 if (medicamento != null)
                                     vmitem.Detalle = "Medicamento " + medicamento;
                                 if (accionseguir != null)
-                                    vmitem.Detalle = "Accion: " + accionseguir;
+                                    vmitem.Detalle += " / Accion: " + accionseguir;
                                 if ((cut != null))
                                     vmitem.Detalle += " / Rechazo/Cut: " + cut;
                                 if ((cambioLote != null))
@@ -946,7 +946,7 @@ namespace DXApp.Forms.UserControl
                                 // Servicio detail is built in order: type, attribute, medication,
                                 // then action, cut and observations.
                                 if (accionseguir != null)
-                                    vmitem.Detalle = "Accion: " + accionseguir;
+                                    vmitem.Detalle += " / Accion: " + accionseguir;
                                 if ((cut != null))
                                     vmitem.Detalle += " / Cut: " + cut;
                                 if (evento12.Observaciones != null && evento12.Observaciones.Length > 0)
