@@ -133,7 +133,7 @@ namespace DXApp.Forms.UserControl
 
         public bool TieneRegistros()
         {
-            bool result = true;
+            bool result = false;
             if (gridView.RowCount > 0)
                 result = true;
 
@@ -1288,7 +1288,7 @@ namespace DXApp.Forms.UserControl
                                 if (medicamento != null)
                                     vM.Detalle = "Medicamento " + medicamento;
                                 if (accionASeguir != null)
-                                    vM.Detalle = "Accion: " + accionASeguir;
+                                    vM.Detalle += " / Accion: " + accionASeguir;
                                 if (rechazoCut != null)
                                     vM.Detalle += " / Rechazo/Cut: " + rechazoCut;
                                 if (Lote != null)
@@ -1358,7 +1358,7 @@ namespace DXApp.Forms.UserControl
                                 if (medicamento != null)
                                     vM.Detalle += " / Medicamento: " + medicamento;
                                 if (accionASeguir != null)
-                                    vM.Detalle = "Accion: " + accionASeguir;
+                                    vM.Detalle += " / Accion: " + accionASeguir;
                                 if (rechazoCut != null)
                                     vM.Detalle += " / Cut: " + rechazoCut;
                                 if (responsable != null)
