@@ -50,7 +50,7 @@ namespace DXApp.Forms.UserControl
                     eventosOrdenados.AddRange(context.CambiosRP.Include(e => e.Establecimiento).Include(e => e.Responsable).Include(e => e.Animal).Where(e => e.AnimalId == Bovino.AnimalId).ToList());
                 }
             }
-            else eventosOrdenados = null;
+            else eventosOrdenados = new List<EventoCambioRP>();
 
             var data = new List<VM>();
 
