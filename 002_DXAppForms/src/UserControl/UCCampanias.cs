@@ -260,6 +260,7 @@ namespace DXApp.Forms.UserControl
             lcVaciaServida.Text = $"0";
             lcVaciaSinServicio.Text = $"0";
             lcPorVacias.Text = $"0";
+            lcVacias.Text = $"0 %";
             lcPreniadas.Text = $"0 %";
             this.campania = null;
             lcObjetivo.Text = $"0";
