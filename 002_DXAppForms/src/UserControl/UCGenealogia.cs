@@ -25,8 +25,10 @@ namespace DXApp.Forms.UserControl {
 				this.sliBisAbueloMadre.Text = " ";
 				this.sliBisAbueloPadre.Text = " ";
 				this.sliBisAbuelaPadre.Text = " ";
-				// Grandparent and great-grandparent fields are cleared so a double-click cannot
+				// Parent, grandparent and great-grandparent fields are cleared so a double-click cannot
 				// open a relative left over from the previous animal.
+				this.madre = null;
+				this.padre = null;
 				this.AbuelaPorMadre = null;
 				this.AbueloPorMadre = null;
 				this.AbuelaPorPadre = null;
@@ -118,17 +120,17 @@ namespace DXApp.Forms.UserControl {
 										if (AbueloPorMadre.MadreId != null) {
 											BisAbuelaPorMadre = db.Animales.Include(x => x.Descartes).Include(x => x.LoteActual).FirstOrDefault(h => h.AnimalId == AbueloPorMadre.MadreId);
 											if (BisAbuelaPorMadre == null)
-												if (AbuelaPorMadre.MadreX != null)
-													sBisAbueloPorMadreX = AbuelaPorMadre.MadreX.ToString().ToUpper();
+												if (AbueloPorMadre.MadreX != null)
+													sBisAbueloPorMadreX = AbueloPorMadre.MadreX.ToString().ToUpper();
 										} else if (AbueloPorMadre.MadreX != null)
-											sBisAbueloPorMadreX = AbuelaPorMadre.MadreX.ToString().ToUpper();
+											sBisAbueloPorMadreX = AbueloPorMadre.MadreX.ToString().ToUpper();
 										if (AbueloPorMadre.PadreId != null) {
 											BisAbueloPorMadre = db.Animales.Include(x => x.Descartes).Include(x => x.LoteActual).FirstOrDefault(h => h.AnimalId == AbueloPorMadre.PadreId);
 											if (BisAbueloPorMadre == null)
-												if (AbuelaPorMadre.PadreX != null)
-													sBisAbuelaPorMadreX = AbuelaPorMadre.PadreX.ToString().ToUpper();
+												if (AbueloPorMadre.PadreX != null)
+													sBisAbuelaPorMadreX = AbueloPorMadre.PadreX.ToString().ToUpper();
 										} else if (AbueloPorMadre.PadreX != null)
-											sBisAbuelaPorMadreX = AbuelaPorMadre.PadreX.ToString().ToUpper();
+											sBisAbuelaPorMadreX = AbueloPorMadre.PadreX.ToString().ToUpper();
 									}
 								}
 							}
@@ -180,17 +182,17 @@ namespace DXApp.Forms.UserControl {
 											if (AbueloPorMadre.MadreId != null) {
 												BisAbuelaPorMadre = db.Animales.Include(x => x.Descartes).Include(x => x.LoteActual).FirstOrDefault(h => h.AnimalId == AbueloPorMadre.MadreId);
 												if (BisAbuelaPorMadre == null)
-													if (AbuelaPorMadre.MadreX != null)
-														sBisAbueloPorMadreX = AbuelaPorMadre.MadreX.ToString().ToUpper();
+													if (AbueloPorMadre.MadreX != null)
+														sBisAbueloPorMadreX = AbueloPorMadre.MadreX.ToString().ToUpper();
 											} else if (AbueloPorMadre.MadreX != null)
-												sBisAbueloPorMadreX = AbuelaPorMadre.MadreX.ToString().ToUpper();
+												sBisAbueloPorMadreX = AbueloPorMadre.MadreX.ToString().ToUpper();
 											if (AbueloPorMadre.PadreId != null) {
 												BisAbueloPorMadre = db.Animales.Include(x => x.Descartes).Include(x => x.LoteActual).FirstOrDefault(h => h.AnimalId == AbueloPorMadre.PadreId);
 												if (BisAbueloPorMadre == null)
-													if (AbuelaPorMadre.PadreX != null)
-														sBisAbuelaPorMadreX = AbuelaPorMadre.PadreX.ToString().ToUpper();
+													if (AbueloPorMadre.PadreX != null)
+														sBisAbuelaPorMadreX = AbueloPorMadre.PadreX.ToString().ToUpper();
 											} else if (AbueloPorMadre.PadreX != null)
-												sBisAbuelaPorMadreX = AbuelaPorMadre.PadreX.ToString().ToUpper();
+												sBisAbuelaPorMadreX = AbueloPorMadre.PadreX.ToString().ToUpper();
 										}
 									}
 								}
