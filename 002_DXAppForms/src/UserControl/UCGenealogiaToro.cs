@@ -56,12 +56,23 @@ namespace DXApp.Forms.UserControl
         public Animal Animal
         {
             get { return animal1; }
-            // Labels are only written when a value exists and are never cleared here. A missing
-            // field keeps the label's current text, which is a single space after construction.
+            // Labels are blanked first and then only written when a value exists. A missing
+            // field leaves the label as a single space.
             set
             {
                 animal1 = value;
-                // Assigning null stores it and leaves the labels showing the previous animal.
+                sliPrincipalNombre.Text = " ";
+                sliPrincipalApodo.Text = " ";
+                sliPrincipalRegistro.Text = " ";
+                sliPadreNombre.Text = " ";
+                sliPadreRegistro.Text = " ";
+                sliMadreNombre.Text = " ";
+                sliMadreRegistro.Text = " ";
+                sliAbueloPorMadreNombre.Text = " ";
+                sliAbueloPorMadreRegistro.Text = " ";
+                sliAbuelaPorMadreNombre.Text = " ";
+                sliAbuelaPorMadreRegistro.Text = " ";
+                // Assigning null stores it and leaves the labels blank.
                 if (animal1 != null)
                 {
                     // A fresh context reloads the animal by AnimalId, so only the id of the
@@ -74,7 +85,7 @@ namespace DXApp.Forms.UserControl
                             .Include(x => x.Padre)
                             .FirstOrDefault(x => x.AnimalId == animal1.AnimalId);
 
-                        // An id with no matching row leaves every label unchanged.
+                        // An id with no matching row leaves every label blank.
                         if (animalActual != null)
                         {
                             // These three fields are checked only for null, so an empty string
