@@ -162,7 +162,7 @@ namespace DXApp.Forms.GestionCargas
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
-                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2).Count();
                     unRegistroR.Correctos = listaEntidadesB.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(unRegistroR);
@@ -238,7 +238,7 @@ namespace DXApp.Forms.GestionCargas
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
-                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2).Count();
                     unRegistroR.Correctos = listaEntidadesB.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(unRegistroR);
@@ -314,7 +314,7 @@ namespace DXApp.Forms.GestionCargas
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
-                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2).Count();
                     unRegistroR.Correctos = listaEntidadesB.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(unRegistroR);
@@ -393,7 +393,7 @@ namespace DXApp.Forms.GestionCargas
                     unRegistroR.Cant = listaEntidadesB.Count();
                     
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
-                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2).Count();
                     unRegistroR.Correctos = listaEntidadesB.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(unRegistroR);
@@ -469,7 +469,7 @@ namespace DXApp.Forms.GestionCargas
                     unRegistroR.Cant = listaEntidadesB.Count();
                     
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
-                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2).Count();
                     unRegistroR.Correctos = listaEntidadesB.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(unRegistroR);
@@ -548,7 +548,7 @@ namespace DXApp.Forms.GestionCargas
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
-                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    unRegistroR.Advertencia = listaEntidadesB.Where(m => m.CodigoValidacion == 2).Count();
                     unRegistroR.Correctos = listaEntidadesB.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(unRegistroR);
