@@ -353,11 +353,11 @@ namespace DXApp.Forms.GestionCargas
                 int i = 0;
                 int id = 0;
                 bool encontro = false;
-                // The match is on RP only.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasCambioLote item in listaEntidades_CambioLote)
                 {
                     string valorActual = item.RP;
-                    if (valorActual == entidadmodificar.RP)
+                    if (item == entidadmodificar)
                     {
                         id = i;
                         encontro = true;
