@@ -70,11 +70,10 @@ namespace DXApp.Forms.GestionCargas
                     var lv = new VMResumen();
                     lv.Novedad = "Suplementos";
                     lv.Cant = b_entidades.Count();
-                    // Validation code 1 is an error, 2 a warning and 0 correct. Rows with code 0
-                    // are counted both as warnings and as correct. For example, 5 rows with codes
-                    // 1,2,0,0,0 give Error 1, Advertencia 4, Correctos 3.
+                    // Validation code 1 is an error, 2 a warning and 0 correct. For example, 5 rows
+                    // with codes 1,2,0,0,0 give Error 1, Advertencia 1, Correctos 3.
                     lv.Error = b_entidades.Where(m => m.CodigoValidacion == 1).Count();
-                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2 || m.CodigoValidacion == 0).Count();
+                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2).Count();
                     lv.Correctos = b_entidades.Where(m => m.CodigoValidacion == 0).Count();
                     lista.Add(lv);
                 }
@@ -140,10 +139,9 @@ namespace DXApp.Forms.GestionCargas
                     var lv = new VMResumen();
                     lv.Novedad = "Desparacitados";
                     lv.Cant = b_entidades.Count();
-                    // Code 1 counts as error. Codes 2 and 0 count as warning, and code 0 also
-                    // counts as correct.
+                    // Code 1 counts as error, code 2 as warning and code 0 as correct.
                     lv.Error = b_entidades.Where(m => m.CodigoValidacion == 1).Count();
-                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2 || m.CodigoValidacion == 0).Count();
+                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2).Count();
                     lv.Correctos = b_entidades.Where(m => m.CodigoValidacion == 0).Count();
                     lista.Add(lv);
                 }
@@ -206,10 +204,9 @@ namespace DXApp.Forms.GestionCargas
                     var lv = new VMResumen();
                     lv.Novedad = "Castracions";
                     lv.Cant = b_entidades.Count();
-                    // Code 1 counts as error. Codes 2 and 0 count as warning, and code 0 also
-                    // counts as correct.
+                    // Code 1 counts as error, code 2 as warning and code 0 as correct.
                     lv.Error = b_entidades.Where(m => m.CodigoValidacion == 1).Count();
-                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2 || m.CodigoValidacion == 0).Count();
+                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2).Count();
                     lv.Correctos = b_entidades.Where(m => m.CodigoValidacion == 0).Count();
                     lista.Add(lv);
                 }
@@ -273,10 +270,9 @@ namespace DXApp.Forms.GestionCargas
                     var lv = new VMResumen();
                     lv.Novedad = "Destetes";
                     lv.Cant = b_entidades.Count();
-                    // Code 1 counts as error. Codes 2 and 0 count as warning, and code 0 also
-                    // counts as correct.
+                    // Code 1 counts as error, code 2 as warning and code 0 as correct.
                     lv.Error = b_entidades.Where(m => m.CodigoValidacion == 1).Count();
-                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2 || m.CodigoValidacion == 0).Count();
+                    lv.Advertencia = b_entidades.Where(m => m.CodigoValidacion == 2).Count();
                     lv.Correctos = b_entidades.Where(m => m.CodigoValidacion == 0).Count();
                     lista.Add(lv);
                 }
