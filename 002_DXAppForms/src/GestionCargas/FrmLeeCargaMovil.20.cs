@@ -425,9 +425,9 @@ namespace DXApp.Forms.GestionCargas
                     VM.Novedad = "Descartes";
                     VM.Cant = listaDetalle.Count();
                     VM.Error = listaDetalle.Where(m => m.CodigoValidacion == 1).Count();
-                    // Here code 0 counts in both Advertencia and Correctos. For example, rows
-                    // coded 0, 0, 2 and 1 give Cant 4, Error 1, Advertencia 3 and Correctos 2.
-                    VM.Advertencia = listaDetalle.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    // For example, rows coded 0, 0, 2 and 1 give Cant 4, Error 1, Advertencia 1
+                    // and Correctos 2.
+                    VM.Advertencia = listaDetalle.Where(m => m.CodigoValidacion == 2).Count();
                     VM.Correctos = listaDetalle.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(VM);
@@ -500,8 +500,7 @@ namespace DXApp.Forms.GestionCargas
                     VM.Novedad = "Servicios";
                     VM.Cant = listaDetalle.Count();
                     VM.Error = listaDetalle.Where(m => m.CodigoValidacion == 1).Count();
-                    // As with culls, code 0 counts toward both Advertencia and Correctos.
-                    VM.Advertencia = listaDetalle.Where(m => m.CodigoValidacion == 2 || (m.CodigoValidacion == 0)).Count();
+                    VM.Advertencia = listaDetalle.Where(m => m.CodigoValidacion == 2).Count();
                     VM.Correctos = listaDetalle.Where(m => m.CodigoValidacion == 0).Count();
 
                     lista.Add(VM);
