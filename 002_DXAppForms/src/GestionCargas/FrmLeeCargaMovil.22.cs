@@ -101,12 +101,11 @@ namespace DXApp.Forms.GestionCargas
                 int indx = 0;
                 int indxsel = 0;
                 bool deleted = false;
-                // Matching is by RP only. If several rows share the RP, the last one in the list
-                // is removed.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasDesparacitado svu in listaEntidades_Desparacitado)
                 {
                     string findRP = svu.RP;
-                    if (findRP == eliminar.RP)
+                    if (svu == eliminar)
                     {
                         indxsel = indx;
                         deleted = true;
@@ -232,12 +231,11 @@ namespace DXApp.Forms.GestionCargas
                 int indx = 0;
                 int indxsel = 0;
                 bool deleted = false;
-                // Matching is by RP only. If several rows share the RP, the last one in the list
-                // is removed.
+                // The confirmed row itself is removed, even when several rows share its RP.
                 foreach (VM_CargasDestete svu in listaEntidades_Destete)
                 {
                     string findRP = svu.RP;
-                    if (findRP == eliminar.RP)
+                    if (svu == eliminar)
                     {
                         indxsel = indx;
                         deleted = true;
