@@ -235,7 +235,7 @@ namespace DXApp.Forms.GestionCargas
                 // same day are a duplicate.
                 foreach (DXApp.Forms.GestionCargas.VM_CargasAborto item in _listalistaEntidades_Aborto)
                 {
-                    if(RP != "")
+                    if(!string.IsNullOrEmpty(RP))
                     {
                         if (string.Equals(RP.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                         {
@@ -246,7 +246,7 @@ namespace DXApp.Forms.GestionCargas
                 }
             foreach (DXApp.Forms.GestionCargas.VM_CargasAborto item in _listalistaEntidades_Aborto)
             {
-                if (Trazabilidad != "")
+                if (!string.IsNullOrEmpty(Trazabilidad))
                 {
                     if (string.Equals(Trazabilidad.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
@@ -257,7 +257,7 @@ namespace DXApp.Forms.GestionCargas
             }
             foreach (DXApp.Forms.GestionCargas.VM_CargasAborto item in _listalistaEntidades_Aborto)
             {
-                if (IdElectronico != "")
+                if (!string.IsNullOrEmpty(IdElectronico))
                 {
                     if (string.Equals(IdElectronico.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
                     {
