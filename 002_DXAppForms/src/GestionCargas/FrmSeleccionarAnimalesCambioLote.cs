@@ -809,7 +809,7 @@ namespace DXApp.Forms.GestionCargas
 
                                         if (anterior != null)
                                         {
-                                            entidad.LoteOrigenId = anterior.LoteDestinoId.Value;
+                                            entidad.LoteOrigenId = anterior.LoteDestinoId;
                                             if (anterior.LoteDestino != null)
                                             entidad.LoteAnterior = anterior.LoteDestino.Descripcion;
                                         }
