@@ -1551,14 +1551,15 @@ namespace DXApp.Forms.GestionCargas
             }
 
             // A queued entry counts as a duplicate when its RP equals this animal's RP,
-            // traceability number or electronic identifier and its date falls on the same day,
+            // traceability number or electronic identifier, or its AnimalId is that of the animal
+            // being added (bovino), and its date falls on the same day,
             // ignoring the time. Example: an entry "A12" at 05/03 10:00 matches a new 05/03 16:00
             // entry for the animal whose RP is "A12".
             foreach (VM_CargasCambioEstablecimiento ent in _listalistaEntidades)
             {
-                if (rpV != "")
+                if (rpV != "" || bovino != null)
                 {
-                    if (string.Equals(rpV, ent.RP, StringComparison.OrdinalIgnoreCase) && (fecha.Date == ent.Fecha.Date))
+                    if (((rpV != "" && string.Equals(rpV, ent.RP, StringComparison.OrdinalIgnoreCase)) || (bovino != null && ent.AnimalId == bovino.AnimalId)) && (fecha.Date == ent.Fecha.Date))
                     {
                         respuesta = true;
                         break;
