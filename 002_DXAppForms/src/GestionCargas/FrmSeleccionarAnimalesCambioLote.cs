@@ -1519,8 +1519,8 @@ namespace DXApp.Forms.GestionCargas
         /// queued. The text is first resolved to an animal of the current establishment by RP, then
         /// by electronic ID, then by trazabilidad, case-insensitively. Each of that animal's three
         /// identifiers is then compared with the RP label stored on the queued records, since
-        /// sbAgregar_Click stores there whichever identifier it picked. If no animal matches, every
-        /// search value stays empty and the method returns false.
+        /// sbAgregar_Click stores there whichever identifier it picked. A queued record of the animal
+        /// being added (bovino) matches by AnimalId, whatever its label.
         /// </summary>
         private bool ValidaBuscarEnLista(string rp, DateTime fecha)
         {
@@ -1552,9 +1552,9 @@ namespace DXApp.Forms.GestionCargas
 
                 foreach (VM_CargasCambioLote item in _listalistaEntidades)
                 {
-                    if (rpBuscar != "")
+                    if (rpBuscar != "" || this.bovino != null)
                     {
-                        if (string.Equals(rpBuscar, item.RP, StringComparison.OrdinalIgnoreCase))
+                        if ((rpBuscar != "" && string.Equals(rpBuscar, item.RP, StringComparison.OrdinalIgnoreCase)) || (this.bovino != null && item.AnimalId == this.bovino.AnimalId))
                         {
                             // Only the date part counts, so two loads at different times on the
                             // same day count as duplicates.
