@@ -180,5 +180,60 @@ namespace Tests.CargasMovil
                 Assert.Empty(toros);
             }
         }
+
+        [Fact]
+        public void EliminarCambioDeLote_QuitaLaFilaConfirmadaYCuentaBienElResumen()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                var cambios = Campo<System.ComponentModel.IBindingList>(frm, "listaEntidades_CambioLote");
+                foreach (var (fecha, codigo) in new[] { (1, 0), (2, 0), (3, 2) })
+                {
+                    var fila = new VM_CargasCambioLote { RP = "A1", Fecha = new DateTime(2024, 1, fecha), CodigoValidacion = codigo };
+                    fila.EntidadOrigen = fila;
+                    cambios.Add(fila);
+                }
+                // La fila del resumen que arma la validación de la carga.
+                var resumenes = Campo<List<FrmLeeCargaMovil.VMResumen>>(frm, "lista");
+                resumenes.Add(new FrmLeeCargaMovil.VMResumen { Novedad = "CambioLotes" });
+                // La solapa se muestra como al leer un archivo con cambios de lote.
+                var solapa = Campo<DevExpress.XtraLayout.LayoutControlGroup>(frm, "grillaDetalle_CL");
+                solapa.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                Campo<DevExpress.XtraLayout.TabbedControlGroup>(frm, "TCG").SelectedTabPage = solapa;
+                Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvResultadosDeBusqueda_CambioLote").FocusedRowHandle = 0;
+
+                // El aviso "Esta a punto de Eliminar" se contesta que sí.
+                global::Tests.Gestion.Pantalla.ContestarSi(() => Llamar(frm, "sbEliminar_Click", frm, EventArgs.Empty));
+
+                Assert.Equal(new[] { 2, 3 }, cambios.Cast<VM_CargasCambioLote>().Select(c => c.Fecha.Day).ToArray());
+                var resumen = resumenes.Single(r => r.Novedad == "CambioLotes");
+                Assert.Equal(1, resumen.Advertencia);
+                Assert.Equal(1, resumen.Correctos);
+            }
+        }
+
+        [Fact]
+        public void LeerParto_MarcaLaCriaRepetidaEnLaCarga()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            string Linea(string madre)
+            {
+                string[] campos = Enumerable.Repeat("", 57).ToArray();
+                campos[1] = madre; campos[20] = "V"; campos[21] = "M"; campos[22] = "C77";
+                return string.Join(";", campos);
+            }
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                Llamar(frm, "CargarParto", Linea("M1"), new Animal { AnimalId = 1, RP = "M1" }, new DateTime(2024, 1, 14));
+                Llamar(frm, "CargarParto", Linea("M2"), new Animal { AnimalId = 2, RP = "M2" }, new DateTime(2024, 1, 14));
+
+                var partos = Campo<List<VM_CargasParto>>(frm, "listaImportada_Parto");
+                Assert.Equal(0, partos[0].CodigoValidacion);
+                // La caravana de cría C77 ya está en la carga: la segunda no genera ficha.
+                Assert.Equal(2, partos[1].CodigoValidacion);
+                Assert.False(partos[1].ValidaCria1);
+            }
+        }
     }
 }
