@@ -297,11 +297,6 @@ namespace DXApp.Forms.GestionCargas
 
                                 // Agregar a la lista de eventos
                                 nuevosTactos.Add(Tacto);
-                                // Marking the row as inserted is what excludes it from a later
-                                // save through the Estado filter.
-                                entidad.ErrorValidacion = "Insertado";
-                                entidad.Estado = 1;
-                                entidad.Validacion = "Insertado";
                             }
                    
                             // This save and the next one run inside the open transaction, so
@@ -403,6 +398,15 @@ namespace DXApp.Forms.GestionCargas
                             await Task.WhenAll(tasks);
 
                             transaction.Commit();
+
+                            // Marking the row as inserted is what excludes it from a later
+                            // save through the Estado filter.
+                            foreach (var entidad in TactosACargar)
+                            {
+                                entidad.ErrorValidacion = "Insertado";
+                                entidad.Estado = 1;
+                                entidad.Validacion = "Insertado";
+                            }
             
                             // Extraer Animales Unicos con Tactos
                             var animalesUnicos = new HashSet<Animal>(animalesConTacto);
