@@ -291,10 +291,8 @@ namespace DXApp.Forms.GestionCargas
                             return false;
                         }
 
-                        // ToList is required: the loop sets Estado to 1, so a deferred query would
-                        // come back empty when the ID pass looks rows up again. Rows with code 1
-                        // or already inserted (Estado 1) are skipped, so re-running on the same
-                        // list does not insert them twice.
+                        // Rows with code 1 or already inserted (Estado 1) are skipped, so
+                        // re-running on the same list does not insert them twice.
                         var pesadasACargar = listaEntidades_Pesada.Where(x => x.CodigoValidacion != 1 && x.Estado == 0).ToList();
 
                         var nuevosPesadas = new List<EventoPesada>();
@@ -344,9 +342,6 @@ namespace DXApp.Forms.GestionCargas
                             }
 
                             nuevosPesadas.Add(pesada);
-                            entidad.ErrorValidacion = "Insertado";
-                            entidad.Validacion = "Insertado";
-                            entidad.Estado = 1;
                         }
 
                         Trace.TraceInformation("Guardando entidades dependientes...");
@@ -407,6 +402,12 @@ namespace DXApp.Forms.GestionCargas
                         // Commit comes after both saves; an exception in either save rolls both
                         // back.
                         transaction.Commit();
+                        foreach (var entidad in pesadasACargar)
+                        {
+                            entidad.ErrorValidacion = "Insertado";
+                            entidad.Validacion = "Insertado";
+                            entidad.Estado = 1;
+                        }
                         // The cache is reloaded after commit so later validations find the names
                         // just added and do not warn about them again.
                         RepositorioParametros.Responsables = model.Responsables.ToList();
