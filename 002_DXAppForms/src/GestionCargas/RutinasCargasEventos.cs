@@ -1187,12 +1187,15 @@ namespace DXApp.Forms.GestionCargas
                                     GrupoMedicamento grupo = db.GruposMedicamentos.First(x => x.ValorReferencia == valor);
                                     db.MedicamentosGrupo.Add(new MedicamentoGrupo { MedicamentoId = nuevos[i].MedicamentoId, GrupoMedicamentoId = grupo.GrupoMedicamentoId, ValorReferencia = grupo.ValorReferencia });
                                 }
-                                filas[i].ErrorValidacion = "Insertado";
-                                filas[i].Validacion = "Insertado";
-                                filas[i].EstadoCarga = 1;
                             }
                             db.SaveChanges();
                             transaction.Commit();
+                            foreach (var vm in filas)
+                            {
+                                vm.ErrorValidacion = "Insertado";
+                                vm.Validacion = "Insertado";
+                                vm.EstadoCarga = 1;
+                            }
                             RepositorioParametros.Medicamentos = db.Medicamentos.OrderBy(x => x.Descripcion).ToList();
                             return true;
                         }
