@@ -380,7 +380,7 @@ namespace DXApp.Forms.GestionCargas
                                     // result is the same as with &&.
                                     if (entidad.Responsable != null & entidad.ResponsableId == null)
                                     {
-                                        Responsable responsable = nuevosResponsables.Find(x => x.Nombre == entidad.Responsable);
+                                        Responsable responsable = nuevosResponsables.Find(x => x.Nombre.Equals(entidad.Responsable, StringComparison.OrdinalIgnoreCase));
                                         if (responsable != null)
                                         {
                                             evento.ResponsableId = responsable.ResponsableId;
