@@ -192,7 +192,7 @@ namespace DXApp.Forms.GestionCargas
                                 if (!string.IsNullOrWhiteSpace(entidad.Responsable) && !entidad.ResponsableId.HasValue)
                                 {
                                     // Busca el responsable recién creado
-                                    var responsable = nuevosResponsables.Find(x => x.Nombre == entidad.Responsable);
+                                    var responsable = nuevosResponsables.Find(x => x.Nombre.Equals(entidad.Responsable, StringComparison.OrdinalIgnoreCase));
                                     if (responsable != null)
                                     {
                                         entidad.ResponsableId = responsable.ResponsableId;
