@@ -220,8 +220,7 @@ namespace DXApp.Forms.GestionCargas
                                     }
                                     if (!string.IsNullOrEmpty(entidad.Responsable) && !entidad.ResponsableId.HasValue)
                                     {
-                                        // This lookup compares names exactly, including case.
-                                        var responsable = nuevosResponsables.Find(x => x.Nombre == entidad.Responsable);
+                                        var responsable = nuevosResponsables.Find(x => x.Nombre.Equals(entidad.Responsable, StringComparison.OrdinalIgnoreCase));
                                         if (responsable != null)
                                         {
                                             evs.ResponsableId = responsable.ResponsableId;
