@@ -497,10 +497,7 @@ namespace DXApp.Forms.GestionCargas
                                     var entidad = castracionesACargar.FirstOrDefault(x => x.AnimalId == castracion.AnimalId && x.Fecha == castracion.Fecha);
                                     if (entidad != null && !string.IsNullOrEmpty(entidad.Responsable) && !entidad.ResponsableId.HasValue)
                                     {
-                                        // This match uses ordinal, case-sensitive equality, unlike
-                                        // the lookup that built the list, so the name must match
-                                        // the first spelling that was seen.
-                                        var responsable = nuevosResponsables.FirstOrDefault(x => x.Nombre == entidad.Responsable);
+                                        var responsable = nuevosResponsables.FirstOrDefault(x => x.Nombre.Equals(entidad.Responsable, StringComparison.OrdinalIgnoreCase));
                                         if (responsable != null)
                                         {
                                             castracion.ResponsableId = responsable.ResponsableId;
