@@ -507,9 +507,7 @@ namespace DXApp.Forms.GestionCargas
 
                                     if (entidad.Responsable != null && !entidad.ResponsableId.HasValue)
                                     {
-                                        // This lookup compares names exactly, unlike the
-                                        // case-insensitive check used when the person was created.
-                                        var responsable = nuevosResponsables.Find(x => x.Nombre == entidad.Responsable);
+                                        var responsable = nuevosResponsables.Find(x => x.Nombre.Equals(entidad.Responsable, StringComparison.OrdinalIgnoreCase));
                                         if (responsable != null) { evento.ResponsableId = responsable.ResponsableId; }
                                     }
 
