@@ -56,5 +56,19 @@ namespace Tests.Cargas
                 Assert.Equal(new[] { "OK" }, Filas(frm));
             }
         }
+
+        [Fact]
+        public void Validar_UnTactoSinResultadoQuedaConError()
+        {
+            var parametros = new System.Data.DataTable();
+            foreach (var columna in new[] { "ParametroId", "ParametroGeneralId", "Descripcion", "Valor", "Referencia", "EstablecimientoId" })
+                parametros.Columns.Add(columna, columna == "Descripcion" ? typeof(string) : columna == "Valor" ? typeof(decimal) : typeof(int));
+            parametros.Rows.Add(1, 1, "Dias", 30m, 1, 4);
+            var fila = new VM_CargasTacto { RP = "A12", Fecha = new DateTime(2024, 5, 2), Estado = 0, CodigoValidacion = 0 };
+            var vaca = new Animal { AnimalId = 7, RP = "A12", Sexo = 2, EstadoAnimalId = 1, FechaNacimiento = new DateTime(2020, 3, 1), Tactos = new List<EventoTacto>() };
+
+            CargasEventosTests.Consultas(() => Assert.False(RutinasCargas.ValidaCarga_Tacto(fila, vaca, 4)), parametros);
+            Assert.Equal(1, fila.CodigoValidacion);
+        }
     }
 }
