@@ -206,9 +206,9 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     if (idMedicameto > 0) estadoAux = estadoAux + " y " + lciMedicamento.Text + " " + sleMedicamento.Text;
                     if (idDiagnostico > 0) estadoAux = estadoAux + " y " + lciDiagnostico.Text + " " + sleDiagnostico.Text;
 
-                    // fechaFin is the same variable used by the birth-date filter, and here it is
-                    // reassigned with this group's end date plus one day.
-                    if (deEventoDesde.Text != "" && deEventoHasta.Text != "") fechaFin = deEventoHasta.DateTime.Date.AddDays(1);
+                    // This group's end date plus one day, in its own variable, because the query
+                    // reads it only when it runs, after the later groups have set their own ends.
+                    DateTime fechaFinEvento = deEventoDesde.Text != "" && deEventoHasta.Text != "" ? deEventoHasta.DateTime.Date.AddDays(1) : fechaFin;
 
                     // Each event id is compared in its own if, and only one id can be chosen, so
                     // at most one event block runs. An id that matches none of the blocks adds no
@@ -219,7 +219,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                         // medicine or diagnosis conditions below, if any, narrow the event.
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.CambiosLote).Where(p => p.CambiosLote.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.CambiosLote).Where(p => p.CambiosLote.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -235,7 +235,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.CambiosEstablecimiento).Where(p => p.CambiosEstablecimiento.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.CambiosEstablecimiento).Where(p => p.CambiosEstablecimiento.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -251,7 +251,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Profilaxis).Where(p => p.Profilaxis.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Profilaxis).Where(p => p.Profilaxis.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -275,7 +275,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Desparacitados).Where(p => p.Desparacitados.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Desparacitados).Where(p => p.Desparacitados.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -296,7 +296,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Suplementos).Where(p => p.Suplementos.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Suplementos).Where(p => p.Suplementos.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -317,7 +317,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Pesadas).Where(p => p.Pesadas.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin && s.Peso > 0));
+                            query = query.Include(g => g.Pesadas).Where(p => p.Pesadas.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento && s.Peso > 0));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -356,7 +356,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.EventosSanitarios).Where(p => p.EventosSanitarios.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.EventosSanitarios).Where(p => p.EventosSanitarios.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -384,7 +384,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Descartes).Where(p => p.Descartes.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Descartes).Where(p => p.Descartes.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -401,7 +401,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Castraciones).Where(p => p.Castraciones.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Castraciones).Where(p => p.Castraciones.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -421,7 +421,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Podales).Where(p => p.Podales.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Podales).Where(p => p.Podales.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -447,7 +447,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.Destetes).Where(p => p.Destetes.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Destetes).Where(p => p.Destetes.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -468,7 +468,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEventoDesde.Text != "" && deEventoHasta.Text != "")
                         {
-                            query = query.Include(g => g.CambiosRP).Where(p => p.CambiosRP.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.CambiosRP).Where(p => p.CambiosRP.Any(s => s.Fecha >= deEventoDesde.DateTime && s.Fecha < fechaFinEvento));
                         }
                         else if (deEventoDesde.Text != "")
                         {
@@ -514,15 +514,14 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     // lciDiagnostico, while the values come from the second group's editors.
                     if (idMedicameto2 > 0) estadoAux = estadoAux + " y " + lciMedicamento.Text + " " + sleMedicamento2.Text;
                     if (idDiagnostico2 > 0) estadoAux = estadoAux + " y " + lciDiagnostico.Text + " " + sleDiagnostico2.Text;
-                    // This overwrites fechaFin again, this time with the second group's end date
-                    // plus one day.
-                    if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "") fechaFin = deEvento2Hasta.DateTime.Date.AddDays(1);
+                    // The second group's end date plus one day, again in its own variable.
+                    DateTime fechaFinEvento2 = deEvento2Desde.Text != "" && deEvento2Hasta.Text != "" ? deEvento2Hasta.DateTime.Date.AddDays(1) : fechaFin;
 
                     if (idEvento2 == 1)
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.CambiosLote).Where(p => p.CambiosLote.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.CambiosLote).Where(p => p.CambiosLote.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -538,7 +537,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.CambiosEstablecimiento).Where(p => p.CambiosEstablecimiento.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.CambiosEstablecimiento).Where(p => p.CambiosEstablecimiento.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -554,7 +553,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Profilaxis).Where(p => p.Profilaxis.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Profilaxis).Where(p => p.Profilaxis.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -574,7 +573,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Desparacitados).Where(p => p.Desparacitados.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Desparacitados).Where(p => p.Desparacitados.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -595,7 +594,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Suplementos).Where(p => p.Suplementos.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Suplementos).Where(p => p.Suplementos.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -614,7 +613,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Pesadas).Where(p => p.Pesadas.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin && s.Peso > 0));
+                            query = query.Include(g => g.Pesadas).Where(p => p.Pesadas.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2 && s.Peso > 0));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -647,7 +646,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.EventosSanitarios).Where(p => p.EventosSanitarios.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.EventosSanitarios).Where(p => p.EventosSanitarios.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -672,7 +671,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Descartes).Where(p => p.Descartes.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Descartes).Where(p => p.Descartes.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -688,7 +687,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Castraciones).Where(p => p.Castraciones.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Castraciones).Where(p => p.Castraciones.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -708,7 +707,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Podales).Where(p => p.Podales.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Podales).Where(p => p.Podales.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -734,7 +733,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.Destetes).Where(p => p.Destetes.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.Destetes).Where(p => p.Destetes.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
@@ -754,7 +753,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     {
                         if (deEvento2Desde.Text != "" && deEvento2Hasta.Text != "")
                         {
-                            query = query.Include(g => g.CambiosRP).Where(p => p.CambiosRP.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFin));
+                            query = query.Include(g => g.CambiosRP).Where(p => p.CambiosRP.Any(s => s.Fecha >= deEvento2Desde.DateTime && s.Fecha < fechaFinEvento2));
                         }
                         else if (deEvento2Desde.Text != "")
                         {
