@@ -91,7 +91,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosCampania
             this.teNombre.Size = new System.Drawing.Size(684, 24);
             this.teNombre.StyleController = this.layoutControl1;
             this.teNombre.TabIndex = 4;
-            this.teNombre.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // sleResponsable
             // 

@@ -235,7 +235,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosEstablecimiento
             this.teNumero.Size = new System.Drawing.Size(118, 24);
             this.teNumero.StyleController = this.layoutControl1;
             this.teNumero.TabIndex = 4;
-            this.teNumero.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // teNombre
             // 
@@ -252,7 +251,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosEstablecimiento
             this.teNombre.Size = new System.Drawing.Size(493, 24);
             this.teNombre.StyleController = this.layoutControl1;
             this.teNombre.TabIndex = 5;
-            this.teNombre.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // labelControl1
             // 

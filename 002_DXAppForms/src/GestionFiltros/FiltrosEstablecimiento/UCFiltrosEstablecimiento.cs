@@ -606,7 +606,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosEstablecimiento
 
         /// <summary>
         /// Stopping first makes the timer fire once per pause instead of every 500 ms. The designer
-        /// also attaches this method directly to EditValueChanged of every editor and both check
+        /// also attaches this method directly to EditValueChanged of the lookups and both check
         /// boxes, so the sender is not always the timer.
         /// </summary>
         private void TemporizadorConsulta_Tick(object sender, EventArgs e)

@@ -177,7 +177,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados {
             this.sePesoDesde.Size = new System.Drawing.Size(249, 24);
             this.sePesoDesde.StyleController = this.layoutControl1;
             this.sePesoDesde.TabIndex = 37;
-            this.sePesoDesde.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // sePesoHasta
             // 
@@ -217,7 +216,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados {
             this.sePesoHasta.Size = new System.Drawing.Size(337, 24);
             this.sePesoHasta.StyleController = this.layoutControl1;
             this.sePesoHasta.TabIndex = 37;
-            this.sePesoHasta.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // cheMacho
             // 

@@ -92,7 +92,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosMedicamento
             this.teNombre.Size = new System.Drawing.Size(643, 24);
             this.teNombre.StyleController = this.layoutControl1;
             this.teNombre.TabIndex = 4;
-            this.teNombre.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // sleTipoMedicamento
             // 

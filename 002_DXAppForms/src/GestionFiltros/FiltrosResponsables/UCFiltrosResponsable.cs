@@ -1031,7 +1031,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosResponsables
             this.teNumero.Size = new System.Drawing.Size(113, 24);
             this.teNumero.StyleController = this.lcUnico;
             this.teNumero.TabIndex = 4;
-            this.teNumero.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // teNombre
             // 
@@ -1048,7 +1047,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosResponsables
             this.teNombre.Size = new System.Drawing.Size(516, 24);
             this.teNombre.StyleController = this.lcUnico;
             this.teNombre.TabIndex = 5;
-            this.teNombre.EditValueChanged += new System.EventHandler(this.TemporizadorConsulta_Tick);
             // 
             // sleActividad
             // 

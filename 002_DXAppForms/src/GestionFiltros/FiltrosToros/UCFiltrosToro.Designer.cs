@@ -554,7 +554,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teNombre.Size = new Size(645, 24);
             this.teNombre.StyleController = this.layoutControl1;
             this.teNombre.TabIndex = 7;
-            this.teNombre.EditValueChanged += TemporizadorConsulta_Tick;
 
             // teHerdbook
             this.teHerdbook.EnterMoveNextControl = true;
@@ -570,7 +569,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teHerdbook.Size = new Size(258, 24);
             this.teHerdbook.StyleController = this.layoutControl1;
             this.teHerdbook.TabIndex = 6;
-            this.teHerdbook.EditValueChanged += TemporizadorConsulta_Tick;
 
             // teHBA
             this.teHBA.EnterMoveNextControl = true;
@@ -586,7 +584,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teHBA.Size = new Size(257, 24);
             this.teHBA.StyleController = this.layoutControl1;
             this.teHBA.TabIndex = 5;
-            this.teHBA.EditValueChanged += TemporizadorConsulta_Tick;
 
             // teApodo
             this.teApodo.EnterMoveNextControl = true;
@@ -602,7 +599,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teApodo.Size = new Size(257, 24);
             this.teApodo.StyleController = this.layoutControl1;
             this.teApodo.TabIndex = 4;
-            this.teApodo.EditValueChanged += TemporizadorConsulta_Tick;
 
             // teRP
             this.teRP.EnterMoveNextControl = true;
@@ -618,7 +614,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teRP.Size = new Size(258, 24);
             this.teRP.StyleController = this.layoutControl1;
             this.teRP.TabIndex = 12;
-            this.teRP.EditValueChanged += TemporizadorConsulta_Tick;
 
             // deDesde
             this.deDesde.EditValue = null;
@@ -688,7 +683,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teTrazabilidad.Size = new Size(258, 24);
             this.teTrazabilidad.StyleController = this.layoutControl1;
             this.teTrazabilidad.TabIndex = 4;
-            this.teTrazabilidad.EditValueChanged += TemporizadorConsulta_Tick;
 
             // teIdentificadorElectronico
             this.teIdentificadorElectronico.EnterMoveNextControl = true;
@@ -704,7 +698,6 @@ namespace DXApp.Forms.GestionFiltros.FiltrosToros
             this.teIdentificadorElectronico.Size = new Size(257, 24);
             this.teIdentificadorElectronico.StyleController = this.layoutControl1;
             this.teIdentificadorElectronico.TabIndex = 31;
-            this.teIdentificadorElectronico.EditValueChanged += TemporizadorConsulta_Tick;
 
             // labelControl1
             this.labelControl1.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
