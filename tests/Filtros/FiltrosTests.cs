@@ -182,5 +182,20 @@ namespace Tests.Filtros
             Assert.Equal(new[] { 1, 3, 4 }, ids);
             Assert.Equal("Estado: Activo", panel.FiltrosAplicados.Single());
         }
+
+        [Fact]
+        public void MotivosDeDescarte_ConAmbasVisualizacionesMarcadasNoFiltra()
+        {
+            var motivos = new List<MotivoDescarte>
+            {
+                new MotivoDescarte { MotivoDescarteId = 1, Descripcion = "Edad", Activo = true, Visualizar = 1 },
+                new MotivoDescarte { MotivoDescarteId = 2, Descripcion = "Patas", Activo = true, Visualizar = 0 },
+            };
+            var filtro = Nuevo<UCFiltrosMotivosDescate>();
+            Editor<CheckEdit>(filtro, "cheVisualiza").Checked = true;
+            Editor<CheckEdit>(filtro, "cheNoVisualiza").Checked = true;
+
+            Assert.Equal(new[] { 1, 2 }, filtro.GetQuery(motivos.AsQueryable()).Select(m => m.MotivoDescarteId));
+        }
     }
 }
