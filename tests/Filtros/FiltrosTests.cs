@@ -197,5 +197,15 @@ namespace Tests.Filtros
 
             Assert.Equal(new[] { 1, 2 }, filtro.GetQuery(motivos.AsQueryable()).Select(m => m.MotivoDescarteId));
         }
+
+        [Fact]
+        public void Toros_UnRangoSinServiciosNoDejaNingunToro()
+        {
+            var toros = new List<Animal> { new Animal { AnimalId = 1, RP = "T-100", EstadoAnimalId = 1 } };
+            var filtro = Nuevo<UCFiltrosToro>();
+            Editor<DateEdit>(filtro, "deDesde").EditValue = new DateTime(2024, 3, 1);
+
+            Assert.Empty(filtro.GetQuery(toros.AsQueryable()));
+        }
     }
 }
