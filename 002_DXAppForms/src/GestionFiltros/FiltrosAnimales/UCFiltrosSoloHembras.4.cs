@@ -463,16 +463,13 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 		{
 			try
 			{
-				int resultado = await Task.Run(() =>
+				using (var context = ConexionActual.CrearDbContext())
 				{
-					using (var context = ConexionActual.CrearDbContext())
-					{
-						context.Configuration.ProxyCreationEnabled = false;
-						var query = context.Animales.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).AsNoTracking();
-						return GetQuery(query).Count();
-					}
-				}, token);
-				labelControl1.Text = String.Format("Total: {0}", resultado);
+					context.Configuration.ProxyCreationEnabled = false;
+					var query = GetQuery(context.Animales.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).AsNoTracking());
+					int resultado = await Task.Run(() => query.Count(), token);
+					labelControl1.Text = String.Format("Total: {0}", resultado);
+				}
 			}
 			catch (OperationCanceledException)
 			{

@@ -426,29 +426,26 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
             {
                 // The count runs on a thread-pool thread so the UI stays responsive while the
                 // database is queried.
-                var resultado = await Task.Run(() =>
+                // The query is built here on the UI thread, where GetQuery reads the editors;
+                // only the count runs on the worker thread, which alone uses the context meanwhile.
+                using (var db = ConexionActual.CrearDbContext()) // Contexto local
                 {
-                    // The context is created inside the task so it belongs to that background
-                    // thread alone. A DbContext must not be shared across threads.
-                    using (var db = ConexionActual.CrearDbContext()) // Contexto local
-                    {
-                        // Proxies and change tracking are off because the entities are only
-                        // counted, never edited.
-                        db.Configuration.ProxyCreationEnabled = false;
-                        IQueryable<Animal> pAnimales = db.Animales
-                                                         .Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
-                                                         .OrderBy(x => x.RP)
-                                                         .AsNoTracking();
+                    // Proxies and change tracking are off because the entities are only
+                    // counted, never edited.
+                    db.Configuration.ProxyCreationEnabled = false;
+                    IQueryable<Animal> pAnimales = db.Animales
+                                                     .Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
+                                                     .OrderBy(x => x.RP)
+                                                     .AsNoTracking();
 
-                        IQueryable<Animal> query = GetQuery(pAnimales);
-                        // A null query from GetQuery is shown as a total of 0 instead of throwing.
-                        return query?.Count() ?? 0;
-                    }
-                }, token);
+                    IQueryable<Animal> query = GetQuery(pAnimales);
+                    // A null query from GetQuery is shown as a total of 0 instead of throwing.
+                    var resultado = await Task.Run(() => query?.Count() ?? 0, token);
 
-                // After the await, execution resumes on the captured WinForms context, so the
-                // label is updated from the UI thread.
-                labelControl1.Text = string.Format("Total: {0}", resultado);
+                    // After the await, execution resumes on the captured WinForms context, so the
+                    // label is updated from the UI thread.
+                    labelControl1.Text = string.Format("Total: {0}", resultado);
+                }
             }
             catch (OperationCanceledException)
             {

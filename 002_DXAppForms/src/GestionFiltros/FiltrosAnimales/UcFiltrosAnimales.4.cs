@@ -907,33 +907,27 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         {
             try
             {
-                // The DbContext is created and disposed inside the worker lambda, so each count
-                // uses its own context and no context is shared across threads.
-                int result = await Task.Run(() =>
+                // Each count uses its own context. The query is built here on the UI thread,
+                // where GetQuery reads the editors; only the count runs on the worker thread.
+                using (var context = ConexionActual.CrearDbContext())
                 {
-                    using (var context = ConexionActual.CrearDbContext())
-                    {
-                        // Proxies are disabled and tracking is off because only a count is read.
-                        // No entities need lazy loading or change tracking.
-                        context.Configuration.ProxyCreationEnabled = false;
-                        var query = context.Animales.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
-                                                                .OrderBy(x => x.RP)
-                                                                .AsNoTracking();
-                        // GetQuery applies the panel's filters to the base query for the current
-                        // establishment. A null result is treated as zero matches rather than as
-                        // "no filter".
-                        query = GetQuery(query);
-                        if (query != null)
-                            return query.Count();
-                        else
-                            return 0;
-                    }
-                }, token);
+                    // Proxies are disabled and tracking is off because only a count is read.
+                    // No entities need lazy loading or change tracking.
+                    context.Configuration.ProxyCreationEnabled = false;
+                    var query = context.Animales.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
+                                                            .OrderBy(x => x.RP)
+                                                            .AsNoTracking();
+                    // GetQuery applies the panel's filters to the base query for the current
+                    // establishment. A null result is treated as zero matches rather than as
+                    // "no filter".
+                    query = GetQuery(query);
+                    int result = await Task.Run(() => query != null ? query.Count() : 0, token);
 
-                // This runs after the await, back on the UI thread that started the call, so
-                // touching the label is allowed. If two counts overlap, whichever finishes last
-                // wins the label.
-                labelControl1.Text = String.Format("Total: {0}", result);
+                    // This runs after the await, back on the UI thread that started the call, so
+                    // touching the label is allowed. If two counts overlap, whichever finishes last
+                    // wins the label.
+                    labelControl1.Text = String.Format("Total: {0}", result);
+                }
 
             }
             // controlo que el token no sea cancelado
