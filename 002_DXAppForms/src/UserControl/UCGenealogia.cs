@@ -246,7 +246,7 @@ namespace DXApp.Forms.UserControl {
 										if (AbueloPorPadre.MadreId != null) {
 											BisAbuelaPorPadre = db.Animales.FirstOrDefault(h => h.AnimalId == AbueloPorPadre.MadreId);
 											if (BisAbuelaPorPadre == null)
-												if (AbuelaPorPadre.MadreX != null)
+												if (AbueloPorPadre.MadreX != null)
 													sBisAbuelaPorPadreX = AbueloPorPadre.MadreX.ToString().ToUpper();
 										} else if (AbueloPorPadre.MadreX != null)
 											sBisAbuelaPorPadreX = AbueloPorPadre.MadreX.ToString().ToUpper();
@@ -309,7 +309,7 @@ namespace DXApp.Forms.UserControl {
 											if (AbueloPorPadre.MadreId != null) {
 												BisAbuelaPorPadre = db.Animales.FirstOrDefault(h => (h.AnimalId == AbueloPorPadre.MadreId));
 												if (BisAbuelaPorPadre == null)
-													if (AbuelaPorPadre.MadreX != null)
+													if (AbueloPorPadre.MadreX != null)
 														sBisAbuelaPorPadreX = AbueloPorPadre.MadreX.ToString().ToUpper();
 											} else if (AbueloPorPadre.MadreX != null)
 												sBisAbuelaPorPadreX = AbueloPorPadre.MadreX.ToString().ToUpper();
