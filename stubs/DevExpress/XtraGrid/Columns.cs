@@ -14,6 +14,7 @@ namespace DevExpress.XtraGrid.Columns
         private int visibleIndex = -1;
         private int width = 75;
         private string caption;
+        private DevExpress.Data.ColumnSortOrder sortOrder;
 
         public GridColumn()
         {
@@ -49,7 +50,13 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public GridColumnSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; } }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        // Setting the order on a bound view sorts its rows again.
+        public DevExpress.Data.ColumnSortOrder SortOrder
+        {
+            get { return sortOrder; }
+            set { if (sortOrder == value) return; sortOrder = value; View?.RefreshData(); }
+        }
+
         public int SortIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }
         public int GroupIndex { get; set; } = -1;
