@@ -316,5 +316,27 @@ namespace Tests.Grillas
                 cadaBotonSeVe();
             }
         }
+
+        [Fact]
+        public void ListaDePartos_MuestraTipoYFechaYOrdenaLasCaravanasPorSuNumero()
+        {
+            // As a calving card's double-click fills the list it opens.
+            using (var frm = new global::DXApp.Forms.GestionAnimales.FrmListaAnimales())
+            {
+                frm.grillaAnimales.CompletarGrillaPartoProyectado(new List<VM_ListadoPartos>
+                {
+                    new VM_ListadoPartos { AnimalId = 1, RP = "A10", TipoAnimal = "Vaca", Fecha = new DateTime(2024, 3, 1) },
+                    new VM_ListadoPartos { AnimalId = 2, RP = "A2", TipoAnimal = "Vaquillona", Fecha = new DateTime(2024, 3, 2) },
+                    new VM_ListadoPartos { AnimalId = 3, RP = "B1", TipoAnimal = "Vaca", Fecha = new DateTime(2024, 3, 3) },
+                });
+                frm.Show();
+                Esperar();
+                var vista = Pantalla.Campo<GridView>(frm.grillaAnimales, "gridView");
+
+                Assert.True(vista.Columns["TipoAnimal"].Visible);
+                Assert.True(vista.Columns["Fecha"].Visible);
+                Assert.Equal(new object[] { "B1", "A2", "A10" }, Enumerable.Range(0, vista.RowCount).Select(r => vista.GetRowCellValue(r, "Identificacion")).ToArray());
+            }
+        }
     }
 }
