@@ -126,8 +126,7 @@ namespace Tests.DXApp
             using (CerrarDialogos(dialogos))
             {
                 Button nuevo = Pantalla.Campo<Control>(cambios, "windowsUIButtonPanel1").Controls.OfType<Button>().Single();
-                // The grid's reload after the dialog needs the card's animal, which this test has not.
-                Record.Exception(() => nuevo.PerformClick());
+                nuevo.PerformClick();
                 Assert.Equal(new[] { "FrmEventoCambioRPUC" }, dialogos);
             }
         }
