@@ -609,5 +609,15 @@ namespace Tests.Cargas
                 }
             });
         }
+
+        [Fact]
+        public void ParteDiario_LaGrillaSinEventosNoTieneRegistros()
+        {
+            // Closing the daily sheet writes its batch's Visible only when this grid has rows.
+            using (var grilla = new global::DXApp.Forms.UserControl.GrillaEventoParteDiarioDetalle())
+            {
+                Assert.False(grilla.TieneRegistros());
+            }
+        }
     }
 }
