@@ -148,19 +148,19 @@ namespace DXApp.Forms.Movil.Configurar
         }
 
         /// <summary>
-        /// Reads the same grid, gvMotivosNS, as PrioridadMotivosNS but moves the rows the opposite
-        /// way, from listaMotNoServicio back to listaMotivoNoServicio.
+        /// Reads the ordered grid, gvMotNS, and moves the rows the opposite way of
+        /// PrioridadMotivosNS, from listaMotNoServicio back to listaMotivoNoServicio.
         /// </summary>
         private void AlfabeticoMotivosNS()
         {
-            int[] selectedRows = gvMotivosNS.GetSelectedRows();
+            int[] selectedRows = gvMotNS.GetSelectedRows();
 
             List<MotivoNoServicio> lst = new List<MotivoNoServicio>();
             foreach (int i in selectedRows)
             {
                 if (i >= 0)
                 {
-                    MotivoNoServicio row = gvMotivosNS.GetRow(i) as MotivoNoServicio;
+                    MotivoNoServicio row = gvMotNS.GetRow(i) as MotivoNoServicio;
                     if (row != null)
                     {
                         lst.Add(row);
@@ -174,16 +174,16 @@ namespace DXApp.Forms.Movil.Configurar
                 listaMotNoServicio.Remove(item);
             }
 
-            gvMotivosNS.ClearSelection();
+            gvMotNS.ClearSelection();
         }
 
         /// <summary>
         /// Same reorder rules as MoveItemLotes. The index bound is listaMotNoServicio.Count, so the
-        /// grid under gcMotivoNS has to show that list in list order.
+        /// grid under gcMotNS has to show that list in list order.
         /// </summary>
         private void MoveItemMotivosNS(int direction)
         {
-            GridView view = gcMotivoNS.MainView as GridView;
+            GridView view = gcMotNS.MainView as GridView;
             if (view == null) return;
 
             int focusedRowHandle = view.FocusedRowHandle;
