@@ -304,7 +304,7 @@ namespace DXApp.Forms.Movil.Configurar
             // Refresca el data source y actualiza el foco del GridView
             bindingSourceDTP.ResetBindings(false);
             view.FocusedRowHandle = newHandle;              // Un primer foco posible
-            bindingSourceA.ResetBindings(false);            // Refrescar nuevamente (dependiendo del comportamiento)
+            bindingSourceDTP.ResetBindings(false);            // Refrescar nuevamente (dependiendo del comportamiento)
             view.FocusedRowHandle = newHandle;              // Asegurarse de que el cambio se refleja
         }
         #endregion
