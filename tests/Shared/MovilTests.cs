@@ -96,5 +96,27 @@ namespace Tests.Shared
             Assert.Equal(new[] { "Cría al pie", "Anestro", "Enferma", "Flaca" },
                 motivos.Skip(1).Select(l => FileProcessor.BuscaCadena(FileProcessor.SacaComillaDoble(l), 2)).ToArray());
         }
+
+        [Fact]
+        public void GruposMovil_AlModificarNoSeTomaElNombreNiElNumeroDeOtroGrupo()
+        {
+            RutinasMovil.gruposMovil.Clear();
+            var sur = new GrupoMovil { GrupoId = 3, Codigo = 3, Nombre = "Sur", emails = new List<EmailGrupo>() };
+            RutinasMovil.gruposMovil.Add(sur);
+            RutinasMovil.gruposMovil.Add(new GrupoMovil { GrupoId = 7, Codigo = 7, Nombre = "Norte", emails = new List<EmailGrupo>() });
+
+            using (var frm = new FrmGrupoMovil())
+            {
+                frm.PrepararFormulario(FrmGrupoMovil.Verbo.Modificar, ref sur);
+                Assert.False((bool)Llamar(frm, "HayColision"));
+                Assert.False((bool)Llamar(frm, "HayCambios"));
+
+                Editor(frm, "teNombre").Text = "Norte";
+                Assert.True((bool)Llamar(frm, "HayColision"));
+                Editor(frm, "teNombre").Text = "Sur";
+                Editor(frm, "teNumero").Text = "7";
+                Assert.True((bool)Llamar(frm, "HayColision"));
+            }
+        }
     }
 }
