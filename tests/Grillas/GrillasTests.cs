@@ -338,5 +338,32 @@ namespace Tests.Grillas
                 Assert.Equal(new object[] { "B1", "A2", "A10" }, Enumerable.Range(0, vista.RowCount).Select(r => vista.GetRowCellValue(r, "Identificacion")).ToArray());
             }
         }
+
+        [Fact]
+        public void PlantillaDeColumnas_BajarPasaPorEncimaDeUnaColumnaDeValidacionVisibleQueNoSeLista()
+        {
+            var grilla = new GridControl();
+            var vista = new GridView();
+            grilla.MainView = vista;
+            vista.GridControl = grilla;
+            vista.Columns.AddRange(new[]
+            {
+                new GridColumn { FieldName = "RP", Visible = true, VisibleIndex = 0 },
+                new GridColumn { FieldName = "Validacion", Visible = true, VisibleIndex = 1 },
+                new GridColumn { FieldName = "Nombre", Visible = true, VisibleIndex = 2 },
+            });
+
+            using (var frm = new FrmPlantillaColumnas(vista, new Listado_NombreDeVM { NombreDeVM = "Lote" }, null))
+            {
+                frm.Show();
+                Esperar();
+                var local = Pantalla.Campo<GridView>(frm, "bandedGridViewLocal");
+                local.FocusedRowHandle = Enumerable.Range(0, local.RowCount).Single(r => (string)local.GetRowCellValue(r, "FieldName") == "RP");
+
+                Invocar(frm, "sbBajar_Click", frm, EventArgs.Empty);
+
+                Assert.Equal(0, vista.Columns["Nombre"].VisibleIndex);
+            }
+        }
     }
 }
