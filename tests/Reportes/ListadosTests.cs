@@ -144,5 +144,27 @@ namespace Tests.Reportes
                 Assert.Equal(new int?[] { 1, 1, 2 }, new[] { aftosa.CgTernera, aftosa.CgTernero, aftosa.Total });
             }
         }
+
+        [Fact]
+        public void Eventos_CadaTipoDeServicioDetallaSoloSusToros()
+        {
+            using (var frm = new FrmEventosEnUnPeriodo())
+            {
+                var eventos = new List<VM_ListadoEventos>
+                {
+                    new VM_ListadoEventos { AnimalId = 1, TipoEventoId = 12, TServicioId = 1, Toro = "Pampa", TipoAnimalId = 3 },
+                    new VM_ListadoEventos { AnimalId = 2, TipoEventoId = 12, TServicioId = 1, Toro = "Pampa", TipoAnimalId = 1 },
+                    new VM_ListadoEventos { AnimalId = 3, TipoEventoId = 12, TServicioId = 2, Toro = "Tango", TipoAnimalId = 1 },
+                };
+
+                var servicio = frm.GenerarAgrupados(eventos).Single(f => f.Descripcion == "Servicio");
+
+                var tipo1 = servicio.Subcategorias.Single(s => s.Descripcion == "1");
+                var pampa = Assert.Single(tipo1.Detalles);
+                Assert.Equal("Pampa", pampa.Descripcion);
+                Assert.Equal(new int?[] { 1, 1, 2 }, new[] { pampa.CgVq, pampa.CgV1, pampa.Total });
+                Assert.Equal(new[] { "Tango" }, servicio.Subcategorias.Single(s => s.Descripcion == "2").Detalles.Select(d => d.Descripcion).ToArray());
+            }
+        }
     }
 }
