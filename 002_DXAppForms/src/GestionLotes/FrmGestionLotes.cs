@@ -1242,6 +1242,8 @@ namespace DXApp.Forms.GestionLotes
                 string[] columnasACargar;
                 List<Lote> lista;
 
+                // Without a filter the labels are left as they are.
+                if (filtroListado != null)
                 using (Model model = ConexionActual.CrearDbContext())
                 {
                     model.Configuration.ProxyCreationEnabled = false;
