@@ -1156,6 +1156,8 @@ namespace DXApp.Forms.GestionDiagnosticos
 				// The query here only feeds the filter captions.
 				if (FrmFiltrosPlantillas.RespuestaPlantillaDiagnostico != null)
 				{
+					// Without a filter the labels are left as they are.
+					if (filtroListado != null)
 					using (Model ctx = ConexionActual.CrearDbContext())
 					{
 						ctx.Configuration.ProxyCreationEnabled = false;
