@@ -630,6 +630,7 @@ namespace DXApp.Forms.GestionDiagnosticos
 		private bool GuardarConfiguracionDeColumnas()
 		{
 			bool res = true;
+			if (nombreDePlantillaSeleccionada == null) return false;
 
 			List<Listado_CampoDePlantilla> camposDePlantillaNuevos = new List<Listado_CampoDePlantilla>();
 			// Indexes start at 1 and only advance for columns that have a VM field. Visible
