@@ -770,12 +770,14 @@ namespace DXApp.Forms.GestionEstablecimientos
 
         /// <summary>
         /// Replaces all stored fields of the selected template with the grid's visible columns.
-        /// nombreDePlantillaSeleccionada must be set. Any failure returns false. CambioPlantilla is
-        /// cleared only on success, so the close prompt still appears after a failed save.
+        /// With no nombreDePlantillaSeleccionada nothing is saved. Any failure returns false.
+        /// CambioPlantilla is cleared only on success, so the close prompt still appears after a
+        /// failed save.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool retorno = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
 
             List<Listado_CampoDePlantilla> camposPlantilla = new List<Listado_CampoDePlantilla>();
 
