@@ -553,6 +553,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                 bool eliminado = true;
 
                 using (Model ctx = CDatos.ConexionActual.CrearDbContext())
+                using (var transaccion = ctx.Database.BeginTransaction())
                 {
                     Establecimiento entidad =
                         ctx.Establecimientos.Where(mr => mr.EstablecimientoId == entidadPrincipal.EstablecimientoId).FirstOrDefault();
@@ -562,8 +563,9 @@ namespace DXApp.Forms.GestionEstablecimientos
                     if (entidad!=null)
                     {
                         // Related contacts and then parameters are removed and saved, each in its
-                        // own step, before the establishment itself. Any exception along the way
-                        // makes this method return false.
+                        // own step, before the establishment itself, all in one transaction that
+                        // is committed last. Any exception along the way makes this method return
+                        // false.
                         List<ContactoEstablecimiento> contactableRelacionados =
                             ctx.ContactosEstablecimiento.Where(c => c.EstablecimientoId == entidad.EstablecimientoId).ToList();
                         ctx.ContactosEstablecimiento.RemoveRange(contactableRelacionados);
@@ -577,6 +579,7 @@ namespace DXApp.Forms.GestionEstablecimientos
 
                         ctx.Establecimientos.Remove(entidad);
                         ctx.SaveChanges();
+                        transaccion.Commit();
                         System.Diagnostics.Trace.TraceInformation("Establecimiento Borrado... " + entidadPrincipal.Nombre + DateTime.Now.ToString() + " Usuario: " + RepositorioParametros.UsuarioActual.Login);
                         // If the deleted establishment is the one currently selected for the
                         // session, the session selection is cleared so nothing keeps pointing at
