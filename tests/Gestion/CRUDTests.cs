@@ -179,5 +179,30 @@ namespace Tests.Gestion
                 Assert.True(Pantalla.Requeridos(frm));
             }
         }
+
+        [Fact]
+        public void Diagnostico_AlCambiarDeTipo_NoGuardaElSubtipoDelTipoAnterior()
+        {
+            RepositorioParametros.TiposDiagnostico = new List<TipoDiagnostico>
+            {
+                new TipoDiagnostico { TipoDiagnosticoId = 1, Descripcion = "Normal" },
+                new TipoDiagnostico { TipoDiagnosticoId = 2, Descripcion = "Patologías Reproductivas" },
+                new TipoDiagnostico { TipoDiagnosticoId = 3, Descripcion = "Enfermedades de Ubre" }
+            };
+            RepositorioParametros.SubtiposDiagnosticos = new List<SubTipoDiagnostico>
+            {
+                new SubTipoDiagnostico { SubTipoDiagnosticoId = 11, TipoDiagnosticoId = 2, Descripcion = "Leve" },
+                new SubTipoDiagnostico { SubTipoDiagnosticoId = 21, TipoDiagnosticoId = 3, Descripcion = "Clínica" }
+            };
+            using (var frm = new global::DXApp.Forms.GestionDiagnosticos.FrmCRUDDiagnostico())
+            {
+                Pantalla.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "sleTipo").EditValue = 2;
+                Pantalla.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "sleSubtipo").EditValue = 11;
+                Pantalla.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "sleTipo").EditValue = 3;
+
+                object vm = frm.GetType().GetMethod("ObtenerVM", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                Assert.Null(vm.GetType().GetProperty("SubTipoDiagnosticoId").GetValue(vm));
+            }
+        }
     }
 }
