@@ -124,5 +124,26 @@ namespace Tests.Gestion
                 Assert.Same(Pantalla.Campo<DevExpress.XtraBars.Navigation.TabNavigationPage>(frm, "tpReproductivo"), paginas.SelectedPage);
             }
         }
+
+        [Fact]
+        public void Diagnosticos_TrasUnSWConUnaLineaCorta_LaGrillaMuestraLaImportacionSiguiente()
+        {
+            string sw = Path.Combine(Path.GetTempPath(), "Dia" + Guid.NewGuid().ToString("N") + ".sw");
+            File.WriteAllText(sw, "130;5;Metritis\r\n");
+            string ruta = Libro("diagnosticos", new[] { "Descripcion", "Codigo", "Tipo", "Activo" },
+                new object[] { "Preñez dudosa", 31d, "Tacto", "true" });
+            using (var frm = new FrmImportarDiagnosticos())
+            {
+                frm.Show();
+                Assert.NotNull(Pantalla.ElegirArchivo(sw, frm.ImportarSW));
+                Assert.Null(Pantalla.ElegirArchivo(ruta, frm.ImportarExcelSpreadSheet));
+                for (int i = 0; i < 5; i++) System.Windows.Forms.Application.DoEvents();
+
+                var tabla = Pantalla.Campo<System.Windows.Forms.Control>(frm, "gcResultadosDeBusqueda").Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                Assert.Equal(1, tabla.Rows.Count);
+            }
+            File.Delete(sw);
+            File.Delete(ruta);
+        }
     }
 }
