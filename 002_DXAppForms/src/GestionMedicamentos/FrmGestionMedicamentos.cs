@@ -1379,8 +1379,7 @@ namespace DXApp.Forms.GestionMedicamentos
         /// <summary>
         /// Opens the filter dialog modally, or brings an open one forward. Rows come from the
         /// static RespuestaPlantillaMedicamento list the dialog leaves behind. A null result
-        /// changes nothing. filtroListado must be set, and no catch in this method handles a
-        /// failure.
+        /// changes nothing. No catch in this method handles a failure.
         /// </summary>
         private void AplicarFiltro()
         {
@@ -1401,6 +1400,8 @@ namespace DXApp.Forms.GestionMedicamentos
 
                 if (FrmFiltrosPlantillas.RespuestaPlantillaMedicamento != null)
                 {
+                    // Without a filter the labels are left as they are.
+                    if (filtroListado != null)
                     using (Model modelContext = ConexionActual.CrearDbContext())
                     {
                         modelContext.Configuration.ProxyCreationEnabled = false;
