@@ -1153,6 +1153,8 @@ namespace DXApp.Forms.GestionMotivosDescartes
 
                 if (FrmFiltrosPlantillas.RespuestaPlantillaMotivoDescarte != null)
                 {
+                    // Without a filter the labels are left as they are.
+                    if (filtroListado != null)
                     using (Model DAO = ConexionActual.CrearDbContext())
                     {
                         DAO.Configuration.ProxyCreationEnabled = false;
