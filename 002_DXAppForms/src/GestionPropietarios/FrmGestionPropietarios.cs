@@ -1327,6 +1327,8 @@ namespace DXApp.Forms.GestionPropietarios
                 var respuesta = DXApp.Forms.GestionFiltros.FrmFiltrosPlantillas.RespuestaPlantillaPropietario;
                 if (respuesta != null)
                 {
+                    // Without a filter the labels are left as they are.
+                    if (this.filtroListado != null)
                     using (Model cnn = ConexionActual.CrearDbContext())
                     {
                         cnn.Configuration.ProxyCreationEnabled = false;
