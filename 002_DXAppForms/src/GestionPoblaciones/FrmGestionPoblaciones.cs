@@ -965,7 +965,7 @@ namespace DXApp.Forms.GestionPoblaciones
                 EntidadOrigen = null;
                 Formulario.PrepararFormulario(FrmCRUDPoblacion.Verbo.Crear, ref EntidadOrigen, null);
                 Formulario.ShowDialog();
-                CambiarEstado(EstadoBusqueda.ConResultados);
+                EjecutarBusqueda();
                 string[] columnasVisiblesEnGrid = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
             }
         }
