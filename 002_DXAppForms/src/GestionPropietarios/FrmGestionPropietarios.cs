@@ -1060,9 +1060,7 @@ namespace DXApp.Forms.GestionPropietarios
                 EntidadOrigen = null;
                 formVerRegistro.PrepararFormulario(FrmCRUDPropietario.Verbo.Crear, ref EntidadOrigen, null);
                 formVerRegistro.ShowDialog();
-                // The grid is not reloaded after the dialog closes. Use Actualizar to see the new
-                // owner.
-                this.CambiarEstado(FrmGestionPropietarios.EstadoBusqueda.ConResultados);
+                this.EjecutarBusqueda();
                 string[] nombreColumnasVisible = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
             }
         }
