@@ -1033,13 +1033,9 @@ namespace DXApp.Forms.GestionPropietariosExternos
                 // from an earlier call.
                 this.EntidadOrigen = null;
                 frmCrearPropietario1.PrepararFormulario(FrmCRUDPropietarioExterno.Verbo.Crear, ref EntidadOrigen, null);
-                // After the modal dialog, the state becomes ConResultados, which disables
-                // Modificar and Consultar until a row is clicked. The grid is not reloaded, so a
-                // new owner appears only after the next search.
                 frmCrearPropietario1.ShowDialog();
 
-                // Estado con resultados
-                CambiarEstado(EstadoBusqueda.ConResultados);
+                EjecutarBusqueda();
 
                 String[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
             }
