@@ -204,5 +204,28 @@ namespace Tests.Gestion
                 Assert.Null(vm.GetType().GetProperty("SubTipoDiagnosticoId").GetValue(vm));
             }
         }
+
+        [Fact]
+        public void Medicamento_DeProtocoloSinDias_SeRechazaYConDias_SeAcepta()
+        {
+            RepositorioParametros.TiposMedicamento = new List<TipoMedicamento> { new TipoMedicamento { TipoMedicamentoId = 3, Descripcion = "IATF" } };
+            RepositorioParametros.GruposMedicamentos = new List<GrupoMedicamento> { new GrupoMedicamento { GrupoMedicamentoId = 1, Descripcion = "Reproductivo", ValorReferencia = 2 } };
+            using (var frm = new global::DXApp.Forms.GestionMedicamentos.FrmCRUDMedicamento())
+            {
+                Medicamento medicamento = null;
+                frm.PrepararFormulario(global::DXApp.Forms.GestionMedicamentos.FrmCRUDMedicamento.Verbo.Crear, ref medicamento, 0, null);
+                Pantalla.Texto(frm, "teDescripcion", "Benzoato de estradiol");
+                Pantalla.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "sleTipoMedicamento").EditValue = 3;
+                Pantalla.Campo<List<int>>(frm, "listaVisibles").Add(2);
+                var dias = Pantalla.Campo<DevExpress.XtraEditors.SpinEdit>(frm, "seDiasProtocolo");
+                dias.EditValue = null;
+
+                Assert.False(Pantalla.Requeridos(frm));
+                Assert.Equal(global::DXApp.Forms.GestionMedicamentos.ResxFiles.FrmCRUDMedicamentoResx.RequeridoDiasProtocolo, Pantalla.Error(frm, "seDiasProtocolo"));
+
+                dias.EditValue = 9;
+                Assert.True(Pantalla.Requeridos(frm));
+            }
+        }
     }
 }
