@@ -384,6 +384,7 @@ namespace DXApp.Forms.GestionToros
                 //reedito
                 LimpiarControles();
                 this.entidadPrincipal = null;
+                this.idEntidadPrincipal = null;
                 PrepararFormulario(FrmCRUDToro.Verbo.Crear, ref this.entidadPrincipal, null); ;
             }
         }
