@@ -834,8 +834,10 @@ namespace DXApp.Forms.GestionResponsables
         private bool GuardarConfiguracionDeColumnas()
         {
             // Replaces the stored fields of the selected template with the current visible
-            // columns. Requires nombreDePlantillaSeleccionada to be non-null.
+            // columns. Without a selected template there is nothing to save it in.
             bool resultado = true;
+            if (this.nombreDePlantillaSeleccionada == null)
+                return false;
 
             List<Listado_CampoDePlantilla> camposDePlantilla = new List<Listado_CampoDePlantilla>();
             // Numbering starts at 1 and counts only the columns that get saved. Visible Nombre,
