@@ -1162,10 +1162,9 @@ namespace DXApp.Forms.GestionResponsables
                 frm.PrepararFormulario(FrmCRUDResponsable.Verbo.Crear, ref this.EntidadOrigen, null);
                 frm.ShowDialog();
 
-                // The list is not reloaded here, so a new record appears only after the next
-                // search.
                 this.CambiarEstado(EstadoBusqueda.ConResultados);
                 var columnas = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
+                this.EjecutarBusqueda();
             }
         }
 
@@ -1196,12 +1195,13 @@ namespace DXApp.Forms.GestionResponsables
             }
             else
             {
-                // The entity passed is the one held by the focused row's VM. The VM fields are not
-                // refilled after the dialog closes.
+                // The entity passed is the one held by the focused row's VM. The list is searched
+                // again after the dialog closes.
                 FrmCRUDResponsable frm = new FrmCRUDResponsable();
                 frm.PrepararFormulario(FrmCRUDResponsable.Verbo.Modificar, ref entidad, null);
                 frm.ShowDialog();
                 var columnas = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
+                this.EjecutarBusqueda();
             }
         }
         private void bbiConsultar_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
