@@ -145,5 +145,23 @@ namespace Tests.Gestion
             File.Delete(sw);
             File.Delete(ruta);
         }
+
+        [Fact]
+        public void Responsables_NombreRepetidoConEmailMalo_SigueEnError()
+        {
+            RepositorioParametros.Responsables = new List<Responsable> { new Responsable { Nombre = "Juan Pérez", Numero = "4" } };
+            RepositorioParametros.Ciudades = new List<Ciudad>();
+            RepositorioParametros.Actividades = new List<Actividad>();
+            string ruta = Libro("responsables", new[] { "Nombre", "Email", "Ciudad" },
+                new object[] { "Juan Pérez", "juan@", "Villa Nueva" });
+            using (var frm = new FrmImportarResponsables())
+            {
+                Assert.Null(Pantalla.ElegirArchivo(ruta, frm.ImportarExcelSpreadSheet));
+                var fila = Pantalla.Campo<IBindingList>(frm, "listaEntidades").Cast<VM_Responsables>().Single();
+                Assert.Equal(1, fila.CodigoValidacion);
+                Assert.Equal("Error", fila.Validacion);
+            }
+            File.Delete(ruta);
+        }
     }
 }
