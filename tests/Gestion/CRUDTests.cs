@@ -227,5 +227,27 @@ namespace Tests.Gestion
                 Assert.True(Pantalla.Requeridos(frm));
             }
         }
+
+        [Fact]
+        public void Usuario_NuevoTrasUnoYaGuardado_NoTomaSuId()
+        {
+            RepositorioParametros.NivelAcceso = new List<UsuarioNivelAcceso>
+            {
+                new UsuarioNivelAcceso { UsuarioNivelAccesoId = 1, Descripcion = "Administrador" }
+            };
+            const BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var frm = new FrmCRUDUsuarios())
+            {
+                Usuario usuario = null;
+                frm.PrepararFormulario(FrmCRUDUsuarios.Verbo.Crear, ref usuario, null);
+                // As the insert leaves it: the key from the store.
+                typeof(FrmCRUDUsuarios).GetField("idEntidadPrincipal", privado).SetValue(frm, (int?)9);
+
+                Pantalla.ContestarSi(() => typeof(FrmCRUDUsuarios).GetMethod("AbrirNuevo", privado).Invoke(frm, null));
+                Pantalla.Texto(frm, "teLogin", "jperez");
+                typeof(FrmCRUDUsuarios).GetMethod("TransferirDatosDeVMAEntidad", privado).Invoke(frm, null);
+                Assert.Equal(0, Pantalla.Campo<Usuario>(frm, "entidadPrincipal").UsuarioId);
+            }
+        }
     }
 }
