@@ -421,17 +421,15 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAcciones
         {
             try
             {
-                int resultado = await Task.Run(() =>
+                int resultado;
+                using (Model modelo = ConexionActual.CrearDbContext())
                 {
-                    using (Model modelo = ConexionActual.CrearDbContext())
-                    {
-                        modelo.Configuration.ProxyCreationEnabled = false;
-                        IQueryable<Accion> newQuery = modelo.Acciones.OrderBy(x => x.Detalle).AsNoTracking();
-                        newQuery = GetQuery(newQuery);
-                        // Count() runs in the database, so no rows are loaded.
-                        return newQuery?.Count() ?? 0;
-                    }
-                }, token);
+                    modelo.Configuration.ProxyCreationEnabled = false;
+                    IQueryable<Accion> newQuery = modelo.Acciones.OrderBy(x => x.Detalle).AsNoTracking();
+                    newQuery = GetQuery(newQuery);
+                    // Count() runs in the database, so no rows are loaded.
+                    resultado = await Task.Run(() => newQuery?.Count() ?? 0, token);
+                }
 
                 // The await resumes on the captured UI context, so the label is set on the UI
                 // thread.

@@ -709,16 +709,14 @@ namespace DXApp.Forms.GestionFiltros.FiltrosDiagnostico
             {
                 // The token reaches Task.Run only, so it stops a run that has not yet started.
                 // Count itself is not given the token.
-                int resultado = await Task.Run(() =>
+                int resultado;
+                using (var dbx = ConexionActual.CrearDbContext())
                 {
-                    using (var dbx = ConexionActual.CrearDbContext())
-                    {
-                        dbx.Configuration.ProxyCreationEnabled = false;
-                        var query = dbx.Diagnosticos.OrderBy(x => x.Descripcion).AsNoTracking();
-                        query = GetQuery(query);
-                        return query?.Count() ?? 0;
-                    }
-                }, token);
+                    dbx.Configuration.ProxyCreationEnabled = false;
+                    var query = dbx.Diagnosticos.OrderBy(x => x.Descripcion).AsNoTracking();
+                    query = GetQuery(query);
+                    resultado = await Task.Run(() => query?.Count() ?? 0, token);
+                }
 
                 // Usar el resultado para actualizar la UI
                 labelControl1.Text = $"Total: {resultado}";

@@ -309,18 +309,16 @@ namespace DXApp.Forms.GestionFiltros.FiltrosPoblacion
             try
             {
                 // Realizar la consulta en un hilo separado
-                int resultado = await Task.Run(() =>
+                int resultado;
+                using (Model db = ConexionActual.CrearDbContext())
                 {
-                    using (Model db = ConexionActual.CrearDbContext())
-                    {
-                        db.Configuration.ProxyCreationEnabled = false;
+                    db.Configuration.ProxyCreationEnabled = false;
 
-                        var query = db.Poblaciones.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).OrderBy(x => x.Descripcion).AsNoTracking();
-                        query = GetQuery(query);
+                    var query = db.Poblaciones.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).OrderBy(x => x.Descripcion).AsNoTracking();
+                    query = GetQuery(query);
 
-                        return query?.Count() ?? 0;
-                    }
-                }, token);
+                    resultado = await Task.Run(() => query?.Count() ?? 0, token);
+                }
 
                 // Actualizar la interfaz de usuario con el resultado de la consulta
                 labelControl1.Text = $"Total: {resultado}";

@@ -715,18 +715,16 @@ namespace DXApp.Forms.GestionFiltros.FiltrosPropietario
             try
             {
                 // Ejecución en segundo plano usando Task.Run
-                var resultado = await Task.Run(() =>
+                int resultado;
+                using (Model db = ConexionActual.CrearDbContext())
                 {
-                    using (Model db = ConexionActual.CrearDbContext())
-                    {
-                        db.Configuration.ProxyCreationEnabled = false;
-                        var query = db.Propietarios.OrderBy(x => x.Nombre).AsNoTracking();
-                        query = GetQuery(query);
-                        // Entity Framework turns Count on the query into a server-side count, so
-                        // no rows are loaded.
-                        return query?.Count() ?? 0; // Retorna el resultado
-                    }
-                }, token); // Pasamos el token para cancelación
+                    db.Configuration.ProxyCreationEnabled = false;
+                    var query = db.Propietarios.OrderBy(x => x.Nombre).AsNoTracking();
+                    query = GetQuery(query);
+                    // Entity Framework turns Count on the query into a server-side count, so
+                    // no rows are loaded.
+                    resultado = await Task.Run(() => query?.Count() ?? 0, token); // Pasamos el token para cancelación
+                }
 
                 // Actualiza la UI en el contexto principal
                 labelControl1.Text = $"Total: {resultado}";
