@@ -203,7 +203,8 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Resolves rp to one animal of the current establishment, then reports true when that
         /// animal's RP, traceability or electronic id equals the RP of an existing entry on the
-        /// same calendar day. If no animal matches, all three stay empty and the result is false.
+        /// same calendar day. A queued entry of the animal being added (bovino) matches by AnimalId,
+        /// whatever its label.
         /// </summary>
         private bool ValidaBuscarEnLista(string rp, DateTime fecha)
         {
@@ -235,9 +236,9 @@ namespace DXApp.Forms.GestionCargas
                 // same day are a duplicate.
                 foreach (DXApp.Forms.GestionCargas.VM_CargasAborto item in _listalistaEntidades_Aborto)
                 {
-                    if(!string.IsNullOrEmpty(RP))
+                    if(!string.IsNullOrEmpty(RP) || bovino != null)
                     {
-                        if (string.Equals(RP.ToString(), item.RP, StringComparison.OrdinalIgnoreCase) && fecha.Date == item.Fecha.Date)
+                        if (((!string.IsNullOrEmpty(RP) && string.Equals(RP.ToString(), item.RP, StringComparison.OrdinalIgnoreCase)) || (bovino != null && item.AnimalId == bovino.AnimalId)) && fecha.Date == item.Fecha.Date)
                         {
                             response = true;
                             break;
