@@ -674,12 +674,13 @@ namespace DXApp.Forms.GestionMedicamentos
         /// <summary>
         /// Only visible columns that have a Listado_CampoDeVM record are saved. They are renumbered
         /// from 1 in display order, so visible indexes 0, 2 and 5 are stored as 1, 2 and 3.
-        /// nombreDePlantillaSeleccionada must be set. This loop runs outside the try, so an
+        /// With no nombreDePlantillaSeleccionada nothing is saved. This loop runs outside the try, so an
         /// exception here reaches the caller.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool Respuesta = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
             List<Listado_CampoDePlantilla> camposDePlantilla = new List<Listado_CampoDePlantilla>();
             int visibleIndex = 1;
             GridColumn[] columnasDelListado = gvResultadosDeBusqueda.Columns.Where(g => g.Visible).OrderBy(x => x.VisibleIndex).ToArray();
