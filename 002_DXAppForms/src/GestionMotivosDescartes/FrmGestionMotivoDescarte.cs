@@ -618,11 +618,12 @@ namespace DXApp.Forms.GestionMotivosDescartes
         }
         /// <summary>
         /// Saves only visible columns that have a field record for this VM, in on-screen order. A
-        /// template must be selected, because its id keys every row.
+        /// template must be selected, because its id keys every row; without one nothing is saved.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool exito = true;
+            if (this.nombreDePlantillaSeleccionada == null) return false;
 
             List<Listado_CampoDePlantilla> camposPlantilla = new List<Listado_CampoDePlantilla>();
             //Buscamos solo las columnas que son visibles para guardarlas en orden
