@@ -684,6 +684,7 @@ namespace DXApp.Forms.GestionPoblaciones
         private bool GuardarConfiguracionDeColumnas()
         {
             bool retorno = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
             List<Listado_CampoDePlantilla> listadoCampoDePlantilla = new List<Listado_CampoDePlantilla>();
             int counter = 1;
             // Only visible columns are saved, renumbered from 1 in on-screen order. Visible
