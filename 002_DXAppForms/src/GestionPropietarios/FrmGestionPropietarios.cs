@@ -769,6 +769,7 @@ namespace DXApp.Forms.GestionPropietarios
         private bool GuardarConfiguracionDeColumnas()
         {
             bool resultado = true;
+            if (this.nombreDePlantillaSeleccionada == null) return false;
             List<Listado_CampoDePlantilla> CamposNuevos = new List<Listado_CampoDePlantilla>();
             int q = 1;
             GridColumn[] columnas = this.gvResultadosDeBusqueda.Columns
