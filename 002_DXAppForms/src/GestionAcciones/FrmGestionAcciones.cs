@@ -815,6 +815,7 @@ namespace DXApp.Forms.GestionAcciones
         private bool GuardarConfiguracionDeColumnas()
         {
             bool respuesta = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
 
             List<Listado_CampoDePlantilla> camposDePlantillaAActualizar = new List<Listado_CampoDePlantilla>();
             // Saved indexes start at 1 and are consecutive over the columns actually saved. A
