@@ -1690,12 +1690,14 @@ namespace DXApp.Forms.GestionAnimalesAnimales
 
         /// <summary>
         /// Replaces all saved fields of the current template with the visible columns as they
-        /// stand, and requires a selected template. It returns true only after the delete and the
-        /// insert commit together. Any failure rolls back, and the previous fields stay.
+        /// stand. With no selected template nothing is saved and false is returned. It returns
+        /// true only after the delete and the insert commit together. Any failure rolls back, and
+        /// the previous fields stay.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool result = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
             // Definir la Lista de CamposDePlantilla
             List<CDatos.DataModel.Listado_CampoDePlantilla> camposDePlantillaGuardar = new List<CDatos.DataModel.Listado_CampoDePlantilla>();
 
