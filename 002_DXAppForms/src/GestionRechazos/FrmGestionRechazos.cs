@@ -765,6 +765,7 @@ namespace DXApp.Forms.GestionRechazos
         private bool GuardarConfiguracionDeColumnas()
         {
             bool guardadoOK = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
             List<Listado_CampoDePlantilla> listado_CampoDePlantillaLista = new List<Listado_CampoDePlantilla>();
             // Saved positions are renumbered from 1 in on-screen order. Example: visible columns
             // at indexes 0, 2 and 5 are stored as 1, 2 and 3.
