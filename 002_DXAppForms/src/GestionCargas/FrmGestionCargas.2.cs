@@ -164,6 +164,7 @@ namespace DXApp.Forms.GestionCargas
         private bool GuardarConfiguracionDeColumnas()
         {
             bool conf = true;
+            if (this.nombreDePlantillaSeleccionada == null) return false;
 
             List<Listado_CampoDePlantilla> listadoCamposPlantilla = new List<Listado_CampoDePlantilla>();
 
