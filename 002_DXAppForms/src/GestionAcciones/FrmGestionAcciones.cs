@@ -1432,6 +1432,8 @@ namespace DXApp.Forms.GestionAcciones
             if (FrmFiltrosPlantillas.RespuestaPlantillaAccion != null)
             {
                 // Leer nuevamente el filtro de la plantilla en la DB, para actualizar la selección
+                // Without a filter the labels are left as they are.
+                if (this.filtroListado != null)
                 using (Model context = ConexionActual.CrearDbContext())
                 {
                     context.Configuration.ProxyCreationEnabled = false;
