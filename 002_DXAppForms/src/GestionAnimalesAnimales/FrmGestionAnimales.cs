@@ -2287,11 +2287,11 @@ namespace DXApp.Forms.GestionAnimalesAnimales
 
                 if (DXApp.Forms.GestionFiltros.FrmFiltrosPlantillas.RespuestaPlantillaAnimal != null)
                 {
+                    // Without a filter the labels are left as they are.
+                    if (filtroListado != null)
                     using (Model db = ConexionActual.CrearDbContext())
                     {
                         db.Configuration.ProxyCreationEnabled = false;
-                        // filtroListado must already be set here, because its id is read to reload
-                        // it.
                         filtroListado = db.FiltrosDeBusqueda.FirstOrDefault(x => x.FiltroId == filtroListado.FiltroId);
                         panelFiltrosDeBusqueda.Filtro = filtroListado;
 
