@@ -1357,6 +1357,9 @@ namespace DXApp.Forms.GestionRechazos
                     // the query run below.
                     List<Rechazo> resultados = FrmFiltrosPlantillas.RespuestaPlantillaRechazo;
                     
+                    // Without a filter the dialog's rows are shown and the labels are left as they
+                    // are.
+                    if (filtroListado != null)
                     using (Model db = ConexionActual.CrearDbContext())
                     {
                         db.Configuration.ProxyCreationEnabled = false;
