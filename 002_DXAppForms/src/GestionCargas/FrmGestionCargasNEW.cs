@@ -57,12 +57,13 @@ namespace DXApp.Forms.GestionCargas
                 // grid stays as it was.
                 if (FrmFiltrosPlantillas.RespuestaPlantillaCarga != null)
                 {
+                    // Without a filter the labels are left as they are.
+                    if (filtroListado != null)
                     using (Model dbContext = ConexionActual.CrearDbContext())
                     {
                         dbContext.Configuration.ProxyCreationEnabled = false;
-                        // The saved filter is reloaded by its id. filtroListado must already be
-                        // set, or reading FiltroId throws. If the id no longer exists, the field
-                        // becomes null.
+                        // The saved filter is reloaded by its id. If the id no longer exists, the
+                        // field becomes null.
                         filtroListado = dbContext.FiltrosDeBusqueda.FirstOrDefault(x=>x.FiltroId == filtroListado.FiltroId);
                         panelFiltrosDeBusqueda.Filtro = filtroListado;
                         // Only events of the current establishment are included, leaving out rows
