@@ -1149,7 +1149,7 @@ namespace DXApp.Forms.GestionAcciones
             frm.PrepararFormulario(FrmCRUDAccion.Verbo.Crear, ref EntidadOrigen, null);
             frm.ShowDialog();
 
-            CambiarEstado(EstadoBusqueda.ConResultados);
+            EjecutarBusqueda();
 
             string[] columnasACargar = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
         }
