@@ -1053,9 +1053,7 @@ namespace DXApp.Forms.GestionRechazos
                 this.EntidadOrigen = null;
                 frm.PrepararFormulario(FrmCRUDRechazo.Verbo.Crear, ref this.EntidadOrigen, null);
                 frm.ShowDialog(); 
-                // The grid is not reloaded after creating a record. New rows appear on the next
-                // search.
-                CambiarEstado(EstadoBusqueda.ConResultados);
+                EjecutarBusqueda();
                 string[] columnasVisibles = gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
             }
         }
