@@ -955,7 +955,7 @@ namespace DXApp.Forms.GestionLotes
             this.EntidadOrigen = null;
             frmLote.PrepararFormulario(DXApp.Forms.GestionLotes.FrmCRUDLote.Verbo.Crear, ref this.EntidadOrigen, null);
             frmLote.ShowDialog();
-            CambiarEstado(EstadoBusqueda.ConResultados);
+            EjecutarBusqueda();
             string[] columnasACargar = this.gvResultadosDeBusqueda.VisibleColumns.Select(c => c.FieldName).ToArray();
         }
 
