@@ -1082,7 +1082,7 @@ namespace DXApp.Forms.GestionEstablecimientos
                 // The form is modal, so the lines after it run only once it closes.
                 frmCRUD.ShowDialog();
 
-                this.CambiarEstado(EstadoBusqueda.ConResultados);
+                this.EjecutarBusqueda();
             }
         }
         /// <summary>
