@@ -344,10 +344,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         /// <summary>
         /// Rewrites the selected template from the visible columns, in their on-screen order.
         /// Returns false if anything fails, and in that case the template is left as it was.
+        /// With no selected template nothing is saved and false is returned.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {            
             bool resultado = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
             List<Listado_CampoDePlantilla> plantillaACargar = new List<Listado_CampoDePlantilla>();
             // Positions are stored starting at 1. A column with no matching VM field is skipped
             // and does not use up a position, so the stored indexes stay consecutive.
