@@ -23,13 +23,13 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
     {
         /// <summary>
         /// Rebuilds every saved column row of the selected template from the grid's visible
-        /// columns. It requires nombreDePlantillaSeleccionada to be non-null, and the button
-        /// handler checks this before calling. It returns false if the database work fails, and the
-        /// old rows are left in place.
+        /// columns. With no nombreDePlantillaSeleccionada nothing is saved and false is returned.
+        /// It returns false if the database work fails, and the old rows are left in place.
         /// </summary>
         private bool GuardarConfiguracionDeColumnas()
         {
             bool resultado = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
 
             // Inicializa la lista que se utilizará para guardar la configuración de las columnas
             List<Listado_CampoDePlantilla> listado_camposGuardar = new List<Listado_CampoDePlantilla>();
