@@ -1275,6 +1275,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         {
             //Levanto las columnas que SI quiero que se guarden porque están visibles
             bool vieneDeErrorAlGuardar = true;
+            if (nombreDePlantillaSeleccionada == null) return false;
 
             var columnasValidas = new List<Listado_CampoDePlantilla>();
             // Saved indexes start at 1 and count only columns that are saved. With visible columns
