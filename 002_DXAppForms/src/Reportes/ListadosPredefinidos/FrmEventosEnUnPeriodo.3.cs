@@ -307,6 +307,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                         DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                         DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar"), this.Text, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Error);
                         permitirCierre = false;
+                        e.Cancel = true;
                     }
 
                     if (permitirCierre)
