@@ -38,19 +38,9 @@ namespace DXApp.Forms.UserControl
         public UCGenealogiaToro()
         {
             InitializeComponent();
-            // Blank out the designer placeholder "ANIMAL" so that empty boxes show nothing until
-            // an animal is assigned.
-            sliPrincipalNombre.Text = " ";
-            sliPrincipalApodo.Text = " ";
-            sliPrincipalRegistro.Text = " ";
-            sliPadreNombre.Text = " ";
-            sliPadreRegistro.Text = " ";
-            sliMadreNombre.Text = " ";
-            sliMadreRegistro.Text = " ";
-            sliAbueloPorMadreNombre.Text = " ";
-            sliAbueloPorMadreRegistro.Text = " ";
-            sliAbuelaPorMadreNombre.Text = " ";
-            sliAbuelaPorMadreRegistro.Text = " ";
+            // The setter blanks the designer placeholder "ANIMAL", so that empty boxes show
+            // nothing until an animal is assigned.
+            Animal = null;
         }
 
         public Animal Animal
