@@ -45,9 +45,9 @@ namespace DXApp.Forms.UserControl
                     lcFiltros.Text = filtros.ToUpper();
 
 
-                    // Max, Min and Average skip null weights, but .Value throws if every weight is
-                    // null. Example: 300, null and 420 give max 420, min 300 and average 360,
-                    // while the title counts 3 animals.
+                    // Max, Min, Median and Average skip null weights, but .Value throws if every
+                    // weight is null. Example: 300, null and 420 give max 420, min 300, median and
+                    // average 360, while the title counts 3 animals.
                     var maximo = listaAnimalesPesados.Max(animal => animal.Peso);
                     // N2 follows the current culture: 1234.5 shows as "1,234.50" under en-US.
                     lcMaximo.Text = maximo.Value.ToString("N2");
@@ -55,7 +55,7 @@ namespace DXApp.Forms.UserControl
                     var minimo = listaAnimalesPesados.Min(animal => animal.Peso);
                     lcMinimo.Text = minimo.Value.ToString("N2");
 
-                    var mediana = listaAnimalesPesados.OrderBy(animal => animal.Peso).Select(animal => animal.Peso).Median();
+                    var mediana = listaAnimalesPesados.Where(animal => animal.Peso.HasValue).OrderBy(animal => animal.Peso).Select(animal => animal.Peso).Median();
                     lcMediana.Text = mediana.Value.ToString("N2");
 
                     var promedio = listaAnimalesPesados.Average(animal => animal.Peso);
@@ -111,9 +111,9 @@ namespace DXApp.Forms.UserControl
                                     argument = bovino.IdentificadorElectronico;
                                 }
 
-                                // Throws when this weighing has no weight, so the chart needs a
-                                // Peso on every weighing, not just on one as the figures above do.
-                                chartItems.Add(new ChartVM(argument, pesada.Peso.Value));
+                                // A weighing with no weight is left out of the chart.
+                                if (pesada.Peso.HasValue)
+                                    chartItems.Add(new ChartVM(argument, pesada.Peso.Value));
                             }
                         }
                     }
