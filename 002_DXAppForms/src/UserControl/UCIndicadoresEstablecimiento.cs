@@ -112,8 +112,8 @@ namespace DXApp.Forms.UserControl {
                         // Every count below filters this in-memory list, so the only other query
                         // is the one for lots.
                         List<CDatos.DataModel.Animal> listaAnimales = db.Animales.Where(x => x.EstadoAnimalId == 1 && x.EstablecimientoId == Establecimiento.EstablecimientoId).ToList();
-                        // When the farm has no active animals, nothing below runs: labels, grids
-                        // and charts keep whatever they showed before.
+                        // When the farm has no active animals, the else branch at the end clears
+                        // labels, grids and charts.
                         if (listaAnimales.Count() > 0) {
 
                             cHembras = listaAnimales.Where(x => x.Sexo == 2).Count();
@@ -151,6 +151,7 @@ namespace DXApp.Forms.UserControl {
 
 
                             VM row;
+                            cTerneras = cVq = cVacas = cVacas1Parto = 0;
                             // Origen only changes the female breakdown. 1 keeps females with
                             // EstadoReproductivoId 1, and 2 keeps those with 2. Male counts and
                             // the lot grid ignore it.
@@ -217,7 +218,7 @@ namespace DXApp.Forms.UserControl {
                             gridViewH.RefreshData();
 
                             // The chart is rebuilt only when there is something to plot. With all
-                            // counts at zero, the previous series and data stay on screen.
+                            // counts at zero, it is emptied.
                             if (cVacas + cVq + cTerneras + cPerdonadas + cVacas1Parto > 0) {
                                 graficoTipoAnimalH.DataSource = null;
                                 graficoTipoAnimalH.Titles.Clear();
@@ -252,7 +253,8 @@ namespace DXApp.Forms.UserControl {
                     "Value"});
                                 this.graficoTipoAnimalH.Series[0].LegendTextPattern = "{A}";
 
-                            }
+                            } else
+                                graficoTipoAnimalH.Series.Clear();
 
                             // Male counts use all active males, whatever Origen is. Grid rows show
                             // TipoAnimalId 9, 8, 6, 7 in that order, and the chart shows 9, 7, 8,
@@ -316,7 +318,8 @@ namespace DXApp.Forms.UserControl {
                     "Value"});
                                 this.graficoTipoAnimalM.Series[0].LegendTextPattern = "{A}";
 
-                            }
+                            } else
+                                graficoTipoAnimalM.Series.Clear();
 
                             //Estado Reproductivo
                             vaciasActivas = listaAnimales.Where(x => x.EstadoReproductivoId == 1 && x.Sexo == 2 && x.TipoAnimalId != 4).Count();
@@ -339,6 +342,8 @@ namespace DXApp.Forms.UserControl {
                             // Only active lots get a row, so animals in an inactive lot appear
                             // neither in a lot row nor in the "sin lote" count.
                             var listaLotes = db.Lotes.Where(x => x.EstablecimientoId == establecimiento.EstablecimientoId && x.Activo == true).ToList();
+                            if (listaLotes.Count == 0)
+                                lcAnimalesSinLote.Text = listaAnimales.Where(x => x.LoteActualId == null && (OrigenLoteo == 0 || (OrigenLoteo == 2 ? x.Sexo == 1 : x.Sexo == 2))).Count().ToString();
                             foreach (var lote in listaLotes) {
                                 int stock = 0;
                                 double pesoPromedio = 0;
@@ -346,8 +351,8 @@ namespace DXApp.Forms.UserControl {
                                 VMLote vmlote = new VMLote();
 
                                 // Every branch recomputes the "sin lote" label inside the loop. If
-                                // the farm has no active lots, that label keeps its previous
-                                // value. A value outside 0 to 4 adds a row with no title and zero
+                                // the farm has no active lots, that label is set before the
+                                // loop. A value outside 0 to 4 adds a row with no title and zero
                                 // stock.
                                 if (OrigenLoteo == 0) { // Total por Lote
                                     stock = listaAnimales.Where(ci => ci.LoteActualId == lote.LoteId).Count();
@@ -411,6 +416,25 @@ namespace DXApp.Forms.UserControl {
                             // reassigning it leaves the binding as it was.
                             gridControlLotes.DataSource = listaAniXLote;
 
+                        } else {
+                            lcCantidadAnimales.Text = "0";
+                            lcCantidadMacho.Text = "0";
+                            lcCantidadHembra.Text = "0";
+                            lcPorcentajeMacho.Text = "0 %";
+                            lcPorcentajeHembra.Text = "0 %";
+                            lcCantidadVacias.Text = "0";
+                            lcCantidadPreniadas.Text = "0";
+                            lcPorcentajePreniada.Text = string.Format("{0:0.0}%", 0.0);
+                            lcPorcentajeVacia.Text = string.Format("{0:0.0}%", 0.0);
+                            lcAnimalesSinLote.Text = "0";
+                            listaHembras.Clear();
+                            listaMachos.Clear();
+                            listaAniXLote.Clear();
+                            gridViewH.RefreshData();
+                            gridViewM.RefreshData();
+                            gridViewLote.RefreshData();
+                            graficoTipoAnimalH.Series.Clear();
+                            graficoTipoAnimalM.Series.Clear();
                         }
                     }
                 } else {
