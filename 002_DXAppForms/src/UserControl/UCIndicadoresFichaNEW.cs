@@ -88,7 +88,7 @@ namespace DXApp.Forms.UserControl {
 
                             // Whenever CUT is non-empty, FechaCUT must have a value; the cast
                             // throws InvalidOperationException on null.
-                            if (vmAnimal.CUT != "") {
+                            if (!string.IsNullOrEmpty(vmAnimal.CUT)) {
                                 sfecha = (DateTime)vmAnimal.FechaCUT;
 
                                 lcCUT.Text = "CUT: " + vmAnimal.CUT + " (" + sfecha.ToString("dd/MM/yyyy") + ") ";
@@ -102,7 +102,7 @@ namespace DXApp.Forms.UserControl {
                             labelControl1.Visible = false;
                             lcPartos.Visible = false;
 
-                            if (vmAnimal.CUT != "") {
+                            if (!string.IsNullOrEmpty(vmAnimal.CUT)) {
                                 sfecha = (DateTime)vmAnimal.FechaCUT;
                                 lcCUT.Text = "Rechazo: " + vmAnimal.CUT + " (" + sfecha.ToString("dd/MM/yyyy") + ") ";
                             }
