@@ -127,8 +127,8 @@ namespace DXApp.Forms.UserControl
                         // entity can still be read after the context is disposed. When several
                         // rows share the AnimalId, no order decides which one is taken.
                         CDatos.DataModel.IndicadoresToro indicador = db.IndicadoresToro.Where(x => x.AnimalId == toro.AnimalId).FirstOrDefault();
-                        // When the animal has no indicator row, nothing below runs. Labels, charts
-                        // and gauges then keep whatever they showed before this assignment.
+                        // When the animal has no indicator row, labels, gauges and charts are reset
+                        // to their empty state.
                         if (indicador != null)
                         {
 
@@ -338,6 +338,28 @@ namespace DXApp.Forms.UserControl
                             graficoNE.Series[0].ValueDataMembers.AddRange(new string[] { "Value" });
                             graficoNE.Series[0].LegendTextPattern = "{A}";
                             #endregion
+                        }
+                        else
+                        {
+                            // The labels go back to zero as for no animal; gauges and charts are emptied.
+                            Toro = null;
+                            toro = value;
+                            arcScaleComponentFacilidad.Value = 0;
+                            arcScaleRangeBarComponentFacilidad.Value = 0;
+                            labelComponentFacilidad.Text = "-";
+                            arcScaleComponentEfectivos.Value = 0;
+                            arcScaleRangeBarComponentEfectivos.Value = 0;
+                            labelComponentEfectivos.Text = "-";
+                            arcScaleComponentDudosos.Value = 0;
+                            arcScaleRangeBarComponentDudosos.Value = 0;
+                            labelComponentDudosos.Text = "-";
+                            arcScaleComponentNE.Value = 0;
+                            arcScaleRangeBarComponentNE.Value = 0;
+                            labelComponentNE.Text = "-";
+                            graficoServicios.Series.Clear();
+                            graficoEfectivos.Series.Clear();
+                            graficoDudosos.Series.Clear();
+                            graficoNE.Series.Clear();
                         }
                     }
                 }
