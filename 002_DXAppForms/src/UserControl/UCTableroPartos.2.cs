@@ -63,6 +63,8 @@ namespace DXApp.Forms.UserControl
 
 
             // Old cards are cleared so that repeated calls do not stack duplicate cards.
+            foreach (Control anterior in flpContenidoV2.Controls.Cast<Control>().ToList())
+                anterior.Dispose();
             flpContenidoV2.Controls.Clear();
 
             listaPV2 = resumenPorMes.OrderBy(x => x.mesAnio).ToList();
