@@ -152,14 +152,14 @@ namespace DXApp.Forms.UserControl
 
             // Peso de crias machos
             var dicChartMachos = new Dictionary<double, int>();
-            // Each matching birth adds every weight it has from all three offspring slots into the
+            // Each matching birth adds every male weight it has from the three offspring slots into the
             // histogram. The dictionary maps each weight to the number of offspring with that
             // weight.
-            foreach (var p in listaPartos.Where(x => x.TipoAnimalId == 2 && (x.SCria1 == "Macho" && x.PCria1.HasValue) ||
+            foreach (var p in listaPartos.Where(x => x.TipoAnimalId == 2 && ((x.SCria1 == "Macho" && x.PCria1.HasValue) ||
                                                   (x.SCria2 == "Macho" && x.PCria2.HasValue) ||
-                                                  (x.SCria3 == "Macho" && x.PCria3.HasValue)))
+                                                  (x.SCria3 == "Macho" && x.PCria3.HasValue))))
             {
-                var pesos = new List<double?> { p.PCria1, p.PCria2, p.PCria3 };
+                var pesos = new List<double?> { p.SCria1 == "Macho" ? p.PCria1 : null, p.SCria2 == "Macho" ? p.PCria2 : null, p.SCria3 == "Macho" ? p.PCria3 : null };
                 foreach (var peso in pesos.Where(p => p.HasValue))
                 {
                     var pesoValor = peso.Value;
@@ -308,11 +308,11 @@ namespace DXApp.Forms.UserControl
             var dicChartHembras = new Dictionary<double, int>();
             // Same histogram process as for males, but this filter accepts both animal types 2 and
             // 3.
-            foreach (var p in listaPartos.Where(x => (x.TipoAnimalId == 2 || x.TipoAnimalId == 3) && (x.SCria1 == "Hembra" && x.PCria1.HasValue) ||
+            foreach (var p in listaPartos.Where(x => (x.TipoAnimalId == 2 || x.TipoAnimalId == 3) && ((x.SCria1 == "Hembra" && x.PCria1.HasValue) ||
                                                   (x.SCria2 == "Hembra" && x.PCria2.HasValue) ||
-                                                  (x.SCria3 == "Hembra" && x.PCria3.HasValue)))
+                                                  (x.SCria3 == "Hembra" && x.PCria3.HasValue))))
             {
-                var pesos = new List<double?> { p.PCria1, p.PCria2, p.PCria3 };
+                var pesos = new List<double?> { p.SCria1 == "Hembra" ? p.PCria1 : null, p.SCria2 == "Hembra" ? p.PCria2 : null, p.SCria3 == "Hembra" ? p.PCria3 : null };
                 foreach (var peso in pesos.Where(p => p.HasValue))
                 {
                     var pesoValor = peso.Value;
