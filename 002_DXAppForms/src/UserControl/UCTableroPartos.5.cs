@@ -166,9 +166,9 @@ namespace DXApp.Forms.UserControl
             // Iterar sobre cada objeto y cada campo de peso
             foreach (var item in listaPartos.Where(x => (x.TipoAnimalId == 1 || x.TipoAnimalId == 5) && ((x.SCria1 == "Macho" && x.PCria1.HasValue) || (x.SCria2 == "Macho" && x.PCria2.HasValue) || (x.SCria3 == "Macho" && x.PCria3.HasValue))))
             {
-                // Every weight on a matching record is counted, whatever that offspring's sex. The
+                // Only the weights of male offspring on a matching record are counted. The
                 // filter only requires one weighed male among the three.
-                var campos = new List<double?> { item.PCria1, item.PCria2, item.PCria3 };
+                var campos = new List<double?> { item.SCria1 == "Macho" ? item.PCria1 : null, item.SCria2 == "Macho" ? item.PCria2 : null, item.SCria3 == "Macho" ? item.PCria3 : null };
                 foreach (var campo in campos.Where(p => p.HasValue))
                 {
                     double valor = campo.Value;
@@ -329,7 +329,7 @@ namespace DXApp.Forms.UserControl
             {
                 // This only excludes type 3, while the male chart accepts only types 1 and 5. The
                 // two weight charts can therefore draw on different animal types.
-                var campos = new List<double?> { item.PCria1, item.PCria2, item.PCria3 };
+                var campos = new List<double?> { item.SCria1 == "Hembra" ? item.PCria1 : null, item.SCria2 == "Hembra" ? item.PCria2 : null, item.SCria3 == "Hembra" ? item.PCria3 : null };
                 foreach (var campo in campos.Where(p => p.HasValue))
                 {
                     double valor = campo.Value;
