@@ -117,10 +117,10 @@ namespace DXApp.Forms.UserControl
         {
 
             lista.Clear();
-            // Min and Max skip null dates. If the list is empty or no record has a date, .Value
-            // throws.
-            var min = ListaPartosProbables.Min(s => s.FechaProbableParto).Value;
-            var max = ListaPartosProbables.Max(s => s.FechaProbableParto).Value;
+            // Min and Max skip null dates. If the list is empty or no record has a date, they
+            // return null.
+            var min = ListaPartosProbables.Min(s => s.FechaProbableParto);
+            var max = ListaPartosProbables.Max(s => s.FechaProbableParto);
 
             // A record without FechaProbableParto falls into a group with null keys. Those become
             // month 0 and year 0, and parsing "01/0/0" throws, so every record needs a date.
@@ -163,7 +163,7 @@ namespace DXApp.Forms.UserControl
 
                 var labelTit = new Label
                 {
-                    Text = "TOTALES PROYECTADOS... " + "(" + min.ToString("dd/MM/yyyy") + " - " + max.ToString("dd/MM/yyyy") + ") ",
+                    Text = "TOTALES PROYECTADOS... " + "(" + min?.ToString("dd/MM/yyyy") + " - " + max?.ToString("dd/MM/yyyy") + ") ",
                     Font = new Font("Roboto", 15, FontStyle.Bold),
                     ForeColor = System.Drawing.Color.DimGray,
                     TextAlign = System.Drawing.ContentAlignment.MiddleLeft,
@@ -173,7 +173,7 @@ namespace DXApp.Forms.UserControl
                     Margin = new System.Windows.Forms.Padding(0, 0, 0, 50)
                 };
 
-                TituloP = "TOTALES PROYECTADOS... " + "(" + min.ToString("dd/MM/yyyy") + " - " + max.ToString("dd/MM/yyyy") + ") ";
+                TituloP = "TOTALES PROYECTADOS... " + "(" + min?.ToString("dd/MM/yyyy") + " - " + max?.ToString("dd/MM/yyyy") + ") ";
 
                 flpContenido.Controls.Add(labelTit);
 
@@ -251,8 +251,8 @@ namespace DXApp.Forms.UserControl
         private void LlenarVMAgrupadosXTipoAnimal()
         {
             lista.Clear();
-            var min = ListaPartosProbables.Min(s => s.FechaProbableParto).Value;
-            var max = ListaPartosProbables.Max(s => s.FechaProbableParto).Value;
+            var min = ListaPartosProbables.Min(s => s.FechaProbableParto);
+            var max = ListaPartosProbables.Max(s => s.FechaProbableParto);
 
             var queryRegsGroupBy = from v in ListaPartosProbables
                                    group v by new
