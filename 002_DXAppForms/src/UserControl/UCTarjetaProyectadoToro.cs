@@ -62,7 +62,7 @@ namespace DXApp.Forms.UserControl
                 {
                     Totales = totales,
                     ToroId = toro,
-                    Toro = vm.Find(x => x.ToroId == toro).ToroS
+                    Toro = vm.Find(x => x.ToroId == toro)?.ToroS ?? "(Sin Toro)"
                 });
             }
 
@@ -79,7 +79,7 @@ namespace DXApp.Forms.UserControl
 
                 // ToList runs the filter now, while the field still holds this group's bull; a
                 // deferred query would read whatever id the loop left last.
-                listaPartos = vm.Where(v => v.ToroId == ToroId).ToList();
+                listaPartos = vm.Where(v => (v.ToroId ?? 0) == ToroId).ToList();
                 nuevo.Lista = listaPartos;
 
                 flpToros.Controls.Add(nuevo);
