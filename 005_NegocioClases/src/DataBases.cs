@@ -273,10 +273,10 @@ namespace Negocio.Clases
                     string logicalLdfName = fileListTable.Rows[1]["LogicalName"].ToString();  // Segundo suele ser .ldf
 
                     // Define las rutas de los archivos restaurados
-                    string mdfFilePath = Path.Combine(appDataPath, logicalMdfName + ".mdf");
-                    // Paths are built from logical names, so restoring the same backup under
-                    // another database name targets the same physical files.
-                    string ldfFilePath = Path.Combine(appDataPath, logicalLdfName + "_log.ldf");
+                    string mdfFilePath = Path.Combine(appDataPath, databaseName + ".mdf");
+                    // Paths are built from the target database name, so restoring the same backup
+                    // under another database name targets different physical files.
+                    string ldfFilePath = Path.Combine(appDataPath, databaseName + "_log.ldf");
 
                     // Comando de restauración 
                     ExecuteRestoreCommand(connection, backupFilePath, databaseName, logicalMdfName, mdfFilePath, logicalLdfName, ldfFilePath);
