@@ -455,8 +455,8 @@ namespace Negocio.Clases
                         }
                         catch (Exception ex)
                         {
-                            // Only the inner exception is shown. An exception with no inner
-                            // exception is not displayed here or in the outer handler.
+                            // Only the inner exception is shown here. An exception with no inner
+                            // exception is displayed by the outer handler.
                             transaction.Rollback();
 
                             if (ex.InnerException != null)
@@ -480,6 +480,10 @@ namespace Negocio.Clases
                 {
                     MessageBox.Show(ex.InnerException.Message);
                     MessageBox.Show(ex.InnerException.StackTrace);
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
