@@ -28,10 +28,10 @@ namespace Negocio.Clases
                          .OrderByDescending(p => p.Fecha)
                          .FirstOrDefault();
 
-                    if (pesaje != null)
+                    if (pesaje != null && pesaje.Peso.HasValue)
                     {
-                        // Peso is nullable; .Value throws when the latest weighing has no weight,
-                        // which aborts the whole calculation.
+                        // Peso is nullable; an animal whose latest weighing has no weight is
+                        // left out of the mean.
                         Pesos.Add((Double)pesaje.Peso.Value);
                     }
                 }
