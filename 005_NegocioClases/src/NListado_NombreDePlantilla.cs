@@ -67,13 +67,7 @@ namespace Negocio.Clases
                         db.Listado_NombresDePlantilla.Add(nombrePlantilla);
                         db.SaveChanges();
 
-                       // The id is read back by name, view and associated entity; if another
-                       // layout already shares these three values, FirstOrDefault may return that
-                       // one instead.
-                       var nuevaPlantilla = db.Listado_NombresDePlantilla
-                            .FirstOrDefault(x => x.NombreDePlantilla == nombrePlantilla.NombreDePlantilla && x.VMId == nombrePlantilla.VMId && x.EntidadAsociada == nombrePlantilla.EntidadAsociada); //Traigo los datos que acabo de guardar para poder acceder a NombreDePlantillaId
-
-                        nombrePlantilla.NombreDePlantillaId = nuevaPlantilla.NombreDePlantillaId;
+                        // SaveChanges has filled in the new layout's NombreDePlantillaId.
                         // Columns are numbered from 1 in the order of camposDeVM, e.g. three
                         // fields get VisibleIndex 1, 2 and 3; BuscarCamposPlantilla later sorts by
                         // this value.
