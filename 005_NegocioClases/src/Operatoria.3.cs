@@ -346,7 +346,7 @@ namespace Negocio.Clases
                                 // The abortion only counts when it is on or after the last tacto.
                                 // Otherwise fechaUEvReproductivo keeps the value the caller passed
                                 // in.
-                                if (uAborto.Fecha >= uTacto.Fecha)
+                                if (uTacto == null || uAborto.Fecha >= uTacto.Fecha)
                                 {
                                     tactoReturn = null;
                                     if (bovino.Servicios.Count > 0)
@@ -383,7 +383,7 @@ namespace Negocio.Clases
                         else if (uAborto != null)
                         {
                             tactoReturn = null;
-                            if (uAborto.Fecha >= uTacto.Fecha)
+                            if (uTacto == null || uAborto.Fecha >= uTacto.Fecha)
                             {
                                 tactoReturn = null;
                                 if (bovino.Servicios.Count > 0)
