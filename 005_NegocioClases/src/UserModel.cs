@@ -38,7 +38,7 @@ namespace Negocio.Clases
                     client.Username = "soporte@empresa.example";
                     client.Password = "<SMTP_PASSWORD>";
                     client.Port = 587;
-                    client.SecurityOptions = Aspose.Email.Clients.SecurityOptions.SSLImplicit;
+                    client.SecurityOptions = Aspose.Email.Clients.SecurityOptions.SSLExplicit;
 
 
                     //inicializo variabla de retorno de ejecucion de sentencia
@@ -103,7 +103,7 @@ namespace Negocio.Clases
                     client.Username = "soporte@empresa.example";
                     client.Password = "<SMTP_PASSWORD>";
                     client.Port = 587;
-                    client.SecurityOptions = Aspose.Email.Clients.SecurityOptions.SSLImplicit;
+                    client.SecurityOptions = Aspose.Email.Clients.SecurityOptions.SSLExplicit;
 
 
  

@@ -31,7 +31,7 @@ namespace Aspose.Email.Clients
     public enum SecurityOptions
     {
         None,
-        SSLImplicit
+        SSLExplicit
     }
 }
 
