@@ -109,8 +109,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a weighing of the animal exists strictly after fecha. FirstOrDefault
-        /// yields a single row, and only that row is compared with Id. Passing -1 makes any later
+        /// Returns false when a weighing of the animal exists strictly after fecha. The weighing
+        /// with Id is left out of the query. Passing -1 makes any later
         /// weighing fail.
         /// </summary>
         public static bool ValidaPesadasPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -127,7 +127,7 @@ namespace Negocio.Clases
                     {
                         // The comparison is strict, so a weighing at exactly fecha is not counted
                         // as later.
-                        hayFechaHermana = db.Pesadas.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Pesadas.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.PesadaId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.PesadaId != Id)
@@ -236,8 +236,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a lot change exists strictly after fecha. Only the single row
-        /// returned is compared with Id, and -1 makes any later change fail.
+        /// Returns false when a lot change exists strictly after fecha. The change with Id is
+        /// left out of the query, and -1 makes any later change fail.
         /// </summary>
         public static bool ValidaLoteosPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -251,7 +251,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.CambiosLote.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.CambiosLote.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CambioLoteId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.CambioLoteId != Id)
@@ -461,8 +461,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a farm move exists strictly after fecha, unless that single returned
-        /// row is the one with Id. Passing -1 makes any later move fail.
+        /// Returns false when a farm move exists strictly after fecha, other than the one with
+        /// Id. Passing -1 makes any later move fail.
         /// </summary>
         public static bool ValidaMovimientosPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -476,7 +476,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.CambiosEstablecimientos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.CambiosEstablecimientos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CambioEstablecimientoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.CambioEstablecimientoId != Id)
@@ -781,6 +781,17 @@ namespace Negocio.Clases
                                 }
                                 
                             }
+                            // Every way of registering an animal stores its entry as a move with
+                            // no origin farm; only that lone entry is ignored.
+                            if (animal.CambiosEstablecimiento != null && animal.CambiosEstablecimiento.Count() > 0)
+                            {
+                                if (animal.CambiosEstablecimiento.Count == 1 && animal.CambiosEstablecimiento.First().EstablecimientoOrigenId == null)
+                                { }
+                                else
+                                {
+                                    return true;
+                                }
+                            }
                             if (animal.CambiosRP != null && animal.CambiosRP.Count() > 0)
                             {
                                 return true;
@@ -967,8 +978,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when an action exists strictly after fecha, unless the one row returned
-        /// has Id. -1 makes any later action fail.
+        /// Returns false when an action exists strictly after fecha, other than the one with
+        /// Id. -1 makes any later action fail.
         /// </summary>
         public static bool ValidaAccionesPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -982,7 +993,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.AccionesASeguir.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.AccionesASeguir.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.AccionASeguirId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.AccionASeguirId != Id)
@@ -1194,8 +1205,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a health event exists strictly after fecha, unless the returned row
-        /// has Id.
+        /// Returns false when a health event exists strictly after fecha, other than the one
+        /// with Id.
         /// </summary>
         public static bool ValidaEVSPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -1209,7 +1220,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.EvSanitarios.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.EvSanitarios.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.EventoSanitarioId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.EventoSanitarioId != Id)
@@ -1306,8 +1317,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a reject action exists strictly after fecha, unless the returned row
-        /// has Id.
+        /// Returns false when a reject action exists strictly after fecha, other than the one
+        /// with Id.
         /// </summary>
         public static bool ValidaAccionesRechazoPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -1321,7 +1332,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.AccionesRechazos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.AccionesRechazos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.AccionRechazoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.AccionRechazoId != Id)
@@ -1414,8 +1425,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a prophylaxis event exists strictly after fecha, unless the returned
-        /// row has Id.
+        /// Returns false when a prophylaxis event exists strictly after fecha, other than the
+        /// one with Id.
         /// </summary>
         public static bool ValidaProfilaxisPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -1429,7 +1440,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Profilaxis.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Profilaxis.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.ProfilaxisId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.ProfilaxisId != Id)
@@ -1522,7 +1533,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a deworming exists strictly after fecha, unless the returned row has
+        /// Returns false when a deworming exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaDesparacitadosPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -1537,7 +1548,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Desparacitados.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Desparacitados.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.DesparacitadoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.DesparacitadoId != Id)
@@ -1630,7 +1641,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a supplement exists strictly after fecha, unless the returned row has
+        /// Returns false when a supplement exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaSuplementosPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -1645,7 +1656,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Suplementos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Suplementos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.SuplementoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.SuplementoId != Id)
@@ -1739,7 +1750,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a castration exists strictly after fecha, unless the returned row has
+        /// Returns false when a castration exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaCastracionesPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -1754,7 +1765,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Castraciones.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Castraciones.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CastracionId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.CastracionId != Id)
@@ -1847,7 +1858,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a service exists strictly after fecha, unless the returned row has
+        /// Returns false when a service exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaServiciosPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -1862,7 +1873,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Servicios.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Servicios.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.ServicioId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.ServicioId != Id)
@@ -1955,7 +1966,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when an abortion exists strictly after fecha, unless the returned row has
+        /// Returns false when an abortion exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaAbortosPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -1970,7 +1981,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Abortos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Abortos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.AbortoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.AbortoId != Id)
@@ -2063,8 +2074,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a pregnancy check exists strictly after fecha, unless the returned
-        /// row has Id.
+        /// Returns false when a pregnancy check exists strictly after fecha, other than the
+        /// one with Id.
         /// </summary>
         public static bool ValidaTactosPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -2078,7 +2089,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Tactos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Tactos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.TactoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.TactoId != Id)
@@ -2172,7 +2183,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a birth exists strictly after fecha, unless the returned row has Id.
+        /// Returns false when a birth exists strictly after fecha, other than the one with Id.
         /// </summary>
         public static bool ValidaPartosPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -2186,7 +2197,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Partos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Partos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.PartoId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.PartoId != Id)
@@ -2822,7 +2833,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a hoof event exists strictly after fecha, unless the returned row has
+        /// Returns false when a hoof event exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaPodalesPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -2837,7 +2848,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Podales.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Podales.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.PodalId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.PodalId != Id)
@@ -2937,8 +2948,8 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when an udder event exists strictly after fecha, unless the returned row
-        /// has Id.
+        /// Returns false when an udder event exists strictly after fecha, other than the one
+        /// with Id.
         /// </summary>
         public static bool ValidaUbresPosteriores(Animal bovino, DateTime fecha, int Id)
         {
@@ -2952,7 +2963,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Ubres.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Ubres.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.UbreId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.UbreId != Id)
@@ -3053,7 +3064,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a weaning exists strictly after fecha, unless the returned row has
+        /// Returns false when a weaning exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaDestetesPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -3068,7 +3079,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.Destetes.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.Destetes.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.DesteteId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.DesteteId != Id)
@@ -3137,7 +3148,7 @@ namespace Negocio.Clases
         }
 
         /// <summary>
-        /// Returns false when a tag change exists strictly after fecha, unless the returned row has
+        /// Returns false when a tag change exists strictly after fecha, other than the one with
         /// Id.
         /// </summary>
         public static bool ValidaCambiosRPPosteriores(Animal bovino, DateTime fecha, int Id)
@@ -3152,7 +3163,7 @@ namespace Negocio.Clases
 
                     if (bovino != null)
                     {
-                        hayFechaHermana = db.CambiosRP.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha));
+                        hayFechaHermana = db.CambiosRP.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CambioRPId != Id));
                     }
                     if (hayFechaHermana != null)
                         if (hayFechaHermana.CambioRPId != Id)
