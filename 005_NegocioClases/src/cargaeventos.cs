@@ -64,10 +64,10 @@ namespace Negocio.Clases
             // Stays null if the profilaxis record is not found, or if neither animal branch runs.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
-                // Both branches below end up holding an Animal and run the same query. Which
+                // Both branches below end up holding the animal and run the same query. Which
                 // branch runs depends only on the runtime type of bovino.
                 if (bovino is Animal)
                 {
@@ -77,7 +77,7 @@ namespace Negocio.Clases
                 else
                 {
                     // This line is reached only when bovino is not an Animal.
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 };
 
                 if (AnimalActual != null)
@@ -168,7 +168,7 @@ namespace Negocio.Clases
             // Stays null when no lot change with this Id exists.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
                 if (bovino is Animal)
@@ -178,7 +178,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 }
 
                 if (AnimalActual != null)
@@ -256,7 +256,7 @@ namespace Negocio.Clases
             // Stays null when no action record matches Id.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
                 if (bovino is Animal)
@@ -266,7 +266,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 }
 
                 if (AnimalActual != null)
@@ -337,7 +337,7 @@ namespace Negocio.Clases
             // Stays null when no rejection record matches.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
                 if (bovino is Animal)
@@ -347,7 +347,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 }
 
                 if (AnimalActual != null)
@@ -425,7 +425,7 @@ namespace Negocio.Clases
             // Stays null when no deworming record matches Id.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
                 if (bovino is Animal)
@@ -435,7 +435,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 }
 
                 if (AnimalActual != null)
@@ -518,7 +518,7 @@ namespace Negocio.Clases
             // Stays null when no weighing record matches Id.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
                 if (bovino is Animal)
@@ -528,7 +528,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 }
 
                 if (AnimalActual != null)
@@ -895,11 +895,11 @@ namespace Negocio.Clases
                         if (t.Servicio != null)
                         {
                             Retorno = Retorno + t.Servicio.Fecha.ToString() + ";";
-                            // The bull's RP is not followed by a separator, in either the data
+                            // The bull's RP is followed by a separator, in either the data
                             // case or the placeholder case.
-                            if (t.Servicio.Toro != null) Retorno = Retorno + t.Servicio.Toro.HBA + ";" + t.Servicio.Toro.Apodo + ";" + t.Servicio.Toro.NumeroHerdBook + ";" + t.Servicio.Toro.Nombre + ";" + t.Servicio.Toro.RP; else Retorno += "'';'';'';'';''";
+                            if (t.Servicio.Toro != null) Retorno = Retorno + t.Servicio.Toro.HBA + ";" + t.Servicio.Toro.Apodo + ";" + t.Servicio.Toro.NumeroHerdBook + ";" + t.Servicio.Toro.Nombre + ";" + t.Servicio.Toro.RP + ";"; else Retorno += "'';'';'';'';'';";
                         }
-                        else Retorno += "'';'';'';'';'';''";
+                        else Retorno += "'';'';'';'';'';'';";
                         // Condition, lot, responsible, notes, farm and user follow the service
                         // block.
                         if (t.CondicionCorporal != null) Retorno = Retorno + t.CondicionCorporal.ToString() + ";"; else Retorno += "'';";
@@ -950,8 +950,8 @@ namespace Negocio.Clases
                         if (se.AccionASeguir != null && se.AccionASeguir.Accion != null) Retorno = Retorno + se.AccionASeguir.Accion.Detalle + ";"; else Retorno += "'';";
                         if (se.AccionRechazo != null && se.AccionRechazo.Rechazo != null) Retorno = Retorno + se.AccionRechazo.Rechazo.Detalle + ";"; else Retorno += "'';";
                         // The five bull fields come after the action and rejection. The last one,
-                        // RP, has no trailing separator.
-                        if (se.Toro != null) Retorno = Retorno + se.Toro.HBA + ";" + se.Toro.Apodo + ";" + se.Toro.NumeroHerdBook + ";" + se.Toro.Nombre + ";" + se.Toro.RP; else Retorno += "'';'';'';'';''";
+                        // RP, is followed by a separator.
+                        if (se.Toro != null) Retorno = Retorno + se.Toro.HBA + ";" + se.Toro.Apodo + ";" + se.Toro.NumeroHerdBook + ";" + se.Toro.Nombre + ";" + se.Toro.RP + ";"; else Retorno += "'';'';'';'';'';";
                         // HoraInseminacion is written via ToString when present, and as '' when
                         // null.
                         if (se.HoraInseminacion != null) Retorno = Retorno + se.HoraInseminacion.ToString() + ";"; else Retorno += "'';";
@@ -1008,9 +1008,9 @@ namespace Negocio.Clases
                         if (ea.Servicio != null)
                         {
                             Retorno = Retorno + ea.Servicio.Fecha.ToString() + ";";
-                            if (ea.Servicio.Toro != null) Retorno = Retorno + ea.Servicio.Toro.HBA + ";" + ea.Servicio.Toro.Apodo + ";" + ea.Servicio.Toro.NumeroHerdBook + ";" + ea.Servicio.Toro.Nombre + ";" + ea.Servicio.Toro.RP; else Retorno += "'';'';'';'';''";
+                            if (ea.Servicio.Toro != null) Retorno = Retorno + ea.Servicio.Toro.HBA + ";" + ea.Servicio.Toro.Apodo + ";" + ea.Servicio.Toro.NumeroHerdBook + ";" + ea.Servicio.Toro.Nombre + ";" + ea.Servicio.Toro.RP + ";"; else Retorno += "'';'';'';'';'';";
                         }
-                        else Retorno += "'';'';'';'';'';''";
+                        else Retorno += "'';'';'';'';'';'';";
                         if (ea.CondicionCorporal != null) Retorno = Retorno + ea.CondicionCorporal.ToString() + ";"; else Retorno += "'';";
                         if (ea.CambioLote != null && ea.CambioLote.LoteDestino != null) Retorno = Retorno + ea.CambioLote.LoteDestino.Descripcion + ";"; else Retorno += "'';";
                         if (ea.Responsable != null) Retorno = Retorno + ea.Responsable.Nombre + ";"; else Retorno += "'';";
@@ -1100,14 +1100,14 @@ namespace Negocio.Clases
                         if (ep.Servicio != null)
                         {
                             Retorno = Retorno + ep.Servicio.Fecha.ToString() + ";";
-                            if (ep.Servicio.Toro != null) Retorno = Retorno + ep.Servicio.Toro.HBA + ";" + ep.Servicio.Toro.Apodo + ";" + ep.Servicio.Toro.NumeroHerdBook + ";" + ep.Servicio.Toro.Nombre + ";" + ep.Servicio.Toro.RP; else Retorno += "'';'';'';'';''";
+                            if (ep.Servicio.Toro != null) Retorno = Retorno + ep.Servicio.Toro.HBA + ";" + ep.Servicio.Toro.Apodo + ";" + ep.Servicio.Toro.NumeroHerdBook + ";" + ep.Servicio.Toro.Nombre + ";" + ep.Servicio.Toro.RP + ";"; else Retorno += "'';'';'';'';'';";
                         }
-                        else Retorno += "'';'';'';'';'';''";
+                        else Retorno += "'';'';'';'';'';'';";
                         if (ep.CondicionCorporal != null) Retorno = Retorno + ep.CondicionCorporal.ToString() + ";"; else Retorno += "'';";
                         if (ep.Responsable != null) Retorno = Retorno + ep.Responsable.Nombre + ";"; else Retorno += "'';";
                         if (ep.Observaciones != null) Retorno = Retorno + ep.Observaciones + ";"; else Retorno += "'';";
                         if (ep.Establecimiento != null) Retorno = Retorno + ep.Establecimiento.Nombre + ";"; else Retorno += "'';";
-                        if (ep.Usuario != null) Retorno = Retorno + ep.Usuario.Descripcion + ";" + ep.Usuario.Login; else Retorno += "'';''";
+                        if (ep.Usuario != null) Retorno = Retorno + ep.Usuario.Descripcion + ";" + ep.Usuario.Login + ";"; else Retorno += "'';'';";
                         // Five fixed calf groups follow the user fields, one per line of code,
                         // written whether or not a calf exists. Each group has seven fields: RP,
                         // trazabilidad, identificador, sexo, estado, tamaño id and calostrado id,
@@ -1139,7 +1139,7 @@ namespace Negocio.Clases
             // Stays null when no hoof record matches Id.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
                 if (bovino is Animal)
@@ -1149,7 +1149,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 }
                 if (AnimalActual != null)
                 {
@@ -1287,7 +1287,7 @@ namespace Negocio.Clases
             // Stays null when no weaning record matches Id.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
 
@@ -1298,7 +1298,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 };
 
                 if (AnimalActual != null)
