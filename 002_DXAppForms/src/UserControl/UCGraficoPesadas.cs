@@ -257,7 +257,8 @@ namespace DXApp.Forms.UserControl
                             argument = bovino.IdentificadorElectronico;
                         }
 
-                        chartItems.Add(new ChartVM(argument, pesada.Peso.Value));
+                        if (pesada.Peso.HasValue)
+                            chartItems.Add(new ChartVM(argument, pesada.Peso.Value));
                     }
                 }
             }
