@@ -180,6 +180,8 @@ namespace DXApp.Forms.UserControl
 
 			// Existing cards are removed so that repeated assignments of Lista do not stack
 			// duplicate cards.
+			foreach (Control anterior in flpContenido.Controls.Cast<Control>().ToList())
+				anterior.Dispose();
 			flpContenido.Controls.Clear();
 
 			// The period shown spans the earliest and latest calving across all records, not just
@@ -246,6 +248,8 @@ namespace DXApp.Forms.UserControl
 			}
 			listaPV1 = resultados.OrderBy(x => x.mesAnio).ToList();
 
+			foreach (Control anterior in flpContenidoV1.Controls.Cast<Control>().ToList())
+				anterior.Dispose();
 			flpContenidoV1.Controls.Clear();
 
 			tituloV1.Text = $"DISTRIBUCION MENSUAL DE LOS NACIMIENTOS... " +
