@@ -159,6 +159,8 @@ namespace DXApp.Forms.UserControl
 
                 // Only this method clears the panel. The by-type, by-bull and by-lot sections are
                 // appended after it, so it must run first on every non-null assignment.
+                foreach (Control anterior in flpContenido.Controls.Cast<Control>().ToList())
+                    anterior.Dispose();
                 flpContenido.Controls.Clear();
 
                 var labelTit = new Label
