@@ -166,5 +166,23 @@ namespace Tests.Reportes
                 Assert.Equal(new[] { "Tango" }, servicio.Subcategorias.Single(s => s.Descripcion == "2").Detalles.Select(d => d.Descripcion).ToArray());
             }
         }
+
+        [Fact]
+        public void Partos_CadaDistribucionDePesosTomaSoloLasCriasDeSuSexo()
+        {
+            using (var frm = new FrmListadoPartosEnUnPeriodo())
+            {
+                var filas = new List<VM_ListadoPartos>
+                {
+                    new VM_ListadoPartos { AnimalId = 1, TipoAnimalId = 2, Fecha = new DateTime(2024, 3, 1), TParto = "Normal", SCria1 = "Macho", ECria1 = "Vivo", PCria1 = 40, SCria2 = "Hembra", ECria2 = "Vivo", PCria2 = 30, SCria3 = "S/Inf.", ECria3 = "S/Inf." },
+                    new VM_ListadoPartos { AnimalId = 2, TipoAnimalId = 1, Fecha = new DateTime(2024, 3, 5), TParto = "Normal", SCria1 = "Hembra", ECria1 = "Vivo", PCria1 = 20, SCria2 = "Macho", ECria2 = "Vivo", PCria2 = 50, SCria3 = "S/Inf.", ECria3 = "S/Inf." },
+                };
+
+                Invocar(frm, "Mostrar", filas);
+
+                var tablero = Pantalla.Campo<UCTableroPartos>(frm, "ucTableroPartos");
+                Assert.Equal(new[] { 40.0, 30.0, 50.0, 25.0 }, new[] { "promedioV1M", "promedioV1H", "promedioV2M", "promedioV2H" }.Select(c => Pantalla.Campo<double>(tablero, c)).ToArray());
+            }
+        }
     }
 }
