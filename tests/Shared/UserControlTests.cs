@@ -37,5 +37,22 @@ namespace Tests.Shared
             Assert.Equal(new[] { "(Sin Lote)", "Lote 1" }, lotes.Select(t => t.Controls.Find("lblTitulo", true).Single().Text).ToArray());
             Assert.Single(lotes[0].Lista);
         }
+
+        [Fact]
+        public void TarjetaProyectadoToro_LosTactosSinToroVanAUnaTarjetaSinToro()
+        {
+            var tactos = new List<VM_ListadoTactos>
+            {
+                new VM_ListadoTactos { ToroId = 5, ToroS = "TORO B" },
+                new VM_ListadoTactos { ToroId = null },
+            };
+            var tablero = new UCTarjetaProyectadoToro();
+
+            tablero.ActualizarDatos(tactos, "Por toro", Color.Gray);
+
+            var tarjetas = tablero.Controls.Find("flpToros", true).Single().Controls.OfType<UCTarjetaProyectadoDetalle>().ToList();
+            Assert.Equal(new[] { "(Sin Toro)", "TORO B" }, tarjetas.Select(t => t.Controls.Find("lblTitulo", true).Single().Text).ToArray());
+            Assert.Single(tarjetas[0].Lista);
+        }
     }
 }
