@@ -265,6 +265,10 @@ namespace Negocio.Clases
                     System.Windows.Forms.MessageBox.Show(e.InnerException.Message);
                     System.Windows.Forms.MessageBox.Show(e.InnerException.StackTrace);
                 }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show(e.Message);
+                }
             }
         }
     }
