@@ -138,12 +138,14 @@ namespace Negocio.Clases
             }
             catch (Exception ex)
             {
-                // Only inner exceptions are shown. An exception with no inner one ends here
-                // silently.
                 if (ex.InnerException != null)
                 {
                     MessageBox.Show(ex.InnerException.Message);
                     MessageBox.Show(ex.InnerException.StackTrace);
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
 
             }
@@ -227,6 +229,10 @@ namespace Negocio.Clases
                 {
                     MessageBox.Show(ex.InnerException.Message);
                     MessageBox.Show(ex.InnerException.StackTrace);
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
 
             } }
@@ -497,6 +503,10 @@ namespace Negocio.Clases
                     MessageBox.Show(ex.InnerException.Message);
                     MessageBox.Show(ex.InnerException.StackTrace);
 
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
             }
 
