@@ -310,6 +310,10 @@ namespace Negocio.Clases
                     System.Windows.Forms.MessageBox.Show(ex.InnerException.Message);
                     System.Windows.Forms.MessageBox.Show(ex.InnerException.StackTrace);
                 }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
+                }
             }
         }
     }
