@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using CDatos.DataModel;
 using Negocio.Clases;
 using SpreadsheetLight;
 using Xunit;
@@ -102,5 +103,15 @@ namespace Tests.Negocio
                 Assert.Equal(new Size(300, 200), chico.Size);
             }
         }
+
+        [Fact]
+        public void CalcularPesoPromedioLote_DejaFueraAlAnimalSinPesoEnSuUltimaPesada()
+        {
+            var conPeso = new Animal { Pesadas = new List<EventoPesada> { new EventoPesada { Fecha = new DateTime(2023, 6, 5), Peso = 300 } } };
+            var sinPeso = new Animal { Pesadas = new List<EventoPesada> { new EventoPesada { Fecha = new DateTime(2023, 1, 5), Peso = 180 }, new EventoPesada { Fecha = new DateTime(2023, 6, 5) } } };
+
+            Assert.Equal(300d, Indicadores.CalcularPesoPromedioLote(new List<Animal> { conPeso, sinPeso }));
+        }
+
     }
 }
