@@ -113,5 +113,24 @@ namespace Tests.Negocio
             Assert.Equal(300d, Indicadores.CalcularPesoPromedioLote(new List<Animal> { conPeso, sinPeso }));
         }
 
+        [Fact]
+        public void EstaPreniada_AbortoSinTactoPrevio_TomaLaFechaDelServicioAbortado()
+        {
+            var modelo = new Tests.CDatos.ModeloEnMemoria();
+            var hembra = new Animal
+            {
+                AnimalId = 5,
+                FechaNacimiento = new DateTime(2019, 3, 1),
+                Tactos = new List<EventoTacto>(),
+                Partos = new List<EventoParto>(),
+                Servicios = new List<EventoServicio> { new EventoServicio { ServicioId = 8, Fecha = new DateTime(2023, 1, 10) } },
+                Abortos = new List<EventoAborto> { new EventoAborto { ServicioId = 8, Fecha = new DateTime(2023, 4, 2) } }
+            };
+            modelo.Animales.Add(hembra);
+            DateTime fechaUEvReproductivo = hembra.FechaNacimiento;
+
+            Assert.Null(Operatoria.EstaPreniada(hembra, new DateTime(2023, 6, 1), ref fechaUEvReproductivo, modelo));
+            Assert.Equal(new DateTime(2023, 1, 10), fechaUEvReproductivo);
+        }
     }
 }
