@@ -71,7 +71,7 @@ namespace Negocio.Clases
                         // unregistered calves from all five birth slots of his services.
                         CantidadDeHijas = (Chijas.Count() + chijasParto1.Count() + chijasParto2.Count() + chijasParto3.Count() + chijasParto4.Count() + chijasParto5.Count());
                         CantidadDeHijos = (Chijos.Count()+ chijosParto1.Count() + chijosParto2.Count() + chijosParto3.Count() + chijosParto4.Count() + chijosParto5.Count());
-                        CantidadDeHijes = (chijesParto1.Count() + chijesParto2.Count() + chijesParto3.Count() + chijesParto4.Count() + chijesParto5.Count());
+                        CantidadDeHijes = (Chijes.Count() + chijesParto1.Count() + chijesParto2.Count() + chijesParto3.Count() + chijesParto4.Count() + chijesParto5.Count());
 
                         // No tracking is needed here, because these services are only read to
                         // count them and their births and abortions.
