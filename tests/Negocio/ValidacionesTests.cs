@@ -67,5 +67,13 @@ namespace Tests.Negocio
             Assert.True(Validaciones.ValidarFecha(DateTime.Now));
             Assert.False(Validaciones.ValidarFecha(DateTime.Now.Date.AddDays(1)));
         }
+
+        [Fact]
+        public void PesadasPosteriores_LaPesadaEditadaQuedaFueraDeLaConsulta()
+        {
+            // A single later weighing is read; were the edited one that row, it would hide another.
+            var consultas = Tests.Cargas.CargasEventosTests.Consultas(() => Validaciones.ValidaPesadasPosteriores(new Animal { AnimalId = 7 }, new DateTime(2024, 5, 2), 5));
+            Assert.Contains("[PesadaId] <> ", Assert.Single(consultas));
+        }
     }
 }
