@@ -1377,7 +1377,7 @@ namespace Negocio.Clases
             // Stays null when no RP change matches Id.
             string Retorno = null;
             Animal AnimalActual = null;
-            Animal AnimalActualAlta = null;
+            IAnimal AnimalActualAlta = null;
             using (var contexto = ConexionActual.CrearDbContext())
             {
 
@@ -1388,7 +1388,7 @@ namespace Negocio.Clases
                 }
                 else
                 {
-                    AnimalActualAlta = (Animal)bovino;
+                    AnimalActualAlta = bovino;
                 };
 
                 if (AnimalActual != null)
