@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,7 +16,8 @@ namespace Tests.Cargas
 {
     /// <summary>
     /// La carga de tactos (FrmCargaEventoTactoNEW) con los repositorios en memoria: los filtros
-    /// del resultado de la validación, como los aplican sus botones de opción.
+    /// del resultado de la validación, como los aplican sus botones de opción; y la línea con que
+    /// se registra el tacto que se borra.
     /// </summary>
     public class TactoTests
     {
@@ -69,6 +73,73 @@ namespace Tests.Cargas
 
             CargasEventosTests.Consultas(() => Assert.False(RutinasCargas.ValidaCarga_Tacto(fila, vaca, 4)), parametros);
             Assert.Equal(1, fila.CodigoValidacion);
+        }
+
+        /// <summary>
+        /// Contesta cada consulta con una sola fila en la que todo campo tiene valor: texto "x",
+        /// número 1 (3 si es real) y fecha 2/5/2024.
+        /// </summary>
+        private sealed class FilaCompleta : DbDataReader
+        {
+            private bool leida;
+            public override bool Read() => !leida && (leida = true);
+            public override bool IsDBNull(int i) => false;
+            public override string GetString(int i) => "x";
+            public override int GetInt32(int i) => 1;
+            public override double GetDouble(int i) => 3;
+            public override DateTime GetDateTime(int i) => new DateTime(2024, 5, 2);
+            public override bool GetBoolean(int i) => false;
+            public override decimal GetDecimal(int i) => 1;
+            public override short GetInt16(int i) => 1;
+            public override long GetInt64(int i) => 1;
+            public override byte GetByte(int i) => 1;
+            public override float GetFloat(int i) => 1;
+            public override Guid GetGuid(int i) => Guid.Empty;
+            public override object GetValue(int i) => 1;
+            public override int FieldCount => 0;
+            public override bool NextResult() => false;
+            public override bool HasRows => true;
+            public override bool IsClosed => false;
+            public override int RecordsAffected => -1;
+            public override int Depth => 0;
+            public override void Close() { }
+            public override DataTable GetSchemaTable() => throw new NotSupportedException();
+            public override object this[int i] => GetValue(i);
+            public override object this[string nombre] => throw new NotSupportedException();
+            public override long GetBytes(int i, long desde, byte[] destino, int inicio, int largo) => throw new NotSupportedException();
+            public override char GetChar(int i) => throw new NotSupportedException();
+            public override long GetChars(int i, long desde, char[] destino, int inicio, int largo) => throw new NotSupportedException();
+            public override string GetDataTypeName(int i) => throw new NotSupportedException();
+            public override System.Collections.IEnumerator GetEnumerator() => throw new NotSupportedException();
+            public override Type GetFieldType(int i) => throw new NotSupportedException();
+            public override string GetName(int i) => throw new NotSupportedException();
+            public override int GetOrdinal(string nombre) => throw new NotSupportedException();
+            public override int GetValues(object[] valores) => throw new NotSupportedException();
+        }
+
+        private sealed class ConFilaCompleta : DbCommandInterceptor
+        {
+            public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { i.Result = new FilaCompleta(); }
+        }
+
+        [Fact]
+        public void Borrado_LaLineaDelTactoConServicioDejaElRPDelToroYLaCondicionCorporalEnSusCampos()
+        {
+            // El tacto con servicio y toro: RP, trazabilidad, identificador, fecha, diagnóstico,
+            // medicamento, acción, rechazo, resultado, fecha del servicio, los cinco del toro,
+            // condición corporal, lote, responsable, observaciones, establecimiento y usuario.
+            string linea = null;
+            var interceptor = new ConFilaCompleta();
+            CargasEventosTests.Consultas(() =>
+            {
+                DbInterception.Add(interceptor);
+                try { linea = CargaEventos.ArmarStringEventoTacto(new Animal { AnimalId = 7 }, 1); }
+                finally { DbInterception.Remove(interceptor); }
+            });
+            string[] campos = linea.Split(';');
+            Assert.Equal(22, campos.Length);
+            Assert.Equal("x", campos[14]);
+            Assert.Equal("3", campos[15]);
         }
     }
 }
