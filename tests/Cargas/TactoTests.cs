@@ -117,7 +117,7 @@ namespace Tests.Cargas
             public override int GetValues(object[] valores) => throw new NotSupportedException();
         }
 
-        private sealed class ConFilaCompleta : DbCommandInterceptor
+        internal sealed class ConFilaCompleta : DbCommandInterceptor
         {
             public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { i.Result = new FilaCompleta(); }
         }

@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.Reflection;
+using CDatos.DataModel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using DXApp.Forms.UserControl;
+using Tests.Cargas;
 using Tests.Gestion;
 using Xunit;
 
@@ -182,6 +185,26 @@ namespace Tests.Reportes
 
                 var tablero = Pantalla.Campo<UCTableroPartos>(frm, "ucTableroPartos");
                 Assert.Equal(new[] { 40.0, 30.0, 50.0, 25.0 }, new[] { "promedioV1M", "promedioV1H", "promedioV2M", "promedioV2H" }.Select(c => Pantalla.Campo<double>(tablero, c)).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Pesadas_UnaPesadaSinPesoQuedaFueraDeLaMedianaYDelGrafico()
+        {
+            using (var grafico = new UCGraficoPesadas())
+            {
+                var pesadas = new List<EventoPesada> { new EventoPesada { AnimalId = 1, Peso = 300 }, new EventoPesada { AnimalId = 2 } };
+                var animal = new TactoTests.ConFilaCompleta();
+                CargasEventosTests.Consultas(() =>
+                {
+                    DbInterception.Add(animal);
+                    try { grafico.ListaAnimalesPesados = pesadas; }
+                    finally { DbInterception.Remove(animal); }
+                });
+
+                Assert.Equal(300.0.ToString("N2"), Pantalla.Campo<DevExpress.XtraEditors.LabelControl>(grafico, "lcMediana").Text);
+                var puntos = (List<UCGraficoPesadas.ChartVM>)Pantalla.Campo<DevExpress.XtraCharts.ChartControl>(grafico, "grafico").Series[0].DataSource;
+                Assert.Equal(new[] { 300.0 }, puntos.Select(p => p.Value).ToArray());
             }
         }
     }
