@@ -130,8 +130,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Pesadas.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.PesadaId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.PesadaId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -254,8 +253,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.CambiosLote.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CambioLoteId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.CambioLoteId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -479,8 +477,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.CambiosEstablecimientos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CambioEstablecimientoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.CambioEstablecimientoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -996,8 +993,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.AccionesASeguir.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.AccionASeguirId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.AccionASeguirId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1223,8 +1219,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.EvSanitarios.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.EventoSanitarioId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.EventoSanitarioId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1335,8 +1330,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.AccionesRechazos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.AccionRechazoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.AccionRechazoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1443,8 +1437,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Profilaxis.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.ProfilaxisId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.ProfilaxisId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1551,8 +1544,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Desparacitados.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.DesparacitadoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.DesparacitadoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1659,8 +1651,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Suplementos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.SuplementoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.SuplementoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1768,8 +1759,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Castraciones.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CastracionId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.CastracionId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1876,8 +1866,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Servicios.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.ServicioId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.ServicioId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -1984,8 +1973,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Abortos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.AbortoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.AbortoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -2092,8 +2080,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Tactos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.TactoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.TactoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -2200,8 +2187,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Partos.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.PartoId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.PartoId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -2851,8 +2837,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Podales.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.PodalId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.PodalId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -2966,8 +2951,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Ubres.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.UbreId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.UbreId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -3082,8 +3066,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.Destetes.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.DesteteId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.DesteteId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -3130,8 +3113,7 @@ namespace Negocio.Clases
                         }
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.CambioRPId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
@@ -3166,8 +3148,7 @@ namespace Negocio.Clases
                         hayFechaHermana = db.CambiosRP.FirstOrDefault(e => (e.AnimalId == bovino.AnimalId) && (e.Fecha > fecha) && (e.CambioRPId != Id));
                     }
                     if (hayFechaHermana != null)
-                        if (hayFechaHermana.CambioRPId != Id)
-                            resultado = false;
+                        resultado = false;
                 }
                 return resultado;
             }
