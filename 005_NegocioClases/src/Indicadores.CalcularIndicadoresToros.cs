@@ -59,13 +59,13 @@ namespace Negocio.Clases
                         #region Tomamos los hijos del toro
                         if (db != null && iBovinoMacho != null)
                         {
-                            var hijosMacho = db.Animales.Where(s => s.Sexo == 2 && s.PadreId == iBovinoMacho.AnimalId).ToList();
-                            var hijasHembras = db.Animales.Where(s => s.Sexo == 1 && s.PadreId == iBovinoMacho.AnimalId).ToList();
+                            var hijas = db.Animales.Where(s => s.Sexo == 2 && s.PadreId == iBovinoMacho.AnimalId).ToList();
+                            var hijos = db.Animales.Where(s => s.Sexo == 1 && s.PadreId == iBovinoMacho.AnimalId).ToList();
                             var hijosIntersexos = db.Animales.Where(s => s.Sexo == null && s.PadreId == iBovinoMacho.AnimalId).ToList();
 
-                            var partos = new List<EventoParto>();
-                            var abortos = new List<EventoParto>();
-                            var intersexos = new List<EventoParto>();
+                            var partosConCriaMacho = new List<EventoParto>();
+                            var partosConCriaHembra = new List<EventoParto>();
+                            var partosConCriaIntersexo = new List<EventoParto>();
                             var queryableEvento = db.Partos.Include(x => x.Servicio).Where(x => x.Servicio.ToroId == iBovinoMacho.AnimalId);
                             var lista2 = queryableEvento.ToList();
                             // Only calvings whose service names this sire are counted. The normal
@@ -86,7 +86,7 @@ namespace Negocio.Clases
                                     item.Cria5Id == null && item.SexoCria5 == 1
                                     )
                                 {
-                                    partos.Add(item);
+                                    partosConCriaMacho.Add(item);
                                 }
                                 else if (item.Cria1Id == null && item.SexoCria1 == 2 ||
                                     item.Cria2Id == null && item.SexoCria2 == 2 ||
@@ -95,7 +95,7 @@ namespace Negocio.Clases
                                     item.Cria5Id == null && item.SexoCria5 == 2
                                     )
                                 {
-                                    abortos.Add(item);
+                                    partosConCriaHembra.Add(item);
                                 }
                                 else if (item.Cria1Id == null && item.SexoCria1 == null && item.EstadoCriaCria1 != null ||
                                     item.Cria2Id == null && item.SexoCria2 == null && item.EstadoCriaCria2 != null ||
@@ -104,16 +104,16 @@ namespace Negocio.Clases
                                     item.Cria5Id == null && item.SexoCria5 == null && item.EstadoCriaCria5 != null
                                     )
                                 {
-                                    intersexos.Add(item);
+                                    partosConCriaIntersexo.Add(item);
                                 }
                             }
 
                             // Registered offspring, found through the father link, are added to
                             // unregistered calves from this sire's calvings. A calving adds at
                             // most one to a total, however many matching calves it holds.
-                            cantidadDeHijos = hijasHembras.Count() + partos.Count;
-                            cantidadDeHijas = hijosMacho.Count() + abortos.Count;
-                            cantidadDeHijes = hijosIntersexos.Count() + intersexos.Count;
+                            cantidadDeHijos = hijos.Count() + partosConCriaMacho.Count;
+                            cantidadDeHijas = hijas.Count() + partosConCriaHembra.Count;
+                            cantidadDeHijes = hijosIntersexos.Count() + partosConCriaIntersexo.Count;
                             #endregion
 
                             EstadosDeEventoServicio estado;
