@@ -113,7 +113,7 @@ namespace Negocio.Clases
                                         // If too many months have passed since her last calving,
                                         // only the CRIAR category goes back to 4. TipoAnimalId
                                         // stays as set above.
-                                        if (mesesHistoricos > (int)RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 3).Valor)
+                                        if (mesesHistoricos > RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 3).Valor)
                                             iBovinoI.TipoAnimalCRIARId = 4; //Criar;
                                     }
                                     else
@@ -144,7 +144,7 @@ namespace Negocio.Clases
                                             var mesesCatCOM = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 11).Valor;
                                             if (dias >= mesesCatCOM)
                                                 iBovinoI.TipoAnimalId = 3; //vacona
-                                            if (dias >= (int)RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 2).Valor)
+                                            if (dias >= RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 2).Valor)
                                                 iBovinoI.TipoAnimalCRIARId = 3;
                                         }
                                     }
@@ -188,9 +188,9 @@ namespace Negocio.Clases
                                                     iBovinoI.TipoAnimalId = 6; //ganado mayor
                                             }
 
-                                            if (dias >= (int)RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 5).Valor && dias < (int)RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 6).Valor)
+                                            if (dias >= RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 5).Valor && dias < RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 6).Valor)
                                                 iBovinoI.TipoAnimalCRIARId = 8;
-                                            else if (dias >= (int)RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 6).Valor)
+                                            else if (dias >= RepositorioParametros.ParametrosCRIAR.First(p => p.ParametroCRIARId == 6).Valor)
                                                 iBovinoI.TipoAnimalCRIARId = 6;
                                         }
                                     }
@@ -230,7 +230,7 @@ namespace Negocio.Clases
                                         if (ultimoTacto.Servicio != null && !ultimoTacto.FechaProbableParto.HasValue)
                                         {
                                             var fechaDesde3 = ultimoTacto.Servicio.Fecha;
-                                            ultimoTacto.FechaProbableParto = fechaDesde3.AddDays((int)RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == 1).Valor);
+                                            ultimoTacto.FechaProbableParto = fechaDesde3.AddDays(RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == 1).Valor);
                                             ctx.Tactos.Attach(ultimoTacto);
                                             ctx.Entry(ultimoTacto).State = System.Data.Entity.EntityState.Modified;
                                             ctx.SaveChanges();
