@@ -93,7 +93,7 @@ namespace Negocio.Clases
 
                         if (partosNormales != null)
                         {
-                            CantidadPartosNormales = (int)partosNormales.Count;
+                            CantidadPartosNormales = partosNormales.Count;
                         }
 
 
