@@ -274,7 +274,7 @@ namespace Negocio.Clases
                                         // The cast requires FechaInicio to be set. A null value
                                         // throws, and the whole batch rolls back.
                                         DateTime diaAntesDeInicioLactancia = (DateTime)lac.FechaInicio;
-                                        le.FechaCierre = (DateTime)diaAntesDeInicioLactancia.AddDays(-1);
+                                        le.FechaCierre = diaAntesDeInicioLactancia.AddDays(-1);
                                         listaConActualizacion.Add(le);
                                     }
 
