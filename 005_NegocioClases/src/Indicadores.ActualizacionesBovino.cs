@@ -273,8 +273,8 @@ namespace Negocio.Clases
                                     {
                                         // The cast requires FechaInicio to be set. A null value
                                         // throws, and the whole batch rolls back.
-                                        DateTime diaAntesDeInicioLactancia = (DateTime)lac.FechaInicio;
-                                        le.FechaCierre = diaAntesDeInicioLactancia.AddDays(-1);
+                                        DateTime inicioLactancia = (DateTime)lac.FechaInicio;
+                                        le.FechaCierre = inicioLactancia.AddDays(-1);
                                         listaConActualizacion.Add(le);
                                     }
 
