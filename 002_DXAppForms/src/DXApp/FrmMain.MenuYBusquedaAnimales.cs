@@ -125,7 +125,7 @@ namespace DXApp {
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 global::DXApp.Forms.GestionPoblaciones.FrmGestionPoblaciones f = new global::DXApp.Forms.GestionPoblaciones.FrmGestionPoblaciones();
                 f.PrepararFormulario(global::DXApp.Forms.GestionPoblaciones.FrmGestionPoblaciones.TipoDeBusqueda.ParaABMC);
-                f.MdiParent = (Form)CPrimario.MainForm;
+                f.MdiParent = CPrimario.MainForm;
                 f.Show();
                 // The side menu is returned to its normal, unminimized state whenever a new child
                 // screen is opened from it.
@@ -413,7 +413,7 @@ namespace DXApp {
                     .AsNoTracking().FirstOrDefault(x => x.AnimalId == idAni);
                     FrmFichaAnimalNEW f = new FrmFichaAnimalNEW(RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                     f.PrepararFormulario(FrmFichaAnimalNEW.Verbo.Consultar, ref entidad);
-                    f.Owner = (Form) CPrimario.MainForm;
+                    f.Owner = CPrimario.MainForm;
                     f.Show();
                     
                 }
@@ -431,7 +431,7 @@ namespace DXApp {
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 FrmFichaToroNEW f = new FrmFichaToroNEW();
                 f.PrepararFormulario(FrmFichaToroNEW.Verbo.Consultar, ref entidad);
-                f.Owner = (Form) CPrimario.MainForm;
+                f.Owner = CPrimario.MainForm;
                 f.Show();
             }
         }
@@ -477,7 +477,7 @@ namespace DXApp {
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 FrmCargaEventosPartesDiarios f = new FrmCargaEventosPartesDiarios();
                 f.PrepararParaNuevo();
-                f.MdiParent = (Form)CPrimario.MainForm;
+                f.MdiParent = CPrimario.MainForm;
                 f.Show();
                 this.accordionControl1.OptionsMinimizing.State = DevExpress.XtraBars.Navigation.AccordionControlState.Normal;
             }
@@ -631,7 +631,7 @@ namespace DXApp {
             Form frmParaDesactivar = this.MdiChildren.FirstOrDefault(x => x is global::DXApp.Forms.GestionCargas.FrmLeeCargaMovil);
             if (frmParaDesactivar != null) { frmParaDesactivar.BringToFront(); } else {
                 global::DXApp.Forms.GestionCargas.FrmLeeCargaMovil f = new global::DXApp.Forms.GestionCargas.FrmLeeCargaMovil();
-                f.MdiParent = (Form)CPrimario.MainForm;
+                f.MdiParent = CPrimario.MainForm;
                 f.Show();
 
             }
