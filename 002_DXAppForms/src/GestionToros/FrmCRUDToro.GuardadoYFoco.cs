@@ -394,7 +394,7 @@ namespace DXApp.Forms.GestionToros
             }
             if (IdEntidadPrincipal != null) vm.AnimalId = (int)idEntidadPrincipal;
             // The cast throws if estadoAnimal is null.
-            vm.EstadoAnimalId = (int)estadoAnimal;
+            vm.EstadoAnimalId = estadoAnimal;
             return vm;
         }
 
