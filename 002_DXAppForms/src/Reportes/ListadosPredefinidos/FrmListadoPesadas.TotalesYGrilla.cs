@@ -338,7 +338,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos {
 						}
 						if (columnasACargar.Contains("Peso")) {
 							// Throws when Peso is null.
-							vm.Peso = (double)entidadOrigen.Peso.Value;
+							vm.Peso = entidadOrigen.Peso.Value;
 						}
 						if (columnasACargar.Contains("PesoAjustado205")) {
 							if (iaLocal.PesoAjustado205 != null)
