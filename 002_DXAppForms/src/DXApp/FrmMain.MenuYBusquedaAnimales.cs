@@ -278,15 +278,15 @@ namespace DXApp {
                 // The default search criterion is read from the establishment parameter
                 // "Criterio Busqueda Animal" (Referencia 18); First throws if that parameter is
                 // absent even when the list is not empty.
-                int taz = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
+                int criterioPorDefecto = (int)RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 18).Valor;
                
-                List<af<int, string>> car = new List<af<int, string>> {
+                List<af<int, string>> criterios = new List<af<int, string>> {
             new af<int, string>((int)CN.tipoCritBusqueda.caravana, "Caravana"),
             new af<int, string>((int)CN.tipoCritBusqueda.idElectronico, "ID Electrónico"),
            new af<int, string>((int)CN.tipoCritBusqueda.trazabilidad, "Trazabilidad"),
            new af<int, string>((int)CN.tipoCritBusqueda.todos, "Todos")
         };
-                this.repositoryItemLookUpEdit3.DataSource = car;
+                this.repositoryItemLookUpEdit3.DataSource = criterios;
                 this.repositoryItemLookUpEdit3.DisplayMember = "Descripcion";
                 this.repositoryItemLookUpEdit3.ValueMember = "Campo";
                
@@ -298,7 +298,7 @@ namespace DXApp {
                 };
 
                 repositoryItemLookUpEdit3.Columns.Add(new LookUpColumnInfo("Descripcion", 80, "Buscar Por:"));
-                this.cboCriterioBusquedaAnimal.EditValue = taz;
+                this.cboCriterioBusquedaAnimal.EditValue = criterioPorDefecto;
             }
            
         
