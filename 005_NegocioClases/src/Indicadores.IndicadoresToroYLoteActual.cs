@@ -15,7 +15,7 @@ namespace Negocio.Clases
         /// Recalculates and stores the breeding figures of one bull, looked up again by the id of
         /// the given animal.
         /// </summary>
-        public static async Task<int> ActualizarIndicadoresTorosAsync(Animal lista)
+        public static async Task<int> ActualizarIndicadoresTorosAsync(Animal toro)
         {
             try
             {
@@ -37,7 +37,7 @@ namespace Negocio.Clases
                 {
 
                     // If the id is not in the database, nothing is calculated or stored.
-                    var bovinosMacho = await model.Animales.FirstOrDefaultAsync(a => a.AnimalId == lista.AnimalId);
+                    var bovinosMacho = await model.Animales.FirstOrDefaultAsync(a => a.AnimalId == toro.AnimalId);
                     if (bovinosMacho != null)
                     {
                         var Chijas = await model.Animales.Where(s => s.Sexo == 2 && s.PadreId == bovinosMacho.AnimalId).ToListAsync();
