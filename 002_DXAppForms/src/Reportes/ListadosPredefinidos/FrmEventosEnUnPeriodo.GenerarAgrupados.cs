@@ -20,7 +20,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             // Abortion rows count only TipoAnimalId 3, 1 and 2 (the CgVq, CgV1 and CgV2 columns).
             // Total is the whole group, so an abortion event on any other animal type raises Total
             // without showing in any column.
-            var ab = eventos
+            var filasAborto = eventos
                 .Where(x => x.TipoEventoId == 13)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -47,13 +47,13 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
             // The grouped query is empty when no event has type 13, so this guard simply keeps the
             // list unchanged; AddRange of an empty list would behave the same.
-            if (ab.Count > 0)
-                result.AddRange(ab);
+            if (filasAborto.Count > 0)
+                result.AddRange(filasAborto);
 
             // Birth rows use the same three female columns as abortion. The remaining category
             // columns are set to null rather than zero, so the report can show them as blank
             // instead of 0.
-            var aa = eventos
+            var filasParto = eventos
                  .Where(x => x.TipoEventoId == 15)
                  .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -79,13 +79,13 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (aa.Count > 0)
-                result.AddRange(aa);
+            if (filasParto.Count > 0)
+                result.AddRange(filasParto);
 
 
             // Weaning counts all eight animal types. Total can still exceed the sum of the columns
             // when an event carries a TipoAnimalId outside 1, 2, 3, 4, 6, 7, 8 and 9.
-            var a = eventos
+            var filasDestete = eventos
                  .Where(x => x.TipoEventoId == 17)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -115,12 +115,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (a.Count > 0)
-                result.AddRange(a);
+            if (filasDestete.Count > 0)
+                result.AddRange(filasDestete);
 
             // Castration counts only TipoAnimalId 9, 8 and 6. The count for type 6 is stored in a
             // variable named cgV2 but is written to CgToro, and CgV2 itself is left null.
-            var f = eventos
+            var filasCastracion = eventos
                  .Where(x => x.TipoEventoId == 14)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -146,13 +146,13 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (f.Count > 0)
-                result.AddRange(f);
+            if (filasCastracion.Count > 0)
+                result.AddRange(filasCastracion);
 
             // Type 10 events are split by TipoDescarteId into two separate rows: 1 gives "Descarte
             // Venta" and 2 gives "Descarte Muerte". A type 10 event with any other TipoDescarteId,
             // or with none, appears in neither row.
-            var frav = eventos
+            var filasDescarteVenta = eventos
                  .Where(x => x.TipoEventoId == 10 && x.TipoDescarteId == 1)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -182,12 +182,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (frav.Count > 0)
-                result.AddRange(frav);
+            if (filasDescarteVenta.Count > 0)
+                result.AddRange(filasDescarteVenta);
 
             // This uses the same per-category counting as the row above, with TipoDescarteId 2
             // instead of 1.
-            var frau = eventos
+            var filasDescarteMuerte = eventos
                  .Where(x => x.TipoEventoId == 10 && x.TipoDescarteId == 2)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -217,12 +217,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (frau.Count > 0)
-                result.AddRange(frau);
+            if (filasDescarteMuerte.Count > 0)
+                result.AddRange(filasDescarteMuerte);
 
             // The blocks for weighing, lot change and tag change are identical apart from the
             // event id and the label.
-            var g = eventos
+            var filasPesadas = eventos
                  .Where(x => x.TipoEventoId == 8)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -252,10 +252,10 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (g.Count > 0)
-                result.AddRange(g);
+            if (filasPesadas.Count > 0)
+                result.AddRange(filasPesadas);
 
-            var h = eventos
+            var filasCambioLote = eventos
                  .Where(x => x.TipoEventoId == 1)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -285,10 +285,10 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 })
                 .ToList();
 
-            if (h.Count > 0)
-                result.AddRange(h);
+            if (filasCambioLote.Count > 0)
+                result.AddRange(filasCambioLote);
 
-            var i = eventos
+            var filasCambioCaravana = eventos
                .Where(x => x.TipoEventoId == 19)
                .GroupBy(s => s.TipoEventoId)
                 .Select(grupo => {
@@ -321,8 +321,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             // From here on, the health and nutrition groups build a per-Medicamento subcategory
             // list first. That list is then attached to the parent row for the same event id, so
             // it must be computed before the parent.
-            if (i.Count > 0)
-                result.AddRange(i);
+            if (filasCambioCaravana.Count > 0)
+                result.AddRange(filasCambioCaravana);
 
             //Agrego subcategoria para Sanidad
             //MEDICAMENTOS
@@ -370,7 +370,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             // med is materialized before this query runs, so the parent row's subcategories
             // reflect all type 5 events. The .ToList() call gives the row its own list instance,
             // separate from med.
-            var m = eventos
+            var filasProfilaxis = eventos
                  .Where(x => x.TipoEventoId == 5)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -401,9 +401,9 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                  })
                 .ToList();
 
-            // When there are no type 5 events, m is empty and med is not used anywhere.
-            if (m.Count > 0)
-                result.AddRange(m);
+            // When there are no type 5 events, filasProfilaxis is empty and med is not used anywhere.
+            if (filasProfilaxis.Count > 0)
+                result.AddRange(filasProfilaxis);
 
             //Med de podal
             var medP = eventos
@@ -442,7 +442,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
             // This parent row is for foot pathology (type 16). It holds medP, the per-medication
             // breakdown of the same events.
-            var jl = eventos
+            var filasPatologiaPodal = eventos
                  .Where(x => x.TipoEventoId == 16)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -476,8 +476,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             // This pattern repeats for udder pathology (18), supplements (7), deworming (6) and
             // clinic (9). Each one builds the medication list, then the parent row, then appends
             // the row.
-            if (jl.Count > 0)
-                result.AddRange(jl);
+            if (filasPatologiaPodal.Count > 0)
+                result.AddRange(filasPatologiaPodal);
 
             //Med de patologia uberrrr
             var medU = eventos
@@ -515,7 +515,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                          .ToList();
 
             //Med de patologia uberrrr
-            var jl2 = eventos
+            var filasPatologiaUbre = eventos
                  .Where(x => x.TipoEventoId == 18)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -548,8 +548,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
             // Every row is appended only once its group exists, so the relative order of these
             // health rows is fixed by the order of the code.
-            if (jl2.Count > 0)
-                result.AddRange(jl2);
+            if (filasPatologiaUbre.Count > 0)
+                result.AddRange(filasPatologiaUbre);
 
             //SUPLEMENTOS - NUTRICION
             var meds = eventos
@@ -587,7 +587,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                           .ToList();
 
 
-            var n = eventos
+            var filasSuplemento = eventos
                  .Where(x => x.TipoEventoId == 7)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -619,8 +619,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 .ToList();
 
             // Deworming rows use the same layout as the other medication groups.
-            if (n.Count > 0)
-                result.AddRange(n);
+            if (filasSuplemento.Count > 0)
+                result.AddRange(filasSuplemento);
 
             //Solo medicamentos desparasitado
             var meddes = eventos
@@ -658,7 +658,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                           .ToList();
 
 
-            var o = eventos
+            var filasDesparacitado = eventos
                  .Where(x => x.TipoEventoId == 6)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -690,8 +690,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 .ToList();
 
             // The clinic group comes last among the medication groups.
-            if (o.Count > 0)
-                result.AddRange(o);
+            if (filasDesparacitado.Count > 0)
+                result.AddRange(filasDesparacitado);
 
 
             //Solo medicamentos clinica
@@ -730,7 +730,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                           .ToList();
 
 
-            var k = eventos
+            var filasClinica = eventos
                 .Where(x => x.TipoEventoId == 9)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -763,8 +763,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
             // The service breakdown has three levels: the service row, then subrows by
             // TServicioId, then details by Toro.
-            if (k.Count > 0)
-                result.AddRange(k);
+            if (filasClinica.Count > 0)
+                result.AddRange(filasClinica);
 
             //Sencillo agrupado por toro y separo mas abajo por animal
             Func<IEnumerable<VM_ListadoEventos>, List<EventoDetalleVM>> detalleser = servicios => servicios
@@ -825,7 +825,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                           .ToList();
             // The service row fills only CgVq, CgV1 and CgV2. Every other category column is left
             // at whatever EventoAgrupadoVM defaults to.
-            var l = eventos
+            var filasServicio = eventos
                 .Where(x => x.TipoEventoId == 12)
                 .GroupBy(s => s.TipoEventoId)
                  .Select(grupo =>
@@ -846,12 +846,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                  })
                 .ToList();
 
-            if (l.Count > 0)
-                result.AddRange(l);
+            if (filasServicio.Count > 0)
+                result.AddRange(filasServicio);
 
             // Pregnancy checks (type 11) with ResultadoTactoId 1 go under "Vacía". Their details
             // are grouped by Medicamento, with null shown as "Sin Med".
-            var nose = eventos
+            var detallesVacia = eventos
                 .Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId ==1)
                .GroupBy(
             s => s.Medicamento)
@@ -875,22 +875,22 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             var tipoV = new EventoSubcategoriaVM
             {
                 Descripcion = "Vacía",
-                Detalles = nose,
-                CgVq = nose.Sum(d => d.CgVq),
-                CgV1 = nose.Sum(d => d.CgV1),
-                CgV2 = nose.Sum(d => d.CgV2),
+                Detalles = detallesVacia,
+                CgVq = detallesVacia.Sum(d => d.CgVq),
+                CgV1 = detallesVacia.Sum(d => d.CgV1),
+                CgV2 = detallesVacia.Sum(d => d.CgV2),
                 CgTernera = null,
                 CgTernero = null,
                 CgMej = null,
                 CgNovillo = null,
                 CgToro = null,
-                Total = nose.Sum(d => d.Total)
+                Total = detallesVacia.Sum(d => d.Total)
             };
 
             // Pregnant checks (ResultadoTactoId 2) are grouped by ServicioTactoId, and only the
             // first event of each group is kept. The result is one event per distinct service, and
             // those are treated as first diagnoses.
-            var tat = eventos
+            var primerTactoPorServicio = eventos
                 .Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2)
                .GroupBy(
             s => s.ServicioTactoId)
@@ -899,7 +899,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                    var services = grupo.ToList();
 
                    // A group produced by GroupBy always holds at least one element, so this branch
-                   // never returns null, and tat holds no null entries.
+                   // never returns null, and primerTactoPorServicio holds no null entries.
                    if (services.Count == 0)
                        return null;
 
@@ -912,21 +912,21 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             var primerDiagnosticos =  new EventoDetalleVM
             {
                 Descripcion = "Primer Diagnóstico",
-                CgVq = tat.Count(x => x.TipoAnimalId == 3),
-                CgV1 = tat.Count(x => x.TipoAnimalId == 1),
-                CgV2 = tat.Count(x => x.TipoAnimalId == 2),
-                Total = tat.Count()
+                CgVq = primerTactoPorServicio.Count(x => x.TipoAnimalId == 3),
+                CgV1 = primerTactoPorServicio.Count(x => x.TipoAnimalId == 1),
+                CgV2 = primerTactoPorServicio.Count(x => x.TipoAnimalId == 2),
+                Total = primerTactoPorServicio.Count()
             };
             // Reconfirmations are all pregnant checks minus the first diagnoses, worked out per
             // category. In the example above, 4 - 2 = 2. The value can never be negative, because
-            // tat is a subset of the pregnant checks.
+            // primerTactoPorServicio is a subset of the pregnant checks.
             var segundosDiagnosticos = new EventoDetalleVM
             {
                 Descripcion = "Reconfirmaciones",
-                CgVq = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count(x => x.TipoAnimalId == 3) - tat.Count(x => x.TipoAnimalId == 3),
-                CgV1 = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count(x => x.TipoAnimalId == 1) - tat.Count(x => x.TipoAnimalId == 1),
-                CgV2 = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count(x => x.TipoAnimalId == 2) - tat.Count(x => x.TipoAnimalId == 2),
-                Total = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count() - tat.Count()
+                CgVq = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count(x => x.TipoAnimalId == 3) - primerTactoPorServicio.Count(x => x.TipoAnimalId == 3),
+                CgV1 = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count(x => x.TipoAnimalId == 1) - primerTactoPorServicio.Count(x => x.TipoAnimalId == 1),
+                CgV2 = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count(x => x.TipoAnimalId == 2) - primerTactoPorServicio.Count(x => x.TipoAnimalId == 2),
+                Total = eventos.Where(x => x.TipoEventoId == 11 && x.ResultadoTactoId == 2).Count() - primerTactoPorServicio.Count()
             };
 
             // Zero-total detail rows are left out, so a period without reconfirmations shows only
@@ -941,7 +941,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
 
             // The "Preñada" counts are taken straight from the events. They therefore always equal
             // the first diagnoses plus the reconfirmations.
-            var _nose2 = new EventoSubcategoriaVM
+            var preniada = new EventoSubcategoriaVM
             {
                 Descripcion = "Preñada",
                 Detalles = allDetails,
@@ -958,12 +958,12 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             if (tipoV.Total > 0)
                 lista.Add(tipoV);
 
-            if (_nose2.Total > 0)
-                lista.Add(_nose2);
+            if (preniada.Total > 0)
+                lista.Add(preniada);
 
             // The "Tacto" total counts every type 11 event. A check whose ResultadoTactoId is
             // neither 1 nor 2 is counted here but appears in neither subcategory.
-            var lii = eventos
+            var filasTacto = eventos
                 .Where(x => x.TipoEventoId == 11)
                 .GroupBy(s => s.TipoEventoId)
                 .Select(grupo =>
@@ -985,8 +985,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                 .ToList();
 
             // The pregnancy check row is the last one added.
-            if (lii.Count > 0)
-                result.AddRange(lii);
+            if (filasTacto.Count > 0)
+                result.AddRange(filasTacto);
 
             // The result is empty, never null, when no event matches any of the ids handled above.
             return result;
