@@ -118,8 +118,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             if (filasDestete.Count > 0)
                 result.AddRange(filasDestete);
 
-            // Castration counts only TipoAnimalId 9, 8 and 6. The count for type 6 is stored in a
-            // variable named cgV2 but is written to CgToro, and CgV2 itself is left null.
+            // Castration counts only TipoAnimalId 9, 8 and 6. The count for type 6 is written to
+            // CgToro, and CgV2 is left null.
             var filasCastracion = eventos
                  .Where(x => x.TipoEventoId == 14)
                 .GroupBy(s => s.TipoEventoId)
@@ -128,7 +128,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                     var cgTernero = grupo.Count(s => s.TipoAnimalId == 9);
                     var cgMej = grupo.Count(s => s.TipoAnimalId == 8);
                     // Type 6 is the same id that the other blocks place in CgToro.
-                    var cgV2 = grupo.Count(s => s.TipoAnimalId == 6);
+                    var cgToro = grupo.Count(s => s.TipoAnimalId == 6);
                     return new EventoAgrupadoVM
                     {
                         Descripcion = "Castracion",
@@ -140,7 +140,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
                         CgTernero = cgTernero,
                         CgMej = cgMej,
                         CgNovillo = null,
-                        CgToro = cgV2,
+                        CgToro = cgToro,
                         Total = totalAnimales
                     };
                 })
