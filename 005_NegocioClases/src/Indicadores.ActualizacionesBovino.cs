@@ -422,9 +422,9 @@ namespace Negocio.Clases
                                     // The changes are ordered by Fecha in ascending order. The
                                     // loop below depends on this, because FirstOrDefault then
                                     // returns the earliest later change.
-                                    var ies = contexto.CambiosLote.Where(x => x.AnimalId == iBovinoI.AnimalId).OrderBy(x => x.Fecha).ToList();
+                                    var cambiosLote = contexto.CambiosLote.Where(x => x.AnimalId == iBovinoI.AnimalId).OrderBy(x => x.Fecha).ToList();
 
-                                    if (ies.Count == 0)
+                                    if (cambiosLote.Count == 0)
                                     {
                                         sql = "UPDATE Br_Animales SET LoteActualId =  @NuevoValor1 WHERE AnimalId = @EntityId";
                                         SqlParameter[] parametros = new SqlParameter[]
@@ -437,7 +437,7 @@ namespace Negocio.Clases
                                     else
                                     {
                                         //aca lo que hago es ver si tiene mas cambios de lote, osea si se movio varias veces
-                                        foreach (EventoCambioLote lote in ies)
+                                        foreach (EventoCambioLote lote in cambiosLote)
                                         {
 
                                             // Each change's LoteOrigenId is set to the
@@ -446,7 +446,7 @@ namespace Negocio.Clases
                                             // destinations A, B and C, the origins become B, C and
                                             // unchanged. Changes sharing a Fecha skip each other,
                                             // and the latest change is never rewritten.
-                                            EventoCambioLote eventoSiguiente = ies.FirstOrDefault(x => x.Fecha > lote.Fecha);
+                                            EventoCambioLote eventoSiguiente = cambiosLote.FirstOrDefault(x => x.Fecha > lote.Fecha);
                                             if (eventoSiguiente != null)
                                             {
                                                 lote.LoteOrigenId = eventoSiguiente.LoteDestinoId;
@@ -462,7 +462,7 @@ namespace Negocio.Clases
                                             // This does not depend on the loop variable. It writes
                                             // the same LoteActualId once per change, and the final
                                             // result is the destination of the latest change.
-                                            EventoCambioLote ultimoMov = ies.OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                            EventoCambioLote ultimoMov = cambiosLote.OrderByDescending(x => x.Fecha).FirstOrDefault();
                                             if (ultimoMov != null)
                                             {
                                                 sql = "UPDATE Br_Animales SET LoteActualId = @NuevoValor1 WHERE AnimalId = @EntityId";
