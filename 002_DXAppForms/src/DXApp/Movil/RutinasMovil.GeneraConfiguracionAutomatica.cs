@@ -69,8 +69,8 @@ namespace DXApp.Movil
                 // the tacto, udder, foot and miscellaneous lists.
                 nroorden = 1;
                 List<DiagnosticoUbreMovil> lista = new List<DiagnosticoUbreMovil>();
-                var y = dbContext.Ubres.Include(x => x.Diagnostico).Where(x => x.Fecha >= ffin && x.Fecha <= System.DateTime.Now && x.DiagnosticoId != null).Select(x => x.Diagnostico).Distinct().ToList();
-                foreach (CDatos.DataModel.Diagnostico lc in y)
+                var diagnosticosUbre = dbContext.Ubres.Include(x => x.Diagnostico).Where(x => x.Fecha >= ffin && x.Fecha <= System.DateTime.Now && x.DiagnosticoId != null).Select(x => x.Diagnostico).Distinct().ToList();
+                foreach (CDatos.DataModel.Diagnostico lc in diagnosticosUbre)
                 {
                     CDatos.DataModel.DiagnosticoUbreMovil itm = new DiagnosticoUbreMovil();
                     itm.DiagnosticoId = lc.DiagnosticoId;
@@ -86,8 +86,8 @@ namespace DXApp.Movil
 
                 nroorden = 1;
                 List<DiagnosticoPataMovil> listapata = new List<DiagnosticoPataMovil>();
-                var ypata = dbContext.Podales.Include(x => x.Diagnostico).Where(x => x.Fecha >= ffin && x.Fecha <= System.DateTime.Now && x.DiagnosticoId != null).Select(x => x.Diagnostico).Distinct().ToList();
-                foreach (CDatos.DataModel.Diagnostico lc in ypata)
+                var diagnosticosPata = dbContext.Podales.Include(x => x.Diagnostico).Where(x => x.Fecha >= ffin && x.Fecha <= System.DateTime.Now && x.DiagnosticoId != null).Select(x => x.Diagnostico).Distinct().ToList();
+                foreach (CDatos.DataModel.Diagnostico lc in diagnosticosPata)
                 {
                     CDatos.DataModel.DiagnosticoPataMovil itm = new DiagnosticoPataMovil();
                     itm.DiagnosticoId = lc.DiagnosticoId;
@@ -103,8 +103,8 @@ namespace DXApp.Movil
 
                 nroorden = 1;
                 List<DiagnosticoVariosMovil> listavarios = new List<DiagnosticoVariosMovil>();
-                var yvarios = dbContext.EvSanitarios.Include(x => x.Diagnostico).Where(x => x.Fecha >= ffin && x.Fecha <= System.DateTime.Now && x.DiagnosticoId != null).Select(x => x.Diagnostico).Distinct().ToList();
-                foreach (CDatos.DataModel.Diagnostico lc in yvarios)
+                var diagnosticosVarios = dbContext.EvSanitarios.Include(x => x.Diagnostico).Where(x => x.Fecha >= ffin && x.Fecha <= System.DateTime.Now && x.DiagnosticoId != null).Select(x => x.Diagnostico).Distinct().ToList();
+                foreach (CDatos.DataModel.Diagnostico lc in diagnosticosVarios)
                 {
                     CDatos.DataModel.DiagnosticoVariosMovil itm = new DiagnosticoVariosMovil();
                     itm.DiagnosticoId = lc.DiagnosticoId;
