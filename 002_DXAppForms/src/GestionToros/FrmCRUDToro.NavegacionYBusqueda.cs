@@ -85,11 +85,11 @@ namespace DXApp.Forms.GestionToros
                 if (tlpMovimientos.Controls.Count == 0)
                 {
                     UCCambiosEstablecimiento uccambiosST = new UCCambiosEstablecimiento();
-                    uccambiosST.Bovino = (Animal)entidadPrincipal;
+                    uccambiosST.Bovino = entidadPrincipal;
                     UCLoteos ucloteos = new UCLoteos();
-                    ucloteos.Bovino = (Animal)entidadPrincipal;
+                    ucloteos.Bovino = entidadPrincipal;
                     UCCambioRP ucCambioRP = new UCCambioRP();
-                    ucCambioRP.Bovino = (Animal)entidadPrincipal;
+                    ucCambioRP.Bovino = entidadPrincipal;
                     // The order of addition fills the table cells: lotes, then RP changes, then
                     // establishment changes spanning two columns.
                     tlpMovimientos.Controls.Add(ucloteos);
@@ -106,7 +106,7 @@ namespace DXApp.Forms.GestionToros
                 if (tlpEventos.Controls.Count == 0)
                 {
                     GrillaEventoDetalle ucEventosT = new GrillaEventoDetalle();
-                    ucEventosT.Bovino = (Animal)entidadPrincipal;
+                    ucEventosT.Bovino = entidadPrincipal;
                     tlpEventos.Controls.Add(ucEventosT);
                     ucEventosT.Dock = DockStyle.Fill;
                 }
@@ -116,9 +116,9 @@ namespace DXApp.Forms.GestionToros
                 if (tlpAcciones.Controls.Count == 0)
                 {
                     UCAccionesASeguir ucAccionesASeguir = new UCAccionesASeguir();
-                    ucAccionesASeguir.Bovino = (Animal)entidadPrincipal;
+                    ucAccionesASeguir.Bovino = entidadPrincipal;
                     UCAccionesRechazo ucAccionesRechazo = new UCAccionesRechazo();
-                    ucAccionesRechazo.Bovino = (Animal)entidadPrincipal;
+                    ucAccionesRechazo.Bovino = entidadPrincipal;
                     tlpAcciones.Controls.Add(ucAccionesASeguir);
                     ucAccionesASeguir.Dock = DockStyle.Fill;
                     tlpAcciones.Controls.Add(ucAccionesRechazo);
@@ -130,7 +130,7 @@ namespace DXApp.Forms.GestionToros
                 if (tlpPesadas.Controls.Count == 0)
                 {
                     UCPesadas ucPesadas = new UCPesadas();
-                    ucPesadas.Bovino = (Animal)entidadPrincipal;
+                    ucPesadas.Bovino = entidadPrincipal;
                     tlpPesadas.Controls.Add(ucPesadas);
                     ucPesadas.Dock = DockStyle.Fill;
                 }
@@ -148,7 +148,7 @@ namespace DXApp.Forms.GestionToros
                 if (tableLayoutPanel4.Controls.Count == 0)
                 {
                     UCDescendencia ucDescendencia = new UCDescendencia();
-                    ucDescendencia.Bovino = (Animal)entidadPrincipal;
+                    ucDescendencia.Bovino = entidadPrincipal;
                     tableLayoutPanel4.Controls.Add(ucDescendencia);
                     ucDescendencia.Dock = DockStyle.Fill;
                 }
@@ -159,7 +159,7 @@ namespace DXApp.Forms.GestionToros
                 // assigned again.
                 ucFichaTecnicaToro.Toro = null;
                 ucFichaTecnicaToro.Limpiar();
-                ucFichaTecnicaToro.Toro = (Animal)entidadPrincipal;
+                ucFichaTecnicaToro.Toro = entidadPrincipal;
 
                 EventoAccionRechazo eventoAccionRechazo = new EventoAccionRechazo();
                 // Only the most recent rejection by Fecha is shown. Rechazo is included because
@@ -370,7 +370,7 @@ namespace DXApp.Forms.GestionToros
                                     .FirstOrDefault();
                                 Operatoria.MarcarAccionesRechazoAnteriores(eventoAccionRechazo);
                             }
-                            ucFichaTecnicaToro.Toro = (Animal)entidadPrincipal;
+                            ucFichaTecnicaToro.Toro = entidadPrincipal;
                             CargarEntidadEnControles();
                             EstablecerControlesEnSoloLectura(true);
 
@@ -386,11 +386,11 @@ namespace DXApp.Forms.GestionToros
                                 if (tlpMovimientos.Controls.Count == 0)
                                 {
                                     UCCambiosEstablecimiento uccambiosST = new UCCambiosEstablecimiento();
-                                    uccambiosST.Bovino = (Animal)entidadPrincipal;
+                                    uccambiosST.Bovino = entidadPrincipal;
                                     UCLoteos ucloteos = new UCLoteos();
-                                    ucloteos.Bovino = (Animal)entidadPrincipal;
+                                    ucloteos.Bovino = entidadPrincipal;
                                     UCCambioRP ucCambioRP = new UCCambioRP();
-                                    ucCambioRP.Bovino = (Animal)entidadPrincipal;
+                                    ucCambioRP.Bovino = entidadPrincipal;
                                     tlpMovimientos.Controls.Add(ucloteos);
                                     ucloteos.Dock = DockStyle.Fill;
                                     tlpMovimientos.Controls.Add(ucCambioRP);
@@ -405,7 +405,7 @@ namespace DXApp.Forms.GestionToros
                                 if (tlpEventos.Controls.Count == 0)
                                 {
                                     GrillaEventoDetalle ucEventosT = new GrillaEventoDetalle();
-                                    ucEventosT.Bovino = (Animal)entidadPrincipal;
+                                    ucEventosT.Bovino = entidadPrincipal;
                                     tlpEventos.Controls.Add(ucEventosT);
                                     ucEventosT.Dock = DockStyle.Fill;
                                 }
@@ -415,9 +415,9 @@ namespace DXApp.Forms.GestionToros
                                 if (tlpAcciones.Controls.Count == 0)
                                 {
                                     UCAccionesASeguir ucAccionesASeguir = new UCAccionesASeguir();
-                                    ucAccionesASeguir.Bovino = (Animal)entidadPrincipal;
+                                    ucAccionesASeguir.Bovino = entidadPrincipal;
                                     UCAccionesRechazo ucAccionesRechazo = new UCAccionesRechazo();
-                                    ucAccionesRechazo.Bovino = (Animal)entidadPrincipal;
+                                    ucAccionesRechazo.Bovino = entidadPrincipal;
                                     tlpAcciones.Controls.Add(ucAccionesASeguir);
                                     ucAccionesASeguir.Dock = DockStyle.Fill;
                                     tlpAcciones.Controls.Add(ucAccionesRechazo);
@@ -429,7 +429,7 @@ namespace DXApp.Forms.GestionToros
                                 if (tlpPesadas.Controls.Count == 0)
                                 {
                                     UCPesadas ucPesadas = new UCPesadas();
-                                    ucPesadas.Bovino = (Animal)entidadPrincipal;
+                                    ucPesadas.Bovino = entidadPrincipal;
                                     tlpPesadas.Controls.Add(ucPesadas);
                                     ucPesadas.Dock = DockStyle.Fill;
                                 }
@@ -445,7 +445,7 @@ namespace DXApp.Forms.GestionToros
                                 if (tableLayoutPanel4.Controls.Count == 0)
                                 {
                                     UCDescendencia ucDescendencia = new UCDescendencia();
-                                    ucDescendencia.Bovino = (Animal)entidadPrincipal;
+                                    ucDescendencia.Bovino = entidadPrincipal;
                                     tableLayoutPanel4.Controls.Add(ucDescendencia);
                                     ucDescendencia.Dock = DockStyle.Fill;
                                 }
@@ -454,7 +454,7 @@ namespace DXApp.Forms.GestionToros
                             {
                                 ucFichaTecnicaToro.Toro = null;
                                 ucFichaTecnicaToro.Limpiar();
-                                ucFichaTecnicaToro.Toro = (Animal)entidadPrincipal;
+                                ucFichaTecnicaToro.Toro = entidadPrincipal;
 
                                 EventoAccionRechazo eventoAccionRechazo = new EventoAccionRechazo();
                                 using (Model db2 = new())
