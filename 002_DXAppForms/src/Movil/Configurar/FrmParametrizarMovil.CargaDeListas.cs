@@ -452,7 +452,7 @@ namespace DXApp.Forms.Movil.Configurar
         /// </summary>
         private void APrioridad()
         {
-            int[] rowHandles = ((GridView)gvAcciones).GetSelectedRows();
+            int[] rowHandles = gvAcciones.GetSelectedRows();
             List<VM_Acc> listaAccEliminar = new List<VM_Acc>();
 
             foreach (int rowIndex in rowHandles)
@@ -461,7 +461,7 @@ namespace DXApp.Forms.Movil.Configurar
                 if (rowIndex < 0)
                     continue;
 
-                if (((BaseView)gvAcciones).GetRow(rowIndex) is VM_Acc row)
+                if (gvAcciones.GetRow(rowIndex) is VM_Acc row)
                 {
                     // Rows are first collected and only then removed. Removing them during the
                     // handle loop would change the grid's data while its handles are still being
@@ -476,7 +476,7 @@ namespace DXApp.Forms.Movil.Configurar
                 listaAcciones.Remove(item);
             }
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvAcciones).ClearSelection();
+            gvAcciones.ClearSelection();
         }
 
 
@@ -486,7 +486,7 @@ namespace DXApp.Forms.Movil.Configurar
         /// </summary>
         private void AAlfabetico()
         {
-            int[] rowHandles = ((GridView)gvAcc).GetSelectedRows();
+            int[] rowHandles = gvAcc.GetSelectedRows();
 
             List<VM_Acc> listaAccEliminar = new List<VM_Acc>();
 
@@ -495,7 +495,7 @@ namespace DXApp.Forms.Movil.Configurar
                 if (rowIndex < 0)
                     continue;
 
-                if (((BaseView)gvAcc).GetRow(rowIndex) is VM_Acc row)
+                if (gvAcc.GetRow(rowIndex) is VM_Acc row)
                 {
                     listaAccEliminar.Add(row);
                     listaAcciones.Add(row);
@@ -507,7 +507,7 @@ namespace DXApp.Forms.Movil.Configurar
                 listaAcc.Remove(item);
             }
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvAcc).ClearSelection();
+            gvAcc.ClearSelection();
         }
 
         #endregion ACCIONES
@@ -519,7 +519,7 @@ namespace DXApp.Forms.Movil.Configurar
         /// </summary>
         private void DPrioridad()
         {
-            int[] rowHandles = ((GridView)gvDiagnosticos).GetSelectedRows();
+            int[] rowHandles = gvDiagnosticos.GetSelectedRows();
 
             List<VM_Diagnosticos> listaAccEliminar = new List<VM_Diagnosticos>();
 
@@ -528,7 +528,7 @@ namespace DXApp.Forms.Movil.Configurar
                 if (rowIndex < 0)
                     continue;
 
-                if (((BaseView)gvDiagnosticos).GetRow(rowIndex) is VM_Diagnosticos row)
+                if (gvDiagnosticos.GetRow(rowIndex) is VM_Diagnosticos row)
                 {
                     listaAccEliminar.Add(row);
                     listaDiag.Add(row);
@@ -540,7 +540,7 @@ namespace DXApp.Forms.Movil.Configurar
                 listaDiagnosticos.Remove(item);
             }
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvDiagnosticos).ClearSelection();
+            gvDiagnosticos.ClearSelection();
         }
 
 
@@ -549,7 +549,7 @@ namespace DXApp.Forms.Movil.Configurar
         /// </summary>
         private void DAlfabetico()
         {
-            int[] rowHandles = ((GridView)gvDiag).GetSelectedRows();
+            int[] rowHandles = gvDiag.GetSelectedRows();
 
             List<VM_Diagnosticos> listaAccEliminar = new List<VM_Diagnosticos>();
 
@@ -558,7 +558,7 @@ namespace DXApp.Forms.Movil.Configurar
                 if (rowIndex < 0)
                     continue;
 
-                if (((BaseView)gvDiag).GetRow(rowIndex) is VM_Diagnosticos row)
+                if (gvDiag.GetRow(rowIndex) is VM_Diagnosticos row)
                 {
                     listaAccEliminar.Add(row);
                     listaDiagnosticos.Add(row);
@@ -570,7 +570,7 @@ namespace DXApp.Forms.Movil.Configurar
                 listaDiag.Remove(item);
             }
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvDiag).ClearSelection();
+            gvDiag.ClearSelection();
         }
 
         #endregion DIAGNOSTICO
@@ -582,7 +582,7 @@ namespace DXApp.Forms.Movil.Configurar
         /// </summary>
         private void MPrioridad()
         {
-            int[] rowHandles = ((GridView)gvMedicamentos).GetSelectedRows();
+            int[] rowHandles = gvMedicamentos.GetSelectedRows();
 
             List<VM_Medicamentos> listaAccEliminar = new List<VM_Medicamentos>();
 
@@ -591,7 +591,7 @@ namespace DXApp.Forms.Movil.Configurar
                 if (rowIndex < 0)
                     continue;
 
-                if (((BaseView)gvMedicamentos).GetRow(rowIndex) is VM_Medicamentos row)
+                if (gvMedicamentos.GetRow(rowIndex) is VM_Medicamentos row)
                 {
                     listaAccEliminar.Add(row);
                     listaMed.Add(row);
@@ -603,7 +603,7 @@ namespace DXApp.Forms.Movil.Configurar
                 listaMedicamentos.Remove(item);
             }
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvMedicamentos).ClearSelection();
+            gvMedicamentos.ClearSelection();
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace DXApp.Forms.Movil.Configurar
         /// </summary>
         private void MAlfabetico()
         {
-            int[] rowHandles = ((GridView)gvMed).GetSelectedRows();
+            int[] rowHandles = gvMed.GetSelectedRows();
 
             List<VM_Medicamentos> listaAccEliminar = new List<VM_Medicamentos>();
 
@@ -620,7 +620,7 @@ namespace DXApp.Forms.Movil.Configurar
                 if (rowIndex < 0)
                     continue;
 
-                if (((BaseView)gvMed).GetRow(rowIndex) is VM_Medicamentos row)
+                if (gvMed.GetRow(rowIndex) is VM_Medicamentos row)
                 {
                     listaAccEliminar.Add(row);
                     listaMedicamentos.Add(row);
@@ -632,7 +632,7 @@ namespace DXApp.Forms.Movil.Configurar
                 listaMed.Remove(item);
             }
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvMed).ClearSelection();
+            gvMed.ClearSelection();
         }
         #endregion MEDICAMENTOS
     }
