@@ -153,8 +153,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             VM_ListadoEventos registroSeleccionado = (VM_ListadoEventos)this.gvResultadosDeBusqueda.GetFocusedRow();
             if (registroSeleccionado != null)
             {
-                VM_ListadoEventos Actual = (VM_ListadoEventos)registroSeleccionado;
-                ConsultarRegistro(Actual.AnimalId);
+                ConsultarRegistro(registroSeleccionado.AnimalId);
             }
         }
 
