@@ -29,8 +29,7 @@ namespace DXApp.Forms.UserControl
         public GrillaEventoDetalle()
         {
             InitializeComponent();
-            WindowsUIButtonPanel windowsUIButtonPanel = windowsUIButtonPanel1;
-            windowsUIButtonPanel.ForeColor = RepositorioParametros.Color1NivelMenos2;
+            windowsUIButtonPanel1.ForeColor = RepositorioParametros.Color1NivelMenos2;
 
             List<VM> res = new List<VM>();
 
@@ -173,8 +172,7 @@ namespace DXApp.Forms.UserControl
             if (e.HitInfo.InRow)
             {
                 // MousePosition is in screen coordinates, which is what ShowPopup expects here.
-                System.Drawing.Point _p = Control.MousePosition;
-                popupMenu.ShowPopup(_p);
+                popupMenu.ShowPopup(Control.MousePosition);
             }
         }
 
