@@ -229,8 +229,7 @@ namespace Negocio.Clases
                                         // final update is rolled back.
                                         if (ultimoTacto.Servicio != null && !ultimoTacto.FechaProbableParto.HasValue)
                                         {
-                                            var fechaDesde3 = ultimoTacto.Servicio.Fecha;
-                                            ultimoTacto.FechaProbableParto = fechaDesde3.AddDays(RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == 1).Valor);
+                                            ultimoTacto.FechaProbableParto = ultimoTacto.Servicio.Fecha.AddDays(RepositorioParametros.ParametrosGenerales.First(p => p.Referencia == 1).Valor);
                                             ctx.Tactos.Attach(ultimoTacto);
                                             ctx.Entry(ultimoTacto).State = System.Data.Entity.EntityState.Modified;
                                             ctx.SaveChanges();
