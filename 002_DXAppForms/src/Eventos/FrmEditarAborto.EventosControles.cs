@@ -310,26 +310,26 @@ namespace DXApp.Forms.Eventos
             Temporal.Toro = sleToro.Text;
 
             // A body condition of zero is treated as not entered, so CC stays null rather than 0.
-            if (this.seCondicionCorporal.EditValue != null && ((object)this.seCondicionCorporal.EditValue).ToString() != "0")
-                Temporal.CC = (double?)(double)this.seCondicionCorporal.Value;
+            if (this.seCondicionCorporal.EditValue != null && this.seCondicionCorporal.EditValue.ToString() != "0")
+                Temporal.CC = (double)this.seCondicionCorporal.Value;
             // Keeps the original service date as the default. It is replaced below if a service is
             // picked or a positive gestation day count is entered.
             Temporal.FechaServicio = vmOriginal.FechaServicio;
 
             // Runs only when a service is selected. Its stored date drives the gestation days
             // through CalcularDG, and it also supplies the service id and text.
-            if (this.sleServicio.EditValue != null && ((object)this.sleServicio.EditValue).ToString() != "")
+            if (this.sleServicio.EditValue != null && this.sleServicio.EditValue.ToString() != "")
             {
                 // The lookup key must be an integer. int.Parse throws if the EditValue text is
                 // anything else.
-                var servicioId = int.Parse(((object)this.sleServicio.EditValue).ToString());
+                var servicioId = int.Parse(this.sleServicio.EditValue.ToString());
                 using (CDatos.Model Db = ConexionActual.CrearDbContext())
                 {
                     CDatos.DataModel.EventoServicio servicio = Db.Servicios.Where(x => x.ServicioId == servicioId).FirstOrDefault();
                     if (servicio != null)
                     {
                         CalcularDG(servicio.Fecha);
-                        Temporal.DG = (int?)((int)seDG.Value);
+                        Temporal.DG = (int)seDG.Value;
                         Temporal.FechaServicio = servicio.Fecha;
                         Temporal.ServicioId = servicio.ServicioId;
                         Temporal.Servicio = sleServicio.Text;
@@ -340,10 +340,10 @@ namespace DXApp.Forms.Eventos
 
             // Each optional lookup follows the same rule: an empty or null selection leaves its id
             // null, and only the display text is copied.
-            if (this.sleResponsable.EditValue != null && ((object)this.sleResponsable.EditValue).ToString() != "")
-                Temporal.ResponsableId = int.Parse(((object)this.sleResponsable.EditValue).ToString());
-            if (this.sleToro.EditValue != null && ((object)this.sleToro.EditValue).ToString() != "")
-                Temporal.ToroId = int.Parse(((object)this.sleToro.EditValue).ToString());
+            if (this.sleResponsable.EditValue != null && this.sleResponsable.EditValue.ToString() != "")
+                Temporal.ResponsableId = int.Parse(this.sleResponsable.EditValue.ToString());
+            if (this.sleToro.EditValue != null && this.sleToro.EditValue.ToString() != "")
+                Temporal.ToroId = int.Parse(this.sleToro.EditValue.ToString());
             // Runs after the service block, so a positive gestation count wins. The service date
             // is then derived back from the event date. For example, an event on 20 May with 100
             // days gives 9 February in a non-leap year. A zero count leaves the earlier values
@@ -355,16 +355,16 @@ namespace DXApp.Forms.Eventos
             }
 
             meNotas.Text = Temporal.Observaciones;
-            if (this.sleAccion.EditValue != null && ((object)this.sleAccion.EditValue).ToString() != "")
-                Temporal.AccionId = int.Parse(((object)this.sleAccion.EditValue).ToString());
-            if (this.sleMedicamento.EditValue != null && ((object)this.sleMedicamento.EditValue).ToString() != "")
-                Temporal.MedicamentoId = int.Parse(((object)this.sleMedicamento.EditValue).ToString());
-            if (this.sleLote.EditValue != null && ((object)this.sleLote.EditValue).ToString() != "")
-                Temporal.LoteDestinoId = int.Parse(((object)this.sleLote.EditValue).ToString());
-            if (this.sleTipo.EditValue != null && ((object)this.sleTipo.EditValue).ToString() != "")
-                Temporal.TipoId = int.Parse(((object)this.sleTipo.EditValue).ToString());
-            if (this.sleRechazo.EditValue != null && ((object)this.sleRechazo.EditValue).ToString() != "")
-                Temporal.RechazoId = int.Parse(((object)this.sleRechazo.EditValue).ToString());
+            if (this.sleAccion.EditValue != null && this.sleAccion.EditValue.ToString() != "")
+                Temporal.AccionId = int.Parse(this.sleAccion.EditValue.ToString());
+            if (this.sleMedicamento.EditValue != null && this.sleMedicamento.EditValue.ToString() != "")
+                Temporal.MedicamentoId = int.Parse(this.sleMedicamento.EditValue.ToString());
+            if (this.sleLote.EditValue != null && this.sleLote.EditValue.ToString() != "")
+                Temporal.LoteDestinoId = int.Parse(this.sleLote.EditValue.ToString());
+            if (this.sleTipo.EditValue != null && this.sleTipo.EditValue.ToString() != "")
+                Temporal.TipoId = int.Parse(this.sleTipo.EditValue.ToString());
+            if (this.sleRechazo.EditValue != null && this.sleRechazo.EditValue.ToString() != "")
+                Temporal.RechazoId = int.Parse(this.sleRechazo.EditValue.ToString());
 
             deFecha.EditValue = Temporal.Fecha;
             // Estado 0 together with code 0 and the "Ok" texts marks the record as passing
