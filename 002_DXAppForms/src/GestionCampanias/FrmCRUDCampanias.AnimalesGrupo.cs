@@ -83,7 +83,7 @@ namespace DXApp.Forms.GestionCampanias
                                 // TimeSpan.Days drops the fractional day. For example, 45 days and
                                 // 18 hours gives 45. Only a positive value is stored, so a calving
                                 // less than a full day before the start leaves DiasParida unset.
-                                dias = (int)timespan.Value.Days;
+                                dias = timespan.Value.Days;
                                 if (dias > 0)
                                 {
                                     vm.DiasParida = dias;
@@ -92,7 +92,7 @@ namespace DXApp.Forms.GestionCampanias
                                 // recorded and leaves CCParto unset.
                                 if (qxz.CondicionCorporal != null && qxz.CondicionCorporal > 0)
                                     vm.CCParto = qxz.CondicionCorporal.ToString();
-                                vm.NroParto = (int?)(qx.Count());
+                                vm.NroParto = qx.Count();
                             }
                         }
 
@@ -129,7 +129,7 @@ namespace DXApp.Forms.GestionCampanias
                                         // 23. A service on the start day gives 0, which is not
                                         // stored, so that day-count column stays empty.
                                         timespan = vm.PServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasPServicio = dias;
@@ -177,7 +177,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.SServicio = ser.Fecha;
                                         timespan = vm.SServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasSServicio = dias;
@@ -215,7 +215,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.TServicio = ser.Fecha;
                                         timespan = vm.TServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasTServicio = dias;
@@ -254,7 +254,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.CServicio = ser.Fecha;
                                         timespan = vm.CServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasCServicio = dias;
@@ -292,7 +292,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.QServicio = ser.Fecha;
                                         timespan = vm.QServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasQServicio = dias;
@@ -331,7 +331,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.SextoServicio = ser.Fecha;
                                         timespan = vm.SextoServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasSextoServicio = dias;
@@ -369,7 +369,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.SepServicio = ser.Fecha;
                                         timespan = vm.SepServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasSepServicio = dias;
@@ -407,7 +407,7 @@ namespace DXApp.Forms.GestionCampanias
                                     {
                                         vm.OtroServicio = ser.Fecha;
                                         timespan = vm.OtroServicio - finicio;
-                                        dias = (int)timespan.Value.Days;
+                                        dias = timespan.Value.Days;
                                         if (dias > 0)
                                         {
                                             vm.DiasOtroServicio = dias;
