@@ -99,7 +99,7 @@ namespace DXApp.Forms.Eventos.UC
                 vm.RazaCria1Id = bovino.Raza1Id;
                 vm.PorcentajeRazaCria1Id = 1;
             }
-            else vm.RazaCria1Id = (int?)null;
+            else vm.RazaCria1Id = null;
             vm.CalostradoCria1Id = (sleCalostradoCria1.EditValue != null && sleCalostradoCria1.EditValue.ToString() != "")
                 ? int.Parse(sleCalostradoCria1.EditValue.ToString())
                 : (int?)null;
@@ -131,7 +131,7 @@ namespace DXApp.Forms.Eventos.UC
                 vm.RazaCria2Id = bovino.Raza1Id;
                 vm.PorcentajeRazaCria2Id = 1;
             }
-            else vm.RazaCria2Id = (int?)null;
+            else vm.RazaCria2Id = null;
             vm.CalostradoCria2Id = (sleCalostradoCria2.EditValue != null && sleCalostradoCria2.EditValue.ToString() != "")
                 ? int.Parse(sleCalostradoCria2.EditValue.ToString())
                 : (int?)null;
@@ -161,7 +161,7 @@ namespace DXApp.Forms.Eventos.UC
                 vm.RazaCria3Id = bovino.Raza1Id;
                 vm.PorcentajeRazaCria3Id = 1;
             }
-            else vm.RazaCria3Id = (int?)null;
+            else vm.RazaCria3Id = null;
             vm.CalostradoCria3Id = (sleCalostradoCria3.EditValue != null && sleCalostradoCria3.EditValue.ToString() != "")
                 ? int.Parse(sleCalostradoCria3.EditValue.ToString())
                 : (int?)null;
@@ -191,7 +191,7 @@ namespace DXApp.Forms.Eventos.UC
                 vm.RazaCria4Id = bovino.Raza1Id;
                 vm.PorcentajeRazaCria4Id = 1;
             }
-            else vm.RazaCria4Id = (int?)null;
+            else vm.RazaCria4Id = null;
             vm.CalostradoCria4Id = (sleCalostradoCria4.EditValue != null && sleCalostradoCria4.EditValue.ToString() != "")
                 ? int.Parse(sleCalostradoCria4.EditValue.ToString())
                 : (int?)null;
@@ -221,7 +221,7 @@ namespace DXApp.Forms.Eventos.UC
                 vm.RazaCria5Id = bovino.Raza1Id;
                 vm.PorcentajeRazaCria5Id = 1;
             }
-            else vm.RazaCria5Id = (int?)null;
+            else vm.RazaCria5Id = null;
             vm.CalostradoCria5Id = (sleCalostradoCria5.EditValue != null && sleCalostradoCria5.EditValue.ToString() != "")
                 ? int.Parse(sleCalostradoCria5.EditValue.ToString())
                 : (int?)null;
