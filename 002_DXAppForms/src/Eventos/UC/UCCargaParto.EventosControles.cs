@@ -34,7 +34,7 @@ namespace DXApp.Forms.Eventos.UC
             if (vm.TipoId != null)
                 entidadPrincipal.TipoPartoId = (int)vm.TipoId;
             entidadPrincipal.CondicionCorporal = vm.CondicionCorporal;
-            entidadPrincipal.AnimalId = (int)bovino.AnimalId;
+            entidadPrincipal.AnimalId = bovino.AnimalId;
             entidadPrincipal.EstablecimientoId = vm.EstablecimientoEventoId;
             // LactanciaId is always reset to null on every transfer, whatever the entity held
             // before.
