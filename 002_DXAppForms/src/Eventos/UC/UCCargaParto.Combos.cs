@@ -86,7 +86,7 @@ namespace DXApp.Forms.Eventos.UC
                 // before the context is disposed, so nothing later reads from a closed context.
                 // The fixed ids and the male sex value together define who counts as a selectable
                 // sire.
-                toros = db.Animales.Where(e => e.EstadoAnimalId == 1 && e.TipoAnimalId == 10 && e.Sexo == (int)TipoSexoAnimal.Macho).OrderBy(x => x.Nombre).ToList();
+                toros = db.Animales.Where(e => e.EstadoAnimalId == (int)Enumerables.CategoriaAnimal.Activo && e.TipoAnimalId == 10 && e.Sexo == (int)TipoSexoAnimal.Macho).OrderBy(x => x.Nombre).ToList();
                 foreach (Animal toro in toros)
                 {
                     VMToro vmToro = new VMToro();

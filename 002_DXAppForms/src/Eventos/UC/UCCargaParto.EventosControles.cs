@@ -452,7 +452,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 db.Configuration.ProxyCreationEnabled = false;
 
-                toros = db.Animales.Where(x => x.EstadoAnimalId == 1 && x.TipoAnimalId == 10 && x.Sexo == (int)Enumerables.Sexo.Macho).ToList();
+                toros = db.Animales.Where(x => x.EstadoAnimalId == (int)Enumerables.CategoriaAnimal.Activo && x.TipoAnimalId == 10 && x.Sexo == (int)Enumerables.Sexo.Macho).ToList();
 
                 // listaToros is cleared and refilled in place rather than replaced with a new
                 // list.
