@@ -23,7 +23,7 @@ namespace DXApp.Forms.Eventos.UC
 
             // Starts true and is only ever set to false, so any single date or body condition
             // failure decides the result.
-            bool cut = true;
+            bool datosValidos = true;
 
             // limpio campos
             this.dxErrorProvider.SetError(sleLote, "");
@@ -56,7 +56,7 @@ namespace DXApp.Forms.Eventos.UC
 
 
             // fecha mayor al sistema
-            if (!Validaciones.ValidarFecha(vm.Fecha.Value)) { this.dxErrorProvider.SetError(deFecha, this.resxOwnD.GetString("FechasSistemaSuperior")); cut = false; }
+            if (!Validaciones.ValidarFecha(vm.Fecha.Value)) { this.dxErrorProvider.SetError(deFecha, this.resxOwnD.GetString("FechasSistemaSuperior")); datosValidos = false; }
 
             // fecha nacimiento 
             if (bovino != null)
@@ -66,7 +66,7 @@ namespace DXApp.Forms.Eventos.UC
                 if (!Validaciones.ValidarFechaNacimiento(this.bovino.FechaNacimiento, vm.Fecha.Value))
                 {
                     this.dxErrorProvider.SetError(deFecha, this.resxOwnD.GetString("FechaEventoAnteriorNacimiento"));
-                    cut = false;
+                    datosValidos = false;
                 }
 
                 // Runs only when the animal has EstadoAnimalId 2 and at least one Descartes entry.
@@ -77,7 +77,7 @@ namespace DXApp.Forms.Eventos.UC
                     if (!Validaciones.ValidarFechaEventoDescarte(bovino, vm.Fecha.Value, -1))
                     {
                         this.dxErrorProvider.SetError(deFecha, this.resxOwnD.GetString("EventoPosteriorAlDescarte"));
-                        cut = false;
+                        datosValidos = false;
                     }
                 }
             }
@@ -164,7 +164,7 @@ namespace DXApp.Forms.Eventos.UC
                         // First throws if no establishment parameter with Referencia 6 exists. Its
                         // value is appended to the message as the limit, for example "... 1.".
                         this.dxErrorProvider.SetError(this.seCondicionCorporal, this.resxOwnD.GetString("ValidarMinimoCC") + " " + Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 6).Valor.ToString() + ".");
-                        cut = false;
+                        datosValidos = false;
                     }
 
                     // Valido el valor máximo de Condición Corporal.
@@ -173,7 +173,7 @@ namespace DXApp.Forms.Eventos.UC
                         // Same as the minimum check, but it reads Referencia 7. If both checks
                         // fail, this message replaces the minimum one.
                         this.dxErrorProvider.SetError(this.seCondicionCorporal, this.resxOwnD.GetString("ValidarMaximoCC") + " " + Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == 7).Valor.ToString() + ".");
-                        cut = false;
+                        datosValidos = false;
                     }
                 }
             }
@@ -326,7 +326,7 @@ namespace DXApp.Forms.Eventos.UC
                 }
             }
 
-            return cut;
+            return datosValidos;
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace DXApp.Forms.Eventos.UC
         /// </summary>
         public bool HayCambios()
         {
-            bool cut = false;
+            bool hayCambios = false;
 
             UCCargaEventoSanitario.VMUnico vm = this.ObtenerVM();
             if (vm != null)
@@ -391,11 +391,11 @@ namespace DXApp.Forms.Eventos.UC
                             !(vm.RechazoId > 0) && !(vm.DiagnosticoId > 0) && vm.Peso == null &&
                             vm.AccionId == null)
                         {
-                            cut = false;
+                            hayCambios = false;
                         }
                         else
                         {
-                            cut = true;
+                            hayCambios = true;
                         }
                         break;
                     case Verbo.Modificar:
@@ -413,16 +413,16 @@ namespace DXApp.Forms.Eventos.UC
                             && this.entidadPrincipal.Peso == vm.Peso
                             && !this.HayCambioEnLoteo())
                         {
-                            cut = false;
+                            hayCambios = false;
                         }
                         else
                         {
-                            cut = true;
+                            hayCambios = true;
                         }
                         break;
                 }
 
-                return cut;
+                return hayCambios;
             }
 
             return false;
