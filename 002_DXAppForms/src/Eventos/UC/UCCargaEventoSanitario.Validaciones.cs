@@ -259,9 +259,9 @@ namespace DXApp.Forms.Eventos.UC
 
                 // Same pattern as for actions: the saved rejection is read fresh to check its
                 // Estado before allowing a change of RechazoId.
-                using (var acc = CDatos.ConexionActual.CrearDbContext())
+                using (var db = CDatos.ConexionActual.CrearDbContext())
                 {
-                    CDatos.DataModel.EventoAccionRechazo accionRechazo = acc.AccionesRechazos.Where(e => e.AccionRechazoId == this.entidadPrincipal.AccionRechazoId).FirstOrDefault();
+                    CDatos.DataModel.EventoAccionRechazo accionRechazo = db.AccionesRechazos.Where(e => e.AccionRechazoId == this.entidadPrincipal.AccionRechazoId).FirstOrDefault();
                     if (accionRechazo != null)
                     {
                         if (accionRechazo.Estado == 1 && accionRechazo.RechazoId != int.Parse(this.sleRechazo.EditValue.ToString()))
