@@ -171,8 +171,8 @@ namespace DXApp.Forms.Eventos.UC
                                     // action: log first, then delete.
                                     if (entidadPrincipal.AccionRechazoId != null && entidadPrincipal.AccionRechazoId > 0)
                                     {
-                                        var acciondos = dbContext.AccionesRechazos.Where(c => c.AccionRechazoId == EntidadPrincipal.AccionRechazoId).FirstOrDefault();
-                                        if (acciondos != null)
+                                        var accionRechazo = dbContext.AccionesRechazos.Where(c => c.AccionRechazoId == EntidadPrincipal.AccionRechazoId).FirstOrDefault();
+                                        if (accionRechazo != null)
                                         {
                                             //LOG
                                             var logBorradoAccionRechazo = new LogBorradoEvento();
@@ -184,7 +184,7 @@ namespace DXApp.Forms.Eventos.UC
                                             dbContext.LogBorradoEventos.Add(logBorradoAccionRechazo);
                                             dbContext.SaveChanges();
                                             //borro los eventos
-                                            dbContext.AccionesRechazos.Remove(acciondos);
+                                            dbContext.AccionesRechazos.Remove(accionRechazo);
                                             dbContext.SaveChanges();
                                         }
                                     }
@@ -358,15 +358,15 @@ namespace DXApp.Forms.Eventos.UC
                                 //si guarde evento, le marco las acciones anteriores 
                                 if (entidadPrincipal.AccionASeguirId != null && entidadPrincipal.AccionASeguirId > 0)
                                 {
-                                    var acciondos = dbContext.AccionesASeguir.Where(x => x.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
-                                    if (acciondos != null)
-                                        Operatoria.MarcarAccionesAnteriores(acciondos);
+                                    var accion = dbContext.AccionesASeguir.Where(x => x.AccionASeguirId == entidadPrincipal.AccionASeguirId).FirstOrDefault();
+                                    if (accion != null)
+                                        Operatoria.MarcarAccionesAnteriores(accion);
                                 }
                                 if (entidadPrincipal.AccionRechazoId != null && entidadPrincipal.AccionRechazoId > 0)
                                 {
-                                    var acciondos = dbContext.AccionesRechazos.Where(x => x.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
-                                    if (acciondos != null)
-                                        Operatoria.MarcarAccionesRechazoAnteriores(acciondos);
+                                    var accionRechazo = dbContext.AccionesRechazos.Where(x => x.AccionRechazoId == entidadPrincipal.AccionRechazoId).FirstOrDefault();
+                                    if (accionRechazo != null)
+                                        Operatoria.MarcarAccionesRechazoAnteriores(accionRechazo);
                                 }
 
 
