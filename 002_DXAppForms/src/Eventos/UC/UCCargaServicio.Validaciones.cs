@@ -175,8 +175,8 @@ namespace DXApp.Forms.Eventos.UC
             dxErrorProvider.SetError(seCondicionCorporal, "");
             dxErrorProvider.SetError(sleAccion, "");
             dxErrorProvider.SetError(sleRechazo, "");
-            int Ida = -1;
-            int Idr = -1;
+            int idAccionActual = -1;
+            int idAccionRechazoActual = -1;
             validaAccion = true;
             validaRechazo = true;
             errorAccion = null;
@@ -247,14 +247,14 @@ namespace DXApp.Forms.Eventos.UC
             // they do not by themselves make Validar fail.
             if (!(sleAccion.EditValue is null))
             {
-                // Ida stays -1 for a new event so the collision checks do not exclude any existing
-                // follow-up action; when editing, the event's own action id is passed so it is not
-                // counted against itself.
+                // idAccionActual stays -1 for a new event so the collision checks do not exclude
+                // any existing follow-up action; when editing, the event's own action id is passed
+                // so it is not counted against itself.
                 if (!(entidadPrincipal.AccionASeguirId is null))
-                    Ida = entidadPrincipal.AccionASeguirId.Value;
+                    idAccionActual = entidadPrincipal.AccionASeguirId.Value;
                 if (!(bovino is null))
                 {
-                    if (!Validaciones.ValidaColisiondeFechaEnAccionASeguir(bovino, vm.Fecha.Value, Ida))
+                    if (!Validaciones.ValidaColisiondeFechaEnAccionASeguir(bovino, vm.Fecha.Value, idAccionActual))
                     {
                         // Each warning adds another subscription to the static GetErrorIcon event;
                         // the handler only swaps in the warning icon, so repeated subscriptions
@@ -265,7 +265,7 @@ namespace DXApp.Forms.Eventos.UC
                         errorAccion = resxOwnD.GetString("EventoEnFecha");
                     }
 
-                    if (!Validaciones.ValidaAccionesPosteriores(bovino, vm.Fecha.Value, Ida))
+                    if (!Validaciones.ValidaAccionesPosteriores(bovino, vm.Fecha.Value, idAccionActual))
                     {
                         DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         dxErrorProvider.SetError(sleAccion, resxOwnD.GetString("AccionASeguirPosterior"), ErrorType.Warning);
@@ -295,10 +295,10 @@ namespace DXApp.Forms.Eventos.UC
             if (!(sleRechazo.EditValue is null))
             {
                 if (!(entidadPrincipal.AccionRechazoId is null))
-                    Idr = entidadPrincipal.AccionRechazoId.Value;
+                    idAccionRechazoActual = entidadPrincipal.AccionRechazoId.Value;
                 if (!(bovino is null))
                 {
-                    if (!Validaciones.ValidaColisiondeFechaEnAccionRechazo(bovino, vm.Fecha.Value, Idr))
+                    if (!Validaciones.ValidaColisiondeFechaEnAccionRechazo(bovino, vm.Fecha.Value, idAccionRechazoActual))
                     {
                         DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         dxErrorProvider.SetError(sleRechazo, resxOwnD.GetString("EventoEnFecha"), ErrorType.Warning);
@@ -306,7 +306,7 @@ namespace DXApp.Forms.Eventos.UC
                         errorRechazo = resxOwnD.GetString("EventoEnFecha");
                     }
 
-                    if (!Validaciones.ValidaAccionesRechazoPosteriores(bovino, vm.Fecha.Value, Idr))
+                    if (!Validaciones.ValidaAccionesRechazoPosteriores(bovino, vm.Fecha.Value, idAccionRechazoActual))
                     {
                         DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         dxErrorProvider.SetError(sleRechazo, resxOwnD.GetString("RechazoPosterior"), ErrorType.Warning);
