@@ -475,10 +475,10 @@ namespace DXApp.Forms.Eventos.UC
                 // the service. "Last" follows the collection's order, not the date, so the
                 // collection is assumed to be ordered by date. If there is no earlier transfer,
                 // the current establishment is used.
-                var ech = bovino.CambiosEstablecimiento.LastOrDefault(x => x.Fecha < vm.Fecha);
+                var cambioEstablecimiento = bovino.CambiosEstablecimiento.LastOrDefault(x => x.Fecha < vm.Fecha);
 
-                if (ech != null)
-                    entidadPrincipal.EstablecimientoId = ech.EstablecimientoDestinoId;
+                if (cambioEstablecimiento != null)
+                    entidadPrincipal.EstablecimientoId = cambioEstablecimiento.EstablecimientoDestinoId;
                 else
                     entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
             }
