@@ -48,7 +48,7 @@ namespace DXApp.Forms.Eventos.UC
                             // This loads the event with its related rows in one query. If it
                             // returns null, nothing is deleted or logged, and the transaction
                             // still commits and the trace is written.
-                            var tempo = db.EvSanitarios.Include(e => e.Responsable)
+                            var eventoSanitario = db.EvSanitarios.Include(e => e.Responsable)
                                .Include(e => e.AccionASeguir).Include(e => e.AccionASeguir.Accion)
                                .Include(e => e.CambioLote).Include(e => e.CambioLote.LoteDestino).Include(e => e.AccionRechazo)
                                .Include(e => e.AccionRechazo.Rechazo).Include(e => e.Medicamento).Include(e => e.Usuario).Include(e => e.Pesada).Include(e => e.Carga)
@@ -56,12 +56,12 @@ namespace DXApp.Forms.Eventos.UC
                                .FirstOrDefault();
 
 
-                            if (tempo != null)
+                            if (eventoSanitario != null)
                             {
                                 // The load body is built once and copied into every audit entry
                                 // written by this delete.
-                                if (tempo.CargaId != null && tempo.CargaId > 0)
-                                    CuerpoCarga = CargaEventos.ArmarStringCarga(tempo.CargaId.Value);
+                                if (eventoSanitario.CargaId != null && eventoSanitario.CargaId > 0)
+                                    CuerpoCarga = CargaEventos.ArmarStringCarga(eventoSanitario.CargaId.Value);
 
 
                                 // The audit entry is saved before the row is removed, in the same
@@ -89,7 +89,7 @@ namespace DXApp.Forms.Eventos.UC
                                 }
 
 
-                                db.EvSanitarios.Remove(tempo);
+                                db.EvSanitarios.Remove(eventoSanitario);
                                 db.SaveChanges();
 
                                 // The linked lot change is removed only when
