@@ -289,12 +289,12 @@ namespace DXApp.Forms.Eventos.UC
 
                                 // Each calf gets its own lactation record starting at its birth
                                 // date.
-                                var lacanciaCria = new Lactancia()
+                                var lactanciaCria = new Lactancia()
                                 {
                                     AnimalId = animalNuevoCria.AnimalId,
                                     FechaInicio = animalNuevoCria.FechaNacimiento
                                 };
-                                context.Lactancias.Add(lacanciaCria);
+                                context.Lactancias.Add(lactanciaCria);
                                 context.SaveChanges();
 
                                 // This records the calf entering the mother's establishment on its
@@ -427,12 +427,12 @@ namespace DXApp.Forms.Eventos.UC
 
                                 entidadPrincipal.Cria2Id = animalNuevoCria.AnimalId;
 
-                                var lacanciaCria = new Lactancia()
+                                var lactanciaCria = new Lactancia()
                                 {
                                     AnimalId = animalNuevoCria.AnimalId,
                                     FechaInicio = animalNuevoCria.FechaNacimiento
                                 };
-                                context.Lactancias.Add(lacanciaCria);
+                                context.Lactancias.Add(lactanciaCria);
                                 context.SaveChanges();
 
                                 var entradaCria = new EventoCambioEstablecimiento
@@ -558,12 +558,12 @@ namespace DXApp.Forms.Eventos.UC
 
                                 entidadPrincipal.Cria3Id = animalNuevoCria.AnimalId;
 
-                                var lacanciaCria = new Lactancia()
+                                var lactanciaCria = new Lactancia()
                                 {
                                     AnimalId = animalNuevoCria.AnimalId,
                                     FechaInicio = animalNuevoCria.FechaNacimiento
                                 };
-                                context.Lactancias.Add(lacanciaCria);
+                                context.Lactancias.Add(lactanciaCria);
                                 context.SaveChanges();
 
                                 var entradaCria = new EventoCambioEstablecimiento
@@ -689,12 +689,12 @@ namespace DXApp.Forms.Eventos.UC
 
                                 entidadPrincipal.Cria4Id = animalNuevoCria.AnimalId;
 
-                                var lacanciaCria = new Lactancia()
+                                var lactanciaCria = new Lactancia()
                                 {
                                     AnimalId = animalNuevoCria.AnimalId,
                                     FechaInicio = animalNuevoCria.FechaNacimiento
                                 };
-                                context.Lactancias.Add(lacanciaCria);
+                                context.Lactancias.Add(lactanciaCria);
                                 context.SaveChanges();
 
                                 var entradaCria = new EventoCambioEstablecimiento
@@ -799,12 +799,12 @@ namespace DXApp.Forms.Eventos.UC
 
                                 entidadPrincipal.Cria5Id = animalNuevoCria.AnimalId;
 
-                                var lacanciaCria = new Lactancia()
+                                var lactanciaCria = new Lactancia()
                                 {
                                     AnimalId = animalNuevoCria.AnimalId,
                                     FechaInicio = animalNuevoCria.FechaNacimiento
                                 };
-                                context.Lactancias.Add(lacanciaCria);
+                                context.Lactancias.Add(lactanciaCria);
                                 context.SaveChanges();
 
                                 var entradaCria = new EventoCambioEstablecimiento
