@@ -70,16 +70,16 @@ namespace DXApp.Forms.GestionCampanias
 
                         if (columnasACargar.Contains("UPartoFecha"))
                         {
-                            // qx holds every calving before the window start, which gives the
-                            // calving number. qxz is the most recent of them. For example,
-                            // calvings in 2019 and 2021 with a window starting in 2022 give
-                            // NroParto 2 and UPartoFecha in 2021.
-                            var qx = (from t in entidadOrigen.Partos where (t.Fecha < finicio) select t).ToList();
-                            var qxz = (from t in entidadOrigen.Partos where (t.Fecha < finicio) orderby t.Fecha descending select t).FirstOrDefault();
-                            if (qxz != null)
+                            // partosPrevios holds every calving before the window start, which
+                            // gives the calving number. ultimoParto is the most recent of them.
+                            // For example, calvings in 2019 and 2021 with a window starting in
+                            // 2022 give NroParto 2 and UPartoFecha in 2021.
+                            var partosPrevios = (from t in entidadOrigen.Partos where (t.Fecha < finicio) select t).ToList();
+                            var ultimoParto = (from t in entidadOrigen.Partos where (t.Fecha < finicio) orderby t.Fecha descending select t).FirstOrDefault();
+                            if (ultimoParto != null)
                             {
-                                vm.UPartoFecha = qxz.Fecha;
-                                timespan = finicio - qxz.Fecha;
+                                vm.UPartoFecha = ultimoParto.Fecha;
+                                timespan = finicio - ultimoParto.Fecha;
                                 // TimeSpan.Days drops the fractional day. For example, 45 days and
                                 // 18 hours gives 45. Only a positive value is stored, so a calving
                                 // less than a full day before the start leaves DiasParida unset.
@@ -90,9 +90,9 @@ namespace DXApp.Forms.GestionCampanias
                                 }
                                 // A body-condition score of zero or null is treated as not
                                 // recorded and leaves CCParto unset.
-                                if (qxz.CondicionCorporal != null && qxz.CondicionCorporal > 0)
-                                    vm.CCParto = qxz.CondicionCorporal.ToString();
-                                vm.NroParto = qx.Count();
+                                if (ultimoParto.CondicionCorporal != null && ultimoParto.CondicionCorporal > 0)
+                                    vm.CCParto = ultimoParto.CondicionCorporal.ToString();
+                                vm.NroParto = partosPrevios.Count();
                             }
                         }
 
@@ -144,11 +144,11 @@ namespace DXApp.Forms.GestionCampanias
                                         // This keeps every service in exactly one counter.
                                         if (vm.EPServicio.ToString() == "Efectivo")
                                         {
-                                            var qz = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.EPServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto1 = qz.Fecha;
+                                                vm.FAborto1 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -185,11 +185,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.ESServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.ESServicio.ToString() == "Efectivo")
                                         {
-                                            var qz1 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz1 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.ESServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto2 = qz1.Fecha;
+                                                vm.FAborto2 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -223,11 +223,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.ETServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.ETServicio.ToString() == "Efectivo")
                                         {
-                                            var qz2 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz2 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.ETServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto3 = qz2.Fecha;
+                                                vm.FAborto3 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -262,11 +262,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.ECServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.ECServicio.ToString() == "Efectivo")
                                         {
-                                            var qz3 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz3 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.ECServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto4 = qz3.Fecha;
+                                                vm.FAborto4 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -300,11 +300,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.EQServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.EQServicio.ToString() == "Efectivo")
                                         {
-                                            var qz4 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz4 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.EQServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto5 = qz4.Fecha;
+                                                vm.FAborto5 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -339,11 +339,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.ESextoServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.ESextoServicio.ToString() == "Efectivo")
                                         {
-                                            var qz5 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz5 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.ESextoServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto6 = qz5.Fecha;
+                                                vm.FAborto6 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -377,11 +377,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.ESepServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.ESepServicio.ToString() == "Efectivo")
                                         {
-                                            var qz6 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz6 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.ESepServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto7 = qz6.Fecha;
+                                                vm.FAborto7 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -415,11 +415,11 @@ namespace DXApp.Forms.GestionCampanias
                                         vm.EOtroServicio = NServicio.CalcularEstado(ser.ServicioId);
                                         if (vm.EOtroServicio.ToString() == "Efectivo")
                                         {
-                                            var qz7 = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
-                                            if (qz7 != null)
+                                            var aborto = (from t in db.Abortos where t.ServicioId == ser.ServicioId select t).FirstOrDefault();
+                                            if (aborto != null)
                                             {
                                                 vm.EOtroServicio = EstadosDeEventoServicio.TerminoEnAborto;
-                                                vm.FAborto8 = qz7.Fecha;
+                                                vm.FAborto8 = aborto.Fecha;
                                                 CantTerminadosEnAborto++;
                                             }
                                             else
@@ -448,16 +448,16 @@ namespace DXApp.Forms.GestionCampanias
                             // Takes the latest pregnancy check inside the window. Results other
                             // than Vacía or Preñada leave Resultado unset, while the date and the
                             // diagnosis are still shown.
-                            var qx = (from et in entidadOrigen.Tactos where ((et.Fecha >= finicio) && (et.Fecha <= ffin)) orderby et.Fecha descending select et).FirstOrDefault();
-                            if (qx != null)
+                            var ultimoTacto = (from et in entidadOrigen.Tactos where ((et.Fecha >= finicio) && (et.Fecha <= ffin)) orderby et.Fecha descending select et).FirstOrDefault();
+                            if (ultimoTacto != null)
                             {
-                                vm.UTactoFecha = qx.Fecha;
-                                if (qx.Resultado == (int)ResultadoDeTacto.Vacía)
+                                vm.UTactoFecha = ultimoTacto.Fecha;
+                                if (ultimoTacto.Resultado == (int)ResultadoDeTacto.Vacía)
                                     vm.Resultado = "V";
-                                else if (qx.Resultado == (int)ResultadoDeTacto.Preñada)
+                                else if (ultimoTacto.Resultado == (int)ResultadoDeTacto.Preñada)
                                     vm.Resultado = "P";
-                                if (qx.Diagnostico != null)
-                                    vm.Diagnostico = qx.Diagnostico.Descripcion;
+                                if (ultimoTacto.Diagnostico != null)
+                                    vm.Diagnostico = ultimoTacto.Diagnostico.Descripcion;
                             }
                         }
 
