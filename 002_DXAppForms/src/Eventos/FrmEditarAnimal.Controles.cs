@@ -44,11 +44,11 @@ namespace DXApp.Forms.Eventos
                 string fecha = entidadPrincipal.FechaNacimiento.ToString();
                 // A default DateTime formats as 01/01/0001 and is treated as no date. The
                 // comparison uses only the day part, so the time of day plays no role.
-                DateTime dt_PCAModificacion = Convert.ToDateTime(fecha);
-                if (dt_PCAModificacion.ToString("dd/MM/yyyy") == "01/01/0001")
+                DateTime fechaNacimiento = Convert.ToDateTime(fecha);
+                if (fechaNacimiento.ToString("dd/MM/yyyy") == "01/01/0001")
                     this.deNacimiento.EditValue = null;
                 else
-                    this.deNacimiento.DateTime = dt_PCAModificacion;
+                    this.deNacimiento.DateTime = fechaNacimiento;
             }
             else
                 this.deNacimiento.EditValue = null;
@@ -56,11 +56,11 @@ namespace DXApp.Forms.Eventos
             if (entidadPrincipal.FechaIngreso != null)
             {
                 string fecha = entidadPrincipal.FechaIngreso.ToString();
-                DateTime dt_PCAModificacion = Convert.ToDateTime(fecha);
-                if (dt_PCAModificacion.ToString("dd/MM/yyyy") == "01/01/0001")
+                DateTime fechaIngreso = Convert.ToDateTime(fecha);
+                if (fechaIngreso.ToString("dd/MM/yyyy") == "01/01/0001")
                     this.deIngreso.EditValue = null;
                 else
-                    this.deIngreso.DateTime = dt_PCAModificacion;
+                    this.deIngreso.DateTime = fechaIngreso;
             }
             else
                 this.deIngreso.EditValue = null;
