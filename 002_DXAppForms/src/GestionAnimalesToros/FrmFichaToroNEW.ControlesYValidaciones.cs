@@ -399,7 +399,7 @@ namespace DXApp.Forms.GestionAnimalesToros
 
         private bool EstanTodosLosDatosValidos()
         {
-            bool toRetorn = true;
+            bool toReturn = true;
             var vm = this.ObtenerVM();
             this.dxErrorProvider.SetError(this.deNacimiento, "");
             DateTime fechavalida = (DateTime)vm.FechaNacimiento;
@@ -407,9 +407,9 @@ namespace DXApp.Forms.GestionAnimalesToros
             if (!Validaciones.ValidarFecha(vm.FechaNacimiento))
             {
                 this.dxErrorProvider.SetError(this.deNacimiento, "La fecha de nacimiento no puede ser superior a hoy.");
-                toRetorn = false;
+                toReturn = false;
             }
-            return toRetorn;
+            return toReturn;
         }
 
         /// <summary>
