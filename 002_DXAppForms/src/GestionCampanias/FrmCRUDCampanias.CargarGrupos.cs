@@ -59,7 +59,7 @@ namespace DXApp.Forms.GestionCampanias
                                 if (serviciosEnRango.Any())
                                 {
                                     // Condiciones de parto, aborto o tacto positivo
-                                    bool hayTactoPositivo = campaniaAnimal.Animal.Tactos.Any(tacto => tacto.Resultado == 2 && serviciosEnRango.Any(servicio => servicio.ServicioId == tacto.ServicioId));
+                                    bool hayTactoPositivo = campaniaAnimal.Animal.Tactos.Any(tacto => tacto.Resultado == (int)ResultadoDeTacto.Preñada && serviciosEnRango.Any(servicio => servicio.ServicioId == tacto.ServicioId));
                                     // An abortion linked to a service in range counts the same as
                                     // a calving, so aborted animals are still counted as pregnant
                                     // for the group.

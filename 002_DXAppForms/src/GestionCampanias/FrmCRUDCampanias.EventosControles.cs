@@ -235,7 +235,7 @@ namespace DXApp.Forms.GestionCampanias
                                 // such a service also counts, so an animal that later aborted
                                 // still adds to Preniadas.
                                 bool isPreniadaPorTacto = animalCampania.Animal.Tactos
-                                    .Any(tacto => tacto.Resultado == 2 && serviciosEnRango.Any(servicio => servicio.ServicioId == tacto.ServicioId));
+                                    .Any(tacto => tacto.Resultado == (int)ResultadoDeTacto.Preñada && serviciosEnRango.Any(servicio => servicio.ServicioId == tacto.ServicioId));
 
                                 bool isPariendoOAbortando = animalCampania.Animal.Partos
                                     .Any(parto => serviciosEnRango.Any(servicio => servicio.ServicioId == parto.ServicioId))
