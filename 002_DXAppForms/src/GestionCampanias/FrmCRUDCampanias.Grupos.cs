@@ -70,7 +70,7 @@ namespace DXApp.Forms.GestionCampanias
                             {
                                 VM_GrupoLiberadas vm = new VM_GrupoLiberadas();
                                 // Marks rows built from stored CampaniaAnimal records.
-                                vm.Guardado = 1;
+                                vm.Guardado = (int)EstadoEntidad.Intacta;
                                 // fMin is overwritten with the animal's own entry date, so each
                                 // animal's window runs from when it joined the group. The
                                 // campaign-wide minimum from MinInicioCampania is never used for
