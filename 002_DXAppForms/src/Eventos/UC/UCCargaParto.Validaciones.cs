@@ -84,7 +84,7 @@ namespace DXApp.Forms.Eventos.UC
 
             // The culling date only matters when EstadoAnimalId is 2 and at least one culling
             // record exists; -1 is passed as the id so no existing event is excluded.
-            if (bovino.EstadoAnimalId == 2 && bovino.Descartes.Count() > 0)
+            if (bovino.EstadoAnimalId == (int)Estados.Descartado && bovino.Descartes.Count() > 0)
             {
                 EventoDescarte descarte = bovino.Descartes.First();
 
