@@ -246,7 +246,7 @@ namespace DXApp.Forms.Eventos
 				model.Configuration.ProxyCreationEnabled = false;
 				// Only living animals typed as bulls and of male sex are listed.
 				var toro_new = model.Animales
-				.Where(x => x.EstadoAnimalId == 1 && x.TipoAnimalId == 10 && x.Sexo == 1).ToList();
+				.Where(x => x.EstadoAnimalId == 1 && x.TipoAnimalId == 10 && x.Sexo == (int)TipoSexoAnimal.Macho).ToList();
 				// listaToros is cleared and refilled in place, so any code holding the list sees
 				// the new items.
 				listaToros.Clear();
