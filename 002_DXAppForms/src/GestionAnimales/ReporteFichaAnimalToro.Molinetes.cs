@@ -1,6 +1,6 @@
 // Version of the bull record sheet's weight, gain and event methods that reads AnimalesTurnos
-// and Molinetes, which this model lacks; the build uses the versions in ReporteFichaAnimalToro.2.cs
-// and .3.cs. Kept out of the build.
+// and Molinetes, which this model lacks; the build uses the versions in
+// ReporteFichaAnimalToro.CargarListaEventos.cs and .PesadasYDescendencia.cs. Kept out of the build.
 namespace DXApp.Forms.GestionAnimales
 {
     using CDatos;
