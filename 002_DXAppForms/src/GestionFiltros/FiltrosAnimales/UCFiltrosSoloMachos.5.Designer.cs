@@ -1,9 +1,0 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-
-namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
-{
-    partial class UCFiltrosSoloMachos
-    {
-    }
-}
