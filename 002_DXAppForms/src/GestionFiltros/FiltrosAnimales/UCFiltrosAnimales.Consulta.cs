@@ -278,8 +278,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         /// </summary>
         public byte[] GetState()
         {
-            var serializado = SerializationHelpers.GetState(typeof(UCFiltrosAnimales.StateModel), stateModel);
-            return serializado;
+            return SerializationHelpers.GetState(typeof(UCFiltrosAnimales.StateModel), stateModel);
         }
         /// <summary>
         /// Restores a saved state by copying each field from the deserialized model into the
