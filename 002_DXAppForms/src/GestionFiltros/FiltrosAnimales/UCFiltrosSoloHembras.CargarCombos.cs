@@ -397,9 +397,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         public IQueryable<Animal> GetQueryInicial(IQueryable<Animal> query)
         {
 
-            var resultado = query;
-
-            return resultado;
+            return query;
         }
 
         #endregion
