@@ -361,8 +361,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         /// </summary>
         public IQueryable<Animal> GetQueryInicial(IQueryable<Animal> query)
         {
-            var queryNuevo = query;
-            return queryNuevo;
+            return query;
             
         }
         #endregion

@@ -528,8 +528,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         /// </summary>
         public byte[] GetState()
         {
-            byte[] tmp = SerializationHelpers.GetState(typeof(StateModel), this.stateModel);
-            return tmp;
+            return SerializationHelpers.GetState(typeof(StateModel), this.stateModel);
         }
 
         /// <summary>
