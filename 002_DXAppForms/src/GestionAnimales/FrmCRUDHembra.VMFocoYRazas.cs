@@ -39,7 +39,7 @@ namespace DXApp.Forms.GestionAnimales
             var negH = new VMUnico();
 
             // RP
-            negH.RP = string.IsNullOrEmpty(teRP.Text.Trim()) ? (string)null : teRP.Text.Trim();
+            negH.RP = string.IsNullOrEmpty(teRP.Text.Trim()) ? null : teRP.Text.Trim();
 
             if (deNacimiento.EditValue != null && deNacimiento.Text != "")
             {
@@ -67,10 +67,10 @@ namespace DXApp.Forms.GestionAnimales
             if (cheIngreso.Checked) { negH.FechaIngreso = negH.FechaNacimiento; }
             negH.EsAproximada = cheAproximada.IsOn;
             negH.IdentificadorElectronico = string.IsNullOrEmpty(teIdentificadorElectronico.Text.Trim()) ?
-                                               (string)null : teIdentificadorElectronico.Text.Trim();
-            negH.Trazabilidad = string.IsNullOrEmpty(teTrazabilidad.Text.Trim()) ? (string)null : teTrazabilidad.Text.Trim();
-            negH.MadreX = string.IsNullOrEmpty(teMadreX.Text.Trim()) ? (string)null : teMadreX.Text.Trim();
-            negH.PadreX = string.IsNullOrEmpty(tePadreX.Text.Trim()) ? (string)null : tePadreX.Text.Trim();
+                                               null : teIdentificadorElectronico.Text.Trim();
+            negH.Trazabilidad = string.IsNullOrEmpty(teTrazabilidad.Text.Trim()) ? null : teTrazabilidad.Text.Trim();
+            negH.MadreX = string.IsNullOrEmpty(teMadreX.Text.Trim()) ? null : teMadreX.Text.Trim();
+            negH.PadreX = string.IsNullOrEmpty(tePadreX.Text.Trim()) ? null : tePadreX.Text.Trim();
             // The establishment comes from the stored animal, not from any control, so editing
             // here never moves the animal to another establishment.
             negH.EstablecimientoId = establecimientoAnimal.EstablecimientoId;
@@ -156,7 +156,7 @@ namespace DXApp.Forms.GestionAnimales
             // Partos históricos
             negH.NroPartosHistoricos = (sePartosHistoricos.EditValue != null ? (int?)sePartosHistoricos.Value : null);
             // Notas
-            negH.Notas = string.IsNullOrEmpty(meNotas.Text) ? (string)null : meNotas.Text.Trim();
+            negH.Notas = string.IsNullOrEmpty(meNotas.Text) ? null : meNotas.Text.Trim();
 
             // The id is set only when editing an existing record. A new record leaves AnimalId at
             // its default.
