@@ -49,9 +49,9 @@ namespace DXApp.Forms.GestionAnimales
                             {
                                 VM_AltaMasiva obj = new VM_AltaMasiva();
                                 obj.RP = item.RP;
-                                if (item.Sexo == 1)
+                                if (item.Sexo == (int)CN.tipoSexo.macho)
                                     obj.Sexo = "Macho";
-                                else if (item.Sexo == 2)
+                                else if (item.Sexo == (int)CN.tipoSexo.hembra)
                                     obj.Sexo = "Hembra";
                                 if(item.Peso != null)
                                     obj.Peso = (double)item.Peso;
@@ -279,9 +279,9 @@ namespace DXApp.Forms.GestionAnimales
             // Text that is blank after trimming is stored as null rather than as an empty string.
             entidad.RP = string.IsNullOrEmpty(teRP.Text.Trim()) ? null : teRP.Text.Trim();
             if (cheMacho.Checked)
-                entidad.Sexo = 1;
+                entidad.Sexo = (int)CN.tipoSexo.macho;
             else if (cheHembra.Checked)
-                entidad.Sexo = 2;
+                entidad.Sexo = (int)CN.tipoSexo.hembra;
             entidad.Trazabilidad = string.IsNullOrEmpty(teTrazabilidad.Text.Trim()) ? null : teTrazabilidad.Text.Trim();
             entidad.IdentificadorElectronico = string.IsNullOrEmpty(teIdentificadorElectronico.Text.Trim()) ? null : teIdentificadorElectronico.Text.Trim();
             // A missing birth date falls back to 1 January 1950. The string "01/01/1950" parses to
@@ -378,9 +378,9 @@ namespace DXApp.Forms.GestionAnimales
             // Only the first letter of the sex text is compared, ignoring case, so "Macho" maps to
             // 1 and "Hembra" to 2. Any other text leaves Sexo as it was on entidadPrincipal.
             if (!string.IsNullOrEmpty(vm.Sexo) && vm.Sexo.Substring(0,1).ToUpper() == "M")
-                entidadPrincipal.Sexo = 1;
+                entidadPrincipal.Sexo = (int)CN.tipoSexo.macho;
             else if (!string.IsNullOrEmpty(vm.Sexo) && vm.Sexo.Substring(0, 1).ToUpper() == "H")
-                entidadPrincipal.Sexo = 2;
+                entidadPrincipal.Sexo = (int)CN.tipoSexo.hembra;
             entidadPrincipal.NroPartosHistoricos = vm.PartosHistoricos;
             entidadPrincipal.FechaNacimiento = vm.FechaNacimiento;
             entidadPrincipal.EsAproximada = vm.Aproximada;

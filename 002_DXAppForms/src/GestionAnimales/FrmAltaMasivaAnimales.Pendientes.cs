@@ -318,7 +318,7 @@ namespace DXApp.Forms.GestionAnimales
                 // The list is materialized with ToList inside the using block, so it stays usable
                 // after the context is disposed. It is loaded once per form load, for the current
                 // establishment only.
-                listaMadres = ctx.Animales.Where(x => x.Sexo == 2
+                listaMadres = ctx.Animales.Where(x => x.Sexo == (int)CN.tipoSexo.hembra
                 && x.TipoAnimalId != 4
                 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).ToList();
             }

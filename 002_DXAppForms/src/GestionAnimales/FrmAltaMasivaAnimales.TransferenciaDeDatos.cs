@@ -36,8 +36,8 @@ namespace DXApp.Forms.GestionAnimales
             entidadPrincipal.NroPartosHistoricos = vm.PartosHistoricos;
             entidadPrincipal.FechaNacimiento = vm.FechaNacimiento;
             entidadPrincipal.EsAproximada = vm.Aproximada;
-            if (vm.Sexo == "Macho") entidadPrincipal.Sexo = 1;
-            else if (vm.Sexo == "Hembra") entidadPrincipal.Sexo = 2;
+            if (vm.Sexo == "Macho") entidadPrincipal.Sexo = (int)CN.tipoSexo.macho;
+            else if (vm.Sexo == "Hembra") entidadPrincipal.Sexo = (int)CN.tipoSexo.hembra;
             entidadPrincipal.IdentificadorElectronico = vm.IdentificadorElectronico;
             entidadPrincipal.FechaIngreso = vm.FechaIngreso;
             entidadPrincipal.FechaActualizacion = DateTime.Now.Date;
@@ -248,8 +248,8 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.PartosHistoricos != null) entidadPrincipal.PartosHistoricos = (int)vm.PartosHistoricos;
             // Sex is stored as 1 for "Macho" and 2 for "Hembra". Any other code leaves the row's
             // Sexo unchanged. The reverse mapping appears earlier in this file.
-            if (vm.Sexo == 1) entidadPrincipal.Sexo = "Macho";
-            else if (vm.Sexo == 2) entidadPrincipal.Sexo = "Hembra";
+            if (vm.Sexo == (int)CN.tipoSexo.macho) entidadPrincipal.Sexo = "Macho";
+            else if (vm.Sexo == (int)CN.tipoSexo.hembra) entidadPrincipal.Sexo = "Hembra";
             entidadPrincipal.FechaNacimiento = vm.FechaNacimiento;
             entidadPrincipal.Aproximada = vm.EsAproximada;
             entidadPrincipal.IdentificadorElectronico = vm.IdentificadorElectronico;
@@ -372,8 +372,8 @@ namespace DXApp.Forms.GestionAnimales
                 }
                 if (columnasACargar.Contains(nameof(vm.Sexo)))
                 {
-                    if (entidadOrigen.Sexo == 1) vm.Sexo = "Macho";
-                    else if (entidadOrigen.Sexo == 2) vm.Sexo = "Hembra";
+                    if (entidadOrigen.Sexo == (int)CN.tipoSexo.macho) vm.Sexo = "Macho";
+                    else if (entidadOrigen.Sexo == (int)CN.tipoSexo.hembra) vm.Sexo = "Hembra";
                 }
                 if (columnasACargar.Contains(nameof(vm.Lote)))
                 {
