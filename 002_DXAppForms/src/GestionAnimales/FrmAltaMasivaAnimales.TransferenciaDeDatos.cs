@@ -29,7 +29,7 @@ namespace DXApp.Forms.GestionAnimales
         /// </summary>
         private void TransferirDatosDeEntidadAEntidadPrincipal(VM_AltaMasiva vm)
         {
-            string star = null;
+            string start = null;
             string end = null;
             entidadPrincipal.RP = vm.RP;
             entidadPrincipal.Peso = vm.Peso;
@@ -53,7 +53,7 @@ namespace DXApp.Forms.GestionAnimales
                 // A breed name shorter than 5 characters uses its whole text for both ends. The
                 // same holds for the origin fields, and for proportion fields shorter than 2
                 // characters.
-                star = vm.Raza1.Substring(0, Math.Min(5, vm.Raza1.Length));
+                start = vm.Raza1.Substring(0, Math.Min(5, vm.Raza1.Length));
                 end = vm.Raza1.Substring(vm.Raza1.Length - Math.Min(5, vm.Raza1.Length));
 
                 raza = null;
@@ -63,7 +63,7 @@ namespace DXApp.Forms.GestionAnimales
                 // test, not the closest one. For example, two names that share only their first
                 // five characters will both match, and the one listed earlier wins.
                 raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza1.ToLower()) ??
-                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (raza != null)
                 {
@@ -79,12 +79,12 @@ namespace DXApp.Forms.GestionAnimales
             }
             if (vm.Raza2 != "" && vm.Raza2 != null)
             {
-                star = vm.Raza2.Substring(0, Math.Min(5, vm.Raza2.Length));
+                start = vm.Raza2.Substring(0, Math.Min(5, vm.Raza2.Length));
                 end = vm.Raza2.Substring(vm.Raza2.Length - Math.Min(5, vm.Raza2.Length));
 
                 raza = null;
                 raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza2.ToLower()) ??
-                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (raza != null)
                 {
@@ -98,12 +98,12 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.Raza3 != "" && vm.Raza3 != null)
             {
                 raza = null;
-                star = vm.Raza3.Substring(0, Math.Min(5, vm.Raza3.Length));
+                start = vm.Raza3.Substring(0, Math.Min(5, vm.Raza3.Length));
                 end = vm.Raza3.Substring(vm.Raza3.Length - Math.Min(5, vm.Raza3.Length));
 
                 raza = null;
                 raza = RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Raza3.ToLower()) ??
-                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                       RepositorioParametros.Razas.FirstOrDefault(e => e.Descripcion.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (raza != null)
                 {
@@ -122,12 +122,12 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.PRaza1 != "" && vm.PRaza1 != null)
             {
                 raza2 = null;
-                star = vm.PRaza1.Substring(0, Math.Min(2, vm.PRaza1.Length));
+                start = vm.PRaza1.Substring(0, Math.Min(2, vm.PRaza1.Length));
                 end = vm.PRaza1.Substring(vm.PRaza1.Length - Math.Min(2, vm.PRaza1.Length));
                 // Each proportion is matched against its own list, N1, N2 or N3, the same lists
                 // that LlenarVM reads.
                 raza2 = proporcionesDeRazaN1.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza1.ToLower() ||
-                                                                       e.Descripción.ToLower().StartsWith(star.ToLower()) ||
+                                                                       e.Descripción.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripción.ToLower().EndsWith(end.ToLower()));
                 if (raza2 != null) entidadPrincipal.PorcentajeRaza1 = raza2.Id;
                 else entidadPrincipal.PorcentajeRaza1 = null;
@@ -135,10 +135,10 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.PRaza2 != "" && vm.PRaza2 != null)
             {
                 raza2 = null;
-                star = vm.PRaza2.Substring(0, Math.Min(2, vm.PRaza2.Length));
+                start = vm.PRaza2.Substring(0, Math.Min(2, vm.PRaza2.Length));
                 end = vm.PRaza2.Substring(vm.PRaza2.Length - Math.Min(2, vm.PRaza2.Length));
                 raza2 = proporcionesDeRazaN2.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza2.ToLower() ||
-                                                                       e.Descripción.ToLower().StartsWith(star.ToLower()) ||
+                                                                       e.Descripción.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripción.ToLower().EndsWith(end.ToLower()));
                 if (raza2 != null) entidadPrincipal.PorcentajeRaza2 = raza2.Id;
                 else entidadPrincipal.PorcentajeRaza2 = null;
@@ -146,10 +146,10 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.PRaza3 != "" && vm.PRaza3 != null)
             {
                 raza2 = null;
-                star = vm.PRaza3.Substring(0, Math.Min(2, vm.PRaza3.Length));
+                start = vm.PRaza3.Substring(0, Math.Min(2, vm.PRaza3.Length));
                 end = vm.PRaza3.Substring(vm.PRaza3.Length - Math.Min(2, vm.PRaza3.Length));
                 raza2 = proporcionesDeRazaN3.FirstOrDefault(e => e.Descripción.ToLower() == vm.PRaza3.ToLower() ||
-                                                                       e.Descripción.ToLower().StartsWith(star.ToLower()) ||
+                                                                       e.Descripción.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripción.ToLower().EndsWith(end.ToLower()));
                 if (raza2 != null) entidadPrincipal.PorcentajeRaza3 = raza2.Id;
                 else entidadPrincipal.PorcentajeRaza3 = null;
@@ -171,11 +171,11 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.OrigenBiologico != "" && vm.OrigenBiologico != null)
             {
                 origenBiologico = null;
-                star = vm.OrigenBiologico.Substring(0, Math.Min(5, vm.OrigenBiologico.Length));
+                start = vm.OrigenBiologico.Substring(0, Math.Min(5, vm.OrigenBiologico.Length));
                 end = vm.OrigenBiologico.Substring(vm.OrigenBiologico.Length - Math.Min(5, vm.OrigenBiologico.Length));
 
                 origenBiologico = RepositorioParametros.OrigenesBiologicos.FirstOrDefault(e => e.Descripcion.ToLower() == vm.OrigenBiologico.ToLower() ||
-                                                                       e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                                                                       e.Descripcion.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (origenBiologico != null)
                 {
@@ -216,11 +216,11 @@ namespace DXApp.Forms.GestionAnimales
             if (vm.Origen != "" && vm.Origen != null)
             {
                 origen = null;
-                star = vm.Origen.Substring(0, Math.Min(5, vm.Origen.Length));
+                start = vm.Origen.Substring(0, Math.Min(5, vm.Origen.Length));
                 end = vm.Origen.Substring(vm.Origen.Length - Math.Min(5, vm.Origen.Length));
 
                 origen = RepositorioParametros.Origenes.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Origen.ToLower() ||
-                                                                       e.Descripcion.ToLower().StartsWith(star.ToLower()) ||
+                                                                       e.Descripcion.ToLower().StartsWith(start.ToLower()) ||
                                                                        e.Descripcion.ToLower().EndsWith(end.ToLower()));
                 if (origen != null)
                 {
