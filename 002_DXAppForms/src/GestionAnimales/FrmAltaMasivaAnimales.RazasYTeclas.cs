@@ -308,9 +308,9 @@ namespace DXApp.Forms.GestionAnimales
                 columnasCargadas.Add(col);
             }
 
-            var sss = gvResultadosDeBusqueda.Columns.ToArray();
+            var columnas = gvResultadosDeBusqueda.Columns.ToArray();
 
-            foreach (var col in sss)
+            foreach (var col in columnas)
             {
                 if (col.Name == "colEstado")
                     col.Visible = false;
