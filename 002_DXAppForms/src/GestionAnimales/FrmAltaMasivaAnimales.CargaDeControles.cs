@@ -43,18 +43,18 @@ namespace DXApp.Forms.GestionAnimales
 		private void deFechaCarga_EditValueChanged(object sender, EventArgs e)
 		{
 			dxErrorProvider.SetError(deFecha, "");
-			var var_dateEdit = sender as DateEdit;
+			var dateEdit = sender as DateEdit;
 
-			if (var_dateEdit != null && var_dateEdit.EditValue is DateTime)
+			if (dateEdit != null && dateEdit.EditValue is DateTime)
 			{
-				var var_date = (DateTime)var_dateEdit.EditValue;
+				var fecha = (DateTime)dateEdit.EditValue;
 
 				// Typing two digits expands to "dd/MM" and five characters to "dd/MM/yyyy",
 				// filling in the parsed month and year; for example "15" becomes "15/06" in June.
-				if (var_dateEdit.Text.Length == 2)
-					var_dateEdit.Text = var_date.ToString("dd/MM");
-				else if (var_dateEdit.Text.Length == 5)
-					var_dateEdit.Text = var_date.ToString("dd/MM/yyyy");
+				if (dateEdit.Text.Length == 2)
+					dateEdit.Text = fecha.ToString("dd/MM");
+				else if (dateEdit.Text.Length == 5)
+					dateEdit.Text = fecha.ToString("dd/MM/yyyy");
 			}
 		}
 		/// <summary>
@@ -63,15 +63,15 @@ namespace DXApp.Forms.GestionAnimales
 		private void deNacimiento_EditValueChanged(object sender, EventArgs e)
 		{
 			dxErrorProvider.SetError(deNacimiento, "");
-			var var_dateEdit = sender as DateEdit;
-			if (var_dateEdit != null && var_dateEdit.EditValue is DateTime)
+			var dateEdit = sender as DateEdit;
+			if (dateEdit != null && dateEdit.EditValue is DateTime)
 			{
-				var var_date = (DateTime)var_dateEdit.EditValue;
+				var fecha = (DateTime)dateEdit.EditValue;
 
-				if (var_dateEdit.Text.Length == 2)
-					var_dateEdit.Text = var_date.ToString("dd/MM");
-				else if (var_dateEdit.Text.Length == 5)
-					var_dateEdit.Text = var_date.ToString("dd/MM/yyyy");
+				if (dateEdit.Text.Length == 2)
+					dateEdit.Text = fecha.ToString("dd/MM");
+				else if (dateEdit.Text.Length == 5)
+					dateEdit.Text = fecha.ToString("dd/MM/yyyy");
 			}
 		}
 		private void CargarEntidadEnControles()
