@@ -99,14 +99,14 @@ namespace DXApp.Forms.GestionAnimales
 			{
 				// The value is turned into text and parsed back, so this follows the current
 				// culture's date format.
-				var var_nacimiento = entidadPrincipal.FechaNacimiento.ToString();
-				var var_fNacimiento = DateTime.Parse(var_nacimiento);
+				var nacimiento = entidadPrincipal.FechaNacimiento.ToString();
+				var fechaNacimiento = DateTime.Parse(nacimiento);
 				// A date that formats as "01/01/0001" is DateTime.MinValue, which counts as "no
 				// date" and leaves the editor empty.
-				if (var_fNacimiento.ToString("dd/MM/yyyy") == "01/01/0001")
+				if (fechaNacimiento.ToString("dd/MM/yyyy") == "01/01/0001")
 					deNacimiento.EditValue = null;
 				else
-					deNacimiento.DateTime = var_fNacimiento;
+					deNacimiento.DateTime = fechaNacimiento;
 			}
 			else
 				deNacimiento.EditValue = null;
@@ -114,12 +114,12 @@ namespace DXApp.Forms.GestionAnimales
 			// Same handling as the birth date; a MinValue entry date leaves the editor empty.
 			if (entidadPrincipal.FechaIngreso != null || entidadPrincipal.FechaIngreso != DateTime.MinValue)
 			{
-				var var_ingreso = entidadPrincipal.FechaIngreso.ToString();
-				var var_fIngreso = DateTime.Parse(var_ingreso);
-				if (var_fIngreso.ToString("dd/MM/yyyy") == "01/01/0001")
+				var ingreso = entidadPrincipal.FechaIngreso.ToString();
+				var fechaIngreso = DateTime.Parse(ingreso);
+				if (fechaIngreso.ToString("dd/MM/yyyy") == "01/01/0001")
 					deIngreso.EditValue = null;
 				else
-					deIngreso.DateTime = var_fIngreso;
+					deIngreso.DateTime = fechaIngreso;
 			}
 			else
 				deIngreso.EditValue = null;
