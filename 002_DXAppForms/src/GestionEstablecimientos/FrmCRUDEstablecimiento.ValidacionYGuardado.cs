@@ -556,11 +556,11 @@ namespace DXApp.Forms.GestionEstablecimientos
                                                 // nothing from the previous farm stays loaded.
                                                 RepositorioParametros.CargarParametrosEstablecimientoActual();
                                                 AnimalCache.ClearCacheAnimalesActivos();
-                                                ((FrmMain)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
+                                                CPrimario.MainForm.bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
                                             }
                                         }
                                     }
-                                    else ((FrmMain)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + entidadPrincipal.Nombre;
+                                    else CPrimario.MainForm.bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + entidadPrincipal.Nombre;
                                 }
                                 else
                                 {
@@ -574,7 +574,7 @@ namespace DXApp.Forms.GestionEstablecimientos
 
                                         if (RepositorioParametros.EstablecimientoActual != null)
                                         {
-                                            ((FrmMain)CPrimario.MainForm).bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
+                                            CPrimario.MainForm.bsiEstablecimientoActual.Caption = "Establecimiento de Trabajo: " + RepositorioParametros.EstablecimientoActual.Nombre;
                                             RepositorioParametros.CargarParametrosEstablecimientoActual();
                                         }
                                     }
