@@ -26,9 +26,9 @@ namespace DXApp.Forms.GestionAnimales
             ucCambioRP.Bovino = entidadPrincipal;
             //desactivamos control
             this.EstablecerControlesEnSoloLectura(true);
-            ((NavElement)this.bbiAbrirModificar).Enabled = false;
-            ((NavElement)this.bbiAbrirNuevo).Enabled = false;
-            ((NavElement)this.bbiEliminar).Enabled = false;
+            this.bbiAbrirModificar.Enabled = false;
+            this.bbiAbrirNuevo.Enabled = false;
+            this.bbiEliminar.Enabled = false;
 
             // Only one tab page is visible at a time. Each button handler selects its page and
             // then sets PageVisible on all ten pages, so a new page needs a line in every handler.
@@ -60,9 +60,9 @@ namespace DXApp.Forms.GestionAnimales
             ucPesadas.Bovino = entidadPrincipal;
             //desactivamos control
             this.EstablecerControlesEnSoloLectura(true);
-            ((NavElement)this.bbiAbrirModificar).Enabled = false;
-            ((NavElement)this.bbiAbrirNuevo).Enabled = false;
-            ((NavElement)this.bbiEliminar).Enabled = false;
+            this.bbiAbrirModificar.Enabled = false;
+            this.bbiAbrirNuevo.Enabled = false;
+            this.bbiEliminar.Enabled = false;
 
             this.xtControl.SelectedTabPage = this.xtpPesadas;
             xtpEventos.PageVisible = false;
@@ -87,9 +87,9 @@ namespace DXApp.Forms.GestionAnimales
             ucPoblacionesAnimal.Bovino = entidadPrincipal;
             //desactivamos control
             this.EstablecerControlesEnSoloLectura(true);
-            ((NavElement)this.bbiAbrirModificar).Enabled = false;
-            ((NavElement)this.bbiAbrirNuevo).Enabled = false;
-            ((NavElement)this.bbiEliminar).Enabled = false;
+            this.bbiAbrirModificar.Enabled = false;
+            this.bbiAbrirNuevo.Enabled = false;
+            this.bbiEliminar.Enabled = false;
 
             this.xtControl.SelectedTabPage = this.xtpPoblacion;
             xtpEventos.PageVisible = false;
@@ -112,9 +112,9 @@ namespace DXApp.Forms.GestionAnimales
             ucAccionesASeguir.Bovino = entidadPrincipal;
             //desactivamos control
             this.EstablecerControlesEnSoloLectura(true);
-            ((NavElement)this.bbiAbrirModificar).Enabled = false;
-            ((NavElement)this.bbiAbrirNuevo).Enabled = false;
-            ((NavElement)this.bbiEliminar).Enabled = false;
+            this.bbiAbrirModificar.Enabled = false;
+            this.bbiAbrirNuevo.Enabled = false;
+            this.bbiEliminar.Enabled = false;
 
             this.xtControl.SelectedTabPage = this.xtpAccion;
             xtpEventos.PageVisible = false;
@@ -136,9 +136,9 @@ namespace DXApp.Forms.GestionAnimales
             ucAccionesRechazo.Bovino = entidadPrincipal;
             //desactivamos control
             this.EstablecerControlesEnSoloLectura(true);
-            ((NavElement)this.bbiAbrirModificar).Enabled = false;
-            ((NavElement)this.bbiAbrirNuevo).Enabled = false;
-            ((NavElement)this.bbiEliminar).Enabled = false;
+            this.bbiAbrirModificar.Enabled = false;
+            this.bbiAbrirNuevo.Enabled = false;
+            this.bbiEliminar.Enabled = false;
 
             this.xtControl.SelectedTabPage = this.xtpCut;
             xtpEventos.PageVisible = false;
@@ -160,9 +160,9 @@ namespace DXApp.Forms.GestionAnimales
             ucDescendencia.Bovino = entidadPrincipal;
             //desactivamos control
             this.EstablecerControlesEnSoloLectura(true);
-            ((NavElement)this.bbiAbrirModificar).Enabled = false;
-            ((NavElement)this.bbiAbrirNuevo).Enabled = false;
-            ((NavElement)this.bbiEliminar).Enabled = false;
+            this.bbiAbrirModificar.Enabled = false;
+            this.bbiAbrirNuevo.Enabled = false;
+            this.bbiEliminar.Enabled = false;
 
             this.xtControl.SelectedTabPage = this.xtpDescendencia;
             xtpEventos.PageVisible = false;
