@@ -19,7 +19,7 @@ namespace DXApp.Forms.GestionAnimales
         /// </summary>
         private void LogicaBotonCrearYModificarEntidad()
         {
-            var vm = ObtenerVM() as VMUnico;
+            var vm = ObtenerVM();
             try
             {
                 // All three checks must pass before anything is written. The evaluation
@@ -560,7 +560,7 @@ namespace DXApp.Forms.GestionAnimales
 
             if (verboActualDelFormulario == FrmCRUDMacho.Verbo.Crear || verboActualDelFormulario == FrmCRUDMacho.Verbo.Modificar)
             {
-                VMUnico vm = ObtenerVM() as VMUnico;
+                VMUnico vm = ObtenerVM();
                 if (HayCambios(vm))
                 {
                     XtraMessageBox.SmartTextWrap = true;
