@@ -296,7 +296,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
             sleFiltro.Properties.Columns.Add(new LookUpColumnInfo("Descripcion", title: "Filtro", width: 80));
             // The value is set as a boxed int so it matches the int filtroId used as ValueMember.
             // Any other type would not match a row. The default level is 1, "Inicial".
-            sleFiltro.EditValue = (int)1; 
+            sleFiltro.EditValue = 1; 
             // The editor is refreshed so it shows the text for the value just assigned.
             sleFiltro.RefreshEditValue();
         }
