@@ -88,9 +88,9 @@ namespace DXApp.Forms.GestionAnimales
                             // separately with its reason loaded, newest Fecha first.
                             if (entidadPrincipal.Rechazos.Count > 1)
                             {
-                                var hba = cdatos.AccionesRechazos.Include(e => e.Rechazo).Where(p => p.AnimalId == entidadPrincipal.AnimalId)
+                                var ultimaAccionRechazo = cdatos.AccionesRechazos.Include(e => e.Rechazo).Where(p => p.AnimalId == entidadPrincipal.AnimalId)
                                     .OrderByDescending(x => x.Fecha).FirstOrDefault();
-                                Operatoria.MarcarAccionesRechazoAnteriores(hba);
+                                Operatoria.MarcarAccionesRechazoAnteriores(ultimaAccionRechazo);
                             }
                             CargarEntidadEnControles();
                             EstablecerControlesEnSoloLectura(true);
