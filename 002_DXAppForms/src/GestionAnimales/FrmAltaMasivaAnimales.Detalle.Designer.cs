@@ -431,7 +431,7 @@ namespace DXApp.Forms.GestionAnimales
 			this.StatusBar = this.ribbonStatusBar1;
 			this.Text = "Alta Masiva de Animales...";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.Activated += new System.EventHandler(this.FrmAltaMasivaHembras_Activated);
+			this.Activated += new System.EventHandler(this.FrmAltaMasivaAnimales_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmAltaMasivaAnimales_FormClosing);
 			this.Load += new System.EventHandler(this.FrmAltaMasivaAnimales_Load);
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();

@@ -716,7 +716,7 @@ namespace DXApp.Forms.GestionAnimales
             NuevaCarga();
         }
 
-        private void FrmAltaMasivaHembras_Activated(object sender, EventArgs e)
+        private void FrmAltaMasivaAnimales_Activated(object sender, EventArgs e)
         {
 
         }
