@@ -42,7 +42,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
             }
             // The sex filter is always applied, whatever else is chosen, so this control only ever
             // returns animals with Sexo equal to 1.
-            query = query.Where(p => p.Sexo == 1);
+            query = query.Where(p => p.Sexo == (int)SexoEnum.Macho);
             estadoAux = "Sexo: Machos";
 
             // Each animal-type checkbox adds its id to this list. The id is the number in the
@@ -944,15 +944,15 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                             {
                                 // The castration block repeats the Sexo equal to 1 condition,
                                 // which the query already requires from the start of the method.
-                                query = query.Include(g => g.Castraciones).Where(p => p.Sexo == 1 && !p.Castraciones.Any(s => s.Fecha >= deSinEventoDesde.DateTime && s.Fecha < fechaFin));
+                                query = query.Include(g => g.Castraciones).Where(p => p.Sexo == (int)SexoEnum.Macho && !p.Castraciones.Any(s => s.Fecha >= deSinEventoDesde.DateTime && s.Fecha < fechaFin));
                             }
                             else if (deSinEventoDesde.Text != "")
                             {
-                                query = query.Include(g => g.Castraciones).Where(p => p.Sexo == 1 && !p.Castraciones.Any(s => s.Fecha >= deSinEventoDesde.DateTime));
+                                query = query.Include(g => g.Castraciones).Where(p => p.Sexo == (int)SexoEnum.Macho && !p.Castraciones.Any(s => s.Fecha >= deSinEventoDesde.DateTime));
                             }
                             else if (deSinEventoHasta.Text != "")
                             {
-                                query = query.Include(g => g.Castraciones).Where(p => p.Sexo == 1 && !p.Castraciones.Any(s => s.Fecha <= deSinEventoHasta.DateTime));
+                                query = query.Include(g => g.Castraciones).Where(p => p.Sexo == (int)SexoEnum.Macho && !p.Castraciones.Any(s => s.Fecha <= deSinEventoHasta.DateTime));
                             }
                         }
 
