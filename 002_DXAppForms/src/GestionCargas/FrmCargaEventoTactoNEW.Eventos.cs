@@ -23,7 +23,7 @@ using Negocio.Clases;
 namespace DXApp.Forms.GestionCargas
 {
     // The grid, lookup and button handlers of this entry screen, taken from
-    // FrmCargaEventoTactoNEW.3.cs, whose other members belong to another version of the program.
+    // FrmCargaEventoTactoNEW.OtraVersion.cs, whose other members belong to another version of the program.
     public partial class FrmCargaEventoTactoNEW : DevExpress.XtraBars.TabForm
     {
 
