@@ -41,7 +41,7 @@ namespace DXApp.Forms.GestionCargas
                 if (rowData != null)
                 {
                     rowData = (VM_CargasParto)gvResultadosDeBusqueda.GetFocusedRow();
-                    var rowEditado = (VM_CargasParto)rowData;
+                    var rowEditado = rowData;
                     if (rowEditado.Estado == 0)
                     {
                         sbEditar.Enabled = true;
@@ -119,7 +119,7 @@ namespace DXApp.Forms.GestionCargas
         {
             try
             {
-                List<VM_CargasParto> collection = (List<VM_CargasParto>)new List<VM_CargasParto>();
+                List<VM_CargasParto> collection = new List<VM_CargasParto>();
                 BindingList<VM_CargasParto> listaEntidadesTipada = (BindingList<VM_CargasParto>)listaDeEntidadesGenerica;
 
                 if (carga != null)
@@ -221,7 +221,7 @@ namespace DXApp.Forms.GestionCargas
 
                                 // Body condition is copied only when recorded; otherwise CC keeps
                                 // its default.
-                                if (animalCarga.CondicionCorporal.HasValue) entidad.CC = (double)animalCarga.CondicionCorporal.Value;
+                                if (animalCarga.CondicionCorporal.HasValue) entidad.CC = animalCarga.CondicionCorporal.Value;
 
                                 entidad.Observaciones = animalCarga.Observaciones;
                                 entidad.ErrorValidacion = animalCarga.ErrorValidacion;
@@ -521,7 +521,7 @@ namespace DXApp.Forms.GestionCargas
 
                                 // Load order comes from OrdenCarga. Without it, Orden keeps its
                                 // default.
-                                if (animalCarga.OrdenCarga.HasValue) entidad.Orden = (int)animalCarga.OrdenCarga.Value;
+                                if (animalCarga.OrdenCarga.HasValue) entidad.Orden = animalCarga.OrdenCarga.Value;
 
                                 // Every row loaded from the database gets Estado 1. The click
                                 // handler enables edit and delete only for rows whose Estado is 0.

@@ -445,7 +445,7 @@ namespace DXApp.Forms.GestionCargas
                     var frm = new Forms.Eventos.FrmEditarParto();
                     frm.Identificacion = ent.RP;
                     frm.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
-                    frm.CargarEntidadEnControles((VM_CargasParto)ent);
+                    frm.CargarEntidadEnControles(ent);
                     frm.lcTitulo.Text = "Edición Parto " + ent.RP+" / Fecha: "+ent.Fecha.ToShortDateString() ;
                     frm.ShowDialog();
                     // The edited row is read from a static property of the dialog after it closes.
