@@ -48,7 +48,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 if (!dialog.FileName.Equals(""))
                 {
                     rutaArchivo = dialog.FileName;
-                    SplashScreenManager.ShowForm((Form)this, typeof(WFProceso), true, true, false);
+                    SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("Abriendo Archivo y Cargando Identificación...");
                     var sld = new SLDocument(rutaArchivo); // Abrir el archivo especificado
                     SLWorksheetStatistics stats = sld.GetWorksheetStatistics();
