@@ -616,7 +616,7 @@ namespace DXApp.Forms.GestionCargas
             // so they keep the default style here.
             if (e.RowHandle < 0)
                 return;
-            string estado = (string)view.GetRowCellDisplayText(e.RowHandle, view.Columns["ErrorValidacion"]);
+            string estado = view.GetRowCellDisplayText(e.RowHandle, view.Columns["ErrorValidacion"]);
             // The checks are case-insensitive. "ok..." and "advertencia..." are prefix matches,
             // while "insertado" must match exactly. Any other non-empty text counts as an error
             // and is painted red.
@@ -652,7 +652,7 @@ namespace DXApp.Forms.GestionCargas
 
             // This runs after the validation colouring, so a saved row (Estado 1) is always shown
             // in grey, whatever its ErrorValidacion text says.
-            string estadoP = (string)view.GetRowCellDisplayText(e.RowHandle, view.Columns["Estado"]);
+            string estadoP = view.GetRowCellDisplayText(e.RowHandle, view.Columns["Estado"]);
             if (estadoP == "1")
             {
                 e.Appearance.BackColor = Color.Gainsboro;
