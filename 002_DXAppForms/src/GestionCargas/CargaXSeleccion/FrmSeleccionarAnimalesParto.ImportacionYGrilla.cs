@@ -332,7 +332,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             {
                 VM_Animal animal = (VM_Animal)row;
                 if (animal != null)
-                    ConsultarAnimal(((VM_Animal)animal).AnimalId);
+                    ConsultarAnimal(animal.AnimalId);
             }
         }
         private void ConsultarAnimal(int AnimalId)
