@@ -312,7 +312,7 @@ namespace DXApp.Forms.GestionCargas
                                 else if (animal.Sexo == 2)
                                     a.Sexo = "Hembra";
                                 if (animal.Peso.HasValue)
-                                    a.Peso = (double)animal.Peso.Value;
+                                    a.Peso = animal.Peso.Value;
                                 if (animal.NroPartosHistoricos.HasValue)
                                     a.PartosHistoricos = animal.NroPartosHistoricos.Value;
                                 a.FechaNacimiento = animal.FechaNacimiento;
@@ -404,10 +404,10 @@ namespace DXApp.Forms.GestionCargas
             // leaves the buttons as they were.
             if (gvResultadosDeBusqueda.RowCount > 0)
             {
-                result = ((GridView)gvResultadosDeBusqueda).GetFocusedRow();
+                result = gvResultadosDeBusqueda.GetFocusedRow();
                 if (result != null)
                 {
-                    result = ((GridView)gvResultadosDeBusqueda).GetFocusedRow();
+                    result = gvResultadosDeBusqueda.GetFocusedRow();
                     VM_AltaMasiva v = (VM_AltaMasiva)result;
                     if (v.Estado == 0)
                     {
@@ -430,7 +430,7 @@ namespace DXApp.Forms.GestionCargas
         private void gcResultadosDeBusqueda_DoubleClick(object sender, EventArgs e)
         {
             object result = null;
-            result = ((GridView)gvResultadosDeBusqueda).GetFocusedRow();
+            result = gvResultadosDeBusqueda.GetFocusedRow();
 
             if (result != null)
             {
