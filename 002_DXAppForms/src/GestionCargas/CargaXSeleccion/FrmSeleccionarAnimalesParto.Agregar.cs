@@ -341,17 +341,17 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
             if (sender is DateEdit dateEdit && dateEdit.EditValue is DateTime dateValue)
             {
-                DateTime chromeInsertDateValue = (DateTime)dateEdit.EditValue;
+                DateTime fecha = (DateTime)dateEdit.EditValue;
 
                 // Short typed input is rewritten from the parsed value: two characters become
                 // day/month, five become day/month/year, completing the date while typing.
                 if (dateEdit.Text.Length == 2)
                 {
-                    dateEdit.Text = chromeInsertDateValue.ToString("dd/MM");
+                    dateEdit.Text = fecha.ToString("dd/MM");
                 }
                 else if (dateEdit.Text.Length == 5)
                 {
-                    dateEdit.Text = chromeInsertDateValue.ToString("dd/MM/yyyy");
+                    dateEdit.Text = fecha.ToString("dd/MM/yyyy");
                 }
             }
         }
