@@ -643,13 +643,11 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                                     // as does ToroId on the next line.
                                                     eEntidadACargar.Toro = ultimoServicio.Toro.Apodo != null ? ultimoServicio.Toro.Apodo : (ultimoServicio.Toro.HBA != null ? ultimoServicio.Toro.HBA : (ultimoServicio.Toro.NumeroHerdBook != null ? ultimoServicio.Toro.NumeroHerdBook : (ultimoServicio.Toro.Nombre != null ? ultimoServicio.Toro.Nombre : ultimoServicio.Toro.RP)));
                                                     eEntidadACargar.ToroId = ultimoServicio.ToroId;
-                                                    var ii = ultimoServicio.Fecha.ToShortDateString() + " - " + ultimoServicio.Toro.Apodo;
-                                                    eEntidadACargar.Servicio = ii;
-                                                    var iii = bovinoPreniada.FechaProbableParto;
+                                                    eEntidadACargar.Servicio = ultimoServicio.Fecha.ToShortDateString() + " - " + ultimoServicio.Toro.Apodo;
                                                     // The message reads the probable calving date
                                                     // through Value, so it expects that date to be
                                                     // present whenever a pregnancy is returned.
-                                                    eEntidadACargar.ErrorValidacion = "OK Animal Preñado, Se asigno el Servicio de la preñez y se actualizaron los DG F.P.Parto: " + iii.Value.ToShortDateString();
+                                                    eEntidadACargar.ErrorValidacion = "OK Animal Preñado, Se asigno el Servicio de la preñez y se actualizaron los DG F.P.Parto: " + bovinoPreniada.FechaProbableParto.Value.ToShortDateString();
                                                     // A service assigned this way leaves the row as a
                                                     // warning, code 2, with CambioDG = 1. This replaces
                                                     // any earlier date error code on the row.
