@@ -8,7 +8,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         /// <summary>
         /// Compares only against Raza1Id; requires bovino to be set first, or this throws on null.
         /// </summary>
-        bool cbe(Raza z) => z.RazaId == bovino.Raza1Id;
+        bool EsRazaDelAnimal(Raza z) => z.RazaId == bovino.Raza1Id;
 
         private void gridView1_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
