@@ -350,10 +350,10 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         {
             if (e.Value is DateTime)
             {
-                DateTime dProduction = (DateTime)e.Value;
+                DateTime fecha = (DateTime)e.Value;
                 // In a custom format, "/" is replaced by the current culture's date separator, so
                 // the separator follows the machine's culture.
-                e.DisplayText = dProduction.ToString("dd/MM/yyyy");
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
 
