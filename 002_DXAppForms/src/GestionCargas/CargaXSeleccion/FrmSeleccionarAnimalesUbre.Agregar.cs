@@ -359,51 +359,51 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         if (gridView1.IsRowSelected(i) == true)
                         {
                             VM_Animal animalBinding = (VM_Animal)gridView1.GetRow(i);
-                            object aber = null;
-                            aber = animalBinding.EntidadOrigen;
-                            if (aber != null)
+                            object entidadOrigen = null;
+                            entidadOrigen = animalBinding.EntidadOrigen;
+                            if (entidadOrigen != null)
                             {
-                                bovino = (Animal)aber;
+                                bovino = (Animal)entidadOrigen;
                                 if (bovino != null)
                                 {
-                                    VM_CargasUbre entidader = new VM_CargasUbre();
+                                    VM_CargasUbre entidad = new VM_CargasUbre();
 
                                     // The display text of each lookup is stored alongside its id,
                                     // so an empty lookup leaves both text and id blank.
-                                    entidader.Responsable = sleResponsable.Text;
-                                    entidader.Diagnostico = sleDiagnosticos.Text;
-                                    entidader.Medicamento = sleMedicamento.Text;
-                                    entidader.Accion = sleAccion.Text;
-                                    entidader.Rechazo = sleRechazo.Text;
-                                    entidader.Fecha = deFecha.DateTime;
+                                    entidad.Responsable = sleResponsable.Text;
+                                    entidad.Diagnostico = sleDiagnosticos.Text;
+                                    entidad.Medicamento = sleMedicamento.Text;
+                                    entidad.Accion = sleAccion.Text;
+                                    entidad.Rechazo = sleRechazo.Text;
+                                    entidad.Fecha = deFecha.DateTime;
                                     // Each lookup id comes from its EditValue: null or empty gives
                                     // a null id. Otherwise the value must parse as an integer or
                                     // int.Parse throws.
                                     if (sleResponsable.EditValue != null && sleResponsable.EditValue.ToString() != "")
-                                        entidader.ResponsableId = int.Parse(sleResponsable.EditValue.ToString());
+                                        entidad.ResponsableId = int.Parse(sleResponsable.EditValue.ToString());
                                     else
-                                        entidader.ResponsableId = null;
-                                    entidader.Observaciones = string.IsNullOrEmpty(meNotas.Text) ? null : meNotas.Text.Trim();
+                                        entidad.ResponsableId = null;
+                                    entidad.Observaciones = string.IsNullOrEmpty(meNotas.Text) ? null : meNotas.Text.Trim();
                                     if (sleMedicamento.EditValue != null && sleMedicamento.EditValue.ToString() != "")
-                                        entidader.MedicamentoId = int.Parse(sleMedicamento.EditValue.ToString());
+                                        entidad.MedicamentoId = int.Parse(sleMedicamento.EditValue.ToString());
                                     else
-                                        entidader.MedicamentoId = null;
+                                        entidad.MedicamentoId = null;
                                     if (sleDiagnosticos.EditValue != null && sleDiagnosticos.EditValue.ToString() != "")
-                                        entidader.DiagnosticoId = int.Parse(sleDiagnosticos.EditValue.ToString());
+                                        entidad.DiagnosticoId = int.Parse(sleDiagnosticos.EditValue.ToString());
                                     else
-                                        entidader.DiagnosticoId = null;
+                                        entidad.DiagnosticoId = null;
                                     if (sleAccion.EditValue != null && sleAccion.EditValue.ToString() != "")
-                                        entidader.AccionId = int.Parse(sleAccion.EditValue.ToString());
+                                        entidad.AccionId = int.Parse(sleAccion.EditValue.ToString());
                                     else
-                                        entidader.AccionId = null;
+                                        entidad.AccionId = null;
                                     if (sleRechazo.EditValue != null && sleRechazo.EditValue.ToString() != "")
-                                        entidader.RechazoId = int.Parse(sleRechazo.EditValue.ToString());
+                                        entidad.RechazoId = int.Parse(sleRechazo.EditValue.ToString());
                                     else
-                                        entidader.RechazoId = null;
+                                        entidad.RechazoId = null;
                                     // Orden is the counter before the increment, so with sec at 0
                                     // the rows get 1, 2, 3. sec is a field, so numbering continues
                                     // across clicks.
-                                    entidader.Orden = sec + 1;
+                                    entidad.Orden = sec + 1;
                                     sec++;
                                     // Fallback order is RP, Nombre, Apodo, HBA, Trazabilidad,
                                     // IdentificadorElectronico. "S/Iden" is used only when all of
@@ -435,12 +435,12 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     {
                                         RpBusqueda = bovino.IdentificadorElectronico;
                                     }
-                                    entidader.RP = RpBusqueda.ToUpper();
-                                    entidader.Estado = 0;
-                                    entidader.OrigenCargaId = 2;
+                                    entidad.RP = RpBusqueda.ToUpper();
+                                    entidad.Estado = 0;
+                                    entidad.OrigenCargaId = 2;
 
                                     // The view model is its own source entity.
-                                    entidader.EntidadOrigen = entidader;
+                                    entidad.EntidadOrigen = entidad;
 
 
 
@@ -449,22 +449,22 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                                     // Code 1 marks the row as a date error, but the row still goes
                                     // through the duplicate check and ValidaCarga_Ubre and can be
                                     // added.
-                                    if (entidader.Fecha.ToString() == "" || entidader.Fecha.Date == DateTime.Parse("01/01/1900"))
+                                    if (entidad.Fecha.ToString() == "" || entidad.Fecha.Date == DateTime.Parse("01/01/1900"))
                                     {
 
-                                        entidader.ErrorValidacion = "Error en Fecha del Evento";
-                                        entidader.CodigoValidacion = 1;
-                                        entidader.Validacion = "Error";
+                                        entidad.ErrorValidacion = "Error en Fecha del Evento";
+                                        entidad.CodigoValidacion = 1;
+                                        entidad.Validacion = "Error";
                                     }
 
 
                                     // Rows whose RP and date already match a pending entry are
                                     // skipped; only new ones are validated and added to
                                     // _listalistaEntidades.
-                                    if (!ValidaBuscarEnLista(entidader.RP, entidader.Fecha))
+                                    if (!ValidaBuscarEnLista(entidad.RP, entidad.Fecha))
                                     {
-                                        RutinasCargas.ValidaCarga_Ubre(entidader, bovino);
-                                        _listalistaEntidades.Add(entidader);
+                                        RutinasCargas.ValidaCarga_Ubre(entidad, bovino);
+                                        _listalistaEntidades.Add(entidad);
                                     }
 
 
