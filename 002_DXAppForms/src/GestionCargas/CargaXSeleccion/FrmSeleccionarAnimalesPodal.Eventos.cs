@@ -227,8 +227,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
             // This needs at least one visible column; with none, the index is -1 and the lookup
             // throws.
-            GridColumn graphic_columnt = this.gridView1.VisibleColumns[gridView1.VisibleColumns.Count - 1];
-            gridView1.Columns[graphic_columnt.AbsoluteIndex].Summary.Clear();
+            GridColumn ultimaColumna = this.gridView1.VisibleColumns[gridView1.VisibleColumns.Count - 1];
+            gridView1.Columns[ultimaColumna.AbsoluteIndex].Summary.Clear();
 
             Negocio.Clases.NListado_NombreDeVM nListado = new Negocio.Clases.NListado_NombreDeVM();
             Listado_NombreDeVM listado = nListado.NombreVM(nameof(Animal));

@@ -51,9 +51,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                         
 
                         SLDocument slDoc = new SLDocument(rutaarchivo);                        
-                        SLWorksheetStatistics sda = slDoc.GetWorksheetStatistics();
-                        int iTotalRows = sda.EndRowIndex;
-                        int iTotalColumns = sda.EndColumnIndex;
+                        SLWorksheetStatistics stats = slDoc.GetWorksheetStatistics();
+                        int iTotalRows = stats.EndRowIndex;
+                        int iTotalColumns = stats.EndColumnIndex;
 
                         List<string> lstColumnas = new List<string>();
                         for (int i = 1; i <= iTotalColumns; i++)
@@ -281,13 +281,13 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
         private void gridControl_DoubleClick(object sender, EventArgs e)
         {
-            object move = null;
+            object row = null;
             // GetFocusedRow gives null when no row has focus, and casting null succeeds, so the
             // check below covers an empty grid.
-            move = (VM_Animal)gridView1.GetFocusedRow();
-            if (move != null)
+            row = (VM_Animal)gridView1.GetFocusedRow();
+            if (row != null)
             {
-                VM_Animal item = (VM_Animal)move;
+                VM_Animal item = (VM_Animal)row;
                 if (item != null)
                     ConsultarAnimal(item.AnimalId);
             }
