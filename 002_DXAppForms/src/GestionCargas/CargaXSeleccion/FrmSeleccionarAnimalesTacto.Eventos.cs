@@ -208,17 +208,17 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
                 // The lookup order is RP first (non-empty only), then electronic id, then
                 // traceability, all case-insensitive and limited to the current establishment. If
                 // nothing matches, all three identifiers stay empty and the method returns false.
-                var animale = db.Animales.FirstOrDefault(x => x.RP != null && x.RP != "" && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                if (animale == null)
+                var animal = db.Animales.FirstOrDefault(x => x.RP != null && x.RP != "" && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                if (animal == null)
                 {
-                    animale = db.Animales.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
+                    animal = db.Animales.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId)
                  ?? db.Animales.FirstOrDefault(x => x.Trazabilidad != null && x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                 }
-                if (animale != null)
+                if (animal != null)
                 {
-                    rpAnimal = animale.RP;
-                    idAnimal = animale.IdentificadorElectronico;
-                    traAnimal = animale.Trazabilidad;
+                    rpAnimal = animal.RP;
+                    idAnimal = animal.IdentificadorElectronico;
+                    traAnimal = animal.Trazabilidad;
                 }
             }
 
@@ -345,8 +345,8 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             string filePath = null;
             if (RepositorioParametros.UsuarioActual != null)
             {
-                var usernameAlt = RepositorioParametros.UsuarioActual.Login;
-                filePath = Path.Combine(Application.StartupPath, "GridLayouts", Name + "_" + gridView1.Name + "_" + usernameAlt + ".json");
+                var login = RepositorioParametros.UsuarioActual.Login;
+                filePath = Path.Combine(Application.StartupPath, "GridLayouts", Name + "_" + gridView1.Name + "_" + login + ".json");
             }
             else
                 filePath = Path.Combine(Application.StartupPath, "GridLayouts", Name + "_" + gridView1.Name + ".json");

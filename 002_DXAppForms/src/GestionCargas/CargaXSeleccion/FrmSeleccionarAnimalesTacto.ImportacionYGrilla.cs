@@ -271,9 +271,9 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             entity = (VM_Animal)gridView1.GetFocusedRow();
             if (entity != null)
             {
-                VM_Animal control = (VM_Animal)entity;
-                if (control != null)
-                    ConsultarAnimal(control.AnimalId);
+                VM_Animal animal = (VM_Animal)entity;
+                if (animal != null)
+                    ConsultarAnimal(animal.AnimalId);
             }
         }
         #endregion
