@@ -85,13 +85,13 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 {
                     // The comparison is strict and uses the full DateTime, so a calving recorded
                     // on the check date itself does not move the start of the window.
-                    EventoParto partito = Context.Partos.Where(x => x.Fecha < deFecha.DateTime &&
+                    EventoParto ultimoParto = Context.Partos.Where(x => x.Fecha < deFecha.DateTime &&
                                                         x.AnimalId == bovino.AnimalId).
                                                         OrderByDescending(x => x.Fecha).
                                                         FirstOrDefault();
-                    if (partito != null)
+                    if (ultimoParto != null)
                     {
-                        sfecha = partito.Fecha;
+                        sfecha = ultimoParto.Fecha;
                     }
 
                     // Both bounds are inclusive. A service on the calving date is listed, and so
@@ -206,19 +206,19 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                 listaToros.Clear();
                 foreach (Animal bovino in bovinosMachos)
                 {
-                    CDatos.DataModel.VMToro nuevasp = new CDatos.DataModel.VMToro();
-                    nuevasp.ToroId = bovino.AnimalId;
+                    CDatos.DataModel.VMToro toro = new CDatos.DataModel.VMToro();
+                    toro.ToroId = bovino.AnimalId;
                     // When Apodo is null, Descripcion starts out null; C# string concatenation
                     // treats null as empty, so the text then begins with "/ ".
-                    if (bovino.Apodo != null) nuevasp.Descripcion = "Apodo: " + bovino.Apodo;
+                    if (bovino.Apodo != null) toro.Descripcion = "Apodo: " + bovino.Apodo;
                     // The NAAB label is shown for the value stored in NumeroHerdBook.
-                    if (bovino.NumeroHerdBook != null) nuevasp.Descripcion = nuevasp.Descripcion + "/ NAAB: " + bovino.NumeroHerdBook;
-                    if (bovino.HBA != null) nuevasp.Descripcion = nuevasp.Descripcion + "/ HBA: " + bovino.HBA;
-                    if (bovino.RP != null) nuevasp.Descripcion = nuevasp.Descripcion + "/ RP: " + bovino.RP;
-                    if (bovino.Nombre != null) nuevasp.Descripcion = nuevasp.Descripcion + "/ Nombre: " + bovino.Nombre;
-                    if (bovino.Trazabilidad != null) nuevasp.Descripcion = nuevasp.Descripcion + "/ Trazab.: " + bovino.Trazabilidad;
-                    if (bovino.IdentificadorElectronico != null) nuevasp.Descripcion = nuevasp.Descripcion + "/ ID Elec.: " + bovino.IdentificadorElectronico;
-                    listaToros.Add(nuevasp);
+                    if (bovino.NumeroHerdBook != null) toro.Descripcion = toro.Descripcion + "/ NAAB: " + bovino.NumeroHerdBook;
+                    if (bovino.HBA != null) toro.Descripcion = toro.Descripcion + "/ HBA: " + bovino.HBA;
+                    if (bovino.RP != null) toro.Descripcion = toro.Descripcion + "/ RP: " + bovino.RP;
+                    if (bovino.Nombre != null) toro.Descripcion = toro.Descripcion + "/ Nombre: " + bovino.Nombre;
+                    if (bovino.Trazabilidad != null) toro.Descripcion = toro.Descripcion + "/ Trazab.: " + bovino.Trazabilidad;
+                    if (bovino.IdentificadorElectronico != null) toro.Descripcion = toro.Descripcion + "/ ID Elec.: " + bovino.IdentificadorElectronico;
+                    listaToros.Add(toro);
                 }
             }
 
