@@ -93,10 +93,10 @@ namespace DXApp.Forms.GestionCargas
                                 // A lot change from this batch is undone only when it is still the
                                 // animal's latest one by Fecha. If a later change exists, the
                                 // earlier one is kept so the animal's current lot stays the same.
-                                var deviceservice = model.CambiosLote.Where(x => x.AnimalId == loteo.AnimalId).OrderByDescending(x => x.Fecha).FirstOrDefault();
-                                if (deviceservice != null)
+                                var ultimoCambioLote = model.CambiosLote.Where(x => x.AnimalId == loteo.AnimalId).OrderByDescending(x => x.Fecha).FirstOrDefault();
+                                if (ultimoCambioLote != null)
                                 {
-                                    if (deviceservice.CambioLoteId == loteo.CambioLoteId)
+                                    if (ultimoCambioLote.CambioLoteId == loteo.CambioLoteId)
                                         deleteLote.Add(loteo);
                                 }
                             }

@@ -256,8 +256,8 @@ namespace DXApp.Forms.GestionCargas
         {
             //se fija en mi coleccion
             var a = listaEntidades as BindingList<VM_CargasTacto>;
-            IEnumerable<VM_CargasTacto> lro = a.Where(m => m.Estado == 0 && m.CodigoValidacion != 1);
-            if (lro.Count() > 0)
+            IEnumerable<VM_CargasTacto> sinGuardar = a.Where(m => m.Estado == 0 && m.CodigoValidacion != 1);
+            if (sinGuardar.Count() > 0)
             {
 
                 XtraMessageBox.SmartTextWrap = true;
