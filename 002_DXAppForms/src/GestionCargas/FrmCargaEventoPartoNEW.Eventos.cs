@@ -181,16 +181,16 @@ namespace DXApp.Forms.GestionCargas
         private void sleResponsable_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             DevExpress.XtraEditors.SearchLookUpEdit edit = (DevExpress.XtraEditors.SearchLookUpEdit)sender;
-            string oo = Convert.ToString(e.Button.Tag);
+            string tag = Convert.ToString(e.Button.Tag);
 
             // The button Tag selects the action: "MAS" creates a responsable and "DELETE" clears
             // the selection.
-            if (oo == "MAS")
+            if (tag == "MAS")
             {
                 MasResponsable();
             }
 
-            if (oo == "DELETE")
+            if (tag == "DELETE")
             {
                 sleResponsable.EditValue = null;
                 sleResponsable.Text = null;

@@ -67,8 +67,8 @@ namespace DXApp.Forms.GestionCargas
                 if (eli == true) listaEntidades.RemoveAt(ind);
 
                 listaEntidades.ListChanged += OnListChanged;
-                BindingList<VM_CargasParto> myObjLisr = (BindingList<VM_CargasParto>)listaEntidades;
-                myObjLisr.ResetBindings();
+                BindingList<VM_CargasParto> listVM = (BindingList<VM_CargasParto>)listaEntidades;
+                listVM.ResetBindings();
                 if (rbConError.Checked)
                 {
                     BindingList<VM_CargasParto> x = (BindingList<VM_CargasParto>)listaEntidades;
