@@ -255,7 +255,7 @@ namespace DXApp.Forms.GestionCargas
                     {
 
 
-                        var hh = dbContext.Servicios
+                        var servicios = dbContext.Servicios
                 .Include(x => x.Responsable)
                 .Include(x => x.Animal)
                 .Include(x => x.Medicamento)
@@ -268,7 +268,7 @@ namespace DXApp.Forms.GestionCargas
                 .Include(x => x.AccionRechazo.Rechazo)
                                 .Where(x => x.CargaId == carga.CargaId).ToList();
 
-                        foreach (var entidad in hh)
+                        foreach (var entidad in servicios)
                         {
                             var registro = new VM_CargasServicio();
                             // Services whose Animal did not load are dropped entirely, so they
