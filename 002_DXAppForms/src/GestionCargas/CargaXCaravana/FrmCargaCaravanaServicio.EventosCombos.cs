@@ -291,26 +291,26 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             // Clears any earlier validation error on the date as soon as the value changes, so a
             // stale message does not stay after the user corrects it.
             dxErrorProvider.SetError(deFecha, "");
-            var _radateEditItem1 = sender as DateEdit;
-            if (_radateEditItem1 == null)
+            var dateEdit = sender as DateEdit;
+            if (dateEdit == null)
                 return;
             // Only a parsed DateTime is expanded; a null or unparsed value leaves the typed text
             // untouched.
-            if (_radateEditItem1.EditValue is DateTime)
+            if (dateEdit.EditValue is DateTime)
             {
-                var date = (DateTime)_radateEditItem1.EditValue;
+                var date = (DateTime)dateEdit.EditValue;
 
                 // Fires again after each Text rewrite below; the length checks stop the loop,
                 // since "dd/MM" is 5 characters and "dd/MM/yyyy" is 10, which matches neither
                 // branch. Typing "05" becomes "05/MM" of the parsed date, which then becomes the
                 // full date, so a two-character day entry reaches the full date in two passes.
-                if (_radateEditItem1.Text.Length == 2)
+                if (dateEdit.Text.Length == 2)
                 {
-                    _radateEditItem1.Text = date.ToString("dd/MM");
+                    dateEdit.Text = date.ToString("dd/MM");
                 }
-                else if (_radateEditItem1.Text.Length == 5)
+                else if (dateEdit.Text.Length == 5)
                 {
-                    _radateEditItem1.Text = date.ToString("dd/MM/yyyy");
+                    dateEdit.Text = date.ToString("dd/MM/yyyy");
                 }
             }
         }
