@@ -79,7 +79,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                         // With no explicit criterion, RP wins over electronic ID, and electronic
                         // ID over traceability, so a tag that matches one animal's RP and another
                         // animal's electronic ID always resolves to the RP match.
-                        var usr = ctx.Animales
+                        var animal = ctx.Animales
                             .Include(x => x.Madre)
                             .Include(x => x.Padre)
                             .Include(x => x.LoteActual)
@@ -90,9 +90,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                             .FirstOrDefault(x => x.RP != null && x.RP != ""
                                                                     && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase)
                                                                     && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                        if (usr == null)
+                        if (animal == null)
                         {
-                            usr = ctx.Animales
+                            animal = ctx.Animales
                                 .Include(x => x.Madre)
                                 .Include(x => x.Padre)
                                 .Include(x => x.LoteActual)
@@ -103,9 +103,9 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                                 .FirstOrDefault(x => x.IdentificadorElectronico != null
                                                                             && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase)
                                                                             && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
-                            if (usr == null)
+                            if (animal == null)
                             {
-                                usr = ctx.Animales
+                                animal = ctx.Animales
                                     .Include(x => x.Madre)
                                     .Include(x => x.Padre)
                                     .Include(x => x.LoteActual)
@@ -118,7 +118,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
                                                                             && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                             }
                         }
-                        bovino = usr;
+                        bovino = animal;
                     }
                     // bovino keeps the previous animal when the text is empty, because the lookup
                     // block is skipped; only a non-empty tag replaces it (with null when nothing

@@ -111,10 +111,10 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
                 // Reuses an open record sheet instead of opening a second one. The open one is
                 // only brought to the front and is not given this animal.
-                var tf = MdiChildren.FirstOrDefault(x => x is FrmFichaAnimalEventos);
-                if (tf != null)
+                var ficha = MdiChildren.FirstOrDefault(x => x is FrmFichaAnimalEventos);
+                if (ficha != null)
                 {
-                    tf.BringToFront();
+                    ficha.BringToFront();
                     return;
                 }
                 else
