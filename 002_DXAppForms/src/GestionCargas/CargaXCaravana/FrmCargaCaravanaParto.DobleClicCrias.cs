@@ -698,7 +698,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
         /// The call to Select is posted with BeginInvoke so it runs after activation has finished.
         /// Focus set directly inside Activated can be taken back by the control that had it before.
         /// </summary>
-        private void FrmCargaCaravanaAborto_Activated(object sender, EventArgs e)
+        private void FrmCargaCaravanaParto_Activated(object sender, EventArgs e)
         {
             this.BeginInvoke((Action)(() => teRP.Select()));
         }

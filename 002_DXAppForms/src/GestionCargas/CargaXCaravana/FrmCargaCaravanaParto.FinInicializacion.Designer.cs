@@ -279,7 +279,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
             this.Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TabFormControl = this.tabFormControl1;
-            this.Activated += new System.EventHandler(this.FrmCargaCaravanaAborto_Activated);
+            this.Activated += new System.EventHandler(this.FrmCargaCaravanaParto_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).EndInit();
