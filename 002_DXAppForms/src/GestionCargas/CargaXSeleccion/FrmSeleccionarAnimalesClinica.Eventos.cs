@@ -238,7 +238,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion {
             GridLayoutHelper.SaveLayout(gridView1, this.Name);
         }
 
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e) {
+        private void FrmSeleccionarAnimalesClinica_Load(object sender, EventArgs e) {
             string gridLayoutFilePath = null;
 
             // With a user logged in, the layout file is per login; otherwise one file is shared by
