@@ -304,7 +304,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             GridLayoutHelper.Normalize(gridView1);
             GridLayoutHelper.SaveLayout(gridView1, this.Name);
         }
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesServicio_Load(object sender, EventArgs e)
         {
             string settingsFile = null;
 
