@@ -245,7 +245,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
 
 
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesUbre_Load(object sender, EventArgs e)
         {
             // Determinar si existe un layout guardado para el usuario actual
             string layoutPath = null;
