@@ -98,17 +98,17 @@ namespace DXApp.Forms.GestionCargas
         {
             FrmCargaEventosAbortos.VMUnico_Aborto result;
             result = new FrmCargaEventosAbortos.VMUnico_Aborto { };
-            result.RP = string.IsNullOrEmpty(this.teRP.Text.Trim()) ? (string)null : this.teRP.Text.Trim();
-            if ((object)this.ucCargaAborto.deFecha.EditValue != null && this.ucCargaAborto.deFecha.Text != "")
+            result.RP = string.IsNullOrEmpty(this.teRP.Text.Trim()) ? null : this.teRP.Text.Trim();
+            if (this.ucCargaAborto.deFecha.EditValue != null && this.ucCargaAborto.deFecha.Text != "")
                 result.Fecha = this.ucCargaAborto.deFecha.DateTime.Date;
             else
                 result.Fecha = System.DateTime.Parse("01/01/1950");
-            if ((object)this.ucCargaAborto.sleResponsable.EditValue != null && this.ucCargaAborto.sleResponsable.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleResponsable.EditValue != null && this.ucCargaAborto.sleResponsable.EditValue.ToString() != "")
             {
                 result.ResponsableId = int.Parse(this.ucCargaAborto.sleResponsable.EditValue.ToString());
                 result.Responsable = this.ucCargaAborto.sleResponsable.Text;
             }
-            if ((object)this.ucCargaAborto.sleServicio.EditValue != null && this.ucCargaAborto.sleServicio.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleServicio.EditValue != null && this.ucCargaAborto.sleServicio.EditValue.ToString() != "")
             {
                 result.ServicioId = int.Parse(this.ucCargaAborto.sleServicio.EditValue.ToString());
                 result.Servicio = this.ucCargaAborto.sleServicio.Text;
@@ -118,12 +118,12 @@ namespace DXApp.Forms.GestionCargas
                     // manual DG and bull editors are ignored. Only when it is not found do those
                     // editors count, the same as when no service is selected.
                     CDatos.DataModel.EventoServicio servicio = model.Servicios.Where(x => x.ServicioId == result.ServicioId).FirstOrDefault();
-                    if ((object)servicio != null)
+                    if (servicio != null)
                     {
                         // DG is the whole number of days from the entered date back to the stored
                         // service date. The time part of the picker is included, so a date that
                         // carries a time can change Days by one.
-                        diffechas = (System.DateTime)this.ucCargaAborto.deFecha.DateTime - servicio.Fecha;
+                        diffechas = this.ucCargaAborto.deFecha.DateTime - servicio.Fecha;
                         dias = diffechas.Days;
                         result.DG = dias;
                         result.FechaServicio = servicio.Fecha;
@@ -131,7 +131,7 @@ namespace DXApp.Forms.GestionCargas
                     else
                     {
                         result.DG = this.ucCargaAborto.seDG.EditValue != null ? int.Parse(this.ucCargaAborto.seDG.Text) : default(int?);
-                        if ((object)this.ucCargaAborto.sleToro.EditValue != null && this.ucCargaAborto.sleToro.EditValue.ToString() != "")
+                        if (this.ucCargaAborto.sleToro.EditValue != null && this.ucCargaAborto.sleToro.EditValue.ToString() != "")
                         {
                             result.ToroId = int.Parse(this.ucCargaAborto.sleToro.EditValue.ToString());
                             result.Toro = this.ucCargaAborto.sleToro.Text;
@@ -142,33 +142,33 @@ namespace DXApp.Forms.GestionCargas
             else
             {
                 result.DG = this.ucCargaAborto.seDG.EditValue != null ? int.Parse(this.ucCargaAborto.seDG.Text) : default(int?);
-                if ((object)this.ucCargaAborto.sleToro.EditValue != null && this.ucCargaAborto.sleToro.EditValue.ToString() != "")
+                if (this.ucCargaAborto.sleToro.EditValue != null && this.ucCargaAborto.sleToro.EditValue.ToString() != "")
                 {
                     result.ToroId = int.Parse(this.ucCargaAborto.sleToro.EditValue.ToString());
                     result.Toro = this.ucCargaAborto.sleToro.Text;
                 }
             }
-            if ((object)this.ucCargaAborto.sleMedicamento.EditValue != null && this.ucCargaAborto.sleMedicamento.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleMedicamento.EditValue != null && this.ucCargaAborto.sleMedicamento.EditValue.ToString() != "")
             {
                 result.MedicamentoId = int.Parse(this.ucCargaAborto.sleMedicamento.EditValue.ToString());
                 result.Medicamento = this.ucCargaAborto.sleMedicamento.Text;
             }
-            if ((object)this.ucCargaAborto.sleTipo.EditValue != null && this.ucCargaAborto.sleTipo.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleTipo.EditValue != null && this.ucCargaAborto.sleTipo.EditValue.ToString() != "")
             {
                 result.TipoId = int.Parse(this.ucCargaAborto.sleTipo.EditValue.ToString());
                 result.Tipo = this.ucCargaAborto.sleTipo.Text;
             }
-            if ((object)this.ucCargaAborto.sleLote.EditValue != null && this.ucCargaAborto.sleLote.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleLote.EditValue != null && this.ucCargaAborto.sleLote.EditValue.ToString() != "")
             {
                 result.LoteDestinoId = int.Parse(this.ucCargaAborto.sleLote.EditValue.ToString());
                 result.LoteDestino = this.ucCargaAborto.sleLote.Text;
             }
-            if ((object)this.ucCargaAborto.sleAccion.EditValue != null && this.ucCargaAborto.sleAccion.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleAccion.EditValue != null && this.ucCargaAborto.sleAccion.EditValue.ToString() != "")
             {
                 result.AccionId = int.Parse(this.ucCargaAborto.sleAccion.EditValue.ToString());
                 result.Accion = this.ucCargaAborto.sleAccion.Text;
             }
-            if ((object)this.ucCargaAborto.sleRechazo.EditValue != null && this.ucCargaAborto.sleRechazo.EditValue.ToString() != "")
+            if (this.ucCargaAborto.sleRechazo.EditValue != null && this.ucCargaAborto.sleRechazo.EditValue.ToString() != "")
             {
                 result.RechazoId = int.Parse(this.ucCargaAborto.sleRechazo.EditValue.ToString());
                 result.Rechazo = this.ucCargaAborto.sleRechazo.Text;
@@ -436,7 +436,7 @@ namespace DXApp.Forms.GestionCargas
                 int tipoFicha = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == Negocio.Clases.RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
                 if (tipoFicha == 2)
                 {
-                    System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => (object)x is DXApp.Forms.GestionAnimales.FrmFichaReducidaAnimal);
+                    System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => x is DXApp.Forms.GestionAnimales.FrmFichaReducidaAnimal);
                     if (form != null)
                     {
                         form.BringToFront();
@@ -455,7 +455,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (bovino.Sexo == (int)CN.tipoSexo.macho)
                     {
-                        System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => (object)x is DXApp.Forms.GestionAnimales.FrmCRUDMacho);
+                        System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => x is DXApp.Forms.GestionAnimales.FrmCRUDMacho);
                         if (form != null)
                         {
                             form.BringToFront();
@@ -471,7 +471,7 @@ namespace DXApp.Forms.GestionCargas
                     }
                     else
                     {
-                        System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => (object)x is DXApp.Forms.GestionAnimales.FrmCRUDHembra);
+                        System.Windows.Forms.Form form = base.MdiChildren.FirstOrDefault(x => x is DXApp.Forms.GestionAnimales.FrmCRUDHembra);
                         if (form != null)
                         {
                             form.BringToFront();
