@@ -508,9 +508,9 @@ namespace DXApp.Forms.GestionCargas
                                     entidad.Responsable = evento.Responsable.Nombre;
                                 }
 
-                                // Rows read from the database are marked with state 1, unlike rows
+                                // Rows read from the database are marked Insertado, unlike rows
                                 // added in this session, which get the loading state.
-                                entidad.Estado = 1;
+                                entidad.Estado = (int)RutinasCargas.EstadoCarga.Insertado;
 
                                 if (!listEntidades.Contains(entidad))
                                     listEntidades.Add(entidad);
