@@ -427,18 +427,18 @@ namespace DXApp.Forms.GestionCargas
 
                 rp = teRP.Text;
             if(!String.IsNullOrEmpty(rp)){ 
-            // For castration only males are eligible. The first lookup requires Sexo == 1, and the
-            // database fallback passes CN.tipoSexo.macho.
+            // For castration only males are eligible. The first lookup requires CN.tipoSexo.macho,
+            // and the database fallback passes it too.
             if (sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString()) == 14)
             {
                     // Checks the in-memory listaAnimalesAptos first. If no identifier radio button
                     // is checked, bovino keeps its previous value.
                     if (rbCaravana.Checked)
-                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.RP != null && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == 1);
+                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.RP != null && x.RP.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.macho);
                     else if (rbIdentificadorElectronico.Checked)
-                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == 1);
+                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.IdentificadorElectronico != null && x.IdentificadorElectronico.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.macho);
                     else if (rbTrazabilidad.Checked)
-                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.Trazabilidad != null && x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == 1);
+                        bovino = listaAnimalesAptos.FirstOrDefault(x => x.Trazabilidad != null && x.Trazabilidad.Equals(rp, StringComparison.OrdinalIgnoreCase) && x.Sexo == (int)CN.tipoSexo.macho);
             }
             else
             {
