@@ -101,7 +101,7 @@ namespace DXApp.Forms.GestionCargas {
                 bool encontrado = false;
 
                 // Only the confirmed row itself is removed, even when several rows share its RP.
-                foreach (VM_CargasCastracion entidadVM in (IBindingList)listaEntidades_Castracion)
+                foreach (VM_CargasCastracion entidadVM in listaEntidades_Castracion)
                 {
                     string rp = entidadVM.RP;
                     if (entidadVM == castracion)
@@ -220,7 +220,7 @@ namespace DXApp.Forms.GestionCargas {
         private bool ValidaBuscarEnLista_Castracion(string rp, DateTime fecha)
         {
             bool encontrado = false;
-            foreach (VM_CargasCastracion entidad in (IBindingList)listaEntidades_Castracion)
+            foreach (VM_CargasCastracion entidad in listaEntidades_Castracion)
             {
                 if (rp != "")
                 {

@@ -416,9 +416,9 @@ namespace DXApp.Forms.GestionCargas
                             {
                                 // A row with no EntidadOrigen points to itself.
                                 if (entidadOrigen.EntidadOrigen == null)
-                                { entidadOrigen.EntidadOrigen = (VM_CargasClinica)entidadOrigen; }
+                                { entidadOrigen.EntidadOrigen = entidadOrigen; }
 
-                                listVM.Add((VM_CargasClinica)entidadOrigen);
+                                listVM.Add(entidadOrigen);
                             }
 
                             // Reestablece el estado de las columnas
@@ -548,9 +548,9 @@ namespace DXApp.Forms.GestionCargas
                         foreach (var entidadOrigen in listaImportada_Clinica)
                         {
                             if (entidadOrigen.EntidadOrigen == null)
-                            { entidadOrigen.EntidadOrigen = (VM_CargasClinica)entidadOrigen; }
+                            { entidadOrigen.EntidadOrigen = entidadOrigen; }
 
-                            listVM.Add((VM_CargasClinica)entidadOrigen);
+                            listVM.Add(entidadOrigen);
                         }
 
                         // Reestablece el estado de las columnas

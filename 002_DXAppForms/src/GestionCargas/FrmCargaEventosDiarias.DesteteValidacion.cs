@@ -42,9 +42,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (columnasACargar.Contains("Fecha"))
                 {
-                    // The cast throws when Fecha is null, and the catch then stops the remaining
-                    // columns from loading.
-                    vm.Fecha = (DateTime)entidadOrigen.Fecha;
+                    vm.Fecha = entidadOrigen.Fecha;
                 }
 
                 if (columnasACargar.Contains("AnimalId"))

@@ -517,7 +517,7 @@ namespace DXApp.Forms.GestionCargas
                             // is kept and marked with Visible = 1. That last change is saved after
                             // the commit, so a failure at this point cannot roll back the
                             // deletions.
-                            if (Negocio.Clases.Validaciones.CargaVacia((int)idCarga))
+                            if (Negocio.Clases.Validaciones.CargaVacia(idCarga))
                             {
                                 System.Diagnostics.Trace.TraceInformation("La Carga está vacía. Eliminando carga...");
 
