@@ -75,7 +75,7 @@ namespace DXApp.Forms.GestionCargas
                 }
                 // Checked after the validation colours on purpose, so Gainsboro wins for rows in
                 // state 1.
-                if (((GridView)View).GetRowCellDisplayText(e.RowHandle, ((GridView)View).Columns["Estado"]) == "1")
+                if (View.GetRowCellDisplayText(e.RowHandle, View.Columns["Estado"]) == "1")
                 {
                     e.Appearance.BackColor = Color.Gainsboro;
                     e.Appearance.ForeColor = Color.Black;
