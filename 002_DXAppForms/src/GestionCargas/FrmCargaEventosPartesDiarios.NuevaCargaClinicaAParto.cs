@@ -63,8 +63,8 @@ namespace DXApp.Forms.GestionCargas
 				// type.
 				frm.lcTitulo.Visible = false;
 				frm.ControlBox = false;
-				((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-				((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+				frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+				frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
 				// Evento_Guardado lets this screen react when the embedded form saves.
 				frm.Guardado += Evento_Guardado;
 				// Column 0, row 0 of tlpEvento is where every event form of this screen is placed.
@@ -154,8 +154,8 @@ namespace DXApp.Forms.GestionCargas
 				frm.FormBorderStyle = FormBorderStyle.None;
 				frm.lcTitulo.Visible = false;
 				frm.ControlBox = false;
-				((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-				((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+				frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+				frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
 			frm.Guardado += Evento_Guardado;
 				tlpEvento.Controls.Add(frm, 0, 0);
 				frm.Show();
@@ -236,8 +236,8 @@ namespace DXApp.Forms.GestionCargas
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.lcTitulo.Visible = false;
                 frm.ControlBox = false;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+                frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+                frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
@@ -320,8 +320,8 @@ namespace DXApp.Forms.GestionCargas
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.lcTitulo.Visible = false;
                 frm.ControlBox = false;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+                frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+                frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
@@ -393,8 +393,8 @@ namespace DXApp.Forms.GestionCargas
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.lcTitulo.Visible = false;
                 frm.ControlBox = false;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+                frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+                frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
@@ -466,8 +466,8 @@ namespace DXApp.Forms.GestionCargas
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.lcTitulo.Visible = false;
                 frm.ControlBox = false;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+                frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+                frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
@@ -536,8 +536,8 @@ namespace DXApp.Forms.GestionCargas
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.lcTitulo.Visible = false;
                 frm.ControlBox = false;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+                frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+                frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
@@ -613,8 +613,8 @@ namespace DXApp.Forms.GestionCargas
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.lcTitulo.Visible = false;
                 frm.ControlBox = false;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
-                ((TableLayoutPanel)frm.tableLayoutPanel1).RowStyles[0].Height = 0F; 
+                frm.tableLayoutPanel1.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
+                frm.tableLayoutPanel1.RowStyles[0].Height = 0F; 
                 frm.Guardado += Evento_Guardado;
                 tlpEvento.Controls.Add(frm, 0, 0);
                 frm.Show();
