@@ -85,7 +85,7 @@ namespace DXApp.Forms.GestionCargas
                                     // the service date, with any part-day dropped. A service 283
                                     // days and 6 hours before the birth gives DG = 283. A service
                                     // dated after the birth gives a negative DG.
-                                    diffechas = animalCarga.Fecha - (DateTime)animalCarga.Servicio.Fecha;
+                                    diffechas = animalCarga.Fecha - animalCarga.Servicio.Fecha;
                                     dias = diffechas.Days;
                                     entidad.DG = dias;
                                     entidad.FechaServicio = animalCarga.Servicio.Fecha;

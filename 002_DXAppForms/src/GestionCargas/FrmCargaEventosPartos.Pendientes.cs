@@ -80,7 +80,7 @@ namespace DXApp.Forms.GestionCargas
                 // Itero las filas y recupero las entidades asignadas en el campo EntidadOrigen
                 for (int id = 0; id < gvParcial_Parto.DataRowCount; id++)
                 {
-                    object fila = ((object)gvParcial_Parto.GetRow(id) as VM_CargasParto).EntidadOrigen;
+                    object fila = (gvParcial_Parto.GetRow(id) as VM_CargasParto).EntidadOrigen;
 
                     if (fila != null)
                     {
