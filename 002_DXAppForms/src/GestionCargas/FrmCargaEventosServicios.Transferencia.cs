@@ -415,7 +415,7 @@ namespace DXApp.Forms.GestionCargas
                             a.Apodo = vm.Toro;
                             a.FechaActualizacion = DateTime.Now;
                             a.FechaNacimiento = DateTime.Parse("01/01/1950");
-                            a.FechaIngreso = (DateTime)a.FechaNacimiento;
+                            a.FechaIngreso = a.FechaNacimiento;
                             _context.Animales.Add(a);
                             // SaveChanges must run before reading AnimalId, because the id is
                             // assigned by the database on insert; the Lactancia below needs that
@@ -538,8 +538,8 @@ namespace DXApp.Forms.GestionCargas
             entidadPrincipal_Servicio.TipoServicioId = vm.TipoId;
             entidadPrincipal_Servicio.AtributoId = vm.AtributoId;
             entidadPrincipal_Servicio.ToroId = vm.ToroId;
-            // The cast assumes a current user is set.
-            entidadPrincipal_Servicio.UsuarioId = (int)Negocio.Clases.RepositorioParametros.UsuarioActual.UsuarioId;
+            // Assumes a current user is set.
+            entidadPrincipal_Servicio.UsuarioId = Negocio.Clases.RepositorioParametros.UsuarioActual.UsuarioId;
             if (bovino != null) entidadPrincipal_Servicio.AnimalId = bovino.AnimalId;
         }
 

@@ -562,7 +562,7 @@ namespace DXApp.Forms.GestionCargas
                 bool b = false;
                 foreach (var entidad_Parcial_Servicio in listaEntidadesParciales_Servicio)
                 {
-                    string rpBorrar = ((VM_CargasServicio)entidad_Parcial_Servicio).RP;
+                    string rpBorrar = entidad_Parcial_Servicio.RP;
 
                     if (entidad_Parcial_Servicio == vm)
                     {
