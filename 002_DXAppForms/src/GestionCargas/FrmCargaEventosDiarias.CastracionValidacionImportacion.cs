@@ -480,9 +480,9 @@ namespace DXApp.Forms.GestionCargas {
                         try
                         {
                             // Obtener la carga existente
-                            Carga virtualGet = context.Cargas.Find(idCarga);
+                            Carga cargaExistente = context.Cargas.Find(idCarga);
 
-                            if (virtualGet == null)
+                            if (cargaExistente == null)
                             {
                                 Cursor.Current = Cursors.Default;
                                 Trace.TraceError("Error: No se pudo obtener o crear la carga.");
