@@ -320,8 +320,8 @@ namespace DXApp.Forms.GestionCargas
 			{
 				// The load type with reference value 15 must exist, because FirstOrDefault returns
 				// null otherwise and reading TipoCargaId then throws.
-				var tipoCargaId = cx.TiposCarga.Where(x => x.ValorReferencia == 15).FirstOrDefault();
-				tipoCarga = tipoCargaId.TipoCargaId;
+				var tipo = cx.TiposCarga.Where(x => x.ValorReferencia == 15).FirstOrDefault();
+				tipoCarga = tipo.TipoCargaId;
 			}
 			tabEvento.SelectedTabPage = carga_Pesada;
 			carga_Pesada.Visibility = LayoutVisibility.Always;
