@@ -109,11 +109,11 @@ namespace DXApp.Forms.GestionCargas
                 int posicionEliminar = 0;
                 bool encontrado = false;
                 // The confirmed row itself is removed, even when several rows share its RP.
-                foreach (VM_CargasClinica tipo in listaEntidades_Clinica)
+                foreach (VM_CargasClinica entidadVM in listaEntidades_Clinica)
                 {
-                    string rp = tipo.RP;
+                    string rp = entidadVM.RP;
 
-                    if (tipo == entidadActualT)
+                    if (entidadVM == entidadActualT)
                     {
                         posicionEliminar = i;
                         encontrado = true;
@@ -156,10 +156,10 @@ namespace DXApp.Forms.GestionCargas
                 int posicionEliminar = 0;
                 bool encontrado = false;
 
-                foreach (VM_CargasClinica tipo in listaEntidadesParciales_Clinica)
+                foreach (VM_CargasClinica entidadVM in listaEntidadesParciales_Clinica)
                 {
-                    string rp = tipo.RP;
-                    if (tipo == entidadActualT)
+                    string rp = entidadVM.RP;
+                    if (entidadVM == entidadActualT)
                     {
                         posicionEliminar = i;
                         encontrado = true;
