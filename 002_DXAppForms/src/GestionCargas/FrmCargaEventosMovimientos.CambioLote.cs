@@ -598,8 +598,8 @@ namespace DXApp.Forms.GestionCargas
             entidad = ((VM_CargasCambioLote)gvResultadosDeBusqueda_CambioLote.GetFocusedRow())?.EntidadOrigen;
             if (entidad != null)
             {
-                VM_CargasCambioLote vmCargasPesada = (VM_CargasCambioLote)entidad;
-                teRP.Text = vmCargasPesada.RP;
+                VM_CargasCambioLote vmCargasCambioLote = (VM_CargasCambioLote)entidad;
+                teRP.Text = vmCargasCambioLote.RP;
              // The animal is looked up by the RP put in the textbox, and the record opened is
              // whatever that search leaves in bovino.
              BuscarAnimalConsulta();
