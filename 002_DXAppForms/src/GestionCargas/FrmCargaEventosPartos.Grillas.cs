@@ -73,11 +73,11 @@ namespace DXApp.Forms.GestionCargas
             {
                 // A parameter row with Referencia 19 for the current establishment must exist,
                 // since Valor is read straight from the Find result.
-                Int32 establecimientoId = (Int32)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
+                Int32 tipoFicha = (Int32)RepositorioParametros.ParametrosEstablecimiento.Find(x => x.Referencia == 19 && x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).Valor;
                 
                 // With value 2 the reduced record is shown for either sex. Otherwise the form
                 // depends on Sexo.
-                if (establecimientoId == 2)
+                if (tipoFicha == 2)
                 {
                     Form form = MdiChildren.FirstOrDefault(x => x is GestionAnimales.FrmFichaReducidaAnimal);
                     if (form != null)
