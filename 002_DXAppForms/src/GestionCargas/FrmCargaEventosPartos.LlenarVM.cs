@@ -192,8 +192,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.TamanioCria1Id != null && entidadOrigen.TamanioCria1Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria1Id);
-                    vm.TamañoC1 = datoSexo.Descripcion;
+                    var datoTamanio = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria1Id);
+                    vm.TamañoC1 = datoTamanio.Descripcion;
                 }
             }
             // Breed ids are resolved to descriptions from the parameter list in memory. Ids of
@@ -202,8 +202,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.RazaCria1Id != null && entidadOrigen.RazaCria1Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria1Id);
-                    vm.RazaC1 = datoSexo.Descripcion;
+                    var datoRaza = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria1Id);
+                    vm.RazaC1 = datoRaza.Descripcion;
                 }
             }
             // The colostrum id is resolved against the Calostrados parameter list. A zero or null
@@ -212,8 +212,8 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.CalostradoCria1Id != null && entidadOrigen.CalostradoCria1Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria1Id);
-                    vm.CalostradoC1 = datoSexo.Descripcion;
+                    var datoCalostrado = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria1Id);
+                    vm.CalostradoC1 = datoCalostrado.Descripcion;
                 }
             }
             #endregion CRIA 1
@@ -273,24 +273,24 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.TamanioCria2Id != null && entidadOrigen.TamanioCria2Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria2Id);
-                    vm.TamañoC2 = datoSexo.Descripcion;
+                    var datoTamanio = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria2Id);
+                    vm.TamañoC2 = datoTamanio.Descripcion;
                 }
             }
             if (columnasACargar.Contains("RazaC2Id"))
             {
                 if (entidadOrigen.RazaCria2Id != null && entidadOrigen.RazaCria2Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria2Id);
-                    vm.RazaC2 = datoSexo.Descripcion;
+                    var datoRaza = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria2Id);
+                    vm.RazaC2 = datoRaza.Descripcion;
                 }
             }
             if (columnasACargar.Contains("CalostradoC2Id"))
             {
                 if (entidadOrigen.CalostradoCria2Id != null && entidadOrigen.CalostradoCria2Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria2Id);
-                    vm.CalostradoC2 = datoSexo.Descripcion;
+                    var datoCalostrado = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria2Id);
+                    vm.CalostradoC2 = datoCalostrado.Descripcion;
                 }
             }
             #endregion CRIA 2
@@ -349,24 +349,24 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.TamanioCria3Id != null && entidadOrigen.TamanioCria3Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria3Id);
-                    vm.TamañoC3 = datoSexo.Descripcion;
+                    var datoTamanio = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria3Id);
+                    vm.TamañoC3 = datoTamanio.Descripcion;
                 }
             }
             if (columnasACargar.Contains("RazaC3Id"))
             {
                 if (entidadOrigen.RazaCria3Id != null && entidadOrigen.RazaCria3Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria3Id);
-                    vm.RazaC3 = datoSexo.Descripcion;
+                    var datoRaza = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria3Id);
+                    vm.RazaC3 = datoRaza.Descripcion;
                 }
             }
             if (columnasACargar.Contains("CalostradoC3Id"))
             {
                 if (entidadOrigen.CalostradoCria3Id != null && entidadOrigen.CalostradoCria3Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria3Id);
-                    vm.CalostradoC3 = datoSexo.Descripcion;
+                    var datoCalostrado = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria3Id);
+                    vm.CalostradoC3 = datoCalostrado.Descripcion;
                 }
             }
 
@@ -427,24 +427,24 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.TamanioCria4Id != null && entidadOrigen.TamanioCria4Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria4Id);
-                    vm.TamañoC4 = datoSexo.Descripcion;
+                    var datoTamanio = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria4Id);
+                    vm.TamañoC4 = datoTamanio.Descripcion;
                 }
             }
             if (columnasACargar.Contains("RazaC4Id"))
             {
                 if (entidadOrigen.RazaCria4Id != null && entidadOrigen.RazaCria4Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria4Id);
-                    vm.RazaC4 = datoSexo.Descripcion;
+                    var datoRaza = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria4Id);
+                    vm.RazaC4 = datoRaza.Descripcion;
                 }
             }
             if (columnasACargar.Contains("CalostradoC4Id"))
             {
                 if (entidadOrigen.CalostradoCria4Id != null && entidadOrigen.CalostradoCria4Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria4Id);
-                    vm.CalostradoC4 = datoSexo.Descripcion;
+                    var datoCalostrado = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria4Id);
+                    vm.CalostradoC4 = datoCalostrado.Descripcion;
                 }
             }
             #endregion CRIA 4
@@ -504,24 +504,24 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (entidadOrigen.TamanioCria5Id != null && entidadOrigen.TamanioCria5Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria5Id);
-                    vm.TamañoC5 = datoSexo.Descripcion;
+                    var datoTamanio = RepositorioParametros.TamanioCrias.FirstOrDefault(e => e.TamanioCriaId == entidadOrigen.TamanioCria5Id);
+                    vm.TamañoC5 = datoTamanio.Descripcion;
                 }
             }
             if (columnasACargar.Contains("RazaC5Id"))
             {
                 if (entidadOrigen.RazaCria5Id != null && entidadOrigen.RazaCria5Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria5Id);
-                    vm.RazaC5 = datoSexo.Descripcion;
+                    var datoRaza = RepositorioParametros.Razas.FirstOrDefault(e => e.RazaId == entidadOrigen.RazaCria5Id);
+                    vm.RazaC5 = datoRaza.Descripcion;
                 }
             }
             if (columnasACargar.Contains("CalostradoC5Id"))
             {
                 if (entidadOrigen.CalostradoCria5Id != null && entidadOrigen.CalostradoCria5Id > 0)
                 {
-                    var datoSexo = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria5Id);
-                    vm.CalostradoC5 = datoSexo.Descripcion;
+                    var datoCalostrado = RepositorioParametros.Calostrados.FirstOrDefault(e => e.CalostradoId == entidadOrigen.CalostradoCria5Id);
+                    vm.CalostradoC5 = datoCalostrado.Descripcion;
                 }
             }
             #endregion CRIA 5
