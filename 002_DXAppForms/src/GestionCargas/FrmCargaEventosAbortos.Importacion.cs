@@ -390,8 +390,7 @@ namespace DXApp.Forms.GestionCargas
           if(sleEvento.EditValue != null && int.Parse(sleEvento.EditValue.ToString())==14)
             {
                 
-                var er = AnimalCache.TomarAnimalesActivosEstablecimiento();
-                listaAnimalesAptos = er
+                listaAnimalesAptos = AnimalCache.TomarAnimalesActivosEstablecimiento()
                      .Where(x => x.Sexo == 2)
                      .ToList();
             }
