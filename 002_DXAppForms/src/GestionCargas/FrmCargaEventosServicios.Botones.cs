@@ -271,8 +271,7 @@ namespace DXApp.Forms.GestionCargas
         private void InicializarEstadoDeColumnasAnimales()
         {
             columnasCargadas = new List<string>();
-            var selectedColumns = gridView1.VisibleColumns.Select(c => c.FieldName).ToArray();
-            string[] columnasAlista = selectedColumns.ToArray();
+            string[] columnasAlista = gridView1.VisibleColumns.Select(c => c.FieldName).ToArray();
             foreach (string columna in columnasAlista)
             {
                 columnasCargadas.Add(columna);
@@ -324,8 +323,7 @@ namespace DXApp.Forms.GestionCargas
         {
             // BeginUpdate and EndUpdate wrap the data change, so the grid redraws once.
             gridControl.BeginUpdate();
-            var selectedColumns = gridView1.VisibleColumns.Select(c => c.FieldName).ToArray();
-            string[] columnasAlista = selectedColumns.ToArray();
+            string[] columnasAlista = gridView1.VisibleColumns.Select(c => c.FieldName).ToArray();
             BuscarAnimalesCoincidentes(listaAnimales, columnasAlista);
             gridControl.EndUpdate();
             // Every row is selected after the update. Each SelectRow call raises SelectionChanged,

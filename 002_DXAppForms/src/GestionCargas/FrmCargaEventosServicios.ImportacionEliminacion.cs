@@ -190,8 +190,7 @@ namespace DXApp.Forms.GestionCargas
         {
             using (Model bdd = new Model())
             {
-                Animal animal = bdd.Animales.Where(x => x.AnimalId == id).FirstOrDefault();
-                return animal;
+                return bdd.Animales.Where(x => x.AnimalId == id).FirstOrDefault();
             }
         }
 
