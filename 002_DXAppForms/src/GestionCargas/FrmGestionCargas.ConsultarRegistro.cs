@@ -693,7 +693,7 @@ namespace DXApp.Forms.GestionCargas
                 // Batches with TipoCargaId 22 are never candidates for this cleanup. Only batches
                 // of the current establishment are scanned, so empty batches of other
                 // establishments stay untouched.
-                List<Carga> cargas = ctx.Cargas.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId && x.TipoCargaId != 22).ToList();
+                List<Carga> cargas = ctx.Cargas.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId && x.TipoCargaId != (int)enumTipoCarga.EliminarEntidad).ToList();
                 List<Carga> listaCargasAEliminar = new List<Carga>();
                 if (cargas != null)
                 {
