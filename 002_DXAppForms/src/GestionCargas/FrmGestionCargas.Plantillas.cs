@@ -80,7 +80,7 @@ namespace DXApp.Forms.GestionCargas
                     }
                 
                     gvResultadosDeBusqueda.Columns[c.NombreDeCampo].Width = width;
-                    gvResultadosDeBusqueda.Columns[c.NombreDeCampo].VisibleIndex = (int)c.VisibleIndex;
+                    gvResultadosDeBusqueda.Columns[c.NombreDeCampo].VisibleIndex = c.VisibleIndex;
                     if (c.HeaderBackColor != null)
                     {
                         // Stored colours are the signed ARGB integers written by ToArgb on save.
