@@ -354,9 +354,7 @@ namespace DXApp.Forms.GestionCargas
                                     entidad.RechazoId = item.AccionRechazo.RechazoId;
                                     entidad.Rechazo = item.AccionRechazo.Rechazo.Detalle;
                                 }
-                                // Body condition is stored with another numeric type and converted
-                                // to double for the grid.
-                                if (item.CondicionCorporal.HasValue) entidad.CC =(double) item.CondicionCorporal.Value;
+                                if (item.CondicionCorporal.HasValue) entidad.CC = item.CondicionCorporal.Value;
                                 entidad.Observaciones = item.Observaciones;
                                 entidad.Fecha = item.Fecha;
                                 if (item.Responsable != null)

@@ -478,7 +478,7 @@ namespace DXApp.Forms.GestionCargas
                             CDatos.DataModel.Animal filaSeleccionada = (CDatos.DataModel.Animal)fila;
                             entidad.AnimalId = filaSeleccionada.AnimalId;
 
-                            rp = (string)filaSeleccionada.RP;
+                            rp = filaSeleccionada.RP;
                             entidad.RP = rp;
 
 
@@ -620,7 +620,7 @@ namespace DXApp.Forms.GestionCargas
         {
             this.teRP.Text = string.IsNullOrEmpty(rp) ? string.Empty : rp;
             BuscarAnimal();
-            entidadPrincipal_Ubre.AnimalId = (int)this.bovino.AnimalId;
+            entidadPrincipal_Ubre.AnimalId = this.bovino.AnimalId;
             this.ucCargaUbre.deFecha.EditValue = entidadPrincipal_Ubre.Fecha;
 
 

@@ -449,7 +449,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 if (columnasACargar.Contains("Fecha"))
                 {
-                    vm.Fecha = (DateTime)entidadOrigen.Fecha;
+                    vm.Fecha = entidadOrigen.Fecha;
                 }
                 if (columnasACargar.Contains("AnimalId"))
                 {

@@ -203,7 +203,7 @@ namespace DXApp.Forms.GestionCargas
             // filled.
             if (deFechaCarga.EditValue != null && deFechaCarga.Text != "")
             {
-                if (!Validaciones.ValidarFecha((DateTime)deFechaCarga.DateTime))
+                if (!Validaciones.ValidarFecha(deFechaCarga.DateTime))
                 {
                     dxErrorProvider.SetError(deFechaCarga, "La fecha de carga no puede ser superior a hoy.");
                     deFechaCarga.Focus();
