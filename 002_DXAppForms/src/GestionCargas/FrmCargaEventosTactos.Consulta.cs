@@ -547,7 +547,7 @@ namespace DXApp.Forms.GestionCargas
                                     entidad.Resultado = "Preñada";
 
                                 if (item.CondicionCorporal.HasValue)
-                                    entidad.CC = (double)item.CondicionCorporal.Value;
+                                    entidad.CC = item.CondicionCorporal.Value;
 
                                 entidad.Observaciones = item.Observaciones;
 
