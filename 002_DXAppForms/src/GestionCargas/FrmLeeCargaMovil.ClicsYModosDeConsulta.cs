@@ -428,7 +428,7 @@ namespace DXApp.Forms.GestionCargas
             if (EntidadOrigen != null)
             {
                 VM_CargasUbre Entidad = (VM_CargasUbre)EntidadOrigen;
-                ConsultarRegistro((int)Entidad.AnimalId);
+                ConsultarRegistro(Entidad.AnimalId);
             }
         }
         
