@@ -21,12 +21,12 @@ namespace DXApp.Forms.GestionCargas
             // default text.
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
+                DateTime fecha = (DateTime)e.Value;
                 // Drops the time of day and pads day and month to two digits, so day 5 of month 3
                 // shows as 05/03 followed by the four-digit year. In .NET format strings the slash
                 // is the current culture's date separator, so another culture may show a different
                 // character.
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
 
@@ -54,8 +54,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
 
@@ -80,8 +80,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         /// <summary>
@@ -102,8 +102,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         private void gvResultadosDeBusqueda_Descarte_EndSorting(object sender, EventArgs e)
@@ -121,8 +121,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         /// <summary>
@@ -137,8 +137,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
 
@@ -153,8 +153,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         /// <summary>
@@ -175,8 +175,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
 
@@ -195,8 +195,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         private void gvResultadosDeBusqueda_Pesada_EndSorting(object sender, EventArgs e)
@@ -214,8 +214,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         private void gvResultadosDeBusqueda_Podal_EndSorting(object sender, EventArgs e)
@@ -233,8 +233,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
 
@@ -253,8 +253,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         private void gvResultadosDeBusqueda_Servicio_EndSorting(object sender, EventArgs e)
@@ -272,8 +272,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         private void gvResultadosDeBusqueda_Suplemento_EndSorting(object sender, EventArgs e)
@@ -291,8 +291,8 @@ namespace DXApp.Forms.GestionCargas
         {
             if (e.Value is DateTime)
             {
-                DateTime fechaVacuunacion = (DateTime)e.Value;
-                e.DisplayText = fechaVacuunacion.ToString("dd/MM/yyyy");
+                DateTime fecha = (DateTime)e.Value;
+                e.DisplayText = fecha.ToString("dd/MM/yyyy");
             }
         }
         private void gvResultadosDeBusqueda_Ubre_EndSorting(object sender, EventArgs e)
