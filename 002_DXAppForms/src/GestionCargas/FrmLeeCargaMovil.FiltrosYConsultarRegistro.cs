@@ -298,12 +298,12 @@ namespace DXApp.Forms.GestionCargas
 
             if (obj != null)
             {
-                VM_CargasAborto Apem_tbEntidad;
-                Apem_tbEntidad = (VM_CargasAborto)obj;
+                VM_CargasAborto Entidad;
+                Entidad = (VM_CargasAborto)obj;
 
                 // This cast throws InvalidOperationException if AnimalId is a nullable type that
                 // holds no value.
-                ConsultarRegistro((int)Apem_tbEntidad.AnimalId);
+                ConsultarRegistro((int)Entidad.AnimalId);
             }            
         }
         /// <summary>
@@ -375,11 +375,11 @@ namespace DXApp.Forms.GestionCargas
                     // line throws. If EntidadOrigen is null, reading Estado throws
                     // NullReferenceException.
                     obj = ((VM_CargasAborto)gvResultadosDeBusqueda_Aborto.GetFocusedRow()).EntidadOrigen;
-                    VM_CargasAborto Apem_tbEntidad = (VM_CargasAborto)obj;
+                    VM_CargasAborto Entidad = (VM_CargasAborto)obj;
                     // Only a pending record (Estado 0) turns the buttons on; any other record
                     // turns them off. They are also disabled when the grid has no rows.
-                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
-                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
+                    sbEditar.Enabled = Entidad.Estado == 0;
+                    sbEliminar.Enabled = Entidad.Estado == 0;
                 }
             }
             else
@@ -399,9 +399,9 @@ namespace DXApp.Forms.GestionCargas
                     // This follows the same rule as abortions: EntidadOrigen must be a non-null
                     // VM_CargasTacto, and only Estado 0 enables the buttons.
                     obj = ((VM_CargasTacto)gvResultadosDeBusqueda_Tacto.GetFocusedRow()).EntidadOrigen;
-                    VM_CargasTacto Apem_tbEntidad = (VM_CargasTacto)obj;
-                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
-                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
+                    VM_CargasTacto Entidad = (VM_CargasTacto)obj;
+                    sbEditar.Enabled = Entidad.Estado == 0;
+                    sbEliminar.Enabled = Entidad.Estado == 0;
                 }
             }
             else
@@ -421,9 +421,9 @@ namespace DXApp.Forms.GestionCargas
                     // EntidadOrigen must be a non-null VM_CargasServicio. Only a pending record
                     // (Estado 0) enables the buttons.
                     obj = ((VM_CargasServicio)gvResultadosDeBusqueda_Servicio.GetFocusedRow()).EntidadOrigen;
-                    VM_CargasServicio Apem_tbEntidad = (VM_CargasServicio)obj;
-                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
-                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
+                    VM_CargasServicio Entidad = (VM_CargasServicio)obj;
+                    sbEditar.Enabled = Entidad.Estado == 0;
+                    sbEliminar.Enabled = Entidad.Estado == 0;
                 }
             }
             else
@@ -443,9 +443,9 @@ namespace DXApp.Forms.GestionCargas
                     // EntidadOrigen must be a non-null VM_CargasDescarte. Only a pending record
                     // (Estado 0) enables the buttons.
                     obj = ((VM_CargasDescarte)gvResultadosDeBusqueda_Descarte.GetFocusedRow()).EntidadOrigen;
-                    VM_CargasDescarte Apem_tbEntidad = (VM_CargasDescarte)obj;
-                    sbEditar.Enabled = Apem_tbEntidad.Estado == 0;
-                    sbEliminar.Enabled = Apem_tbEntidad.Estado == 0;
+                    VM_CargasDescarte Entidad = (VM_CargasDescarte)obj;
+                    sbEditar.Enabled = Entidad.Estado == 0;
+                    sbEliminar.Enabled = Entidad.Estado == 0;
                 }
             }
             else
