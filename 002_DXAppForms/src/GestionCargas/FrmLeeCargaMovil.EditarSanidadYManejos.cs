@@ -36,10 +36,10 @@ namespace DXApp.Forms.GestionCargas
                     // bound list. When duplicates exist, the first match wins. When nothing
                     // matches, indice ends equal to the list Count, and the check further down
                     // then skips the replacement.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasProfilaxis item in listaEntidades_Profilaxis)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
@@ -123,10 +123,10 @@ namespace DXApp.Forms.GestionCargas
                     var indice = 0;
                     // The key is the lowercased RP plus the exact Fecha. If nothing matches,
                     // indice ends at Count, and no row is replaced.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasDesparacitado item in listaEntidades_Desparacitado)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
@@ -195,10 +195,10 @@ namespace DXApp.Forms.GestionCargas
                     var indice = 0;
                     // The first row matching the lowercased RP and the exact Fecha is replaced. If
                     // there is no match, indice equals Count and nothing is replaced.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasSuplemento item in listaEntidades_Suplemento)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
@@ -262,10 +262,10 @@ namespace DXApp.Forms.GestionCargas
                     var indice = 0;
                     // The row is matched on the lowercased RP and the exact Fecha. A missing match
                     // leaves indice at Count and skips the update.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasCambioLote item in listaEntidades_CambioLote)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
@@ -329,10 +329,10 @@ namespace DXApp.Forms.GestionCargas
                     var indice = 0;
                     // The row is matched on the lowercased RP and the exact Fecha. A missing match
                     // leaves indice at Count.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasPesada item in listaEntidades_Pesada)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
@@ -399,10 +399,10 @@ namespace DXApp.Forms.GestionCargas
                     var indice = 0;
                     // The row is matched on the lowercased RP and the exact Fecha. A missing match
                     // leaves indice at Count.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasCastracion item in listaEntidades_Castracion)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
@@ -482,10 +482,10 @@ namespace DXApp.Forms.GestionCargas
                     var indice = 0;
                     // The row is matched on the lowercased RP and the exact Fecha. A missing match
                     // leaves indice at Count.
-                    var t16 = entidad.RP.ToLower();
+                    var RPEntidad = entidad.RP.ToLower();
                     foreach (VM_CargasDestete item in listaEntidades_Destete)
                     {
-                        if (item.RP.ToLower() == t16 && item.Fecha == entidad.Fecha)
+                        if (item.RP.ToLower() == RPEntidad && item.Fecha == entidad.Fecha)
                             break;
                         else
                             indice++;
