@@ -242,8 +242,8 @@ namespace DXApp.Forms.GestionCargas
                     {
                         // If the id is not in the cached list, FirstOrDefault returns null and the
                         // next line throws; that exception is caught by the outer catch.
-                        var estado = RepositorioParametros.Medicamentos.FirstOrDefault(e => (e.MedicamentoId == entidadOrigen.MedicamentoId));
-                        vm.Medicamento = estado.Descripcion;
+                        var medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(e => (e.MedicamentoId == entidadOrigen.MedicamentoId));
+                        vm.Medicamento = medicamento.Descripcion;
                     }
                 }
                 if (columnasACargar.Contains("Observaciones"))
@@ -265,8 +265,8 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (entidadOrigen.ResponsableId > 0)
                     {
-                        Responsable estado = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
-                        vm.Responsable = estado.Nombre;
+                        Responsable responsable = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
+                        vm.Responsable = responsable.Nombre;
                     }
                 }
 

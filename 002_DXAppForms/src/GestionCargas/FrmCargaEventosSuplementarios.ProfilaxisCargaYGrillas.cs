@@ -527,8 +527,8 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (entidadOrigen.MedicamentoId > 0)
                     {
-                        CDatos.DataModel.Medicamento cIATECont = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                        vm.Medicamento = cIATECont.Descripcion;
+                        CDatos.DataModel.Medicamento medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
+                        vm.Medicamento = medicamento.Descripcion;
                     }
                 }
 
@@ -543,8 +543,8 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (entidadOrigen.ResponsableId > 0)
                     {
-                        CDatos.DataModel.Responsable cIATECont = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
-                        vm.Responsable = cIATECont.Nombre;
+                        CDatos.DataModel.Responsable responsable = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
+                        vm.Responsable = responsable.Nombre;
                     }
                 }
 
