@@ -336,7 +336,6 @@ namespace DXApp.Forms.GestionCargas
                     bool eliminarall = false;
                     foreach (VM_CargasPodal item in listaEntidades_Podal)
                     {
-                        string utest = item.RP;
                         // The confirmed row itself is removed, even when several rows share its
                         // tag.
                         if (item == vmCargas) { indexEliminar = index; eliminarall = true; }
@@ -378,7 +377,6 @@ namespace DXApp.Forms.GestionCargas
                     bool eliminarall = false;
                     foreach (VM_CargasPodal item in listaEntidadesParciales_Podal)
                     {
-                        string utest = item.RP;
                         // The confirmed pending row itself is removed, even when several rows
                         // share its tag.
                         if (item == vmCargas) { indexEliminar = index; eliminarall = true; }
