@@ -175,9 +175,9 @@ namespace DXApp.Forms.GestionCargas
                         SplashScreenManager.Default.SetWaitFormCaption("Actualizando Animales...");
                         // One animal can have several checks in the batch. Distinct keeps each
                         // animal once so its status is recalculated a single time.
-                        var aar = animalesEliminados.Distinct().ToList();
+                        var animalesDistintos = animalesEliminados.Distinct().ToList();
                         animalesEliminados.Clear();
-                        animalesEliminados.AddRange(aar);
+                        animalesEliminados.AddRange(animalesDistintos);
                         Indicadores.ActualizarEstadoReproductivoBovino(animalesEliminados);
                         SplashScreenManager.CloseForm();
 
