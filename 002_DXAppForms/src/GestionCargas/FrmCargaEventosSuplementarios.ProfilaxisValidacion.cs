@@ -317,10 +317,10 @@ namespace DXApp.Forms.GestionCargas
 
                 listaEntidades_Profilaxis.ListChanged += OnListChanged;
 
-                var bap = (BindingList<VM_CargasProfilaxis>)(listaEntidades_Profilaxis);
+                var listVM = (BindingList<VM_CargasProfilaxis>)(listaEntidades_Profilaxis);
 
                 TransferirDatosDeVMAEntidad_Profilaxis();
-                bap.ResetBindings();
+                listVM.ResetBindings();
 
                 LimpiarControles_Profilaxis();
             }
