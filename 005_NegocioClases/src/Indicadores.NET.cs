@@ -1,6 +1,0 @@
-namespace Negocio.Clases
-{
-    public static partial class Indicadores
-    {
-    }
-}
