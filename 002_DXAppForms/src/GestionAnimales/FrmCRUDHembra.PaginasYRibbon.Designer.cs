@@ -597,7 +597,7 @@ namespace DXApp.Forms.GestionAnimales {
             this.Ribbon = this.ribbonControl1;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ficha Animal Hembra...";
-            this.Activated += new System.EventHandler(this.FrmCRUDAnimalHembra_Activated);
+            this.Activated += new System.EventHandler(this.FrmCRUDHembra_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCRUDHembra_FormClosing);
             this.Load += new System.EventHandler(this.FrmCRUDHembra_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();

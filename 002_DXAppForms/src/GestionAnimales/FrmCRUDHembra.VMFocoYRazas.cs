@@ -316,7 +316,7 @@ namespace DXApp.Forms.GestionAnimales
         /// Each time the form is activated, including on return from a dialog such as the F1
         /// creators, focus goes back to RP if it is editable.
         /// </summary>
-        private void FrmCRUDAnimalHembra_Activated(object sender, EventArgs e)
+        private void FrmCRUDHembra_Activated(object sender, EventArgs e)
         {
             if (!teRP.ReadOnly) teRP.Focus();
         }

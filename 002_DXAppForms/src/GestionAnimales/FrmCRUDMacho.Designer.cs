@@ -2222,7 +2222,7 @@ namespace DXApp.Forms.GestionAnimales {
             this.Ribbon = this.ribbonControl1;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ficha Animal Macho...";
-            this.Activated += new System.EventHandler(this.FrmCRUDAnimalMacho_Activated);
+            this.Activated += new System.EventHandler(this.FrmCRUDMacho_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCRUDMacho_FormClosing);
             this.Load += new System.EventHandler(this.FrmCRUDMacho_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).EndInit();

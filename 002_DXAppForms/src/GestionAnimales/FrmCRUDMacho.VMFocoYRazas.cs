@@ -318,7 +318,7 @@ namespace DXApp.Forms.GestionAnimales
         /// <summary>
         /// Each time the form is activated, focus returns to RP if it is editable.
         /// </summary>
-        private void FrmCRUDAnimalMacho_Activated(object sender, EventArgs e)
+        private void FrmCRUDMacho_Activated(object sender, EventArgs e)
         {
             if (!teRP.ReadOnly) teRP.Focus();
         }

@@ -638,7 +638,7 @@ namespace DXApp.Forms.GestionAnimalesAnimales
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Animales";
             this.Activated += new System.EventHandler(this.FrmGestionAnimales_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGPropietarios_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGestionAnimales_FormClosing);
             this.Load += new System.EventHandler(this.FrmGestionAnimales_Load);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabFormControl1)).EndInit();

@@ -1975,7 +1975,7 @@ namespace DXApp.Forms.GestionAnimalesAnimales
         /// Asks only when the layout is dirty. Yes saves, then hides and disposes the form; No
         /// closes without saving; Cancel keeps the form open.
         /// </summary>
-        private void FrmGPropietarios_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void FrmGestionAnimales_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             bool puedeContinuar = true;
             if (HayCambiosEnConfiguracionDeColumnas())

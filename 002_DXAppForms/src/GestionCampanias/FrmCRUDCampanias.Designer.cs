@@ -811,7 +811,7 @@ namespace DXApp.Forms.GestionCampanias
             this.Name = "FrmCRUDCampanias";
             this.Ribbon = this.ribbon;
             this.Text = "Campaña de servicio";
-            this.Activated += new System.EventHandler(this.FrmCRUDPoblacion_Activated);
+            this.Activated += new System.EventHandler(this.FrmCRUDCampanias_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCRUDCampanias_FormClosing);
             this.Load += new System.EventHandler(this.FrmCRUDCampanias_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();

@@ -449,7 +449,7 @@ namespace DXApp.Forms.GestionCampanias
 
         #endregion Events
 
-        private void FrmCRUDPoblacion_Activated(object sender, EventArgs e)
+        private void FrmCRUDCampanias_Activated(object sender, EventArgs e)
         {
             if (!teNombre.ReadOnly) teNombre.Focus();
         }

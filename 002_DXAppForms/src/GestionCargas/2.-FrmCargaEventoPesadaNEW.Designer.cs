@@ -903,8 +903,8 @@ namespace DXApp.Forms.GestionCargas
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Pesadas";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_FormClosing);
-            this.Load += new System.EventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoPesadaNEW_FormClosing);
+            this.Load += new System.EventHandler(this.FrmCargaEventoPesadaNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

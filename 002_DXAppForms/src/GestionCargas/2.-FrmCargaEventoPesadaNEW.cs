@@ -1650,12 +1650,12 @@ namespace DXApp.Forms.GestionCargas
 
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoPesadaNEW_Load(object sender, EventArgs e)
         {
 
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoPesadaNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             // validar que no hayan registros sin guardar, si los hay preguntar si desea continuar
             var listVM = (BindingList<VM_CargasPesada>)listaEntidades;

@@ -899,8 +899,8 @@ namespace DXApp.Forms.GestionCargas
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Animales";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmAltaMasivaAnimales_FormClosing);
-            this.Load += new System.EventHandler(this.FrmCargaAnimalNEW_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmAltaAnimalesNEW_FormClosing);
+            this.Load += new System.EventHandler(this.FrmAltaAnimalesNEW_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabFormControl1)).EndInit();

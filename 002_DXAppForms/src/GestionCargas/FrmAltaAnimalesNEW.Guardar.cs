@@ -279,7 +279,7 @@ namespace DXApp.Forms.GestionCargas
             Enabled = true;
         }
 
-        private void FrmCargaAnimalNEW_Load(object sender, EventArgs e)
+        private void FrmAltaAnimalesNEW_Load(object sender, EventArgs e)
         {
 
         }
@@ -287,7 +287,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Yes disposes the form, while No and Cancel both keep it open.
         /// </summary>
-        private void FrmAltaMasivaAnimales_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmAltaAnimalesNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             var listVM = (BindingList<VM_AltaMasiva>)listaEntidades;
             // Only entries with Estado 0 that are not errors count as unsaved. Error entries never

@@ -1076,7 +1076,7 @@ namespace DXApp.Forms.GestionCargas
             this.Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TabFormControl = this.tabFormControl1;
-            this.Activated += new System.EventHandler(this.FrmCargaCaravanaAborto_Activated);
+            this.Activated += new System.EventHandler(this.FrmCargaCaravanaCambioEstablecimiento_Activated);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);

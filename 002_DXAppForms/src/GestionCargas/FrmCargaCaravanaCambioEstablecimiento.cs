@@ -947,7 +947,7 @@ namespace DXApp.Forms.GestionCargas
                 guardarEnProceso = false;
             }
         }
-        private void FrmCargaCaravanaAborto_Activated(object sender, EventArgs e)
+        private void FrmCargaCaravanaCambioEstablecimiento_Activated(object sender, EventArgs e)
         {
             // BeginInvoke defers the selection until activation has finished, so the caret ends up
             // in teRP.

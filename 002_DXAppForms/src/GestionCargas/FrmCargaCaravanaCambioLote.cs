@@ -855,7 +855,7 @@ namespace DXApp.Forms.GestionCargas
                 guardarEnProceso = false;
             }
         }
-        private void FrmCargaCaravanaAborto_Activated(object sender, EventArgs e)
+        private void FrmCargaCaravanaCambioLote_Activated(object sender, EventArgs e)
         {
             // BeginInvoke defers the selection until activation finishes, so focus lands in the ID
             // box.
@@ -2110,7 +2110,7 @@ namespace DXApp.Forms.GestionCargas
             this.Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TabFormControl = this.tabFormControl1;
-            this.Activated += new System.EventHandler(this.FrmCargaCaravanaAborto_Activated);
+            this.Activated += new System.EventHandler(this.FrmCargaCaravanaCambioLote_Activated);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);

@@ -538,7 +538,7 @@ namespace DXApp.Forms.GestionCargas {
 
 
 
-        private void FrmCargaCaravanaAborto_Activated(object sender, EventArgs e) {
+        private void FrmCargaCaravanaCambioRP_Activated(object sender, EventArgs e) {
             // Poner el foco en el control deseado cuando se activa el formulario
             this.BeginInvoke(new Action(() => this.teRP.Select()));
         }

@@ -1562,11 +1562,11 @@ namespace DXApp.Forms.GestionCargas
             this.Enabled = true;
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoCambioRPNEW_Load(object sender, EventArgs e)
         {
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoCambioRPNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool hayRegistrosNoGuardados = false;
             BindingList<VM_CargasCambioRP> listVM = (BindingList<VM_CargasCambioRP>)listaEntidades;

@@ -880,8 +880,8 @@ namespace DXApp.Forms.GestionCargas {
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Castraciones";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoServicioNEW_FormClosing);
-            this.Load += new System.EventHandler(this.FrmCargaEventoServicioNEW_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoCastracionNEW_FormClosing);
+            this.Load += new System.EventHandler(this.FrmCargaEventoCastracionNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

@@ -1567,7 +1567,7 @@ namespace DXApp.Forms.GestionCargas
             this.Enabled = true;
         }
 
-        private void FrmCargaEventoServicioNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoCastracionNEW_Load(object sender, EventArgs e)
         {
         }
 
@@ -1575,7 +1575,7 @@ namespace DXApp.Forms.GestionCargas
         /// ListaToros is reloaded before the prompt, even when the close is then cancelled. The
         /// unsaved-rows rule is the same as the close button's.
         /// </summary>
-        private void FrmCargaEventoServicioNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoCastracionNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             RepositorioParametros.ListaToros.Clear();
             using (Model dbContext = ConexionActual.CrearDbContext())

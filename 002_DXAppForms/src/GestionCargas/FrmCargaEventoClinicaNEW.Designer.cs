@@ -889,8 +889,8 @@ namespace DXApp.Forms.GestionCargas
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Clínica";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_FormClosing);
-            this.Load += new System.EventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoClinicaNEW_FormClosing);
+            this.Load += new System.EventHandler(this.FrmCargaEventoClinicaNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

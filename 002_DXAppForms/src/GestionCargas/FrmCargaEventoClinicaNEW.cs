@@ -1763,7 +1763,7 @@ namespace DXApp.Forms.GestionCargas
         }
 
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoClinicaNEW_Load(object sender, EventArgs e)
         {
 
         }
@@ -1772,7 +1772,7 @@ namespace DXApp.Forms.GestionCargas
         /// Same rule as the exit button. Answering No or Cancel sets e.Cancel and keeps the form
         /// open.
         /// </summary>
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoClinicaNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             var listVM = (BindingList<VM_CargasClinica>)listaEntidades;
             var borrar = listVM.Where(m => m.Estado == 0 && m.CodigoValidacion != 1);

@@ -1627,10 +1627,10 @@ namespace DXApp.Forms.GestionCargas
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoDescarteNEW_Load(object sender, EventArgs e)
         {
         }
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoDescarteNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             var listVM = (BindingList<VM_CargasDescarte>)listaEntidades;
             // Rows with errors and rows already saved do not count as unsaved, so they never

@@ -1670,7 +1670,7 @@ namespace DXApp.Forms.GestionCargas
             Cursor.Current = Cursors.Default;
             Enabled = true;
         }
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoDesparacitadoNEW_Load(object sender, EventArgs e)
         {
 
 
@@ -1680,7 +1680,7 @@ namespace DXApp.Forms.GestionCargas
         /// Same unsaved-rows rule as the close button. Cancel or No sets e.Cancel and keeps the
         /// form open.
         /// </summary>
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoDesparacitadoNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             BindingList<VM_CargasDesparacitado> listVM = (BindingList<VM_CargasDesparacitado>)listaEntidades;
             var sel = listVM.Where(m => m.Estado == 0 && m.CodigoValidacion != 1);

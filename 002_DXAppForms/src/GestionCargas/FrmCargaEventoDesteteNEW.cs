@@ -1934,7 +1934,7 @@ namespace DXApp.Forms.GestionCargas
             this.Enabled = true;
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoDesteteNEW_Load(object sender, EventArgs e)
         {
 
         }
@@ -1942,7 +1942,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Same unsaved-rows rule as bbNuevoSalir. Answering No or Cancel keeps the form open.
         /// </summary>
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoDesteteNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             BindingList<VM_CargasDestete> listVM = (BindingList<VM_CargasDestete>)listaEntidades;
             var query = listVM.Where(m => m.Estado == 0 && m.CodigoValidacion != 1);
@@ -3221,7 +3221,7 @@ namespace DXApp.Forms.GestionCargas
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga Destetes";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_Load);
+            this.Load += new System.EventHandler(this.FrmCargaEventoDesteteNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

@@ -1718,12 +1718,12 @@ namespace DXApp.Forms.GestionCargas
 
 
         }
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoPodalNEW_Load(object sender, EventArgs e)
         {
 
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoPodalNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             BindingList<VM_CargasPodal> listVM = (BindingList<VM_CargasPodal>)this.listaEntidades;
 
@@ -3032,7 +3032,7 @@ namespace DXApp.Forms.GestionCargas
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Patologías Podales";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_Load);
+            this.Load += new System.EventHandler(this.FrmCargaEventoPodalNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

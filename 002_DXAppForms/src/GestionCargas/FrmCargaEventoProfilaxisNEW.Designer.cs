@@ -898,7 +898,7 @@ namespace DXApp.Forms.GestionCargas {
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Profilaxis";
-            this.Load += new System.EventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_Load);
+            this.Load += new System.EventHandler(this.FrmCargaEventoProfilaxisNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

@@ -1353,10 +1353,10 @@ StringComparison.OrdinalIgnoreCase) && x.EstablecimientoId == Negocio.Clases.Rep
             this.Enabled = true;
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e) {
+        private void FrmCargaEventoProfilaxisNEW_Load(object sender, EventArgs e) {
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e) {
+        private void FrmCargaEventoProfilaxisNEW_FormClosing(object sender, FormClosingEventArgs e) {
             BindingList<VM_CargasProfilaxis> listVM = (BindingList<VM_CargasProfilaxis>)listaEntidades;
             // Same rule as the close button: only unsaved rows without errors count, and No and
             // Cancel both stop the close.

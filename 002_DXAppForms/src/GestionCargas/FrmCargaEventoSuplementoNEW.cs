@@ -1610,7 +1610,7 @@ namespace DXApp.Forms.GestionCargas
             Enabled = true;
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoSuplementoNEW_Load(object sender, EventArgs e)
         {
 
         }
@@ -1618,7 +1618,7 @@ namespace DXApp.Forms.GestionCargas
         /// <summary>
         /// Follows the same rule as the close button. Answering No or Cancel keeps the form open.
         /// </summary>
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoSuplementoNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             var listVM = (BindingList<VM_CargasSuplemento>)listaEntidades;
             // Same definition of a pending row as in bbNuevoSalir_ElementClick.
@@ -2674,7 +2674,7 @@ namespace DXApp.Forms.GestionCargas
             Text = "Carga de Suplemento";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
             
-            Load += FrmCargaEventoCambioEstablecimientoNEW_Load;
+            Load += FrmCargaEventoSuplementoNEW_Load;
             tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)tileNavPane1).EndInit();
             ((System.ComponentModel.ISupportInitialize)tabPane1).EndInit();

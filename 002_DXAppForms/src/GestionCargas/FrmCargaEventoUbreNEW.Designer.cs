@@ -877,7 +877,7 @@ namespace DXApp.Forms.GestionCargas
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Patologías de Ubre";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmCargaEventoCambioEstablecimientoNEW_Load);
+            this.Load += new System.EventHandler(this.FrmCargaEventoUbreNEW_Load);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

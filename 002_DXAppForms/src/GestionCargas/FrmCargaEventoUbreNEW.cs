@@ -1736,14 +1736,14 @@ namespace DXApp.Forms.GestionCargas
             Enabled = true;
         }
 
-        private void FrmCargaEventoCambioEstablecimientoNEW_Load(object sender, EventArgs e)
+        private void FrmCargaEventoUbreNEW_Load(object sender, EventArgs e)
         {
         }
 
         /// <summary>
         /// Same rule as bbNuevoSalir_ElementClick. No and Cancel both cancel the close.
         /// </summary>
-        private void FrmCargaEventoCambioEstablecimientoNEW_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmCargaEventoUbreNEW_FormClosing(object sender, FormClosingEventArgs e)
         {
             BindingList<VM_CargasUbre> LVM = listaEntidades as BindingList<VM_CargasUbre>;
             var valores = LVM.Where(m => m.Estado == 0 && m.CodigoValidacion != 1);

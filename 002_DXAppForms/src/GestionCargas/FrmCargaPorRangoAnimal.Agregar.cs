@@ -457,7 +457,7 @@ namespace DXApp.Forms.GestionCargas
         }
         #endregion
 
-        private void FrmCargaCaravanaAnimal_Activated(object sender, EventArgs e)
+        private void FrmCargaPorRangoAnimal_Activated(object sender, EventArgs e)
         {
             // The focus change is deferred until activation has finished, so the form's own focus
             // handling doesn't override it.

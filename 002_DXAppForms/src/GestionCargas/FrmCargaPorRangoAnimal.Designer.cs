@@ -1454,7 +1454,7 @@ namespace DXApp.Forms.GestionCargas
             this.Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TabFormControl = this.tabFormControl1;
-            this.Activated += new System.EventHandler(this.FrmCargaCaravanaAnimal_Activated);
+            this.Activated += new System.EventHandler(this.FrmCargaPorRangoAnimal_Activated);
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)this.tileNavPane1).EndInit();

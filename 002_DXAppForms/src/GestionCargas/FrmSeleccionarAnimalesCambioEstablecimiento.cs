@@ -1632,7 +1632,7 @@ namespace DXApp.Forms.GestionCargas
         /// Whether a layout file exists for the current user (or a shared one when nobody is logged
         /// in) decides between GridLayoutHelper.LoadLayout and the default column set.
         /// </summary>
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesCambioEstablecimiento_Load(object sender, EventArgs e)
         {
             string _pathBackup = null;
 

@@ -1627,7 +1627,7 @@ namespace DXApp.Forms.GestionCargas
         /// Chooses between the saved grid layout and the defaults. The file name includes the login
         /// when a user is logged in.
         /// </summary>
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesCambioLote_Load(object sender, EventArgs e)
         {
             // Verificar si el usuario está logueado y construir la ruta de layout
             string layoutFilePath;

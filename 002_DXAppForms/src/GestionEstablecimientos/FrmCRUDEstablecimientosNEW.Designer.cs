@@ -2285,7 +2285,7 @@ namespace DXApp.Forms.GestionEstablecimientos
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Ficha Establecimiento";
-            this.Activated += new System.EventHandler(this.FrmCRUDEstablecimiento_Activated);
+            this.Activated += new System.EventHandler(this.FrmCRUDEstablecimientosNEW_Activated);
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel3.ResumeLayout(false);
             this.tableLayoutPanel3.PerformLayout();

@@ -386,7 +386,7 @@ namespace DXApp.Forms.GestionEstablecimientos
         {
             CalcularHaTotales();
         }
-        private void FrmCRUDEstablecimiento_Activated(object sender, EventArgs e)
+        private void FrmCRUDEstablecimientosNEW_Activated(object sender, EventArgs e)
         {
             if (!this.teNombre.ReadOnly)
                 this.teNombre.Focus();

@@ -499,8 +499,8 @@ namespace DXApp.Forms.GestionPropietariosExternos
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "FrmGestionPropietariosExterno";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGPropietarios_FormClosing);
-            this.Load += new System.EventHandler(this.FrmGestionPropietarios_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGestionPropietariosExterno_FormClosing);
+            this.Load += new System.EventHandler(this.FrmGestionPropietariosExterno_Load);
             this.tlpContenido.ResumeLayout(false);
             this.tlpContenido.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcResultadosDeBusqueda)).EndInit();

@@ -986,7 +986,7 @@ namespace DXApp.Forms.GestionPropietariosExternos
         /// saving and Cancel keeps the form open. A failed save shows the error, and the close
         /// still goes ahead.
         /// </summary>
-        private void FrmGPropietarios_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmGestionPropietariosExterno_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool exito = true;
 
@@ -1305,7 +1305,7 @@ namespace DXApp.Forms.GestionPropietariosExternos
             }
         }
 
-        private void FrmGestionPropietarios_Load(object sender, EventArgs e)
+        private void FrmGestionPropietariosExterno_Load(object sender, EventArgs e)
         {
             EjecutarBusqueda();
         }

@@ -588,7 +588,7 @@ namespace DXApp.Forms.GestionResponsables
             this.Name = "FrmGestionResponsables";
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGPropietarios_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGestionResponsables_FormClosing);
             this.Load += new System.EventHandler(this.FrmGestionResponsables_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pmExport)).EndInit();
             this.tlpContenido.ResumeLayout(false);

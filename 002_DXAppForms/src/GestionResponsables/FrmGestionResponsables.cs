@@ -1107,7 +1107,7 @@ namespace DXApp.Forms.GestionResponsables
             }
         }
 
-        private void FrmGPropietarios_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmGestionResponsables_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Cancel sets e.Cancel and keeps the form open. No lets the close proceed without
             // saving.

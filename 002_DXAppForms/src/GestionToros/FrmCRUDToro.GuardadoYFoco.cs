@@ -697,7 +697,7 @@ namespace DXApp.Forms.GestionToros
         }
         #endregion
 
-        private void FrmCRUDAnimalMacho_Activated(object sender, EventArgs e)
+        private void FrmCRUDToro_Activated(object sender, EventArgs e)
         {
             if (!teRP.ReadOnly) teRP.Focus();
         }

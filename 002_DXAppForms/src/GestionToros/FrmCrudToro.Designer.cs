@@ -1373,7 +1373,7 @@ namespace DXApp.Forms.GestionToros
             this.Ribbon = this.ribbonControl1;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ficha Toro Reproductor...";
-            this.Activated += new System.EventHandler(this.FrmCRUDAnimalMacho_Activated);
+            this.Activated += new System.EventHandler(this.FrmCRUDToro_Activated);
             this.Load += new System.EventHandler(this.FrmCRUDToro_Load);
 
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).EndInit();

@@ -498,7 +498,7 @@ namespace DXApp.Forms.GestionUsuarios
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "FrmGesionUsuarios";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGPropietarios_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGestionUsuarios_FormClosing);
             this.Load += new System.EventHandler(this.FrmGestionUsuarios_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pmExport)).EndInit();
             this.tlpContenido.ResumeLayout(false);

@@ -973,7 +973,7 @@ namespace DXApp.Forms.GestionUsuarios
             }
         }
 
-        private void FrmGPropietarios_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmGestionUsuarios_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool respuesta = true;
             if (HayCambiosEnConfiguracionDeColumnas())

@@ -32,7 +32,7 @@ namespace DXApp.Forms.GestionCargas.CargaXCaravana
 
         #region Eventos
 
-        private void FrmCargaCaravanaAborto_Activated(object sender, EventArgs e)
+        private void FrmCargaCaravanaTacto_Activated(object sender, EventArgs e)
         {
             // Selection is posted to run after activation finishes, so the tag field keeps focus.
             BeginInvoke(new Action(() => teRP.Select()));

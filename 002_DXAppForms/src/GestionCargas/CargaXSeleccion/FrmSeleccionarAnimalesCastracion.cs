@@ -1144,7 +1144,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             GridLayoutHelper.SaveLayout(gridView1, this.Name);
 
         }
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesCastracion_Load(object sender, EventArgs e)
         {
 
             // The file name is per user when someone is logged in. Only the file's existence is

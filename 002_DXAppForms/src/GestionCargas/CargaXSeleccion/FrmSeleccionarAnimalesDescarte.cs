@@ -1438,7 +1438,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
         /// When a user is logged in, the layout file name includes the login. Without a saved file
         /// the default columns apply.
         /// </summary>
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesDescarte_Load(object sender, EventArgs e)
         {
             string filePath = null;
 

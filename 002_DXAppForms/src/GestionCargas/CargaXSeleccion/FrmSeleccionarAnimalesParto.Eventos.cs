@@ -395,7 +395,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             GridLayoutHelper.SaveLayout(gridView1, this.Name);
         }
 
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesParto_Load(object sender, EventArgs e)
         {
             // The per-user path includes the login, so each user gets their own layout file;
             // without a current user a shared file name is checked.

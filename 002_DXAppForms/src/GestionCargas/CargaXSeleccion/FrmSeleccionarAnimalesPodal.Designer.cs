@@ -876,7 +876,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             TabFormControl = tabFormControl1;
-            Load += FrmSeleccionarAnimalesAborto_Load;
+            Load += FrmSeleccionarAnimalesPodal_Load;
             tableLayoutPanel1.ResumeLayout(false);
             tableLayoutPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)bbiColumnas).EndInit();

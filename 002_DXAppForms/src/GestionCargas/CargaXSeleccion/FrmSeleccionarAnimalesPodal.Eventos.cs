@@ -246,7 +246,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
 
         }
 
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesPodal_Load(object sender, EventArgs e)
         {
 
 

@@ -1613,7 +1613,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             this.Padding = new System.Windows.Forms.Padding(5, 15, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TabFormControl = this.tabFormControl1;
-            this.Load += new System.EventHandler(this.FrmSeleccionarAnimalesAborto_Load);
+            this.Load += new System.EventHandler(this.FrmSeleccionarAnimalesTacto_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bbiColumnas)).EndInit();

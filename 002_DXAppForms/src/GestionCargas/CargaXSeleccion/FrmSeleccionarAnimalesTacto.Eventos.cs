@@ -340,7 +340,7 @@ namespace DXApp.Forms.GestionCargas.CargaXSeleccion
             GridLayoutHelper.SaveLayout(gridView1, Name);
         }
 
-        private void FrmSeleccionarAnimalesAborto_Load(object sender, EventArgs e)
+        private void FrmSeleccionarAnimalesTacto_Load(object sender, EventArgs e)
         {
             string filePath = null;
             if (RepositorioParametros.UsuarioActual != null)

@@ -292,7 +292,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         /// Asks whether to save before closing only when the column layout has changed. Yes saves
         /// first, Cancel keeps the form open, and No closes without saving.
         /// </summary>
-        private void FrmListadoServiciosEnUnPeriodo_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void FrmEventosEnUnPeriodo_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             bool permitirCierre = true;
             if (this.HayCambiosEnConfiguracionDeColumnas())

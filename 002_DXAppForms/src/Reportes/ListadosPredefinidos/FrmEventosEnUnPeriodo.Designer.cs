@@ -568,8 +568,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             this.Controls.Add(this.tabFormControl1);
             this.Name = "FrmEventosEnUnPeriodo";
             this.Text = "Eventos";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmListadoServiciosEnUnPeriodo_FormClosing);
-            this.Load += new System.EventHandler(this.FrmGestionListados_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmEventosEnUnPeriodo_FormClosing);
+            this.Load += new System.EventHandler(this.FrmEventosEnUnPeriodo_Load);
             ((System.ComponentModel.ISupportInitialize)(this.tabFormControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtcListado)).EndInit();

@@ -429,7 +429,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             // than by the raw values.
             gvResultadosDeBusqueda.Columns["RP"].SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
         }
-        private void FrmGestionListados_Load(object sender, EventArgs e)
+        private void FrmEventosEnUnPeriodo_Load(object sender, EventArgs e)
         {
             // These indices are positional: column 0 is left without an image and columns 1 to 8
             // receive one each. Adding, removing or reordering columns in gridView3 shifts which

@@ -640,8 +640,8 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "ListadoPartosProyectado";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmListadoServiciosEnUnPeriodo_FormClosing);
-            this.Load += new System.EventHandler(this.FrmGestionListados_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmListadoPartosProyectado_FormClosing);
+            this.Load += new System.EventHandler(this.FrmListadoPartosProyectado_Load);
             this.tlpContenido.ResumeLayout(false);
             this.tlpContenido.PerformLayout();
             this.tableLayoutPanel1.ResumeLayout(false);

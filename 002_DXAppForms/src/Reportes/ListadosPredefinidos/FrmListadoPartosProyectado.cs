@@ -964,7 +964,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             gvResultadosDeBusqueda.Columns["RP"].SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
         }
 
-        private void FrmGestionListados_Load(object sender, EventArgs e)
+        private void FrmListadoPartosProyectado_Load(object sender, EventArgs e)
         {
 
         }
@@ -1223,7 +1223,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
         private void LimpiarUC()
         {
         }
-        private void FrmListadoServiciosEnUnPeriodo_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmListadoPartosProyectado_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Cancel, or a failed save, keeps the form open. The form is hidden and disposed
             // here only after a successful save.

@@ -1093,7 +1093,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos {
             this.TabFormControl = this.tabFormControl1;
             this.Text = "FrmListadoPesadas";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(FrmListadoPesadas_FormClosing);
-            this.Load += new System.EventHandler(this.FrmGestionListados_Load);
+            this.Load += new System.EventHandler(this.FrmListadoPesadas_Load);
             this.tlpContenido.ResumeLayout(false);
             this.tlpContenido.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();

@@ -620,7 +620,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             gvResultadosDeBusqueda.Columns["RP"].SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
         }
 
-        private void FrmGestionListados_Load(object sender, EventArgs e)
+        private void FrmListadoPesadas_Load(object sender, EventArgs e)
         {
         }
 
