@@ -526,7 +526,7 @@ namespace DXApp {
         private void InitializeGrid(GridControl grid) {
             if (grid.MainView is GridView gridView) {
                 // Aplicar los estilos a la vista principal
-                gridView.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridView.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
         }
         #endregion Aplicar a Todas las Grillas

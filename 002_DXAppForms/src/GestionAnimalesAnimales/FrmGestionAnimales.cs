@@ -86,7 +86,7 @@ namespace DXApp.Forms.GestionAnimalesAnimales
             if (gcResultadosDeBusqueda.MainView is GridView gv)
             {
                 // Row styling is attached only when the main view is a GridView.
-                gv.RowStyle += DXApp.Helpers.GridStylingHelper.xx_RowStyle;
+                gv.RowStyle += DXApp.Helpers.GridStylingHelper.GridView_RowStyle;
             }
         }
 

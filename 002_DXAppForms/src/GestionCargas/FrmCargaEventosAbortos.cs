@@ -144,12 +144,12 @@ namespace DXApp.Forms.GestionCargas
 
             if (this.gridControl.MainView is GridView gridView)
             {
-                gridView.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridView.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
 
             if (this.gridControlParcial_Aborto.MainView is GridView gridView2)
             {
-                gridView2.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridView2.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
 
             if (RepositorioParametros.ParametrosEstablecimiento != null)

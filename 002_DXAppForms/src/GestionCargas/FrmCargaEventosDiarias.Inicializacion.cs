@@ -62,28 +62,28 @@ namespace DXApp.Forms.GestionCargas
 
             if (gridControl.MainView is GridView gridView)
             {
-                gridView.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
 
             if (gridControlParcial_Castracion.MainView is GridView gridView1)
             {
-                gridView1.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView1.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             if (gridControlParcial_Clinica.MainView is GridView gridView2)
             {
-                gridView2.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView2.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             if (gridControlParcial_Descarte.MainView is GridView gridView3)
             {
-                gridView3.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView3.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             if (gridControlParcial_Destete.MainView is GridView gridView4)
             {
-                gridView4.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView4.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             if (gridControlParcial_Pesada.MainView is GridView gridView5)
             {
-                gridView5.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView5.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             // Every event panel and its partial and detail grids start hidden; only the panels for
             // the event chosen in sleEvento are meant to be shown later.

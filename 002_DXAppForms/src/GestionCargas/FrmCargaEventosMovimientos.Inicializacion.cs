@@ -59,22 +59,22 @@ namespace DXApp.Forms.GestionCargas
             var gridView = gridControl.MainView as GridView;
             if (gridView != null)
             {
-                gridView.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             var gridView1 = gridControlParcial_CambioEstablecimiento.MainView as GridView;
             if (gridView1 != null)
             {
-                gridView1.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView1.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             var gridView2 = gridControlParcial_CambioLote.MainView as GridView;
             if (gridView2 != null)
             {
-                gridView2.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView2.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             var gridView3 = gridControlParcial_CambioRP.MainView as GridView;
             if (gridView3 != null)
             {
-                gridView3.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView3.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
             #endregion
 

@@ -123,12 +123,12 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Both grids share one row-style handler, so problem rows are highlighted the same
                 // way in the single-entry grid and the partial calving grid.
-                grillaIndividual.RowStyle += new RowStyleEventHandler(Helpers.GridStylingHelper.xx_RowStyle);
+                grillaIndividual.RowStyle += new RowStyleEventHandler(Helpers.GridStylingHelper.GridView_RowStyle);
             }
             //estilo de Rojo grillaParcial_Parto
             if (gridControlParcial_Parto.MainView is DevExpress.XtraGrid.Views.Grid.GridView grillaParcial_Parto)
             {
-                grillaParcial_Parto.RowStyle += new RowStyleEventHandler(Helpers.GridStylingHelper.xx_RowStyle);
+                grillaParcial_Parto.RowStyle += new RowStyleEventHandler(Helpers.GridStylingHelper.GridView_RowStyle);
             }
 
             // Both calving controls run in load mode with the update item hidden. Accion and

@@ -333,7 +333,7 @@ namespace DXApp.Forms.GestionCargas
             var viewG = this.gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
             if (viewG != null)
             {
-                viewG.RowStyle += new RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                viewG.RowStyle += new RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
 
             var viewSD = this.gridControlParcial_Servicio.MainView as DevExpress.XtraGrid.Views.Grid.GridView;

@@ -148,28 +148,28 @@ namespace DXApp.Forms.GestionCargas
             // view type is left unstyled.
             if (gridControl.MainView is GridView gridViewResultados)
             {
-                gridViewResultados.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridViewResultados.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
 
             if (gridControlParcial_Desparacitado.MainView is GridView gridViewResultadosParcial)
             {
-                gridViewResultadosParcial.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridViewResultadosParcial.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
             if (gridControlParcial_Podal.MainView is GridView gridViewParcialPodal)
             {
-                gridViewParcialPodal.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridViewParcialPodal.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
             if (gridControlParcial_Profilaxis.MainView is GridView gridViewParcialProfilaxis)
             {
-                gridViewParcialProfilaxis.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridViewParcialProfilaxis.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
             if (gridControlParcial_Suplemento.MainView is GridView gridViewParcialSuplemento)
             {
-                gridViewParcialSuplemento.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridViewParcialSuplemento.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
             if (gridControlParcial_Ubre.MainView is GridView gridViewParcialUbre)
             {
-                gridViewParcialUbre.RowStyle += GridStylingHelper.xx_RowStyle;
+                gridViewParcialUbre.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
 
             #region Ocultar Eventos

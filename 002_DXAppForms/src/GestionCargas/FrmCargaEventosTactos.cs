@@ -99,12 +99,12 @@ namespace DXApp.Forms.GestionCargas
             {
                 // Both grids use the shared row style handler, so row colouring follows the same
                 // rules as the other load forms.
-                grillaLD.RowStyle += DXApp.Helpers.GridStylingHelper.xx_RowStyle;
+                grillaLD.RowStyle += DXApp.Helpers.GridStylingHelper.GridView_RowStyle;
             }
 
             if (gridControlParcial_Tacto.MainView is GridView grillaResultados_Tacto)
             {
-                grillaResultados_Tacto.RowStyle += DXApp.Helpers.GridStylingHelper.xx_RowStyle;
+                grillaResultados_Tacto.RowStyle += DXApp.Helpers.GridStylingHelper.GridView_RowStyle;
             }
             // Parameter reference 18 of the active establishment picks which identifier the RP box
             // expects and which radio button starts checked. Find returns null when no row

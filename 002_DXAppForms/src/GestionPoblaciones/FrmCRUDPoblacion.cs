@@ -125,7 +125,7 @@ namespace DXApp.Forms.GestionPoblaciones
             if (gridViewemb != null)
             {
                 // Suscribirse al evento RowStyle del GridView seleccionado
-                gridViewemb.RowStyle += DXApp.Helpers.GridStylingHelper.xx_RowStyle;
+                gridViewemb.RowStyle += DXApp.Helpers.GridStylingHelper.GridView_RowStyle;
             }
         }
         #endregion

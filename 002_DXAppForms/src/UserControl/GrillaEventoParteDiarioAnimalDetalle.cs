@@ -1025,7 +1025,7 @@ namespace DXApp.Forms.UserControl
                 // This handler is attached after the designer's gridView_RowStyle, so both run for
                 // every row, the designer's first. Wherever they set the same appearance
                 // properties, this one's values are the ones left.
-                grillaView.RowStyle += GridStylingHelper.xx_RowStyle;
+                grillaView.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
 
             // Runs after InitializeComponent so it works on the controls and fonts the designer

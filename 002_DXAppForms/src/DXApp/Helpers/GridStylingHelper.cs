@@ -22,7 +22,7 @@ namespace DXApp.Helpers
         /// style 1 colours by EstadoAnimalId using configuration style 3. Rows whose column is
         /// missing or empty keep the default look.
         /// </summary>
-        public static void xx_RowStyle(object sender, RowStyleEventArgs e)
+        public static void GridView_RowStyle(object sender, RowStyleEventArgs e)
         {
             GridView view = sender as GridView;
             // Negative handles are group or special rows, which have no cell data.

@@ -176,7 +176,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             {
                 // The row style handler is attached only when the main view is a GridView. With a
                 // CardView or another view, no rows get this style.
-                vistaPrincipal.RowStyle += DXApp.Helpers.GridStylingHelper.xx_RowStyle;
+                vistaPrincipal.RowStyle += DXApp.Helpers.GridStylingHelper.GridView_RowStyle;
             }
 
             // Usamos listaAgrupada en el grid nuevo

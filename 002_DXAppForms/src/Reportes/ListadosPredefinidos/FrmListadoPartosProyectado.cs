@@ -89,7 +89,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             {
                 // The row style helper is attached only when the main view is a GridView.
                 // Switching to the card view does not carry it over.
-                view.RowStyle += GridStylingHelper.xx_RowStyle;
+                view.RowStyle += GridStylingHelper.GridView_RowStyle;
             }
 
         }

@@ -95,7 +95,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             {
                 // The handler is attached once in the constructor. Attaching it again elsewhere
                 // would run the row styling more than once per row.
-                gridView.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(GridStylingHelper.xx_RowStyle);
+                gridView.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(GridStylingHelper.GridView_RowStyle);
             }
 
             // The summary and totals tabs stay disabled until there is data for them.
