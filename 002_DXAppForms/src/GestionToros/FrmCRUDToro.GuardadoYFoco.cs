@@ -393,7 +393,6 @@ namespace DXApp.Forms.GestionToros
                 vm.RazaId = null;
             }
             if (IdEntidadPrincipal != null) vm.AnimalId = (int)idEntidadPrincipal;
-            // The cast throws if estadoAnimal is null.
             vm.EstadoAnimalId = estadoAnimal;
             return vm;
         }
