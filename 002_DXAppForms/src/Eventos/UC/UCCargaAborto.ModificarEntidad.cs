@@ -27,12 +27,12 @@ namespace DXApp.Forms.Eventos.UC
                 bool respuesta = true; 
                 string cuerpoCarga = null;
                 TransferirDatosDeVMAEntidad();
-                string rpAnimal="";
+                string identificador="";
                 if (bovino != null)
                 {
                     // Display identifier for the trace message: RP, then traceability code, then
                     // electronic id, whichever is first non-null.
-                    rpAnimal = bovino.RP??bovino.Trazabilidad??bovino.IdentificadorElectronico;
+                    identificador = bovino.RP??bovino.Trazabilidad??bovino.IdentificadorElectronico;
                 }
                 
 
@@ -354,7 +354,7 @@ namespace DXApp.Forms.Eventos.UC
                                     .First(b => b.AbortoId == (entidadPrincipal.AbortoId));
 
                                 //ARMO LOG
-                                Trace.TraceInformation("Aborto Modificado... Animal(" + rpAnimal + " /Fecha " + entidadPrincipal.Fecha.ToString() + ")" + DateTime.Now + " Usuario: " + RepositorioParametros.UsuarioActual.Login);
+                                Trace.TraceInformation("Aborto Modificado... Animal(" + identificador + " /Fecha " + entidadPrincipal.Fecha.ToString() + ")" + DateTime.Now + " Usuario: " + RepositorioParametros.UsuarioActual.Login);
                                 
                             }
                             catch (DbEntityValidationException ex)
