@@ -571,12 +571,12 @@ namespace DXApp.Forms.GestionCargas
             else
             {
 
-                string estado = view.GetRowCellDisplayText(e.RowHandle, view.Columns["ErrorValidacion"]);
+                string errorValidacion = view.GetRowCellDisplayText(e.RowHandle, view.Columns["ErrorValidacion"]);
                 string cambioDG = view.GetRowCellDisplayText(e.RowHandle, view.Columns["CambioDG"]);
-                if (estado != "")
+                if (errorValidacion != "")
                 {
 
-                    if (estado.Length >= 2 && estado.Substring(0, 2).ToLower() == "ok")
+                    if (errorValidacion.Length >= 2 && errorValidacion.Substring(0, 2).ToLower() == "ok")
                     {
                         if (cambioDG == "1")
                         {
@@ -591,13 +591,13 @@ namespace DXApp.Forms.GestionCargas
                             e.HighPriority = true;
                         }
                     }
-                    else if (estado.ToLower() == "insertado")
+                    else if (errorValidacion.ToLower() == "insertado")
                     {
                         e.Appearance.BackColor = System.Drawing.Color.DarkGreen;
                         e.Appearance.ForeColor = System.Drawing.Color.White;
                         e.HighPriority = true;
                     }
-                    else if (estado.Length >= 11 && estado.Substring(0, 11).ToLower() == "advertencia")
+                    else if (errorValidacion.Length >= 11 && errorValidacion.Substring(0, 11).ToLower() == "advertencia")
                     {
                         if (cambioDG == "1")
                         {
