@@ -41,8 +41,7 @@ namespace DXApp.Forms.GestionCargas
                 if (rowData != null)
                 {
                     rowData = (VM_CargasParto)gvResultadosDeBusqueda.GetFocusedRow();
-                    var rowEditado = rowData;
-                    if (rowEditado.Estado == 0)
+                    if (rowData.Estado == 0)
                     {
                         sbEditar.Enabled = true;
                         sbEliminar.Enabled = true;
