@@ -437,8 +437,6 @@ namespace CDatos
                 ClassName = "EventoAccionASeguir", 
                 ClassAssemblyQualifiedName = typeof(EventoAccionASeguir).AssemblyQualifiedName,
             });
-            // ClassName is EventoAccionRechazo but the qualified name is built from
-            // typeof(EventoAccionASeguir), so the two fields of this row name different classes.
             tiposDeEntidadDeDatosPadreEnCargaEvento.Add(new TipoDeEntidadDeDatosEventoBovino { 
                 Id = 4,
                 ValorReferencia = 4, 
@@ -447,7 +445,7 @@ namespace CDatos
                 AplicableAMacho = true,
                 PesoEnIgualdadDeFecha = 1,
                 ClassName = "EventoAccionRechazo", 
-                ClassAssemblyQualifiedName = typeof(EventoAccionASeguir).AssemblyQualifiedName,
+                ClassAssemblyQualifiedName = typeof(EventoAccionRechazo).AssemblyQualifiedName,
             });
             tiposDeEntidadDeDatosPadreEnCargaEvento.Add(new TipoDeEntidadDeDatosEventoBovino { 
                 Id = 5, 

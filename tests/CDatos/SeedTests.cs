@@ -89,6 +89,9 @@ namespace Tests.CDatos
             var idsMovil = modelo.Acciones.Select(a => a.IdMovil).Concat(modelo.Rechazos.Select(r => r.IdMovil)).ToList();
             Assert.Equal(16, idsMovil.Count);
             Assert.Equal(idsMovil.Count, idsMovil.Distinct().Count());
+
+            // Each event type's qualified name resolves to the class its row names.
+            Assert.All(modelo.TiposDeEntidadDeDatosEventoBovino, t => Assert.Equal(t.ClassName, Type.GetType(t.ClassAssemblyQualifiedName).Name));
         }
     }
 }
