@@ -3239,14 +3239,16 @@ namespace Negocio.Clases
         /// Returns true when nothing references the load: no event of any listed type and no
         /// animal. Checks stop at the first reference found. An id of zero or less skips every
         /// query and returns true. An error returns false, so a failed check never reports the load
-        /// as empty.
+        /// as empty. Given contexto, the checks run on it, inside its open transaction, so they see
+        /// the deletions that the caller has saved there and not yet committed.
         /// </summary>
-        public static bool CargaVacia(int id)
+        public static bool CargaVacia(int id, Model contexto = null)
         {
             try
             {
-                using (Model db = ConexionActual.CrearDbContext())
+                using (Model propio = contexto == null ? ConexionActual.CrearDbContext() : null)
                 {
+                    Model db = contexto ?? propio;
                     if (id > 0)
                     {
                         List<EventoPesada> listaEventos1 = new List<EventoPesada>();

@@ -83,9 +83,9 @@ namespace DXApp.Forms.GestionCargas
                     #endregion
 
                     #region ELIMINAR CARGA O MARCAR COMO NO VISIBLE
-                    // Runs after the earlier saves, so the deletions above have already been sent
-                    // inside the open transaction.
-                    if (Validaciones.CargaVacia(idCarga))
+                    // Runs on this context after the earlier saves, so it sees the deletions above,
+                    // sent inside the open transaction.
+                    if (Validaciones.CargaVacia(idCarga, model))
                     {
                         // Si no hay registros al final, borramos la carga
                         var cargaAEliminar = await model.Cargas
