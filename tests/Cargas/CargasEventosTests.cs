@@ -66,6 +66,40 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Abortos_BorrarLaCargaPreguntaSiQuedoVaciaDentroDeSuTransaccion()
+        {
+            // Whether the load is left empty must be asked inside the delete's own transaction:
+            // asked on another connection, SQL Server holds the question on the locks of the
+            // deletions saved there, or answers as if they were not made.
+            global::Negocio.Clases.RepositorioParametros.UsuarioActual = new Usuario { Login = "ana" };
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4, Nombre = "Norte" };
+            var frm = (FrmCargaEventoAbortoNEW)FormatterServices.GetUninitializedObject(typeof(FrmCargaEventoAbortoNEW));
+            typeof(DevExpress.XtraBars.TabForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            typeof(FrmCargaEventoAbortoNEW).GetField("idCarga", Miembro).SetValue(frm, 5);
+            var enTransaccion = new EnTransaccion();
+            DbInterception.Add(enTransaccion);
+            using (frm)
+            try
+            {
+                var consultas = Consultas(() => Assert.True(((System.Threading.Tasks.Task<bool>)Invocar(frm, typeof(FrmCargaEventoAbortoNEW), "EliminarCarga")).Result));
+                Assert.Contains(consultas, c => c.Contains("[Br_Pesadas]"));
+                Assert.DoesNotContain(false, enTransaccion.Consultas);
+            }
+            finally
+            {
+                DbInterception.Remove(enTransaccion);
+            }
+        }
+
+        /// <summary>Whether each query of the test's thread is sent inside a transaction.</summary>
+        private sealed class EnTransaccion : DbCommandInterceptor
+        {
+            public readonly List<bool> Consultas = new List<bool>();
+            private readonly Thread hilo = Thread.CurrentThread;
+            public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { if (Thread.CurrentThread == hilo) Consultas.Add(c.Transaction != null); }
+        }
+
+        [Fact]
         public void Castracion_SuprimirEnElResponsableLoVacia()
         {
             var frm = (FrmCargaEventoCastracionNEW)FormatterServices.GetUninitializedObject(typeof(FrmCargaEventoCastracionNEW));
@@ -181,10 +215,10 @@ namespace Tests.Cargas
         /// <summary>
         /// Stands between EF and SQL Server for the test's own thread (screens left by other tests
         /// may still query on theirs): the connection is taken as open on a 2008 R2 server (so EF
-        /// asks nothing more to choose its SQL), and each query is recorded and answered with the
-        /// rows of Respuesta.
+        /// asks nothing more to choose its SQL), a transaction is begun, committed and rolled back
+        /// on no server, and each query is recorded and answered with the rows of Respuesta.
         /// </summary>
-        private sealed class SinServidor : DbCommandInterceptor, IDbConnectionInterceptor
+        private sealed class SinServidor : DbCommandInterceptor, IDbConnectionInterceptor, IDbTransactionInterceptor
         {
             public readonly List<string> Consultas = new List<string>();
             public DataTable Respuesta;
@@ -199,7 +233,16 @@ namespace Tests.Cargas
             public void Opened(DbConnection c, DbConnectionInterceptionContext i) { }
             public void Closing(DbConnection c, DbConnectionInterceptionContext i) { }
             public void Closed(DbConnection c, DbConnectionInterceptionContext i) { }
-            public void BeginningTransaction(DbConnection c, BeginTransactionInterceptionContext i) { }
+            public void BeginningTransaction(DbConnection c, BeginTransactionInterceptionContext i)
+            {
+                if (!DelTest) return;
+                // A SqlTransaction of c, pending on no server.
+                var t = typeof(System.Data.SqlClient.SqlTransaction);
+                object transaccion = FormatterServices.GetUninitializedObject(t);
+                t.GetField("_connection", Miembro).SetValue(transaccion, c);
+                t.GetField("_internalTransaction", Miembro).SetValue(transaccion, FormatterServices.GetUninitializedObject(t.GetProperty("InternalTransaction", Miembro).PropertyType));
+                i.Result = (DbTransaction)transaccion;
+            }
             public void BeganTransaction(DbConnection c, BeginTransactionInterceptionContext i) { }
             public void EnlistingTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { }
             public void EnlistedTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { }
@@ -215,6 +258,16 @@ namespace Tests.Cargas
             public void DataSourceGot(DbConnection c, DbConnectionInterceptionContext<string> i) { }
             public void Disposing(DbConnection c, DbConnectionInterceptionContext i) { }
             public void Disposed(DbConnection c, DbConnectionInterceptionContext i) { }
+            public void ConnectionGetting(DbTransaction t, DbTransactionInterceptionContext<DbConnection> i) { }
+            public void Committing(DbTransaction t, DbTransactionInterceptionContext i) { if (DelTest) i.SuppressExecution(); }
+            public void RollingBack(DbTransaction t, DbTransactionInterceptionContext i) { if (DelTest) i.SuppressExecution(); }
+            public void Disposing(DbTransaction t, DbTransactionInterceptionContext i) { if (DelTest) i.SuppressExecution(); }
+            public void ConnectionGot(DbTransaction t, DbTransactionInterceptionContext<DbConnection> i) { }
+            public void IsolationLevelGetting(DbTransaction t, DbTransactionInterceptionContext<IsolationLevel> i) { }
+            public void IsolationLevelGot(DbTransaction t, DbTransactionInterceptionContext<IsolationLevel> i) { }
+            public void Committed(DbTransaction t, DbTransactionInterceptionContext i) { }
+            public void RolledBack(DbTransaction t, DbTransactionInterceptionContext i) { }
+            public void Disposed(DbTransaction t, DbTransactionInterceptionContext i) { }
         }
 
         /// <summary>

@@ -80,8 +80,8 @@ namespace DXApp.Forms.GestionCargas
                         model.CambiosLote.RemoveRange(animalesCambiosLote);
                         await model.SaveChangesAsync();
                         // A batch left empty is deleted, and one that still holds records is made
-                        // visible again.
-                        if (Negocio.Clases.Validaciones.CargaVacia(idCarga))
+                        // visible again. It is asked on this context, so it sees the deletions above.
+                        if (Negocio.Clases.Validaciones.CargaVacia(idCarga, model))
                         {
                             var carga = await model.Cargas.FirstOrDefaultAsync(c => c.CargaId == idCarga);
                             if (carga != null)
