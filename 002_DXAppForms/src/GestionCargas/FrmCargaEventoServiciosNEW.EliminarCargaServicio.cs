@@ -83,9 +83,9 @@ namespace DXApp.Forms.GestionCargas
                             if (carga != null)
                             {
                                 // Batch stays visible (1) while any service remains; with none
-                                // left, it is hidden (0) only when Validaciones.CargaVacia reports
-                                // the batch empty, otherwise it stays 1.
-                                carga.Visible = model.Servicios.Any(x => x.CargaId == idCarga) ? (int?)1 : Validaciones.CargaVacia(idCarga) ? (int?)0 : (int?)1;
+                                // left, it is hidden (0) only when Validaciones.CargaVacia, asked on
+                                // this context, reports the batch empty, otherwise it stays 1.
+                                carga.Visible = model.Servicios.Any(x => x.CargaId == idCarga) ? (int?)1 : Validaciones.CargaVacia(idCarga, model) ? (int?)0 : (int?)1;
                                 model.Entry(carga).State = EntityState.Modified;
                                 await model.SaveChangesAsync();
                             }
