@@ -458,13 +458,11 @@ namespace DXApp.Forms.GestionCargas
             // or the cast throws.
             var guardo = await RutinasCargas.GuardarCarga_PartoAsync(idCarga, deFechaCarga.DateTime, tipoCarga, RepositorioParametros.EstablecimientoActual.EstablecimientoId, ResponsableId, chkAltaServiciosNoEncontrados.Checked, true, meNotas.Text, (BindingList<VM_CargasParto>)listaEntidades_Parto);
 
-            // If the save fails, the pending calving rows are discarded. The grid below then binds
-            // to an empty list.
+            // If the save fails, the pending calving rows are kept, so the save can be retried.
             if (!guardo)
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.Default);
-                listaEntidades_Parto.Clear();
             }
             else
             {
