@@ -638,6 +638,23 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Diarias_BuscarDosVecesNoRepiteLosAnimales()
+        {
+            Consultas(() =>
+            {
+                using (var frm = DiariasSinServidor())
+                {
+                    Invocar(frm, typeof(FrmCargaEventosDiarias), "InicializarListaDeEntidades");
+                    // The filter dialog is closed by its close box both times, leaving the answer
+                    // of its last search: animal 7.
+                    FrmFiltros.RespuestaFiltroAnimalesCargas = new BindingList<VM_Animal> { new VM_Animal { AnimalId = 7, RP = "T7" } };
+                    Pantalla.ElegirArchivo(null, () => { frm.sbBuscar_Click(null, EventArgs.Empty); frm.sbBuscar_Click(null, EventArgs.Empty); });
+                    Assert.Single(Pantalla.Campo<IBindingList>(frm, "listaAnimales"));
+                }
+            });
+        }
+
+        [Fact]
         public void ParteDiario_ElFormularioReusadoAvisaUnaSolaVezCadaGuardado()
         {
             global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4, Nombre = "Norte" };

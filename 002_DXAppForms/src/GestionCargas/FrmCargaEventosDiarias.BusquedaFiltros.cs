@@ -190,10 +190,10 @@ namespace DXApp.Forms.GestionCargas
                     animales = FrmFiltros.RespuestaFiltroAnimalesCargas;
                     foreach (GestionAnimales.VM_Animal animal in animales)
                     {
-                        // Results are added to listaAnimales without clearing it first. Several
-                        // searches therefore accumulate in the same list, so the same animal can
-                        // appear twice.
-                        listaAnimales.Add(animal);
+                        // Results are added to listaAnimales without clearing it first, so
+                        // several searches accumulate; an animal already listed is skipped.
+                        if (!listaAnimales.Cast<GestionAnimales.VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                            listaAnimales.Add(animal);
                     }
 
                     gridControl.DataSource = listaAnimales;
