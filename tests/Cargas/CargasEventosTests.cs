@@ -638,20 +638,35 @@ namespace Tests.Cargas
         }
 
         [Fact]
-        public void Diarias_BuscarDosVecesNoRepiteLosAnimales()
+        public void Cargas_BuscarDosVecesNoRepiteLosAnimales()
         {
-            Consultas(() =>
+            void Buscar(Func<System.Windows.Forms.Form> pantalla)
             {
-                using (var frm = DiariasSinServidor())
+                Consultas(() =>
                 {
-                    Invocar(frm, typeof(FrmCargaEventosDiarias), "InicializarListaDeEntidades");
-                    // The filter dialog is closed by its close box both times, leaving the answer
-                    // of its last search: animal 7.
-                    FrmFiltros.RespuestaFiltroAnimalesCargas = new BindingList<VM_Animal> { new VM_Animal { AnimalId = 7, RP = "T7" } };
-                    Pantalla.ElegirArchivo(null, () => { frm.sbBuscar_Click(null, EventArgs.Empty); frm.sbBuscar_Click(null, EventArgs.Empty); });
-                    Assert.Single(Pantalla.Campo<IBindingList>(frm, "listaAnimales"));
-                }
-            });
+                    using (var frm = pantalla())
+                    {
+                        Invocar(frm, frm.GetType(), "InicializarListaDeEntidades");
+                        // The filter dialog is closed by its close box both times, leaving the
+                        // answer of its last search: animal 7.
+                        FrmFiltros.RespuestaFiltroAnimalesCargas = new BindingList<VM_Animal> { new VM_Animal { AnimalId = 7, RP = "T7" } };
+                        Pantalla.ElegirArchivo(null, () => { Invocar(frm, frm.GetType(), "sbBuscar_Click", null, EventArgs.Empty); Invocar(frm, frm.GetType(), "sbBuscar_Click", null, EventArgs.Empty); });
+                        Assert.Single(Pantalla.Campo<IBindingList>(frm, "listaAnimales"));
+                    }
+                });
+            }
+            // The screens' constructors read lots and parameters in SQL Server; the search and its
+            // grid are built by InitializeComponent alone.
+            System.Windows.Forms.Form SinConstructor(Type tipo)
+            {
+                var frm = (System.Windows.Forms.Form)FormatterServices.GetUninitializedObject(tipo);
+                typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+                Invocar(frm, tipo, "InitializeComponent");
+                return frm;
+            }
+            ListasVacias();
+            Buscar(DiariasSinServidor);
+            Buscar(() => SinConstructor(typeof(FrmCargaEventosMovimientos)));
         }
 
         [Fact]

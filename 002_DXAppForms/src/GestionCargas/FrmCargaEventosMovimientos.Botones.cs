@@ -585,7 +585,7 @@ namespace DXApp.Forms.GestionCargas
                 uc.Origen = 1;
                 uc.ShowDialog();
                 // The H and M lists are cleared on every search, but listaAnimales is not cleared,
-                // so results from repeated searches add up, duplicates included.
+                // so results from repeated searches add up; an animal already listed is skipped.
                 listEntidadesH.Clear();
                 listEntidadesM.Clear();
                 // A null static response, for example when the filter dialog is cancelled, leaves
@@ -595,7 +595,8 @@ namespace DXApp.Forms.GestionCargas
                     BindingList<GestionAnimales.VM_Animal> responde = FrmFiltros.RespuestaFiltroAnimalesCargas;
                     foreach (GestionAnimales.VM_Animal rta in responde)
                     {
-                        listaAnimales.Add(rta);
+                        if (!listaAnimales.Cast<GestionAnimales.VM_Animal>().Any(a => a.AnimalId == rta.AnimalId))
+                            listaAnimales.Add(rta);
                     }
 
                     gridControl.DataSource = listaAnimales;
