@@ -667,6 +667,7 @@ namespace Tests.Cargas
             ListasVacias();
             Buscar(DiariasSinServidor);
             Buscar(() => SinConstructor(typeof(FrmCargaEventosMovimientos)));
+            Buscar(() => SinConstructor(typeof(FrmCargaEventosServicios)));
         }
 
         [Fact]

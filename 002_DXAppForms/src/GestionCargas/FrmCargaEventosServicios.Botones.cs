@@ -243,8 +243,10 @@ namespace DXApp.Forms.GestionCargas
                     foreach (VM_Animal elemento in bindingingAnimales)
                     {
                         // Results are added to the existing listaAnimales rather than replacing
-                        // it, so running the filter several times builds up the list.
-                        listaAnimales.Add(elemento);
+                        // it, so running the filter several times builds up the list; an animal
+                        // already listed is skipped.
+                        if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == elemento.AnimalId))
+                            listaAnimales.Add(elemento);
                     }
                     gridControl.DataSource = listaAnimales;
                     EjecutarBusquedaAnimales();
