@@ -668,6 +668,7 @@ namespace Tests.Cargas
             Buscar(DiariasSinServidor);
             Buscar(() => SinConstructor(typeof(FrmCargaEventosMovimientos)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosServicios)));
+            Buscar(() => SinConstructor(typeof(FrmCargaEventosTactos)));
         }
 
         [Fact]

@@ -306,10 +306,12 @@ namespace DXApp.Forms.GestionCargas
                     BindingList<VM_Animal> l = new BindingList<VM_Animal>();
                     l = FrmFiltros.RespuestaFiltroAnimalesCargas;
                     // Filtered animals are appended to listaAnimales without clearing it first, so
-                    // repeated searches add to the list rather than replace it.
+                    // repeated searches add to the list rather than replace it; an animal already
+                    // listed is skipped.
                     foreach (VM_Animal a in l)
                     {
-                        listaAnimales.Add(a);
+                        if (!listaAnimales.Cast<VM_Animal>().Any(x => x.AnimalId == a.AnimalId))
+                            listaAnimales.Add(a);
                     }
                     gridControl.DataSource = listaAnimales;
                     EjecutarBusquedaAnimales();
