@@ -669,6 +669,7 @@ namespace Tests.Cargas
             Buscar(() => SinConstructor(typeof(FrmCargaEventosMovimientos)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosServicios)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosTactos)));
+            Buscar(() => SinConstructor(typeof(FrmCargaEventosSuplementarios)));
         }
 
         [Fact]

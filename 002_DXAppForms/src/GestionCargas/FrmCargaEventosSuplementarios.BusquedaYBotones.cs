@@ -1050,7 +1050,8 @@ namespace DXApp.Forms.GestionCargas
             if (FrmFiltros.RespuestaFiltroAnimalesCargas != null)
             {
                 foreach (VM_Animal animal in FrmFiltros.RespuestaFiltroAnimalesCargas)
-                    listaAnimales.Add(animal);
+                    if (!listaAnimales.Cast<VM_Animal>().Any(a => a.AnimalId == animal.AnimalId))
+                        listaAnimales.Add(animal);
                 gridControl.DataSource = listaAnimales;
                 EjecutarBusquedaAnimales();
                 if (listaAnimales.Count > 0)
