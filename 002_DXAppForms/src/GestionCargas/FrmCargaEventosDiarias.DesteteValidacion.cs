@@ -85,9 +85,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.MedicamentoId > 0 && entidadOrigen.MedicamentoId != null)
                     {
                         Medicamento r = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                        // The medicine description is written to Responsable; a later
-                        // ResponsableId column overwrites it.
-                        vm.Responsable = r.Descripcion;
+                        vm.Medicamento = r.Descripcion;
                     }
                 }
 
