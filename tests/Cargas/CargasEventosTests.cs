@@ -638,6 +638,32 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Diarias_UnGuardadoQueFallaConservaLasFilas()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.Establecimientos = new List<Establecimiento> { global::Negocio.Clases.RepositorioParametros.EstablecimientoActual };
+            global::Negocio.Clases.RepositorioParametros.UsuarioActual = new Usuario { Login = "prueba" };
+            var clinicas = new BindingList<VM_CargasClinica> { new VM_CargasClinica { AnimalId = 7, RP = "T7", Fecha = Fecha } };
+            Consultas(() =>
+            {
+                using (var frm = DiariasSinServidor())
+                {
+                    foreach (var lista in new[] { "Castracion", "Descarte", "Destete" })
+                        typeof(FrmCargaEventosDiarias).GetProperty("listaEntidades_" + lista, Miembro).SetValue(frm, Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(typeof(FrmCargaEventosDiarias).Assembly.GetType("DXApp.Forms.GestionCargas.VM_Cargas" + lista))));
+                    typeof(FrmCargaEventosDiarias).GetProperty("listaEntidades_Clinica", Miembro).SetValue(frm, clinicas);
+                    typeof(FrmCargaEventosDiarias).GetField("resxOwnD", Miembro).SetValue(frm, new ComponentResourceManager(typeof(FrmCargaEventosDiarias).Assembly.GetType("DXApp.ResxFiles.Dialogos")));
+                    // No server takes the batch: the save fails and says so.
+                    Assert.NotNull(Pantalla.ElegirArchivo(null, () =>
+                    {
+                        var guardado = (System.Threading.Tasks.Task<bool>)Invocar(frm, typeof(FrmCargaEventosDiarias), "GuardarCarga");
+                        while (!guardado.IsCompleted) System.Windows.Forms.Application.DoEvents();
+                    }));
+                    Assert.Single(clinicas);
+                }
+            });
+        }
+
+        [Fact]
         public void Cargas_BuscarDosVecesNoRepiteLosAnimales()
         {
             void Buscar(Func<System.Windows.Forms.Form> pantalla)

@@ -426,18 +426,12 @@ namespace DXApp.Forms.GestionCargas
 
 
 
-            // When the check sees a failure, every in-memory event list is emptied. That includes
-            // lists that were just saved without trouble, so their rows have to be entered again
-            // before another save.
+            // When the check sees a failure, the event lists are kept, so the save can be
+            // retried.
             if (!retorno)
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dr = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                listaEntidades_Castracion.Clear();
-                listaEntidades_Clinica.Clear();
-                listaEntidades_Descarte.Clear();
-                listaEntidades_Pesada.Clear();
-                listaEntidades_Destete.Clear();
             }
             else
             {
@@ -448,7 +442,7 @@ namespace DXApp.Forms.GestionCargas
 
 
             // The caller gets true whatever happened during the saves. Failure is reported only
-            // through the message box and the cleared lists above.
+            // through the message box above.
             return true;
         }
         /// <summary>
