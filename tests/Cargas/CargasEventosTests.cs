@@ -65,6 +65,39 @@ namespace Tests.Cargas
             }
         }
 
+        [Theory]
+        [InlineData(typeof(FrmCargaEventosDiarias))]
+        public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
+        {
+            // The screens' constructors read the establishment in SQL Server; the grid and its
+            // double-click are built by InitializeComponent alone. With a female and a male card
+            // already open as its children, the double-click only brings one to the front.
+            ListasVacias();
+            var frm = (System.Windows.Forms.Form)FormatterServices.GetUninitializedObject(tipo);
+            typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            Consultas(() => Invocar(frm, tipo, "InitializeComponent"));
+            using (frm)
+            {
+                frm.IsMdiContainer = true;
+                System.Windows.Forms.Form Ficha(Type ficha)
+                {
+                    var f = (System.Windows.Forms.Form)FormatterServices.GetUninitializedObject(ficha);
+                    typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(f, null);
+                    f.MdiParent = frm;
+                    return f;
+                }
+                var macho = Ficha(typeof(FrmCRUDMacho));
+                Ficha(typeof(FrmCRUDHembra));
+                Pantalla.Campo<DevExpress.XtraGrid.GridControl>(frm, "gridControl").DataSource =
+                    new List<VM_Animal> { new VM_Animal { AnimalId = 7, RP = "T7", EntidadOrigen = new Animal { AnimalId = 7, RP = "T7", Sexo = 1 } } };
+                Pantalla.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").FocusedRowHandle = 0;
+
+                Invocar(frm, tipo, "gridControl_DoubleClick", null, EventArgs.Empty);
+
+                Assert.Same(macho, frm.MdiChildren.OrderBy(f => f.Parent.Controls.GetChildIndex(f)).First());
+            }
+        }
+
         [Fact]
         public void Abortos_BorrarLaCargaPreguntaSiQuedoVaciaDentroDeSuTransaccion()
         {

@@ -52,7 +52,7 @@ namespace DXApp.Forms.GestionCargas
             // Rows with no source entity are ignored.
             if (entidad != null)
             {
-                if (entidad is Animal)
+                if (entidad is Animal && ((Animal)entidad).Sexo == (int)CN.tipoSexo.hembra)
                     ConsultarAnimalHembra((Animal)entidad);
                 else if (entidad is Animal)
                     ConsultarAnimalMacho((Animal)entidad);
