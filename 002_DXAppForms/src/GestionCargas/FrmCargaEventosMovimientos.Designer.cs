@@ -93,7 +93,7 @@ namespace DXApp.Forms.GestionCargas
             this.gcResultadosDeBusqueda_CambioLote.MainView = this.gvResultadosDeBusqueda_CambioLote;
             this.gcResultadosDeBusqueda_CambioRP.MainView = this.gvResultadosDeBusqueda_CambioRP;
             this.gridControlParcial_CambioEstablecimiento.MainView = this.gvParcial_CambioEstablecimiento;
-            this.gridControl.MainView = this.gridView2;
+            this.gridControl.MainView = this.gridView1;
             this.dxErrorProvider.ContainerControl = this;
             this.tabPane1.Pages.Add(this.tnpCargaIndividual);
             this.tabPane1.Pages.Add(this.tnpDetalle);
