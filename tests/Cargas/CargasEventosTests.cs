@@ -67,6 +67,7 @@ namespace Tests.Cargas
 
         [Theory]
         [InlineData(typeof(FrmCargaEventosDiarias))]
+        [InlineData(typeof(FrmCargaEventosMovimientos))]
         public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
         {
             // The screens' constructors read the establishment in SQL Server; the grid and its

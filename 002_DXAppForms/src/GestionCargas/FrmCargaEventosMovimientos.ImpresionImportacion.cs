@@ -308,7 +308,7 @@ namespace DXApp.Forms.GestionCargas
             if (animalAEditar != null)
             {
 
-                if (animalAEditar is CDatos.DataModel.Animal)
+                if (animalAEditar is CDatos.DataModel.Animal && ((CDatos.DataModel.Animal)animalAEditar).Sexo == (int)CN.tipoSexo.hembra)
                     ConsultarAnimalHembra((CDatos.DataModel.Animal)animalAEditar);
                 else if (animalAEditar is CDatos.DataModel.Animal)
                     ConsultarAnimalMacho((CDatos.DataModel.Animal)animalAEditar);
