@@ -68,6 +68,7 @@ namespace Tests.Cargas
         [Theory]
         [InlineData(typeof(FrmCargaEventosDiarias))]
         [InlineData(typeof(FrmCargaEventosMovimientos))]
+        [InlineData(typeof(FrmCargaEventosServicios))]
         public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
         {
             // The screens' constructors read the establishment in SQL Server; the grid and its

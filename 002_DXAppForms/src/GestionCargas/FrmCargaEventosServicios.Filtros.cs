@@ -39,7 +39,7 @@ namespace DXApp.Forms.GestionCargas
 
             if (objeto != null)
             {
-                if (objeto is Animal)
+                if (objeto is Animal && ((Animal)objeto).Sexo == (int)CN.tipoSexo.hembra)
                     ConsultarAnimalHembra((Animal)objeto);
                 else if (objeto is Animal)
                     ConsultarAnimalMacho((Animal)objeto);
