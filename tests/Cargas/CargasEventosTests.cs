@@ -69,6 +69,7 @@ namespace Tests.Cargas
         [InlineData(typeof(FrmCargaEventosDiarias))]
         [InlineData(typeof(FrmCargaEventosMovimientos))]
         [InlineData(typeof(FrmCargaEventosServicios))]
+        [InlineData(typeof(FrmCargaEventosTactos))]
         public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
         {
             // The screens' constructors read the establishment in SQL Server; the grid and its

@@ -46,7 +46,7 @@ namespace DXApp.Forms.GestionCargas
             if (entidad != null)
             {
                 
-                if (entidad is Animal)
+                if (entidad is Animal && ((Animal)entidad).Sexo == (int)CN.tipoSexo.hembra)
                     ConsultarAnimalHembra((Animal)entidad);
                 else if (entidad is Animal)
                     ConsultarAnimalMacho((Animal)entidad);
