@@ -70,6 +70,7 @@ namespace Tests.Cargas
         [InlineData(typeof(FrmCargaEventosMovimientos))]
         [InlineData(typeof(FrmCargaEventosServicios))]
         [InlineData(typeof(FrmCargaEventosTactos))]
+        [InlineData(typeof(FrmCargaEventosAbortos))]
         public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
         {
             // The screens' constructors read the establishment in SQL Server; the grid and its

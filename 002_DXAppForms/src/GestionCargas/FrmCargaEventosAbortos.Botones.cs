@@ -368,8 +368,8 @@ namespace DXApp.Forms.GestionCargas
 
             if (entidad != null)
             {
-                // Rows whose EntidadOrigen is an Animal open the female query form.
-                if (entidad is Animal) ConsultarAnimalHembra((Animal)entidad);
+                // A female Animal opens the female query form; any other Animal, the male one.
+                if (entidad is Animal && ((Animal)entidad).Sexo == (int)CN.tipoSexo.hembra) ConsultarAnimalHembra((Animal)entidad);
                 else if (entidad is Animal) ConsultarAnimalMacho((Animal)entidad);
             }
         }
