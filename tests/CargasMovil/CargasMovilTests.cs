@@ -137,6 +137,18 @@ namespace Tests.CargasMovil
         }
 
         [Fact]
+        public void LeerArchivo_ConservaLosAcentosDeLasNovedades()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            string archivo = Path.GetTempFileName();
+            File.WriteAllText(archivo, "cabecera\r\n\"101\";\"A125\";\"Vaquillona ñata, úlcera\"\r\n");
+            using (var frm = new FrmLeeCargaMovil())
+                Llamar(frm, "ConvierteTTF8", archivo);
+            Assert.Equal("\"Vaquillona ñata, úlcera\"", File.ReadAllLines(archivo)[1].Split(';')[2]);
+            File.Delete(archivo);
+        }
+
+        [Fact]
         public void ElegirFila_SoloUnaPendienteDejaEditarYEliminar()
         {
             using (var frm = new FrmLeeCargaMovil())

@@ -307,15 +307,14 @@ namespace DXApp.Forms.GestionCargas
             }
         }
         /// <summary>
-        /// Rewrites the file in place. The text is read, turned back into bytes with the system
-        /// default code page, decoded as UTF-8, and saved. This must run before parsing, because
-        /// the parsers read the file again through File.ReadAllLines.
+        /// Rewrites the file in place as UTF-8. The text is read as UTF-8, or in the encoding its
+        /// byte-order mark names, and saved unchanged. This must run before parsing, because the
+        /// parsers read the file again through File.ReadAllLines.
         /// </summary>
         private void ConvierteTTF8(string filePath)
         {
             string fileContent = System.IO.File.ReadAllText(filePath);
-            string utfStream = Encoding.UTF8.GetString(Encoding.Default.GetBytes(fileContent));
-            System.IO.File.WriteAllText(filePath, utfStream);
+            System.IO.File.WriteAllText(filePath, fileContent);
         }
         /// <summary>
         /// Parses a reproductive-events export and fills the per-event lists with one entry per
