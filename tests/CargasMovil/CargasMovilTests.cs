@@ -208,7 +208,7 @@ namespace Tests.CargasMovil
                 }
                 // La fila del resumen que arma la validación de la carga.
                 var resumenes = Campo<List<FrmLeeCargaMovil.VMResumen>>(frm, "lista");
-                resumenes.Add(new FrmLeeCargaMovil.VMResumen { Novedad = "CambioLotes" });
+                resumenes.Add(new FrmLeeCargaMovil.VMResumen { Novedad = "Loteos" });
                 // La solapa se muestra como al leer un archivo con cambios de lote.
                 var solapa = Campo<DevExpress.XtraLayout.LayoutControlGroup>(frm, "grillaDetalle_CL");
                 solapa.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -219,7 +219,7 @@ namespace Tests.CargasMovil
                 global::Tests.Gestion.Pantalla.ContestarSi(() => Llamar(frm, "sbEliminar_Click", frm, EventArgs.Empty));
 
                 Assert.Equal(new[] { 2, 3 }, cambios.Cast<VM_CargasCambioLote>().Select(c => c.Fecha.Day).ToArray());
-                var resumen = resumenes.Single(r => r.Novedad == "CambioLotes");
+                var resumen = resumenes.Single(r => r.Novedad == "Loteos");
                 Assert.Equal(1, resumen.Advertencia);
                 Assert.Equal(1, resumen.Correctos);
             }

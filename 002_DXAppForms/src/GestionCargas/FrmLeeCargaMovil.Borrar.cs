@@ -102,7 +102,7 @@ namespace DXApp.Forms.GestionCargas
 
         #region Clinica  Show Dialog 
         /// <summary>
-        /// Deletes one clinical record after confirmation and rebuilds the "Clinicas" summary row.
+        /// Deletes one clinical record after confirmation and rebuilds the "Clínicas" summary row.
         /// The argument must be a VM_CargasClinica.
         /// </summary>
         private void Borrar_Clinica(object entidad)
@@ -143,9 +143,9 @@ namespace DXApp.Forms.GestionCargas
                 listaEntidadesB.ResetBindings();
                 foreach (var item in lista)
                 {
-                    // "Clinicas" is the key of this type's summary row and must match the text
+                    // "Clínicas" is the key of this type's summary row and must match the text
                     // used when the summary was built.
-                    if (item.Novedad == "Clinicas")
+                    if (item.Novedad == "Clínicas")
                     {
                         id = i;
                         encontro = true;
@@ -158,7 +158,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var unRegistroR = new VMResumen();
 
-                    unRegistroR.Novedad = "Clinicas";
+                    unRegistroR.Novedad = "Clínicas";
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
@@ -178,7 +178,7 @@ namespace DXApp.Forms.GestionCargas
 
         #region Podal  Show Dialog 
         /// <summary>
-        /// Deletes one hoof record after confirmation and rebuilds the "Podals" summary row. The
+        /// Deletes one hoof record after confirmation and rebuilds the "Podales" summary row. The
         /// argument must be a VM_CargasPodal.
         /// </summary>
         private void Borrar_Podal(object entidad)
@@ -219,9 +219,9 @@ namespace DXApp.Forms.GestionCargas
                 listaEntidadesB.ResetBindings();
                 foreach (var item in lista)
                 {
-                    // "Podals" is the summary key for this type. It must match the text used when
+                    // "Podales" is the summary key for this type. It must match the text used when
                     // the summary was built.
-                    if (item.Novedad == "Podals")
+                    if (item.Novedad == "Podales")
                     {
                         id = i;
                         encontro = true;
@@ -234,7 +234,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var unRegistroR = new VMResumen();
 
-                    unRegistroR.Novedad = "Podals";
+                    unRegistroR.Novedad = "Podales";
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
@@ -333,7 +333,7 @@ namespace DXApp.Forms.GestionCargas
         #region Manejos 
         #region CambioLote  Show Dialog 
         /// <summary>
-        /// Deletes one lot-change record after confirmation and rebuilds the "CambioLotes" summary
+        /// Deletes one lot-change record after confirmation and rebuilds the "Loteos" summary
         /// row. The argument must be a VM_CargasCambioLote.
         /// </summary>
         private void Borrar_CambioLote(object entidad)
@@ -374,9 +374,9 @@ namespace DXApp.Forms.GestionCargas
                 listaEntidadesB.ResetBindings();
                 foreach (var item in lista)
                 {
-                    // "CambioLotes" is the summary key for this type. It must match the text used
+                    // "Loteos" is the summary key for this type. It must match the text used
                     // when the summary was built.
-                    if (item.Novedad == "CambioLotes")
+                    if (item.Novedad == "Loteos")
                     {
                         id = i;
                         encontro = true;
@@ -389,7 +389,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var unRegistroR = new VMResumen();
 
-                    unRegistroR.Novedad = "CambioLotes";
+                    unRegistroR.Novedad = "Loteos";
                     unRegistroR.Cant = listaEntidadesB.Count();
                     
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
@@ -488,7 +488,7 @@ namespace DXApp.Forms.GestionCargas
 
         #region Profilaxis  Show Dialog 
         /// <summary>
-        /// Deletes one prophylaxis record after confirmation and rebuilds the "Profilaxiss" summary
+        /// Deletes one prophylaxis record after confirmation and rebuilds the "Profilaxis" summary
         /// row. The argument must be a VM_CargasProfilaxis.
         /// </summary>
         private void Borrar_Profilaxis(object entidad)
@@ -529,9 +529,8 @@ namespace DXApp.Forms.GestionCargas
                 listaEntidadesB.ResetBindings();
                 foreach (var item in lista)
                 {
-                    // "Profilaxiss" is kept with the double s because it has to match the summary
-                    // key exactly.
-                    if (item.Novedad == "Profilaxiss")
+                    // "Profilaxis" has to match the summary key used when the summary was built.
+                    if (item.Novedad == "Profilaxis")
                     {
                         id = i;
                         encontro = true;
@@ -544,7 +543,7 @@ namespace DXApp.Forms.GestionCargas
                 {
                     var unRegistroR = new VMResumen();
 
-                    unRegistroR.Novedad = "Profilaxiss";
+                    unRegistroR.Novedad = "Profilaxis";
                     unRegistroR.Cant = listaEntidadesB.Count();
 
                     unRegistroR.Error = listaEntidadesB.Where(m => m.CodigoValidacion == 1).Count();
