@@ -151,7 +151,7 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// This asks for confirmation, then removes a castration row and rebuilds the "Castracions"
+        /// This asks for confirmation, then removes a castration row and rebuilds the "Castraciones"
         /// summary line.
         /// </summary>
         private void Borrar_Castracion(object entidad)
@@ -185,11 +185,11 @@ namespace DXApp.Forms.GestionCargas
                 indxsel = 0;
                 var b_entidades = (BindingList<VM_CargasCastracion>)listaEntidades_Castracion;
                 b_entidades.ResetBindings();
-                // The summary key "Castracions" must match the label used wherever the summary is
+                // The summary key "Castraciones" must match the label used wherever the summary is
                 // first built. Otherwise the old row is not found and a duplicate is added.
                 foreach (VMResumen svu in lista)
                 {
-                    if (svu.Novedad == "Castracions")
+                    if (svu.Novedad == "Castraciones")
                     {
                         indxsel = indx;
                         deleted = true;
@@ -201,7 +201,7 @@ namespace DXApp.Forms.GestionCargas
                 if (b_entidades.Count > 0)
                 {
                     var lv = new VMResumen();
-                    lv.Novedad = "Castracions";
+                    lv.Novedad = "Castraciones";
                     lv.Cant = b_entidades.Count();
                     // Code 1 counts as error, code 2 as warning and code 0 as correct.
                     lv.Error = b_entidades.Where(m => m.CodigoValidacion == 1).Count();
