@@ -733,6 +733,7 @@ namespace Tests.Cargas
             Buscar(() => SinConstructor(typeof(FrmCargaEventosServicios)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosTactos)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosSuplementarios)));
+            Buscar(() => SinConstructor(typeof(FrmCargaEventosAbortos)));
         }
 
         [Fact]

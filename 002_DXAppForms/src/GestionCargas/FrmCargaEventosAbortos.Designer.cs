@@ -502,7 +502,8 @@ namespace DXApp.Forms.GestionCargas
 
                     foreach (DXApp.Forms.GestionAnimales.VM_Animal an in list)
                     {
-                        listaAnimales.Add(an);
+                        if (!listaAnimales.Cast<GestionAnimales.VM_Animal>().Any(a => a.AnimalId == an.AnimalId))
+                            listaAnimales.Add(an);
                     }
 
                     gridControl.DataSource = listaAnimales;
