@@ -71,6 +71,7 @@ namespace Tests.Cargas
         [InlineData(typeof(FrmCargaEventosServicios))]
         [InlineData(typeof(FrmCargaEventosTactos))]
         [InlineData(typeof(FrmCargaEventosAbortos))]
+        [InlineData(typeof(FrmCargaEventosPartos))]
         public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
         {
             // The screens' constructors read the establishment in SQL Server; the grid and its
@@ -734,6 +735,7 @@ namespace Tests.Cargas
             Buscar(() => SinConstructor(typeof(FrmCargaEventosTactos)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosSuplementarios)));
             Buscar(() => SinConstructor(typeof(FrmCargaEventosAbortos)));
+            Buscar(() => SinConstructor(typeof(FrmCargaEventosPartos)));
         }
 
         [Fact]

@@ -123,7 +123,8 @@ namespace DXApp.Forms.GestionCargas
                 _frmCRUDInseminacion.EsHembra = true;
                 _frmCRUDInseminacion.ShowDialog();
                 // The male and female lists are emptied on every new filter pass. listaAnimales is
-                // not emptied, so the chosen animals are added to the ones already loaded.
+                // not emptied, so the chosen animals are added to the ones already loaded; an
+                // animal already listed is skipped.
                 listEntidadesH.Clear();
                 listEntidadesM.Clear();
                 // RespuestaFiltroAnimalesCargas is static on FrmFiltros. It stays null when the
@@ -135,7 +136,8 @@ namespace DXApp.Forms.GestionCargas
                     listDetalles = FrmFiltros.RespuestaFiltroAnimalesCargas;
                     foreach (GestionAnimales.VM_Animal detalle in listDetalles)
                     {
-                        listaAnimales.Add(detalle);
+                        if (!listaAnimales.Cast<GestionAnimales.VM_Animal>().Any(a => a.AnimalId == detalle.AnimalId))
+                            listaAnimales.Add(detalle);
                     }
                     gridControl.DataSource = listaAnimales;
                     EjecutarBusquedaAnimales();
@@ -593,9 +595,8 @@ namespace DXApp.Forms.GestionCargas
             FilaEntidad = ((GestionAnimales.VM_Animal)this.gridView1.GetFocusedRow()).EntidadOrigen;
             if (FilaEntidad != null)
             {
-                // Both branches test the same type, so only ConsultarAnimalHembra is ever reached
-                // for an Animal.
-                if (FilaEntidad is CDatos.DataModel.Animal)
+                // A female Animal opens the female query form; any other Animal, the male one.
+                if (FilaEntidad is CDatos.DataModel.Animal && ((CDatos.DataModel.Animal)FilaEntidad).Sexo == (int)CN.tipoSexo.hembra)
                     ConsultarAnimalHembra((CDatos.DataModel.Animal)FilaEntidad);
                 else if (FilaEntidad is CDatos.DataModel.Animal)
                     ConsultarAnimalMacho((CDatos.DataModel.Animal)FilaEntidad);
