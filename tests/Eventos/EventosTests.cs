@@ -209,6 +209,23 @@ namespace Tests.Eventos
         }
 
         [Fact]
+        public void EditorDeAnimal_ValidarDevuelveTodasLasRazasYSusProporciones()
+        {
+            RepositorioParametros.Razas = new List<Raza> { new Raza { RazaId = 1, Descripcion = "Angus" }, new Raza { RazaId = 2, Descripcion = "Hereford" } };
+            RepositorioParametros.PropietariosExternos = new List<PropietarioExterno>();
+            RepositorioParametros.Origenes = new List<Origen>();
+            RepositorioParametros.OrigenesBiologicos = new List<OrigenBiologico>();
+            var editor = new FrmEditarAnimal();
+            editor.CargarEntidadEnControles(new global::DXApp.Forms.GestionAnimales.VM_AltaMasiva { RP = "77", Raza1Id = 1 });
+            Pantalla.Campo<LookUpEdit>(editor, "swLUE_ProporciónRaza1").EditValue = 12;
+            Pantalla.Campo<LookUpEdit>(editor, "swLUE_RazaN2").EditValue = 2;
+            Pantalla.Campo<DevExpress.XtraBars.Navigation.NavButton>(editor, "sbAbrirModificar").PerformClick();
+
+            var fila = FrmEditarAnimal.Respuesta;
+            Assert.Equal(new int?[] { 1, 2, 12, 4 }, new[] { fila.Raza1Id, fila.Raza2Id, fila.PRaza1Id, fila.PRaza2Id });
+        }
+
+        [Fact]
         public void CargaDeTacto_PreniadaSinDiasDeGestacionSeRechaza()
         {
             using (var uc = new UCCargaTacto())

@@ -229,6 +229,16 @@ namespace DXApp.Forms.Eventos
 
             vm.Raza1 = swLUE_RazaN1.Text;
             if (swLUE_RazaN1.EditValue != null && swLUE_RazaN1.EditValue.ToString() != "") vm.Raza1Id = int.Parse(swLUE_RazaN1.EditValue.ToString()); else vm.Raza1Id = null;
+            vm.Raza2 = swLUE_RazaN2.Text;
+            if (swLUE_RazaN2.EditValue != null && swLUE_RazaN2.EditValue.ToString() != "") vm.Raza2Id = int.Parse(swLUE_RazaN2.EditValue.ToString()); else vm.Raza2Id = null;
+            vm.Raza3 = swLUE_RazaN3.Text;
+            if (swLUE_RazaN3.EditValue != null && swLUE_RazaN3.EditValue.ToString() != "") vm.Raza3Id = int.Parse(swLUE_RazaN3.EditValue.ToString()); else vm.Raza3Id = null;
+            vm.PRaza1 = swLUE_ProporciónRaza1.Text;
+            if (swLUE_ProporciónRaza1.EditValue != null && swLUE_ProporciónRaza1.EditValue.ToString() != "") vm.PRaza1Id = int.Parse(swLUE_ProporciónRaza1.EditValue.ToString()); else vm.PRaza1Id = null;
+            vm.PRaza2 = swLUE_ProporciónRaza2.Text;
+            if (swLUE_ProporciónRaza2.EditValue != null && swLUE_ProporciónRaza2.EditValue.ToString() != "") vm.PRaza2Id = int.Parse(swLUE_ProporciónRaza2.EditValue.ToString()); else vm.PRaza2Id = null;
+            vm.PRaza3 = swLUE_ProporciónRaza3.Text;
+            if (swLUE_ProporciónRaza3.EditValue != null && swLUE_ProporciónRaza3.EditValue.ToString() != "") vm.PRaza3Id = int.Parse(swLUE_ProporciónRaza3.EditValue.ToString()); else vm.PRaza3Id = null;
 
             // Zero or empty weight and births are skipped, leaving the VM defaults, so 0 is never
             // written explicitly.
