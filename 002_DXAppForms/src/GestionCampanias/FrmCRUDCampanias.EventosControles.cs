@@ -366,11 +366,11 @@ namespace DXApp.Forms.GestionCampanias
 
                     if (hoy > mesAnioDT)
                     {
-                        spbToro.Items[i].State = StepProgressBarItemState.Inactive;
+                        spbToro.Items[i].State = StepProgressBarItemState.Active;
                     }
                     else
                     {
-                        spbToro.Items[i].State = StepProgressBarItemState.Active;
+                        spbToro.Items[i].State = StepProgressBarItemState.Inactive;
                     }
                     // caso especial para volver a apagar en caso de estar activo, pero serv campania fue 
                     // en los dias posteriores a que ingreso el toro, entonces no se agrega
