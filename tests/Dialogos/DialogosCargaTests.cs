@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 using CDatos.DataModel;
 using DevExpress.XtraEditors;
 using DXApp.Forms.GestionAnimales;
 using DXApp.Forms.GestionCargas;
 using DXApp.Forms.GestionCargas.CargaXCaravana;
 using DXApp.Forms.GestionCargas.CargaXSeleccion;
+using Negocio.Clases;
 using Tests.Gestion;
 using Xunit;
 
@@ -49,6 +53,36 @@ namespace Tests.Dialogos
                 Pantalla.Campo<DateEdit>(frm, "deFecha").DateTime = Fecha.AddDays(1);
                 Assert.NotNull(frm.CrearRegistro(null));
             }
+        }
+
+        [Fact]
+        public void AltaDeAnimales_LaFilaAgregadaLlevaLasDosRazasYSusProporciones()
+        {
+            RepositorioParametros.Razas = new List<Raza> { new Raza { RazaId = 1, Descripcion = "Angus" }, new Raza { RazaId = 2, Descripcion = "Hereford" } };
+            RepositorioParametros.PropietariosExternos = new List<PropietarioExterno>();
+            RepositorioParametros.Origenes = new List<Origen>();
+            RepositorioParametros.OrigenesBiologicos = new List<OrigenBiologico>();
+            RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4 };
+            void Agregar(Func<BindingList<VM_AltaMasiva>, XtraForm> abrir, string caravana)
+            {
+                var carga = new BindingList<VM_AltaMasiva>();
+                Tests.Cargas.CargasEventosTests.Consultas(() =>
+                {
+                    using (var frm = abrir(carga))
+                    {
+                        Pantalla.Texto(frm, caravana, "20");
+                        Pantalla.Campo<CheckEdit>(frm, "cheHembra").Checked = true;
+                        Pantalla.Campo<LookUpEdit>(frm, "swLUE_RazaN1").EditValue = 1;
+                        Pantalla.Campo<LookUpEdit>(frm, "swLUE_ProporciónRaza1").EditValue = 12;
+                        Pantalla.Campo<LookUpEdit>(frm, "swLUE_RazaN2").EditValue = 2;
+                        Pantalla.Campo<LookUpEdit>(frm, "swLUE_ProporciónRaza2").EditValue = 4;
+                        frm.GetType().GetMethod("Agregar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                    }
+                });
+                VM_AltaMasiva fila = carga.Single();
+                Assert.Equal(new int?[] { 1, 2, 12, 4 }, new[] { fila.Raza1Id, fila.Raza2Id, fila.PRaza1Id, fila.PRaza2Id });
+            }
+            Agregar(carga => new FrmCargaCaravanaAnimal(carga), "teRP");
         }
 
         [Fact]

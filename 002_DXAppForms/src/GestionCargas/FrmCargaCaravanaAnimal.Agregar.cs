@@ -170,6 +170,21 @@ namespace DXApp.Forms.GestionCargas
                     entidad.Raza1Id = int.Parse(swLUE_RazaN1.EditValue.ToString());
                 }
                 else entidad.Raza1Id = null;
+                entidad.Raza2 = swLUE_RazaN2.Text;
+                if (swLUE_RazaN2.EditValue != null && swLUE_RazaN2.EditValue.ToString() != "") entidad.Raza2Id = int.Parse(swLUE_RazaN2.EditValue.ToString());
+                else entidad.Raza2Id = null;
+                entidad.Raza3 = swLUE_RazaN3.Text;
+                if (swLUE_RazaN3.EditValue != null && swLUE_RazaN3.EditValue.ToString() != "") entidad.Raza3Id = int.Parse(swLUE_RazaN3.EditValue.ToString());
+                else entidad.Raza3Id = null;
+                entidad.PRaza1 = swLUE_ProporciónRaza1.Text;
+                if (swLUE_ProporciónRaza1.EditValue != null && swLUE_ProporciónRaza1.EditValue.ToString() != "") entidad.PRaza1Id = int.Parse(swLUE_ProporciónRaza1.EditValue.ToString());
+                else entidad.PRaza1Id = null;
+                entidad.PRaza2 = swLUE_ProporciónRaza2.Text;
+                if (swLUE_ProporciónRaza2.EditValue != null && swLUE_ProporciónRaza2.EditValue.ToString() != "") entidad.PRaza2Id = int.Parse(swLUE_ProporciónRaza2.EditValue.ToString());
+                else entidad.PRaza2Id = null;
+                entidad.PRaza3 = swLUE_ProporciónRaza3.Text;
+                if (swLUE_ProporciónRaza3.EditValue != null && swLUE_ProporciónRaza3.EditValue.ToString() != "") entidad.PRaza3Id = int.Parse(swLUE_ProporciónRaza3.EditValue.ToString());
+                else entidad.PRaza3Id = null;
 
                 // A weight or calving count of zero is treated the same as empty, so the property
                 // is left unset rather than being stored as 0.
