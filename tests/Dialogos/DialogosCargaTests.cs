@@ -18,8 +18,9 @@ namespace Tests.Dialogos
     /// <summary>
     /// Los diálogos que agregan filas a una carga de eventos: lo que el usuario escribe o elige se
     /// vuelve filas de la lista de la pantalla de carga, sin repetir un animal en la misma fecha.
-    /// Sin prueba: la carga por rango (FrmCargaPorRangoAnimal), que al abrirse lee los lotes del
-    /// establecimiento en SQL Server y valida cada caravana nueva contra la base.
+    /// Las altas por caravana y por rango (FrmCargaPorRangoAnimal), que al abrirse leen los lotes
+    /// del establecimiento y validan cada caravana nueva contra la base, corren con la base
+    /// contestada sin servidor: cada fila lleva las razas y proporciones elegidas.
     /// </summary>
     public class DialogosCargaTests
     {
@@ -83,6 +84,12 @@ namespace Tests.Dialogos
                 Assert.Equal(new int?[] { 1, 2, 12, 4 }, new[] { fila.Raza1Id, fila.Raza2Id, fila.PRaza1Id, fila.PRaza2Id });
             }
             Agregar(carga => new FrmCargaCaravanaAnimal(carga), "teRP");
+            Agregar(carga =>
+            {
+                var rango = new FrmCargaPorRangoAnimal(carga);
+                Pantalla.Campo<SpinEdit>(rango, "seCantidad").Value = 1;
+                return rango;
+            }, "teRPInicial");
         }
 
         [Fact]

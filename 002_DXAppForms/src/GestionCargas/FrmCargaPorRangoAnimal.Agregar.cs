@@ -88,6 +88,21 @@ namespace DXApp.Forms.GestionCargas
                         {
                             vMAltaMasiva.Raza1Id = null;
                         }
+                        vMAltaMasiva.Raza2 = swLUE_RazaN2.Text;
+                        if (swLUE_RazaN2.EditValue != null && swLUE_RazaN2.EditValue.ToString() != "") { vMAltaMasiva.Raza2Id = Int32.Parse(swLUE_RazaN2.EditValue.ToString()); }
+                        else { vMAltaMasiva.Raza2Id = null; }
+                        vMAltaMasiva.Raza3 = swLUE_RazaN3.Text;
+                        if (swLUE_RazaN3.EditValue != null && swLUE_RazaN3.EditValue.ToString() != "") { vMAltaMasiva.Raza3Id = Int32.Parse(swLUE_RazaN3.EditValue.ToString()); }
+                        else { vMAltaMasiva.Raza3Id = null; }
+                        vMAltaMasiva.PRaza1 = swLUE_ProporciónRaza1.Text;
+                        if (swLUE_ProporciónRaza1.EditValue != null && swLUE_ProporciónRaza1.EditValue.ToString() != "") { vMAltaMasiva.PRaza1Id = Int32.Parse(swLUE_ProporciónRaza1.EditValue.ToString()); }
+                        else { vMAltaMasiva.PRaza1Id = null; }
+                        vMAltaMasiva.PRaza2 = swLUE_ProporciónRaza2.Text;
+                        if (swLUE_ProporciónRaza2.EditValue != null && swLUE_ProporciónRaza2.EditValue.ToString() != "") { vMAltaMasiva.PRaza2Id = Int32.Parse(swLUE_ProporciónRaza2.EditValue.ToString()); }
+                        else { vMAltaMasiva.PRaza2Id = null; }
+                        vMAltaMasiva.PRaza3 = swLUE_ProporciónRaza3.Text;
+                        if (swLUE_ProporciónRaza3.EditValue != null && swLUE_ProporciónRaza3.EditValue.ToString() != "") { vMAltaMasiva.PRaza3Id = Int32.Parse(swLUE_ProporciónRaza3.EditValue.ToString()); }
+                        else { vMAltaMasiva.PRaza3Id = null; }
                         //Peso
 
                         if (sePeso.EditValue != null && sePeso.Text != "" && sePeso.Text != "0") { vMAltaMasiva.Peso = (double)sePeso.Value; }
