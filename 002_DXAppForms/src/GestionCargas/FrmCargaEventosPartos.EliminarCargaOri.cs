@@ -179,11 +179,12 @@ namespace DXApp.Forms.GestionCargas
                             partos = model.Partos.Where(x => x.CargaId == idCarga).ToList();
 
                             // The batch is touched only when none of its calvings remain. It is
-                            // then deleted if CargaVacia reports it empty, and otherwise made
-                            // visible again with Visible = 1.
+                            // then deleted if CargaVacia, asked on this context so it sees the
+                            // deletions above, reports it empty, and otherwise made visible again
+                            // with Visible = 1.
                             if (partos.Count == 0)
                             {
-                                if (Validaciones.CargaVacia(idCarga))
+                                if (Validaciones.CargaVacia(idCarga, model))
                                 {
                                     Trace.TraceInformation("La Carga está vacía. Eliminando carga...");
                                     var carga = model.Cargas.FirstOrDefault(c => c.CargaId == idCarga);
