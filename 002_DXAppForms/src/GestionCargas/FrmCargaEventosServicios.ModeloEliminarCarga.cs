@@ -104,8 +104,9 @@ namespace DXApp.Forms.GestionCargas
                         if (carga != null)
                         {
                             // Stays visible (1) while any service of this load remains; otherwise
-                            // it is hidden (0) only when Validaciones.CargaVacia returns true.
-                            carga.Visible = model.Servicios.Any(x => x.CargaId == idCarga) ? 1 : Validaciones.CargaVacia(idCarga) ? 0 : 1;  
+                            // it is hidden (0) only when Validaciones.CargaVacia, asked on this
+                            // context, returns true.
+                            carga.Visible = model.Servicios.Any(x => x.CargaId == idCarga) ? 1 : Validaciones.CargaVacia(idCarga, model) ? 0 : 1;  
                             model.Entry(carga).State = System.Data.Entity.EntityState.Modified;
                             await model.SaveChangesAsync();
                         }
