@@ -630,6 +630,18 @@ namespace Tests.Cargas
             global::Negocio.Clases.RepositorioParametros.MotivoDescarte = new List<MotivoDescarte>();
         }
 
+        /// <summary>
+        /// The screens' constructors read lots and parameters in SQL Server; their grids and
+        /// buttons are built by InitializeComponent alone.
+        /// </summary>
+        private static System.Windows.Forms.Form SinConstructor(Type tipo)
+        {
+            var frm = (System.Windows.Forms.Form)FormatterServices.GetUninitializedObject(tipo);
+            typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            Invocar(frm, tipo, "InitializeComponent");
+            return frm;
+        }
+
         private static FrmCargaEventosDiarias DiariasSinServidor()
         {
             ListasVacias();
@@ -702,6 +714,42 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Cargas_UnGuardadoQueFallaConservaLasFilasYDejaReintentarlo()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            global::Negocio.Clases.RepositorioParametros.Establecimientos = new List<Establecimiento> { global::Negocio.Clases.RepositorioParametros.EstablecimientoActual };
+            global::Negocio.Clases.RepositorioParametros.UsuarioActual = new Usuario { Login = "prueba" };
+            ListasVacias();
+            // No server takes the batch: Guardar fails and says so; the row entered stays, so does
+            // the button, and closing still asks before the row is dropped.
+            void Guardar(Func<System.Windows.Forms.Form> pantalla, string lista, object fila)
+            {
+                var filas = (IList)Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(fila.GetType()));
+                filas.Add(fila);
+                Consultas(() =>
+                {
+                    using (var frm = pantalla())
+                    {
+                        frm.GetType().GetProperty(lista, Miembro).SetValue(frm, filas);
+                        frm.GetType().GetField("resxOwnD", Miembro).SetValue(frm, new ComponentResourceManager(typeof(FrmCargaEventosDiarias).Assembly.GetType("DXApp.ResxFiles.Dialogos")));
+                        var guardar = Pantalla.Campo<System.Windows.Forms.Control>(frm, "sbGuardar");
+                        guardar.Enabled = true;
+                        Assert.NotNull(Pantalla.ElegirArchivo(null, () =>
+                        {
+                            Invocar(frm, frm.GetType(), "sbGuardar_Click", null, EventArgs.Empty);
+                            for (var hasta = DateTime.Now.AddMinutes(1); !frm.Enabled && DateTime.Now < hasta;) System.Windows.Forms.Application.DoEvents();
+                        }));
+                        Assert.Same(fila, filas.Cast<object>().Single());
+                        Assert.True(guardar.Enabled);
+                        if (frm.GetType().GetMethod("LogicaBotonCerrar", Miembro) != null)
+                            Assert.NotNull(Pantalla.ElegirArchivo(null, () => Invocar(frm, frm.GetType(), "LogicaBotonCerrar", false)));
+                    }
+                });
+            }
+            Guardar(() => SinConstructor(typeof(FrmCargaEventosServicios)), "listaEntidades_Servicio", new VM_CargasServicio { AnimalId = 7, RP = "T7", Fecha = Fecha });
+        }
+
+        [Fact]
         public void Cargas_BuscarDosVecesNoRepiteLosAnimales()
         {
             void Buscar(Func<System.Windows.Forms.Form> pantalla)
@@ -718,15 +766,6 @@ namespace Tests.Cargas
                         Assert.Single(Pantalla.Campo<IBindingList>(frm, "listaAnimales"));
                     }
                 });
-            }
-            // The screens' constructors read lots and parameters in SQL Server; the search and its
-            // grid are built by InitializeComponent alone.
-            System.Windows.Forms.Form SinConstructor(Type tipo)
-            {
-                var frm = (System.Windows.Forms.Form)FormatterServices.GetUninitializedObject(tipo);
-                typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
-                Invocar(frm, tipo, "InitializeComponent");
-                return frm;
             }
             ListasVacias();
             Buscar(DiariasSinServidor);

@@ -567,9 +567,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
-                // On failure the pending rows are discarded, so the grid below is bound to an
-                // empty list.
-                listaEntidades_Servicio.Clear();
+                // On failure the pending rows are kept, so the save can be retried.
             }
             else
             {
