@@ -682,9 +682,7 @@ namespace DXApp.Forms.GestionCargas
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult dr = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
 
-                // When the save fails, the pending rows are discarded, so the result grid below
-                // shows nothing.
-                listaEntidades_Tacto.Clear();
+                // When the save fails, the pending rows are kept, so the save can be retried.
             }
             else
             {
