@@ -748,6 +748,7 @@ namespace Tests.Cargas
             }
             Guardar(() => SinConstructor(typeof(FrmCargaEventosServicios)), "listaEntidades_Servicio", new VM_CargasServicio { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Guardar(() => SinConstructor(typeof(FrmCargaEventosTactos)), "listaEntidades_Tacto", new VM_CargasTacto { AnimalId = 7, RP = "T7", Fecha = Fecha });
+            Guardar(Suplementarios, "listaEntidades_Suplemento", new VM_CargasSuplemento { AnimalId = 7, RP = "T7", Fecha = Fecha });
         }
 
         [Fact]

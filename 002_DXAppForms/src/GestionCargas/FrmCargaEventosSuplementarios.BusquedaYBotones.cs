@@ -874,8 +874,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Saves every event list that holds rows, then shows only the rows without a blocking
-        /// error. A failed save clears the lists, so the batch has to be entered again; a good one
-        /// drops the cached animals and reloads the indicators.
+        /// error. A failed save keeps the lists, so the save can be retried; a good one drops the
+        /// cached animals and reloads the indicators.
         /// </summary>
         private async System.Threading.Tasks.Task<bool> GuardarCarga()
         {
@@ -922,11 +922,6 @@ namespace DXApp.Forms.GestionCargas
             {
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                listaEntidades_Desparacitado.Clear();
-                listaEntidades_Suplemento.Clear();
-                listaEntidades_Profilaxis.Clear();
-                listaEntidades_Podal.Clear();
-                listaEntidades_Ubre.Clear();
             }
             else
             {
