@@ -749,6 +749,13 @@ namespace Tests.Cargas
             Guardar(() => SinConstructor(typeof(FrmCargaEventosServicios)), "listaEntidades_Servicio", new VM_CargasServicio { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Guardar(() => SinConstructor(typeof(FrmCargaEventosTactos)), "listaEntidades_Tacto", new VM_CargasTacto { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Guardar(Suplementarios, "listaEntidades_Suplemento", new VM_CargasSuplemento { AnimalId = 7, RP = "T7", Fecha = Fecha });
+            Guardar(() =>
+            {
+                var frm = SinConstructor(typeof(FrmCargaEventosMovimientos));
+                typeof(FrmCargaEventosMovimientos).GetProperty("listaEntidades_CambioRP", Miembro).SetValue(frm, new BindingList<VM_CargasCambioRP>());
+                typeof(FrmCargaEventosMovimientos).GetProperty("listaEntidades_CambioEstablecimiento", Miembro).SetValue(frm, new BindingList<VM_CargasCambioEstablecimiento>());
+                return frm;
+            }, "listaEntidades_CambioLote", new VM_CargasCambioLote { AnimalId = 7, RP = "T7", Fecha = Fecha });
         }
 
         [Fact]

@@ -252,9 +252,7 @@ namespace DXApp.Forms.GestionCargas
 	        SplashScreenManager.ShowForm(this, typeof(WFProceso), true, true, false);
 	        SplashScreenManager.Default.SetWaitFormCaption("Guardando y Actualizando...");
 
-            await GuardarCarga();
-
-	        this.guardado = true;
+	        this.guardado = await GuardarCarga();
 
 	        OcultarfilaBotones(true);
 	        rbTodos.Visible = false;
@@ -322,16 +320,13 @@ namespace DXApp.Forms.GestionCargas
                 PonerTotales_CambioEstablecimiento();
             }
 
-	        // On failure all three pending lists are cleared, so the user has to load the batch
-	        // again. On success the cached active animals are dropped and indicators reloaded, so
-	        // other screens see the new state.
+	        // On failure the three pending lists are kept, so the save can be retried. On success
+	        // the cached active animals are dropped and indicators reloaded, so other screens see
+	        // the new state.
 	        if (!retorno)
 	        {
 		        XtraMessageBox.SmartTextWrap = true;
 		        DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-		        listaEntidades_CambioEstablecimiento.Clear();
-		        listaEntidades_CambioLote.Clear();
-		        listaEntidades_CambioRP.Clear();
 			} else {
 				AnimalCache.ClearCacheAnimalesActivos();
                 await DataBases.CargarIndicadoresAnimales();

@@ -111,6 +111,9 @@ namespace DXApp.Forms.GestionCargas
             this.sleResponsable.Dock = System.Windows.Forms.DockStyle.Top;
             this.tlpContenido.Name = "tlpContenido";
             this.tlpContenido.Dock = System.Windows.Forms.DockStyle.Top;
+            // Row 1 is the button row that OcultarfilaBotones hides and shows.
+            this.tlpContenido.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlpContenido.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.sleEvento.Name = "sleEvento";
             this.sleEvento.Dock = System.Windows.Forms.DockStyle.Top;
             this.lcTitulo.Name = "lcTitulo";
