@@ -756,6 +756,7 @@ namespace Tests.Cargas
                 typeof(FrmCargaEventosMovimientos).GetProperty("listaEntidades_CambioEstablecimiento", Miembro).SetValue(frm, new BindingList<VM_CargasCambioEstablecimiento>());
                 return frm;
             }, "listaEntidades_CambioLote", new VM_CargasCambioLote { AnimalId = 7, RP = "T7", Fecha = Fecha });
+            Guardar(() => new FrmCargaIdentificadores(), "listaEntidades", new VM_CargasIdentificador { AnimalId = 7, RP = "T7" });
         }
 
         [Fact]

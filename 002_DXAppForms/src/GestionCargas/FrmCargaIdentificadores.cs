@@ -1584,8 +1584,7 @@ namespace DXApp.Forms.GestionCargas
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DefaultBoolean.True);
-                // On failure the rows are cleared, so the user has to import again.
-                this.listaEntidades.Clear();
+                // On failure the rows are kept, so the save can be retried.
             }
             else
             {
@@ -1601,8 +1600,8 @@ namespace DXApp.Forms.GestionCargas
       
             PonerTotales();
             this.Enabled = true;
-            // Hiding the filters and replace options and disabling the buttons leaves this batch
-            // read-only on screen.
+            // Hiding the filters and replace options, and after a good save disabling the
+            // buttons, leaves this batch read-only on screen.
             lciAdvertencia.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             lciErrores.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             lciCorrectos.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -1611,10 +1610,10 @@ namespace DXApp.Forms.GestionCargas
             lciReemplazaTraza.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             chkReemplazarID.Visible = false;
             chkReemplazarTrazabilidad.Visible = false;
-            sbGuardar.Enabled = false;
-            sbEliminar.Enabled = false;
-            sbAnterior.Enabled = false;
-            sbEditarIdentificador.Enabled = false;
+            sbGuardar.Enabled = !guardo;
+            sbEliminar.Enabled = !guardo;
+            sbAnterior.Enabled = !guardo;
+            sbEditarIdentificador.Enabled = !guardo;
 
             Cursor.Current = Cursors.Default;
         }
