@@ -250,8 +250,7 @@ namespace DXApp.Forms.GestionCargas
                 DevExpress.XtraEditors.XtraMessageBox.SmartTextWrap = true;
                 DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(
                     resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
-                // After a failed save the pending entries are discarded.
-                listaEntidades.Clear();
+                // After a failed save the pending entries are kept, so the save can be retried.
             }
             else
             {
@@ -262,8 +261,8 @@ namespace DXApp.Forms.GestionCargas
             }
             SplashScreenManager.CloseForm();
             var listVM = (BindingList<VM_AltaMasiva>)listaEntidades;
-            // After saving, entries with errors (code 1) are hidden, and the filters and edit
-            // buttons are switched off.
+            // After saving, entries with errors (code 1) are hidden and the filters switched off;
+            // after a good save, the edit buttons too.
             var sel = listVM.Where(m => m.CodigoValidacion != 1);
             gcResultadosDeBusqueda.DataSource = sel;
             PonerTotales();
@@ -271,10 +270,10 @@ namespace DXApp.Forms.GestionCargas
             rbConAdvertencia.Visible = false;
             rbConError.Visible = false;
             rbCorrectos.Visible = false;
-            sbGuardar.Enabled = false;
-            sbEliminar.Enabled = false;
-            sbAnterior.Enabled = false;
-            sbEditar.Enabled = false;
+            sbGuardar.Enabled = !guardo;
+            sbEliminar.Enabled = !guardo;
+            sbAnterior.Enabled = !guardo;
+            sbEditar.Enabled = !guardo;
             Cursor.Current = Cursors.Default;
             Enabled = true;
         }
