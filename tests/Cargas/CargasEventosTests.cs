@@ -758,6 +758,7 @@ namespace Tests.Cargas
             }, "listaEntidades_CambioLote", new VM_CargasCambioLote { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Guardar(() => new FrmCargaIdentificadores(), "listaEntidades", new VM_CargasIdentificador { AnimalId = 7, RP = "T7" });
             Guardar(() => new FrmAltaAnimalesNEW(), "listaEntidades", new VM_AltaMasiva { RP = "N1", Sexo = "H", FechaNacimiento = Fecha, FechaIngreso = Fecha });
+            Guardar(() => SinConstructor(typeof(FrmAltaMasivaAnimales)), "listaEntidades", new VM_AltaMasiva { RP = "N1", Sexo = "H", FechaNacimiento = Fecha, FechaIngreso = Fecha });
         }
 
         [Fact]

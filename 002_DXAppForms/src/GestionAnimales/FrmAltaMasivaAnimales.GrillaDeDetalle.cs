@@ -522,9 +522,7 @@ namespace DXApp.Forms.GestionAnimales
             {
                 XtraMessageBox.SmartTextWrap = true;
                 DialogResult dialogResult1 = XtraMessageBox.Show(resxOwnD.GetString("ErrorAlIntentarGuardar") + "\n Consulte el archivo de log", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question, DevExpress.Utils.DefaultBoolean.True);
-                // On a failed save all pending rows are discarded, so the user must rebuild the
-                // batch.
-                listaEntidades.Clear();
+                // On a failed save the pending rows are kept, so the save can be retried.
             }
             else
             {
@@ -544,7 +542,7 @@ namespace DXApp.Forms.GestionAnimales
             rbConAdvertencia.Visible = false;
             rbConError.Visible = false;
             rbCorrectos.Visible = false;
-            guardado = true;
+            guardado = guardo;
             Cursor.Current = Cursors.Default;
             this.Enabled = true;
         }
