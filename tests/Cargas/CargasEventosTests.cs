@@ -759,6 +759,7 @@ namespace Tests.Cargas
             Guardar(() => new FrmCargaIdentificadores(), "listaEntidades", new VM_CargasIdentificador { AnimalId = 7, RP = "T7" });
             Guardar(() => new FrmAltaAnimalesNEW(), "listaEntidades", new VM_AltaMasiva { RP = "N1", Sexo = "H", FechaNacimiento = Fecha, FechaIngreso = Fecha });
             Guardar(() => SinConstructor(typeof(FrmAltaMasivaAnimales)), "listaEntidades", new VM_AltaMasiva { RP = "N1", Sexo = "H", FechaNacimiento = Fecha, FechaIngreso = Fecha });
+            Guardar(() => SinConstructor(typeof(FrmCargaEventosPartos)), "listaEntidades_Parto", new VM_CargasParto { AnimalId = 7, RP = "T7", Fecha = Fecha });
         }
 
         [Fact]
