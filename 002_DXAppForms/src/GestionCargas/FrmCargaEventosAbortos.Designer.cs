@@ -651,6 +651,9 @@ namespace DXApp.Forms.GestionCargas
             this.tnpCargaMasiva.Caption = "CargaMasiva";
             this.tlpContenido.Name = "tlpContenido";
             this.tlpContenido.Dock = System.Windows.Forms.DockStyle.Top;
+            // Row 1 is the button row that OcultarfilaBotones hides and shows.
+            this.tlpContenido.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlpContenido.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tabPane1.Name = "tabPane1";
             this.tabPane1.Dock = System.Windows.Forms.DockStyle.Top;
             this.sbGuardar.Name = "sbGuardar";
