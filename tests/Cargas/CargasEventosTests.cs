@@ -74,13 +74,11 @@ namespace Tests.Cargas
         [InlineData(typeof(FrmCargaEventosPartos))]
         public void DobleClicEnUnMachoTraeAlFrenteSuFichaDeMacho(Type tipo)
         {
-            // The screens' constructors read the establishment in SQL Server; the grid and its
-            // double-click are built by InitializeComponent alone. With a female and a male card
-            // already open as its children, the double-click only brings one to the front.
+            // With a female and a male card already open as its children, the double-click only
+            // brings one to the front.
             ListasVacias();
-            var frm = (System.Windows.Forms.Form)FormatterServices.GetUninitializedObject(tipo);
-            typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
-            Consultas(() => Invocar(frm, tipo, "InitializeComponent"));
+            System.Windows.Forms.Form frm = null;
+            Consultas(() => frm = SinConstructor(tipo));
             using (frm)
             {
                 frm.IsMdiContainer = true;

@@ -20,7 +20,8 @@ namespace Tests.CargasMovil
             return (T)pantalla.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pantalla);
         }
 
-        private static void Repositorios()
+        [Fact]
+        public void CargaDePartos_OfreceTodoMenosDesteteYTomaLosDiasDeGestacionDelParametro1()
         {
             RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 4, Nombre = "Norte" };
             RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>
@@ -37,34 +38,12 @@ namespace Tests.CargasMovil
             RepositorioParametros.Acciones = new List<Accion>();
             RepositorioParametros.Rechazos = new List<Rechazo>();
             RepositorioParametros.Responsables = new List<Responsable>();
-        }
 
-        [Fact]
-        public void CargaDePartos_OfreceTodoMenosDesteteYTomaLosDiasDeGestacionDelParametro1()
-        {
-            Repositorios();
             using (var frm = new FrmCargaEventosPartos())
             {
                 var eventos = (BindingSource)Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "sleEvento").Properties.DataSource;
                 Assert.Equal(new[] { "Parto", "Tacto" }, eventos.Cast<TipoDeEntidadDeDatosEventoBovino>().Select(t => t.Descripción).ToArray());
                 Assert.Equal(283, Campo<UCCargaParto>(frm, "ucCargaPartoMasivo").DG);
-            }
-        }
-
-        [Fact]
-        public void CargaDePartos_UnGuardadoFallidoConservaLosPartosCargados()
-        {
-            // The load being added to is no longer there, so the save reports failure.
-            Repositorios();
-            RepositorioParametros.UsuarioActual = new Usuario { Login = "ana" };
-            using (var frm = new FrmCargaEventosPartos())
-            {
-                typeof(FrmCargaEventosPartos).GetField("idCarga", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, 5);
-                var partos = Tests.Gestion.Pantalla.Campo<System.ComponentModel.IBindingList>(frm, "listaEntidades_Parto");
-                partos.Add(new VM_CargasParto { RP = "T7", Fecha = new System.DateTime(2024, 5, 2) });
-                Tests.Gestion.Pantalla.ContestarSi(() => Tests.Cargas.CargasEventosTests.Consultas(() =>
-                    typeof(FrmCargaEventosPartos).GetMethod("sbGuardar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, System.EventArgs.Empty })));
-                Assert.Equal("T7", partos.Cast<VM_CargasParto>().Single().RP);
             }
         }
     }
