@@ -83,20 +83,21 @@ namespace Negocio.Clases
 
         /// <summary>
         /// A new Font is created per control with the family and style kept, e.g. 9 × 1.2 = 10.8
-        /// points. Children are then visited, so inherited fonts are replaced by explicit ones.
+        /// points. Children are visited first, while an inherited font is still the unscaled one,
+        /// so each font is scaled once and inherited fonts are replaced by explicit ones.
         /// </summary>
         public static void EscalarFuentes(Control.ControlCollection controles, float factorEscala)
         {
             foreach (Control control in controles)
             {
-                // Escala la fuente del control actual
-                control.Font = new Font(control.Font.FontFamily, control.Font.Size * factorEscala, control.Font.Style);
-
                 // Si el control tiene controles hijos, realiza la misma operación recursivamente
                 if (control.Controls.Count > 0)
                 {
                     EscalarFuentes(control.Controls, factorEscala);
                 }
+
+                // Escala la fuente del control actual
+                control.Font = new Font(control.Font.FontFamily, control.Font.Size * factorEscala, control.Font.Style);
             }
         }
     }

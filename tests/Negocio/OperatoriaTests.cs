@@ -93,6 +93,10 @@ namespace Tests.Negocio
             {
                 var etiqueta = new Label { Font = new Font(FontFamily.GenericSansSerif, 9f) };
                 grande.Controls.Add(etiqueta);
+                var marco = new Panel();
+                var interior = new Label();
+                marco.Controls.Add(interior);
+                grande.Controls.Add(marco);
 
                 Operatoria.AdjustFormSizeAndFont(grande);
                 Operatoria.AdjustFormSizeAndFont(chico);
@@ -100,6 +104,7 @@ namespace Tests.Negocio
                 Rectangle area = Screen.FromControl(grande).WorkingArea;
                 Assert.True(grande.Width <= area.Width && grande.Height <= area.Height);
                 Assert.True(etiqueta.Font.Size < 9f);
+                Assert.Equal(marco.Font.Size, interior.Font.Size);
                 Assert.Equal(new Size(300, 200), chico.Size);
             }
         }
