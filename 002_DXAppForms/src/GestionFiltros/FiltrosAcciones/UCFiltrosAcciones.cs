@@ -430,6 +430,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAcciones
                     // Count() runs in the database, so no rows are loaded.
                     resultado = await Task.Run(() => newQuery?.Count() ?? 0, token);
                 }
+                token.ThrowIfCancellationRequested();
 
                 // The await resumes on the captured UI context, so the label is set on the UI
                 // thread.

@@ -899,8 +899,8 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
         /// <summary>
         /// Counts the animals that match the current filters, on a worker thread, and writes the
         /// total to the label. The token is passed to Task.Run, which only keeps a not-yet-started
-        /// task from running. A query already in flight is not interrupted by Cancel, and its
-        /// result is still written to the label when it finishes.
+        /// task from running. A query already in flight is not interrupted by Cancel, but its
+        /// result is dropped when it finishes.
         /// </summary>
         private async void EjecutarConsultaParcialAsync(CancellationToken token)
         {
@@ -921,10 +921,11 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     // "no filter".
                     query = GetQuery(query);
                     int result = await Task.Run(() => query != null ? query.Count() : 0, token);
+                    token.ThrowIfCancellationRequested();
 
                     // This runs after the await, back on the UI thread that started the call, so
-                    // touching the label is allowed. If two counts overlap, whichever finishes last
-                    // wins the label.
+                    // touching the label is allowed. If two counts overlap, only the newest one
+                    // writes the label.
                     labelControl1.Text = String.Format("Total: {0}", result);
                 }
 

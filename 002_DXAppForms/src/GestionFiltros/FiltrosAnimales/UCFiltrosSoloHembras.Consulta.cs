@@ -468,6 +468,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
 					context.Configuration.ProxyCreationEnabled = false;
 					var query = GetQuery(context.Animales.Where(x => x.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId).AsNoTracking());
 					int resultado = await Task.Run(() => query.Count(), token);
+					token.ThrowIfCancellationRequested();
 					labelControl1.Text = String.Format("Total: {0}", resultado);
 				}
 			}

@@ -441,6 +441,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosAnimales
                     IQueryable<Animal> query = GetQuery(pAnimales);
                     // A null query from GetQuery is shown as a total of 0 instead of throwing.
                     var resultado = await Task.Run(() => query?.Count() ?? 0, token);
+                    token.ThrowIfCancellationRequested();
 
                     // After the await, execution resumes on the captured WinForms context, so the
                     // label is updated from the UI thread.

@@ -333,6 +333,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosCampania
 
                     resultado = await Task.Run(() => tmpQuery != null ? tmpQuery.Count() : 0, token);
                 }
+                token.ThrowIfCancellationRequested();
 
                 // The await resumes on the UI thread that called this method, so the label is set
                 // there.

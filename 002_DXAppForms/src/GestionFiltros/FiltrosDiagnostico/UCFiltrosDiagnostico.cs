@@ -718,6 +718,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosDiagnostico
                     resultado = await Task.Run(() => query?.Count() ?? 0, token);
                 }
 
+                token.ThrowIfCancellationRequested();
                 // Usar el resultado para actualizar la UI
                 labelControl1.Text = $"Total: {resultado}";
             }

@@ -643,6 +643,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosEstablecimiento
                     query = GetQuery(query);  // Método que aplica los filtros
 
                     int resultado = await Task.Run(() => query?.Count() ?? 0, token);
+                    token.ThrowIfCancellationRequested();
 
                     // In WinForms the await resumes on the UI synchronization context, so the label is
                     // written on the UI thread.

@@ -526,12 +526,13 @@ namespace DXApp.Forms.GestionFiltros.FiltrosListados {
         }
 
         /// <summary>
-        /// The token only stops a count that has not started yet. A count already running finishes
-        /// and writes its own total.
+        /// The token only stops a count that has not started yet. A count already running finishes,
+        /// but its total is dropped when a newer count has replaced it.
         /// </summary>
         private async void EjecutarConsultaParcialAsync(CancellationToken token) {
             try {
                 int resultado = await Task.Run(() => CalcularConteoParcial(), token);
+                token.ThrowIfCancellationRequested();
                 // After the await, execution returns to the UI thread through the Windows Forms
                 // synchronization context, so the label can be set here.
                 labelControl1.Text = $"Total: {resultado}";

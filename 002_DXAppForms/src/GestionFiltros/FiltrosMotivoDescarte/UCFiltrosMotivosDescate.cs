@@ -357,6 +357,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosMotivoDescarte
                         // Count() is composed into the query rather than loading rows.
                         return queryTotales?.Count() ?? 0;
                     }, token);
+                    token.ThrowIfCancellationRequested();
 
                     this.labelControl1.Text = $"Total: {resultado}";
                 }

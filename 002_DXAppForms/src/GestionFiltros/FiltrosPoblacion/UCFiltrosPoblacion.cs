@@ -320,6 +320,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosPoblacion
                     resultado = await Task.Run(() => query?.Count() ?? 0, token);
                 }
 
+                token.ThrowIfCancellationRequested();
                 // Actualizar la interfaz de usuario con el resultado de la consulta
                 labelControl1.Text = $"Total: {resultado}";
 

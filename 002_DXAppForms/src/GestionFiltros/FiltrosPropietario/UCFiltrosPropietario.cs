@@ -726,6 +726,7 @@ namespace DXApp.Forms.GestionFiltros.FiltrosPropietario
                     resultado = await Task.Run(() => query?.Count() ?? 0, token); // Pasamos el token para cancelación
                 }
 
+                token.ThrowIfCancellationRequested();
                 // Actualiza la UI en el contexto principal
                 labelControl1.Text = $"Total: {resultado}";
             }
