@@ -9,7 +9,8 @@ namespace Tests.Campanias
 {
     /// <summary>
     /// El asistente que arma los grupos de una campaña: el período de una campaña dentro de un
-    /// mismo año pide un mes de inicio anterior al de fin, y con uno válido pasa a elegir los grupos.
+    /// mismo año pide un mes de inicio anterior al de fin, y con uno válido, o con fin en febrero de
+    /// otro año, pasa a elegir los grupos.
     /// Sin prueba propia: la ficha de la campaña, su búsqueda de animales y la lista de campañas
     /// leen y escriben en SQL Server.
     /// </summary>
@@ -45,6 +46,13 @@ namespace Tests.Campanias
                 Assert.Equal("El Mes de Inicio no puede ser Inferior al Mes de Finalización!", Pantalla.Error(frm, "cboMesInicio"));
 
                 frm.cboMesInicio.EditValue = 3;
+                Siguiente(frm);
+                Assert.Same(Pantalla.Campo<object>(frm, "tP3"), paginas.SelectedPage);
+
+                // Febrero del año de fin, que no es bisiesto como el de la campaña.
+                paginas.SelectedPage = Pantalla.Campo<DevExpress.XtraBars.Navigation.TabNavigationPage>(frm, "tP2");
+                frm.cboAnioFin.EditValue = 2025;
+                frm.cboMesFin.EditValue = 2;
                 Siguiente(frm);
                 Assert.Same(Pantalla.Campo<object>(frm, "tP3"), paginas.SelectedPage);
             }

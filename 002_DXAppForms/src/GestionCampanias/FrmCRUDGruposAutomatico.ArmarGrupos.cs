@@ -71,7 +71,7 @@ namespace DXApp.Forms.GestionCampanias
                 else if (cboAnioInicio.EditValue != null && cboAnioFin.EditValue != null && cboMesInicio.EditValue != null && cboMesFin.EditValue != null)
                 {
 
-                    int DiasMes3 = CantidadDiasMes(int.Parse(cboMesFin.EditValue.ToString()), campania.Anio);
+                    int DiasMes3 = CantidadDiasMes(int.Parse(cboMesFin.EditValue.ToString()), int.Parse(cboAnioFin.EditValue.ToString()));
 
                     // DateTime.Parse reads these strings in the current culture, so "01/3/2024"
                     // means 1 March only where that culture puts the day first. The same applies
@@ -136,7 +136,7 @@ namespace DXApp.Forms.GestionCampanias
                     // day of the end month. The campaign dates are not applied to this range.
                     string FechaInicio = "01/" + int.Parse(cboMesInicio.EditValue.ToString()) + "/" + int.Parse(cboAnioInicio.EditValue.ToString());
                     DateTime fechaInicio = DateTime.Parse(FechaInicio);
-                    int DiasMes3 = CantidadDiasMes(int.Parse(cboMesFin.EditValue.ToString()), campania.Anio);
+                    int DiasMes3 = CantidadDiasMes(int.Parse(cboMesFin.EditValue.ToString()), int.Parse(cboAnioFin.EditValue.ToString()));
                     string FechaFinal = DiasMes3 + "/" + int.Parse(cboMesFin.EditValue.ToString()) + "/" + int.Parse(cboAnioFin.EditValue.ToString());
                     DateTime fechaFinal = DateTime.Parse(FechaFinal);
                     if (DTSoloUno.DateTime < fechaInicio)
@@ -187,7 +187,7 @@ namespace DXApp.Forms.GestionCampanias
                     // widening applied on tP2.
                     string FechaInicio = "01/" + int.Parse(cboMesInicio.EditValue.ToString()) + "/" + int.Parse(cboAnioInicio.EditValue.ToString());
                     f1 = DateTime.Parse(FechaInicio);
-                    int DiasMes3 = CantidadDiasMes(int.Parse(cboMesFin.EditValue.ToString()), campania.Anio);
+                    int DiasMes3 = CantidadDiasMes(int.Parse(cboMesFin.EditValue.ToString()), int.Parse(cboAnioFin.EditValue.ToString()));
                     string FechaFinal = DiasMes3 + "/" + int.Parse(cboMesFin.EditValue.ToString()) + "/" + int.Parse(cboAnioFin.EditValue.ToString());
                     f2 = DateTime.Parse(FechaFinal);
 
