@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CDatos.DataModel;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using DXApp.Forms.UserControl;
 using Xunit;
@@ -9,7 +11,8 @@ using Xunit;
 namespace Tests.Shared
 {
     /// <summary>
-    /// The projected-births dashboard cards, from palpations made in the test.
+    /// The projected-births dashboard cards, from palpations made in the test; the offspring
+    /// tree's icon for each animal.
     /// </summary>
     public class UserControlTests
     {
@@ -53,6 +56,22 @@ namespace Tests.Shared
             var tarjetas = tablero.Controls.Find("flpToros", true).Single().Controls.OfType<UCTarjetaProyectadoDetalle>().ToList();
             Assert.Equal(new[] { "(Sin Toro)", "TORO B" }, tarjetas.Select(t => t.Controls.Find("lblTitulo", true).Single().Text).ToArray());
             Assert.Single(tarjetas[0].Lista);
+        }
+
+        [Fact]
+        public void Descendencia_ElIconoDeCadaAnimalMarcaSiTieneDescartes()
+        {
+            Func<int, bool, int> icono = (sexo, descartado) =>
+            {
+                var animal = new Animal { Sexo = sexo };
+                if (descartado) animal.Descartes.Add(new EventoDescarte());
+                return new UCDescendencia.VM(0, -1, animal).CategoríaÍcono;
+            };
+
+            // imageCollection1's indexes: female, culled female, male, culled male, bull, unsexed,
+            // culled unsexed.
+            Assert.Equal(new[] { 0, 1, 2, 3, 5, 6 },
+                new[] { icono(2, false), icono(2, true), icono(1, false), icono(1, true), icono(0, false), icono(0, true) });
         }
     }
 }

@@ -147,9 +147,9 @@ namespace DXApp.Forms.UserControl
                     try
                     {
                         if (bovino.Descartes.Count > 0)
-                            CategoríaÍcono = 2;   //Tiene descartes
+                            CategoríaÍcono = 3;   //Tiene descartes
                         else
-                            CategoríaÍcono = 3;   //Es un macho
+                            CategoríaÍcono = 2;   //Es un macho
                         // Checked after the culling test so that it overrides it.
                         if (bovino.TipoAnimalId == 10)          //Es un toro
                             CategoríaÍcono = 4;   
@@ -165,11 +165,11 @@ namespace DXApp.Forms.UserControl
                     {
                         if (bovino.Descartes.Count > 0)
                         {
-                            CategoríaÍcono = 5;
+                            CategoríaÍcono = 6;
                         }
                         else
                         {
-                            CategoríaÍcono = 6;
+                            CategoríaÍcono = 5;
                         }
                     }
                     catch (ObjectDisposedException)
