@@ -268,11 +268,10 @@ namespace DXApp.Forms.GestionCampanias
 
                     if (gridViewGrupo.RowCount > 0)
                     {
-                        // Focus always returns to the first row, so after a refresh
-                        // grupoSeleccionado becomes the first group in sequence, not necessarily
-                        // the one just updated.
-                        gridViewGrupo.FocusedRowHandle = 0;
-                        gridViewGrupo.SelectRow(0);
+                        // Focus returns to the row of the group just updated, so
+                        // grupoSeleccionado stays that group.
+                        gridViewGrupo.FocusedRowHandle = grupos.IndexOf(g);
+                        gridViewGrupo.SelectRow(grupos.IndexOf(g));
 
                         var myCampaniaGrupo = ((VM_Grupos)gridViewGrupo.GetFocusedRow()).EntidadOrigen;
                         grupoSeleccionado = (CampaniaGrupo)myCampaniaGrupo;
