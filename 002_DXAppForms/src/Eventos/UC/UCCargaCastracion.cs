@@ -713,11 +713,11 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (Validar())
                     {
-                        // A modification is a delete followed by an insert. This first transaction
+                        // A modification is a delete followed by an insert. This transaction
                         // writes the deletion log, removes the event's error-log rows and the
-                        // stored row, and commits. The new row is added in the second transaction
-                        // below, and each commit stands on its own.
-                        using (var fechaOriginal = db.Database.BeginTransaction())
+                        // stored row; the new row is added below in the same transaction, so a
+                        // failure there also restores the deleted row.
+                        var fechaOriginal = db.Database.BeginTransaction();
                         {
                             try
                             {
@@ -771,9 +771,6 @@ namespace DXApp.Forms.Eventos.UC
                                                                                   .Login);
                                 }
 
-                                fechaOriginal.Commit();
-
-                                Negocio.Clases.Operatoria.ActualizarTipoAnimalBovino(bovino);
                                 entidadPrincipal = null;
                             }
 
@@ -790,11 +787,11 @@ namespace DXApp.Forms.Eventos.UC
                             }
                         }
 
-                        using (var fechaModificada = db.Database.BeginTransaction())
+                        using (var fechaModificada = fechaOriginal)
                         {
                             try
                             {
-                                // The first transaction left entidadPrincipal null, so a fresh
+                                // The deletion step left entidadPrincipal null, so a fresh
                                 // entity must be created before the screen values are transferred
                                 // into it. IdEntidadPrincipal still holds the previous id at this
                                 // point, so TransferirDatosDeVMAEntidad copies it into
