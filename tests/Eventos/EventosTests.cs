@@ -16,7 +16,7 @@ namespace Tests.Eventos
     /// <summary>
     /// Las pantallas de eventos que abren sin la base: el editor de una fila de carga devuelve la
     /// fila editada, y los controles de carga aplican sus propias reglas de fecha y de datos
-    /// requeridos con sus mensajes.
+    /// requeridos con sus mensajes; el de clínica arma el evento aun sin establecimiento de trabajo.
     /// Sin prueba propia: los editores de cambio de caravana, identificador y cambio de
     /// establecimiento, que siguen el mismo camino que el de descarte; los editores que al abrirse
     /// leen medicamentos, lotes o diagnósticos en SQL Server (Castración, Clínica, Desparasitado,
@@ -240,6 +240,25 @@ namespace Tests.Eventos
 
                 uc.seDG.EditValue = 120;
                 Assert.True(Pantalla.Requeridos(uc));
+            }
+        }
+
+        [Fact]
+        public void CargaClinica_SinEstablecimientoDeTrabajoNiCambiosQuedaSinEstablecimiento()
+        {
+            RepositorioParametros.EstablecimientoActual = null;
+            RepositorioParametros.UsuarioActual = new Usuario { UsuarioId = 1 };
+            using (var uc = new UCCargaEventoSanitario { EsCarga = true })
+            {
+                uc.EntidadPrincipal = new EventoEvSanitario();
+                uc.Bovino = new Animal { AnimalId = 9, FechaNacimiento = Nacimiento };
+                uc.deFecha.EditValue = new DateTime(2024, 3, 10);
+
+                typeof(UCCargaEventoSanitario).GetMethod("TransferirDatosDeVMAEntidad", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(uc, null);
+
+                Assert.Equal(9, uc.EntidadPrincipal.AnimalId);
+                Assert.Null(uc.EntidadPrincipal.EstablecimientoId);
             }
         }
     }

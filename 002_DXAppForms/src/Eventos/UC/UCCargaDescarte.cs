@@ -288,7 +288,7 @@ namespace DXApp.Forms.Eventos.UC
             entidadPrincipal.CargaId = (CargaId != null && CargaId > 0) ? CargaId : null;
             entidadPrincipal.AnimalId = bovino.AnimalId;
             entidadPrincipal.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;
-            entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
+            entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual?.EstablecimientoId;
             entidadPrincipal.TipoDescarteId = (sleTipo.EditValue != null && sleTipo.EditValue.ToString() != "") ? (int?)int.Parse(sleTipo.EditValue.ToString()) : null;
             entidadPrincipal.MotivoDescarteId = (sleMotivo.EditValue != null && sleMotivo.EditValue.ToString() != "") ? (int?)int.Parse(sleMotivo.EditValue.ToString()) : null;
             entidadPrincipal.Peso = (sePeso.EditValue != null && sePeso.Value > 0) ? (double?)sePeso.Value : null;

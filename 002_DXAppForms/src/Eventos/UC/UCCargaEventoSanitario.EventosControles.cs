@@ -75,12 +75,11 @@ namespace DXApp.Forms.Eventos.UC
                 // under the establishment the animal came from.
                 var cambioEst = bovino.CambiosEstablecimiento.LastOrDefault(x => x.Fecha < vm.Fecha);
                 // With no earlier change, the event is booked to the current working
-                // establishment. If that parameter is null this line throws, since only the bovino
-                // check guards the block.
+                // establishment, or to none when no working establishment is chosen.
                 if (cambioEst != null)
                     entidadPrincipal.EstablecimientoId = cambioEst.EstablecimientoDestinoId;
                 else
-                    entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
+                    entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual?.EstablecimientoId;
             }
             // The device has no lactations, so this is always null here.
             entidadPrincipal.LactanciaId = null; //no tiene lactancias en el dispocitivo, asiq aca va null siempre!

@@ -1159,7 +1159,7 @@ namespace DXApp.Forms.Eventos.UC
                 // on 10/04 takes the 01/02 destination. With none, the current establishment is
                 // used.
                 var camb = bovino.CambiosEstablecimiento.LastOrDefault(x => x.Fecha < vm.Fecha);
-                if (camb != null) entidadPrincipal.EstablecimientoId = camb.EstablecimientoDestinoId; else entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
+                if (camb != null) entidadPrincipal.EstablecimientoId = camb.EstablecimientoDestinoId; else entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual?.EstablecimientoId;
             }
             entidadPrincipal.LactanciaId = null;
             entidadPrincipal.UsuarioId = RepositorioParametros.UsuarioActual.UsuarioId;

@@ -42,7 +42,7 @@ namespace DXApp.Forms.Eventos.UC
                 // day is ignored; "last" means last in the collection's own order. With no earlier
                 // change, the current working establishment is used.
                 var cambioEstablecimiento = bovino.CambiosEstablecimiento.LastOrDefault(x => x.Fecha < vm.Fecha);
-                if (cambioEstablecimiento != null) entidadPrincipal.EstablecimientoId = cambioEstablecimiento.EstablecimientoDestinoId; else entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
+                if (cambioEstablecimiento != null) entidadPrincipal.EstablecimientoId = cambioEstablecimiento.EstablecimientoDestinoId; else entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual?.EstablecimientoId;
             }
 
             // A preventive treatment is never tied to a lactation.

@@ -1514,7 +1514,7 @@ namespace DXApp.Forms.Eventos.UC
                 // such change, the current establishment is used. Without an animal, AnimalId and
                 // EstablecimientoId are not set here.
                 cEsta = bovino.CambiosEstablecimiento.LastOrDefault(x => x.Fecha < vm.Fecha);
-                if (cEsta != null) entidadPrincipal.EstablecimientoId = cEsta.EstablecimientoDestinoId; else entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual.EstablecimientoId;
+                if (cEsta != null) entidadPrincipal.EstablecimientoId = cEsta.EstablecimientoDestinoId; else entidadPrincipal.EstablecimientoId = RepositorioParametros.EstablecimientoActual?.EstablecimientoId;
 
             }
             entidadPrincipal.LactanciaId = null;
