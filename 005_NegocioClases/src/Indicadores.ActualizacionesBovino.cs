@@ -440,21 +440,21 @@ namespace Negocio.Clases
                                         foreach (EventoCambioLote lote in cambiosLote)
                                         {
 
-                                            // Each change's LoteOrigenId is set to the
-                                            // LoteDestinoId of the first change with a strictly
-                                            // later Fecha. For changes dated 1, 5 and 9 with
-                                            // destinations A, B and C, the origins become B, C and
-                                            // unchanged. Changes sharing a Fecha skip each other,
-                                            // and the latest change is never rewritten.
+                                            // The LoteOrigenId of the first change with a
+                                            // strictly later Fecha is set to this change's
+                                            // LoteDestinoId. For changes dated 1, 5 and 9 with
+                                            // destinations A, B and C, the origins become
+                                            // unchanged, A and B. Changes sharing a Fecha skip
+                                            // each other, and the earliest change is never rewritten.
                                             EventoCambioLote eventoSiguiente = cambiosLote.FirstOrDefault(x => x.Fecha > lote.Fecha);
                                             if (eventoSiguiente != null)
                                             {
-                                                lote.LoteOrigenId = eventoSiguiente.LoteDestinoId;
+                                                eventoSiguiente.LoteOrigenId = lote.LoteDestinoId;
                                                 sql = "UPDATE Br_CambioLotes SET LoteOrigenId = @NuevoValor1 WHERE CambioLoteId = @EntityId";
                                                 SqlParameter[] parametros = new SqlParameter[]
                                                     {
-                                                        new SqlParameter("NuevoValor1", lote.LoteOrigenId??(object)DBNull.Value),
-                                                        new SqlParameter("EntityId", lote.CambioLoteId)
+                                                        new SqlParameter("NuevoValor1", eventoSiguiente.LoteOrigenId??(object)DBNull.Value),
+                                                        new SqlParameter("EntityId", eventoSiguiente.CambioLoteId)
                                                     };
                                                 contexto.Database.ExecuteSqlCommand(sql, parametros);
 
