@@ -286,7 +286,8 @@ namespace Negocio.Clases
                         }
 
                         // The status is written with a direct parameterized UPDATE per animal,
-                        // outside SaveChanges; a null status is sent as DBNull.
+                        // outside SaveChanges; a null status is sent as DBNull. The tag is
+                        // written by SaveChanges after the loop.
                         Comando1 = "UPDATE Br_Animales SET EstadoAnimalId = @NuevoValor1 WHERE AnimalId = @EntityId";
                         SqlParameter[] parametros1 = new SqlParameter[]
                         {
@@ -297,6 +298,7 @@ namespace Negocio.Clases
                         Contexto.Database.ExecuteSqlCommand(Comando1, parametros1);
                     }
                     }
+                    Contexto.SaveChanges();
                 }
 
 
