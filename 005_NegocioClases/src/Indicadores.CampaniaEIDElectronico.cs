@@ -274,9 +274,9 @@ namespace Negocio.Clases
                             if (animal.IdentificadorElectronico != null && animal.IdentificadorElectronico != "" && animal.IdentificadorElectronico.Substring(0, 1) == "D")
                             {
                                 string idElectronico_ = animal.IdentificadorElectronico.Substring(1);
-                                    // The prefix is removed only when this check returns true for
-                                    // the stripped tag; otherwise the tag keeps its "D".
-                                    if (NAnimal.ColisionIdentificadorElectronico(idElectronico_, -1))
+                                    // The prefix is removed only when no animal holds the
+                                    // stripped tag; otherwise the tag keeps its "D".
+                                    if (!NAnimal.ColisionIdentificadorElectronico(idElectronico_, -1))
                                     {
                                         animal.IdentificadorElectronico = idElectronico_;
                                     }
