@@ -63,12 +63,15 @@ namespace Tests.Animales
             using (FrmFichaAnimalNEW frm = FichaSinServidor())
             {
                 object Llamar(string metodo, params object[] argumentos) => typeof(FrmFichaAnimalNEW).GetMethod(metodo, Privado).Invoke(frm, argumentos);
-                // A record just saved: its entity holds what the form shows, in edit mode.
-                typeof(FrmFichaAnimalNEW).GetField("entidadPrincipal", Privado).SetValue(frm, new Animal());
+                // A record just saved: its entity holds what the form shows, in edit mode, and the
+                // fields the card has no editor for.
+                var animal = new Animal { Talla = 95, EsAproximada = true, CategoriaGanaderoId = 3, TipoAnimalId = 2, EstadoReproductivoId = 4 };
+                typeof(FrmFichaAnimalNEW).GetField("entidadPrincipal", Privado).SetValue(frm, animal);
                 FieldInfo verbo = typeof(FrmFichaAnimalNEW).GetField("verboActualDelFormulario", Privado);
                 verbo.SetValue(frm, Enum.Parse(verbo.FieldType, "Modificar"));
                 Llamar("TransferirDatosDeVMAEntidad", Llamar("ObtenerVM"));
                 Assert.False((bool)Llamar("HayCambios"));
+                Assert.Equal(new object[] { 95d, true, 2, 4 }, new object[] { animal.Talla, animal.EsAproximada, animal.TipoAnimalId, animal.EstadoReproductivoId });
 
                 ((Control)typeof(FrmFichaAnimalNEW).GetField("meNotas", Privado).GetValue(frm)).Text = "Vacunada";
                 Assert.True((bool)Llamar("HayCambios"));

@@ -112,9 +112,17 @@ namespace DXApp.Forms.GestionAnimales
             // string instead of null.
             vm.Notas = string.IsNullOrEmpty(meNotas.Text) ? null : meNotas.Text.Trim();
             // AnimalId is set only for an existing record. The collision checks pass it so the
-            // record is not reported as clashing with itself.
+            // record is not reported as clashing with itself. The fields the card has no editor
+            // for keep the record's values.
             if (entidadPrincipal != null)
+            {
                 vm.AnimalId = entidadPrincipal.AnimalId;
+                vm.Talla = entidadPrincipal.Talla;
+                vm.EsAproximada = entidadPrincipal.EsAproximada;
+                vm.CategoriaGanaderoId = entidadPrincipal.CategoriaGanaderoId;
+                vm.TipoAnimalId = entidadPrincipal.TipoAnimalId;
+                vm.EstadoReproductivoId = entidadPrincipal.EstadoReproductivoId;
+            }
             return vm;
         }
         /// <summary>
@@ -358,8 +366,8 @@ namespace DXApp.Forms.GestionAnimales
         /// <summary>
         /// In create mode, any tag or a birth date other than the marker counts as a change. In
         /// modify mode, the listed fields of the loaded entity are compared with the form values.
-        /// Fields that ObtenerVM never sets, such as Talla or TipoAnimalId, are compared with the
-        /// view model's defaults.
+        /// Fields the card has no editor for, such as Talla or TipoAnimalId, come from the entity
+        /// itself.
         /// </summary>
         private bool HayCambios()
         {
