@@ -78,6 +78,29 @@ namespace Tests.Animales
             }
         }
 
+        [Theory]
+        [InlineData(typeof(FrmCRUDHembra))]
+        [InlineData(typeof(FrmCRUDMacho))]
+        public void FichasDeHembraYMacho_UnRegistroSinTocar_NoTieneCambios(Type tipo)
+        {
+            var frm = (Form)FormatterServices.GetUninitializedObject(tipo);
+            typeof(DevExpress.XtraBars.Ribbon.RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            tipo.GetMethod("InitializeComponent", Privado).Invoke(frm, null);
+            using (frm)
+            {
+                // A record that matches the card's blank editors, with a category, which the card
+                // has no editor for.
+                tipo.GetField("establecimientoAnimal", Privado).SetValue(frm, new Establecimiento { EstablecimientoId = 1 });
+                tipo.GetField("entidadPrincipal", Privado).SetValue(frm, new Animal { FechaNacimiento = new DateTime(1950, 1, 1), Peso = 0, Talla = 0, NroPartosHistoricos = 0, CategoriaGanaderoId = 3 });
+                FieldInfo verbo = tipo.GetField("verboActualDelFormulario", Privado);
+                verbo.SetValue(frm, Enum.Parse(verbo.FieldType, "Modificar"));
+                MethodInfo hayCambios = tipo.GetMethod("HayCambios", Privado);
+                object[] argumentos = hayCambios.GetParameters().Length == 0 ? null : new[] { tipo.GetMethod("ObtenerVM", Privado).Invoke(frm, null) };
+
+                Assert.False((bool)hayCambios.Invoke(frm, argumentos));
+            }
+        }
+
         [Fact]
         public void FichaAnimal_BorrarLaProporcionUnoYElegirOtraRaza_LeDaLaSegundaElResto()
         {

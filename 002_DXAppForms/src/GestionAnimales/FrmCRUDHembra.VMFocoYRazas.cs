@@ -33,9 +33,9 @@ namespace DXApp.Forms.GestionAnimales
         /// </summary>
         private VMUnico ObtenerVM()
         {
-            // Builds the view model purely from the controls. Blank text becomes null rather than
-            // an empty string. Any combo whose value is empty, or "-1" for the breed lookups, also
-            // becomes null.
+            // Builds the view model from the controls, and the category from the record. Blank
+            // text becomes null rather than an empty string. Any combo whose value is empty, or
+            // "-1" for the breed lookups, also becomes null.
             var negH = new VMUnico();
 
             // RP
@@ -152,6 +152,9 @@ namespace DXApp.Forms.GestionAnimales
             if (sleEstadoReproductivo.EditValue != null && sleEstadoReproductivo.EditValue.ToString() != "")
             { negH.EstadoReproductivoId = (int.Parse(sleEstadoReproductivo.EditValue.ToString())); }
             else { negH.EstadoReproductivoId = null; }
+
+            // The card has no category editor, so the category stays the record's.
+            negH.CategoriaGanaderoId = entidadPrincipal?.CategoriaGanaderoId;
 
             // Partos históricos
             negH.NroPartosHistoricos = (sePartosHistoricos.EditValue != null ? (int?)sePartosHistoricos.Value : null);

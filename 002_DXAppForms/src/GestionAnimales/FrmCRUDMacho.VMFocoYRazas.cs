@@ -116,6 +116,8 @@ namespace DXApp.Forms.GestionAnimales
             //El Tipo de Animal
             if (sleTipoAnimal.EditValue != null && sleTipoAnimal.EditValue.ToString() != "") vm_unico.TipoAnimalId = int.Parse(sleTipoAnimal.EditValue.ToString());
             else vm_unico.TipoAnimalId = null;
+            // The card has no category editor, so the category stays the record's.
+            vm_unico.CategoriaGanaderoId = entidadPrincipal?.CategoriaGanaderoId;
 
 
             // A chosen mother from the lookup replaces any MadreX typed above with the lookup's
