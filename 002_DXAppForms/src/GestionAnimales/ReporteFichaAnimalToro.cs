@@ -164,7 +164,7 @@ namespace DXApp.Forms.GestionAnimales
                                 }
                             }
                             vm.UltClinica = vmAnimal.UltClinica;
-                            vm.UltPesaje = vmAnimal.UltClinica;
+                            vm.UltPesaje = vmAnimal.UltPesaje;
                             // The weight labels and weight chart are built only when this value is
                             // not "-".
                             if (vm.UltPesaje != "-")
