@@ -490,6 +490,40 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Servicios_LaLineaSinIdentificadorDelArchivoNoTomaElAnimalNiElToroDeLaAnterior()
+        {
+            ListasVacias();
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            // A handheld's file: a record with animal, bull and condition, then one with none of them.
+            T[] Importar<T>(Func<System.Windows.Forms.Form> pantalla, string metodo, string lista, params string[] lineas)
+            {
+                string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Carga.sw");
+                System.IO.File.WriteAllLines(ruta, lineas);
+                T[] filas = null;
+                Pantalla.ElegirArchivo(ruta, () => Consultas(() =>
+                {
+                    using (var frm = pantalla())
+                    {
+                        var importacion = (System.Threading.Tasks.Task)Invocar(frm, frm.GetType(), metodo);
+                        while (!importacion.IsCompleted) System.Windows.Forms.Application.DoEvents();
+                        filas = Pantalla.Campo<List<T>>(frm, lista).ToArray();
+                    }
+                }));
+                return filas;
+            }
+            string[] servicios = { "2;S1;;;02/05/2024;;T1;;;;;;;", "2;;;0;03/05/2024;;;;;;;;;" };
+            var servicio = Importar<VM_CargasServicio>(() => new FrmCargaEventoServiciosNEW(), "ImportarSW", "listaImportada", servicios)[1];
+            Assert.Equal(new[] { "", "" }, new[] { servicio.RP, servicio.Toro });
+            servicio = Importar<VM_CargasServicio>(() =>
+            {
+                var frm = SinConstructor(typeof(FrmCargaEventosServicios));
+                typeof(FrmCargaEventosServicios).GetProperty("listaEntidades_Servicio", Miembro).SetValue(frm, new BindingList<VM_CargasServicio>());
+                return frm;
+            }, "ImportarSW_Servicio", "listaImportada_Servicio", servicios)[1];
+            Assert.Equal(new[] { "", "" }, new[] { servicio.RP, servicio.Toro });
+        }
+
+        [Fact]
         public void Identificadores_UnLibroQueNoSePuedeLeerCierraLaEspera()
         {
             global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };

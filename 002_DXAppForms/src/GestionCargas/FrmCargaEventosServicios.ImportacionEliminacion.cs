@@ -49,8 +49,10 @@ namespace DXApp.Forms.GestionCargas
                             // the whole import through the catch below.
                             if (fields[0] == "2"){
                                 // The identifier is taken from the first non-empty of fields 1, 2
-                                // and 3, with a "0" in field 3 treated as empty. If all three are
-                                // empty, rp keeps the value from the previous row.
+                                // and 3, with a "0" in field 3 treated as empty. rp and toro are
+                                // reset per row, so empty fields take nothing from the row before.
+                                rp = "";
+                                toro = "";
                                 if (fields[1] != "") {
                                     rp = fields[1];
                                 } else if (fields[2] != "") { 
@@ -58,9 +60,7 @@ namespace DXApp.Forms.GestionCargas
                                 } else if (fields[3] != "" && fields[3] != "0") { 
                                     rp = fields[3].Trim();
                                 } 
-                                // Field 7 wins over field 6 when both are filled. Because toro is
-                                // declared outside the loop, a row with both fields empty inherits
-                                // the previous row's bull.
+                                // Field 7 wins over field 6 when both are filled.
                                 if (fields[6] != null && fields[6] != "") toro = fields[6].Trim();
                                 if (fields[7] != null && fields[7] != "") toro = fields[7].Trim();
                                 // The date must be exactly day/month/four-digit year, for example
