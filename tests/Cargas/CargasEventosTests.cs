@@ -490,7 +490,7 @@ namespace Tests.Cargas
         }
 
         [Fact]
-        public void Servicios_LaLineaSinIdentificadorDelArchivoNoTomaElAnimalNiElToroDeLaAnterior()
+        public void ServiciosYUbres_LaLineaSinIdentificadorDelArchivoNoTomaElAnimalNiElToroDeLaAnterior()
         {
             ListasVacias();
             global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
@@ -521,6 +521,9 @@ namespace Tests.Cargas
                 return frm;
             }, "ImportarSW_Servicio", "listaImportada_Servicio", servicios)[1];
             Assert.Equal(new[] { "", "" }, new[] { servicio.RP, servicio.Toro });
+            var ubre = Importar<VM_CargasUbre>(() => new FrmCargaEventoUbreNEW(), "ImportarSW", "listaImportada", "9;U1;;;02/05/2024;;;;;3;;", "9;;;0;03/05/2024;;;;;;;")[1];
+            Assert.Equal("", ubre.RP);
+            Assert.Equal((double?)0, ubre.CC);
         }
 
         [Fact]
