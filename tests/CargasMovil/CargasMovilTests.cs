@@ -174,6 +174,28 @@ namespace Tests.CargasMovil
         }
 
         [Fact]
+        public void Identificadores_ElDobleClicEnUnAnimalDeLaCargaBuscaSuFicha()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                var filas = Campo<System.ComponentModel.IBindingList>(frm, "listaEntidades_Identificadores");
+                var animal = new global::Tests.Cargas.TactoTests.ConFilaCompleta();
+                global::Tests.Cargas.CargasEventosTests.Consultas(() =>
+                {
+                    // Los animales de la carga consultada: cada consulta trae uno, el 1.
+                    System.Data.Entity.Infrastructure.Interception.DbInterception.Add(animal);
+                    try { Llamar(frm, "BuscarAnimalesIdentificadores", filas, new string[0], new Carga { CargaId = 3 }); }
+                    finally { System.Data.Entity.Infrastructure.Interception.DbInterception.Remove(animal); }
+                    Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvResultadosDeBusqueda_Identificadores").FocusedRowHandle = 0;
+
+                    // Su ficha se busca por su id; la base no lo tiene y lo avisa.
+                    Assert.NotNull(global::Tests.Gestion.Pantalla.ElegirArchivo(null, () => Llamar(frm, "gcResultadosDeBusqueda_Identificadores_DoubleClick", frm, EventArgs.Empty)));
+                });
+            }
+        }
+
+        [Fact]
         public void EliminarToroDelMovil_QuitaElToroConfirmado()
         {
             RepositorioParametros.Responsables = new List<Responsable>();

@@ -555,8 +555,6 @@ namespace DXApp.Forms.GestionCargas
             if (EntidadOrigen != null)
             {
                 VM_CargasIdentificador Entidad = (VM_CargasIdentificador)EntidadOrigen;
-                // The identifier rows built above set only RP, traceability, identifier and
-                // Estado. AnimalId is whatever VM_CargasIdentificador gives it by default.
                 ConsultarRegistro((int)Entidad.AnimalId);
             }
         }
@@ -750,6 +748,7 @@ namespace DXApp.Forms.GestionCargas
                         VM_CargasIdentificador cargaModelView = new VM_CargasIdentificador();
                         if (Entidad != null)
                         {
+                            cargaModelView.AnimalId = Entidad.AnimalId;
                             cargaModelView.RP = Entidad.RP;
                             cargaModelView.Trazabilidad = Entidad.Trazabilidad;
                             cargaModelView.Identificador = Entidad.IdentificadorElectronico;
@@ -770,6 +769,7 @@ namespace DXApp.Forms.GestionCargas
                         VM_CargasIdentificador cargaModelView = new VM_CargasIdentificador();
                         if (Entidad != null)
                         {
+                            cargaModelView.AnimalId = Entidad.AnimalId;
                             cargaModelView.RP = Entidad.RP;
                             cargaModelView.Trazabilidad = Entidad.Trazabilidad;
                             cargaModelView.Identificador = Entidad.IdentificadorElectronico;
@@ -786,6 +786,7 @@ namespace DXApp.Forms.GestionCargas
                         VM_CargasIdentificador cargaModelView = new VM_CargasIdentificador();
                         if (Entidad != null)
                         {
+                            cargaModelView.AnimalId = Entidad.AnimalId;
                             cargaModelView.RP = Entidad.RP;
                             cargaModelView.Trazabilidad = Entidad.Trazabilidad;
                             cargaModelView.Identificador = Entidad.IdentificadorElectronico;
