@@ -196,6 +196,38 @@ namespace Tests.CargasMovil
         }
 
         [Fact]
+        public void ValidarServicios_SinServidorAvisaYLaGrillaSigueMostrandoSusFilas()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            using (var frm = new FrmLeeCargaMovil())
+            {
+                // La solapa de servicios se muestra como al leer un archivo con servicios.
+                var solapa = Campo<DevExpress.XtraLayout.LayoutControlGroup>(frm, "grillaDetalle_Servicio");
+                solapa.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                Campo<DevExpress.XtraLayout.TabbedControlGroup>(frm, "TCG").SelectedTabPage = solapa;
+                frm.Show();
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                Campo<List<VM_CargasServicio>>(frm, "listaImportada_Servicio").Add(new VM_CargasServicio { RP = "A1", Fecha = new DateTime(2024, 1, 14) });
+                var tabla = Campo<Control>(frm, "gcResultadosDeBusqueda_Servicio").Controls.OfType<DataGridView>().Single();
+                var servicios = Campo<System.ComponentModel.IBindingList>(frm, "listaEntidades_Servicio");
+
+                // Ningún servidor contesta la validación de los servicios del archivo: falla y lo avisa.
+                string aviso = global::Tests.Gestion.Pantalla.ElegirArchivo(null, () =>
+                {
+                    Llamar(frm, "ValidaCargaServicio", 4);
+                    // Las filas del próximo archivo leído van a la misma grilla.
+                    var fila = new VM_CargasServicio { RP = "A2", Fecha = new DateTime(2024, 1, 15) };
+                    fila.EntidadOrigen = fila;
+                    servicios.Add(fila);
+                    for (var hasta = DateTime.Now.AddSeconds(30); tabla.Rows.Count == 0 && DateTime.Now < hasta;) Application.DoEvents();
+                });
+                Assert.Equal(1, tabla.Rows.Count);
+                Assert.NotNull(aviso);
+            }
+        }
+
+        [Fact]
         public void EliminarToroDelMovil_QuitaElToroConfirmado()
         {
             RepositorioParametros.Responsables = new List<Responsable>();

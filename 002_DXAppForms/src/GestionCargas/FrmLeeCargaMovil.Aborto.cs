@@ -214,7 +214,15 @@ namespace DXApp.Forms.GestionCargas
             string[] columnasACargar = gvResultadosDeBusqueda_Aborto.VisibleColumns.Select(c => c.FieldName).ToArray();
 
             Enabled = false;
-            await ValidaCargaAbortoAsync(listaImportada_Aborto, EstablecimientoId);
+            try
+            {
+                await ValidaCargaAbortoAsync(listaImportada_Aborto, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Aborto, gvResultadosDeBusqueda_Aborto, gvResultadosDeBusqueda_Aborto_FocusedRowChanged, ex);
+                return;
+            }
             BindingList<VM_CargasAborto> listVM = (BindingList<VM_CargasAborto>)listaEntidades_Aborto;
 
             foreach (VM_CargasAborto entidadOrigen in listaImportada_Aborto)

@@ -45,7 +45,15 @@ namespace DXApp.Forms.GestionCargas
             // Blocks user input while the lot-change records are checked against the database in
             // the background.
             Enabled = false;
-            await ValidaCargaCambioLoteAsync(listaImportada_CambioLote, EstablecimientoId);
+            try
+            {
+                await ValidaCargaCambioLoteAsync(listaImportada_CambioLote, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_CambioLote, gvResultadosDeBusqueda_CambioLote, gvResultadosDeBusqueda_CambioLote_FocusedRowChanged, ex);
+                return;
+            }
 
             // This cast requires listaEntidades_CambioLote to be a
             // BindingList<VM_CargasCambioLote>, so that adding items reaches the bound grid.

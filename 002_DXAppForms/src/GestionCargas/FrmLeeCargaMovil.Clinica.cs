@@ -656,7 +656,15 @@ namespace DXApp.Forms.GestionCargas
 
                 this.Enabled = false;
 
-                await ValidaCargaClinicaAsync(listaImportada_Clinica, EstablecimientoId);
+                try
+                {
+                    await ValidaCargaClinicaAsync(listaImportada_Clinica, EstablecimientoId);
+                }
+                catch (Exception ex)
+                {
+                    RestaurarEstadoImportacion(gcResultadosDeBusqueda_Clinica, gvResultadosDeBusqueda_Clinica, gvResultadosDeBusqueda_Clinica_FocusedRowChanged, ex);
+                    return;
+                }
 
                 // The cast requires listaEntidades_Clinica to be a BindingList<VM_CargasClinica>;
                 // any other IBindingList throws InvalidCastException here.

@@ -151,7 +151,15 @@ namespace DXApp.Forms.GestionCargas
             var columnasACargar = this.gvResultadosDeBusqueda_Profilaxis.VisibleColumns.Select(c => c.FieldName).ToArray();
 
             this.Enabled = false;
-            await ValidaCargaProfilaxisAsync(listaImportada_Profilaxis, EstablecimientoId);
+            try
+            {
+                await ValidaCargaProfilaxisAsync(listaImportada_Profilaxis, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Profilaxis, gvResultadosDeBusqueda_Profilaxis, gvResultadosDeBusqueda_Profilaxis_FocusedRowChanged, ex);
+                return;
+            }
 
             var listVM = (BindingList<VM_CargasProfilaxis>)listaEntidades_Profilaxis;
             foreach (var entidadOrigen in listaImportada_Profilaxis)
@@ -382,7 +390,15 @@ namespace DXApp.Forms.GestionCargas
             var columnasACargar = this.gvResultadosDeBusqueda_Suplemento.VisibleColumns.Select(c => c.FieldName).ToArray();
 
             this.Enabled = false;
-            await ValidaCargaSuplementoAsync(listaImportada_Suplemento, EstablecimientoId);
+            try
+            {
+                await ValidaCargaSuplementoAsync(listaImportada_Suplemento, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Suplemento, gvResultadosDeBusqueda_Suplemento, gvResultadosDeBusqueda_Suplemento_FocusedRowChanged, ex);
+                return;
+            }
 
             var listVM = (BindingList<VM_CargasSuplemento>)listaEntidades_Suplemento;
             foreach (var entidadOrigen in listaImportada_Suplemento)

@@ -169,7 +169,15 @@ namespace DXApp.Forms.GestionCargas
 
             this.Enabled = false;
 
-            await this.ValidaCargaDescarteAsync(this.listaImportada_Descarte, EstablecimientoId);
+            try
+            {
+                await this.ValidaCargaDescarteAsync(this.listaImportada_Descarte, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(this.gcResultadosDeBusqueda_Descarte, this.gvResultadosDeBusqueda_Descarte, this.gvResultadosDeBusqueda_Descarte_FocusedRowChanged, ex);
+                return;
+            }
 
             // This cast assumes listaEntidades_Descarte was created as a
             // BindingList<VM_CargasDescarte>; any other IBindingList throws InvalidCastException

@@ -205,7 +205,15 @@ namespace DXApp.Forms.GestionCargas
 
             string[] columnasACargar = gvResultadosDeBusqueda_Castracion.VisibleColumns.Cast<GridColumn>().Select(c => c.FieldName).ToArray();
             this.Enabled = false;
-            await ValidaCargaCastracionAsync(listaImportada_Castracion, EstablecimientoId);
+            try
+            {
+                await ValidaCargaCastracionAsync(listaImportada_Castracion, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Castracion, gvResultadosDeBusqueda_Castracion, gvResultadosDeBusqueda_Castracion_FocusedRowChanged, ex);
+                return;
+            }
             // This cast requires listaEntidades_Castracion to be a
             // BindingList<VM_CargasCastracion>; any other list type throws InvalidCastException
             // here. Adding through the BindingList lets the bound grid see the new rows.

@@ -307,6 +307,17 @@ namespace DXApp.Forms.GestionCargas
             }
         }
         /// <summary>
+        /// Undoes what a ValidaCarga handler holds open across a validation that threw: the grid's
+        /// update is ended and its focus handler attached again, so the grid shows the next file
+        /// read; then the error is shown.
+        /// </summary>
+        private void RestaurarEstadoImportacion(DevExpress.XtraGrid.GridControl grilla, GridView vista, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler alCambiarFila, Exception ex)
+        {
+            vista.FocusedRowChanged += alCambiarFila;
+            grilla.EndUpdate();
+            XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        /// <summary>
         /// Rewrites the file in place as UTF-8. The text is read as UTF-8, or in the encoding its
         /// byte-order mark names, and saved unchanged. This must run before parsing, because the
         /// parsers read the file again through File.ReadAllLines.

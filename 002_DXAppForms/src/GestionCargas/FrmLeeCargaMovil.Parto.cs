@@ -377,8 +377,8 @@ namespace DXApp.Forms.GestionCargas
         }
 
         /// <summary>
-        /// async void, so any exception is raised on the UI context and is not returned to the
-        /// caller. The form is disabled while validation runs.
+        /// async void, so no exception is returned to the caller; the validation's is shown here,
+        /// once the grid is restored. The form is disabled while validation runs.
         /// </summary>
         private async void ValidaCargaParto(int EstablecimientoId)
         {
@@ -394,7 +394,15 @@ namespace DXApp.Forms.GestionCargas
             this.Enabled = false;
             // Validation must finish before the rows are moved into the bound list, because the
             // grid shows the results as they are then.
-            await ValidaCargaPartoAsync(this.listaImportada_Parto, EstablecimientoId);
+            try
+            {
+                await ValidaCargaPartoAsync(this.listaImportada_Parto, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Parto, gvResultadosDeBusqueda_Parto, gvResultadosDeBusqueda_Parto_FocusedRowChanged, ex);
+                return;
+            }
 
             // voy agrgando o actualizando los animales en cuestión
             BindingList<VM_CargasParto> listVM = (BindingList<VM_CargasParto>)this.listaEntidades_Parto;

@@ -210,7 +210,15 @@ namespace DXApp.Forms.GestionCargas
 
             string[] columnasACargar = gvResultadosDeBusqueda_Pesada.VisibleColumns.Select(c => c.FieldName).ToArray();
             this.Enabled = false;
-            await ValidaCargaPesadaAsync(listaImportada_Pesada, EstablecimientoId);
+            try
+            {
+                await ValidaCargaPesadaAsync(listaImportada_Pesada, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Pesada, gvResultadosDeBusqueda_Pesada, gvResultadosDeBusqueda_Pesada_FocusedRowChanged, ex);
+                return;
+            }
 
             BindingList<VM_CargasPesada> listVM = (BindingList<VM_CargasPesada>)this.listaEntidades_Pesada;
             foreach (VM_CargasPesada entidad in listaImportada_Pesada)

@@ -309,7 +309,15 @@ namespace DXApp.Forms.GestionCargas
             //deshabilita todo para evitar que el usuario interactue mientras se procesan las validaciones
             this.Enabled = false;
 
-            await ValidaCargaPodalAsync(listaImportada_Podal, EstablecimientoId);
+            try
+            {
+                await ValidaCargaPodalAsync(listaImportada_Podal, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Podal, gvResultadosDeBusqueda_Podal, gvResultadosDeBusqueda_Podal_FocusedRowChanged, ex);
+                return;
+            }
 
             // This cast requires listaEntidades_Podal to be a BindingList<VM_CargasPodal>, so that
             // adds reach the bound grid.

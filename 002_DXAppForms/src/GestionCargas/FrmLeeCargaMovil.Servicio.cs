@@ -259,7 +259,15 @@ namespace DXApp.Forms.GestionCargas
             gvResultadosDeBusqueda_Servicio.FocusedRowChanged -= gvResultadosDeBusqueda_Servicio_FocusedRowChanged;
             var columnasACargar = gvResultadosDeBusqueda_Servicio.VisibleColumns.Select(c => c.FieldName).ToArray();
             this.Enabled = false;
-            await ValidaCargaServicioAsync(listaImportada_Servicio, EstablecimientoId);
+            try
+            {
+                await ValidaCargaServicioAsync(listaImportada_Servicio, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Servicio, gvResultadosDeBusqueda_Servicio, gvResultadosDeBusqueda_Servicio_FocusedRowChanged, ex);
+                return;
+            }
             // The list is cast to BindingList, so the grid sees each Add. Rows with no
             // EntidadOrigen point at themselves.
             var listVM = (BindingList<VM_CargasServicio>)listaEntidades_Servicio;

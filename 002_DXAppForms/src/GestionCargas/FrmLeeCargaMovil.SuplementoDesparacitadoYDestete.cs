@@ -179,7 +179,7 @@ namespace DXApp.Forms.GestionCargas
         }
         /// <summary>
         /// async void because it is started from the UI as fire-and-forget; exceptions from the
-        /// validation surface on the UI thread rather than to a caller. The form is disabled during
+        /// validation are shown here rather than returned to a caller. The form is disabled during
         /// validation and is not re-enabled in this method.
         /// </summary>
         private async void ValidaCargaDesparacitado(int EstablecimientoId)
@@ -193,7 +193,15 @@ namespace DXApp.Forms.GestionCargas
             var columnasACargar = gvResultadosDeBusqueda_Desparacitado.VisibleColumns.Select(c => c.FieldName).ToArray();
 
             this.Enabled = false;
-            await ValidaCargaDesparacitadoAsync(listaImportada_Desparacitado, EstablecimientoId);
+            try
+            {
+                await ValidaCargaDesparacitadoAsync(listaImportada_Desparacitado, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Desparacitado, gvResultadosDeBusqueda_Desparacitado, gvResultadosDeBusqueda_Desparacitado_FocusedRowChanged, ex);
+                return;
+            }
 
             // The cast assumes listaEntidades_Desparacitado holds a BindingList; any other list
             // type throws here after validation has already run.
@@ -435,7 +443,15 @@ namespace DXApp.Forms.GestionCargas
             var columnasACargar = gvResultadosDeBusqueda_Destete.VisibleColumns.Select(c => c.FieldName).ToArray();
 
             this.Enabled = false;
-            await ValidaCargaDesteteAsync(listaImportada_Destete, EstablecimientoId);
+            try
+            {
+                await ValidaCargaDesteteAsync(listaImportada_Destete, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Destete, gvResultadosDeBusqueda_Destete, gvResultadosDeBusqueda_Destete_FocusedRowChanged, ex);
+                return;
+            }
 
             // Throws if listaEntidades_Destete is not a BindingList of weaning rows.
             var listVM = (BindingList<VM_CargasDestete>)this.listaEntidades_Destete;

@@ -235,7 +235,15 @@ namespace DXApp.Forms.GestionCargas
 
             Enabled = false;
 
-            await ValidaCargaTactoAsync(listaImportada_Tacto, EstablecimientoId);
+            try
+            {
+                await ValidaCargaTactoAsync(listaImportada_Tacto, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Tacto, gvResultadosDeBusqueda_Tacto, gvResultadosDeBusqueda_Tacto_FocusedRowChanged, ex);
+                return;
+            }
 
 
             // listaEntidades_Tacto must really be a BindingList<VM_CargasTacto>, or this cast

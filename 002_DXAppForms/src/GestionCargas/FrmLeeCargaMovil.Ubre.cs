@@ -316,7 +316,15 @@ namespace DXApp.Forms.GestionCargas
             Enabled = false;
             // The form is disabled while validation runs on a background thread. Nothing in this
             // method sets Enabled back to true.
-            await ValidaCargaUbreAsync(listaImportada_Ubre, EstablecimientoId);
+            try
+            {
+                await ValidaCargaUbreAsync(listaImportada_Ubre, EstablecimientoId);
+            }
+            catch (Exception ex)
+            {
+                RestaurarEstadoImportacion(gcResultadosDeBusqueda_Ubre, gvResultadosDeBusqueda_Ubre, gvResultadosDeBusqueda_Ubre_FocusedRowChanged, ex);
+                return;
+            }
             BindingList<VM_CargasUbre> listVM = (BindingList<VM_CargasUbre>)this.listaEntidades_Ubre;
             foreach(VM_CargasUbre entidadOrigen in listaImportada_Ubre)
             {
