@@ -710,6 +710,29 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Diarias_UnDesteteDelLectorConLaFechaMalEscritaDejaLaPantallaHabilitada()
+        {
+            // A weaning line of the reader whose date is not dd/MM/yyyy stops the import with its message.
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Dest" + Guid.NewGuid().ToString("N") + ".sw");
+            System.IO.File.WriteAllText(ruta, "11;T7;;;2024-05-02;;;;;;;\r\n");
+            Consultas(() =>
+            {
+                using (var frm = DiariasSinServidor())
+                {
+                    frm.Show();
+                    Assert.NotNull(Pantalla.ElegirArchivo(ruta, () =>
+                    {
+                        var importacion = frm.ImportarSW_Destete();
+                        while (!importacion.IsCompleted) System.Windows.Forms.Application.DoEvents();
+                    }));
+                    Assert.True(frm.Enabled);
+                    Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+                }
+            });
+            System.IO.File.Delete(ruta);
+        }
+
+        [Fact]
         public void Diarias_ElClicEnLaGrillaDePendientesVaciaNoFalla()
         {
             Consultas(() =>
