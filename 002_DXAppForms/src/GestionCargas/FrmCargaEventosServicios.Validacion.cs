@@ -67,9 +67,6 @@ namespace DXApp.Forms.GestionCargas
                          rpp = bovino.RP;
                      vm.RP = rpp;
                  }
-                // The medication description is written into vm.Responsable. When the
-                // ResponsableId block below also runs and finds a responsable, it overwrites this
-                // value.
                 if (columnasACargar.Contains("MedicamentoId"))
                 {
                     if (entidadOrigen.MedicamentoId != null && entidadOrigen.MedicamentoId > 0)
@@ -77,7 +74,7 @@ namespace DXApp.Forms.GestionCargas
                         // FirstOrDefault returns null when the id is not in the cached list. The
                         // next line then throws, and the catch ends the fill for this row.
                         CDatos.DataModel.Medicamento producto = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                        vm.Responsable = producto.Descripcion;
+                        vm.Medicamento = producto.Descripcion;
                     }
                 }
 
