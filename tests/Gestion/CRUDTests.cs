@@ -67,6 +67,28 @@ namespace Tests.Gestion
         }
 
         [Fact]
+        public void Establecimiento_GuardadoComoGuachera_LoSigueSiendoAlGuardarDeNuevo()
+        {
+            const BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+            // Their constructors number the next establishment from SQL Server; the editors are
+            // built by InitializeComponent alone.
+            foreach (System.Type tipo in new[] { typeof(FrmCRUDEstablecimientosNEW), typeof(FrmCRUDEstablecimiento) })
+            {
+                var frm = (System.Windows.Forms.Form)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(tipo);
+                tipo.BaseType.GetConstructor(System.Type.EmptyTypes).Invoke(frm, null);
+                using (frm)
+                {
+                    tipo.GetMethod("InitializeComponent", privado).Invoke(frm, null);
+                    var guachera = new Establecimiento { EstablecimientoId = 5, Nombre = "La Cuna", EsGuachera = true };
+                    tipo.GetField("entidadPrincipal", privado).SetValue(frm, guachera);
+                    MethodInfo transferir = tipo.GetMethod("TransferirDatosDeVMAEntidad", privado);
+                    transferir.Invoke(frm, transferir.GetParameters().Length == 0 ? null : new[] { tipo.GetMethod("ObtenerVM", privado).Invoke(frm, null) });
+                    Assert.True(guachera.EsGuachera, tipo.Name);
+                }
+            }
+        }
+
+        [Fact]
         public void Rechazo_NuevoDesdeLaLista_PideDetalleYUnSexo()
         {
             using (var frm = new FrmCRUDRechazo())

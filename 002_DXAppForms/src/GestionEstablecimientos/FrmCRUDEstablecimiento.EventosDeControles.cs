@@ -190,9 +190,9 @@ namespace DXApp.Forms.GestionEstablecimientos
             miVM.Email = string.IsNullOrEmpty(teEmail.Text.Trim()) ? null : teEmail.Text.Trim();
             miVM.CP = string.IsNullOrEmpty(teCP.Text.Trim()) ? null : teCP.Text.Trim();
             miVM.Notas = string.IsNullOrEmpty(meNotas.Text.Trim()) ? null : meNotas.Text.Trim();
-            // These two values are fixed on every save: EsGuachera is always false and
-            // UltimaExportacion is always null, whatever the record held before.
-            miVM.EsGuachera = false;
+            // EsGuachera has no control on this form, so the stored value is kept; a new record
+            // gets false. UltimaExportacion is always null, whatever the record held before.
+            miVM.EsGuachera = this.entidadPrincipal != null && this.entidadPrincipal.EsGuachera;
             // Stamped when the form is read, so every save records the local time of that save.
             miVM.FechaUltimaActualizacion = DateTime.Now;
             miVM.UltimaExportacion = null;

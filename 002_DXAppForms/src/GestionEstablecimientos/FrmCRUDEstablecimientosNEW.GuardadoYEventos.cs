@@ -323,9 +323,9 @@ namespace DXApp.Forms.GestionEstablecimientos
             vm.CP = string.IsNullOrEmpty(this.teCP.Text.Trim()) ? null : this.teCP.Text.Trim();
             vm.Notas = string.IsNullOrEmpty(this.meNotas.Text.Trim()) ? null : this.meNotas.Text.Trim();
 
-            // Every save resets EsGuachera and UltimaExportacion and stamps the current time,
-            // whatever the entity held before.
-            vm.EsGuachera = false;
+            // Every save resets UltimaExportacion and stamps the current time, whatever the entity
+            // held before. EsGuachera has no control on this form, so the stored value is kept.
+            vm.EsGuachera = this.entidadPrincipal != null && this.entidadPrincipal.EsGuachera;
             vm.FechaUltimaActualizacion = DateTime.Now;
             vm.UltimaExportacion = null;
             vm.Activo = cheActivo.IsOn;
