@@ -218,7 +218,8 @@ namespace DXApp.Forms.Reportes
                                 cHembras = animales.Where(x => x.Sexo == 2).Count();
                                 cMachos = animales.Where(x => x.Sexo == 1).Count();
                                 // Toros are a subset of the Sexo 1 animals, selected by
-                                // TipoAnimalId 6 or 10. They are not a separate sex.
+                                // TipoAnimalId 6 or 10. They are not a separate sex, so the chart's
+                                // Machos slice leaves them out.
                                 var cToros = animales.Where(x => x.Sexo == 1 && (x.TipoAnimalId == 6 || x.TipoAnimalId == 10)).Count();
 
                                 xrLabel37.Text = (cMachos + cHembras).ToString();
@@ -236,7 +237,7 @@ namespace DXApp.Forms.Reportes
 
                                 Series s_pink = new Series("Hijos", DevExpress.XtraCharts.ViewType.Pie);
                                 xrHijos.Series.Add(s_pink);
-                                xrHijos.Series[0].Points.Add(new SeriesPoint("Machos", new double[] { cMachos }) { Color = System.Drawing.Color.FromArgb(30, 83, 95) });
+                                xrHijos.Series[0].Points.Add(new SeriesPoint("Machos", new double[] { cMachos - cToros }) { Color = System.Drawing.Color.FromArgb(30, 83, 95) });
                                 xrHijos.Series[0].Points.Add(new SeriesPoint("Hembras", new double[] { cHembras }) { Color = System.Drawing.Color.FromArgb(69, 187, 176) });
                                 xrHijos.Series[0].Points.Add(new SeriesPoint("Toros", new double[] { cToros }) { Color = System.Drawing.Color.FromArgb(176, 215, 199) });
                                 s_pink.ValueScaleType = ScaleType.Numerical;
