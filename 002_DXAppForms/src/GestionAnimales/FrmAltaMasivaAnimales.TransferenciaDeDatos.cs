@@ -195,9 +195,8 @@ namespace DXApp.Forms.GestionAnimales
                     // establishment.
                     if (Int32.TryParse(vm.Lote, out cantidadCaracteres) == false)
                     {
-                        // Only the stored description is lowercased, and vm.Lote is compared as it
-                        // was typed. Input containing capital letters will therefore not match.
-                        lote = dS.Lotes.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Lote && e.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
+                        // Both sides are lowercased, so the description matches in any letter case.
+                        lote = dS.Lotes.FirstOrDefault(e => e.Descripcion.ToLower() == vm.Lote.ToLower() && e.EstablecimientoId == RepositorioParametros.EstablecimientoActual.EstablecimientoId);
                     }
                     else
                     {
