@@ -370,11 +370,11 @@ namespace DXApp.Forms.GestionAnimales
                             }
                             if (bovino.Tor_NombreAbuelaMaterna != null && bovino.Tor_NombreAbuelaMaterna != "")
                             {
-                                this.sliAbueloPorMadreNombre.Text = bovino.Tor_NombreAbuelaMaterna.ToUpper();
+                                this.sliAbuelaPorMadreNombre.Text = bovino.Tor_NombreAbuelaMaterna.ToUpper();
                             }
                             else if (bovino.Madre != null && bovino.Madre.MadreX != null)
                             {
-                                this.sliAbueloPorMadreNombre.Text = bovino.Madre.MadreX.ToUpper();
+                                this.sliAbuelaPorMadreNombre.Text = bovino.Madre.MadreX.ToUpper();
                             }
                             if (bovino.Tor_NumeroRegistroAbueloMaterno != null && bovino.Tor_NumeroRegistroAbueloMaterno != "")
                             {
