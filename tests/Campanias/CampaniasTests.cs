@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using CDatos.DataModel;
 using DXApp.Forms.GestionCampanias;
@@ -10,7 +11,7 @@ namespace Tests.Campanias
     /// <summary>
     /// El asistente que arma los grupos de una campaña: el período de una campaña dentro de un
     /// mismo año pide un mes de inicio anterior al de fin, y con uno válido, o con fin en febrero de
-    /// otro año, pasa a elegir los grupos.
+    /// otro año, pasa a elegir los grupos, que arma cada uno con su inicio antes de su fin.
     /// Sin prueba propia: la ficha de la campaña, su búsqueda de animales y la lista de campañas
     /// leen y escriben en SQL Server.
     /// </summary>
@@ -55,6 +56,17 @@ namespace Tests.Campanias
                 frm.cboMesFin.EditValue = 2;
                 Siguiente(frm);
                 Assert.Same(Pantalla.Campo<object>(frm, "tP3"), paginas.SelectedPage);
+
+                // Todos los grupos, uno cada 7 días: cada uno empieza antes de terminar.
+                global::Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento = new List<Parametro> { new Parametro { Referencia = 23, Valor = 40 } };
+                Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "OptTodos").Checked = true;
+                Siguiente(frm);
+                frm.CboDiasEntre.EditValue = 7;
+                Siguiente(frm);
+                Siguiente(frm);
+                var grupos = Pantalla.Campo<List<FrmCRUDGruposAutomatico.VMGrupo>>(frm, "grupos");
+                Assert.Equal(new DateTime(2024, 3, 1), grupos[0].Inicio);
+                Assert.All(grupos, g => Assert.True(g.Inicio <= g.Fin, g.Inicio + " > " + g.Fin));
             }
         }
     }

@@ -297,8 +297,8 @@ namespace DXApp.Forms.GestionCampanias
                     while (fechaInicio.AddDays(6) < parseFechaFinal && fechaInicio.AddDays(6) < DateTime.Now)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = fechaInicio.AddDays(6);
-                        g.Fin = fechaInicio;
+                        g.Inicio = fechaInicio;
+                        g.Fin = fechaInicio.AddDays(6);
                         g.ResultadoCodigo = -1;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
@@ -311,8 +311,8 @@ namespace DXApp.Forms.GestionCampanias
                     if (fechaInicio.AddDays(6) > parseFechaFinal)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio =  parseFechaFinal;
-                        g.Fin = fechaInicio;
+                        g.Inicio =  fechaInicio;
+                        g.Fin = parseFechaFinal;
                         g.ResultadoCodigo = -1;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
@@ -320,8 +320,8 @@ namespace DXApp.Forms.GestionCampanias
                     else if(fechaInicio.AddDays(6) > DateTime.Now && DateTime.Now != fechaInicio.AddDays(-1))
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio =  DateTime.Now;
-                        g.Fin = fechaInicio;
+                        g.Inicio =  fechaInicio;
+                        g.Fin = DateTime.Now;
                         g.ResultadoCodigo = -1;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
@@ -334,8 +334,8 @@ namespace DXApp.Forms.GestionCampanias
                     while (fechaInicio.AddDays(14) < parseFechaFinal && fechaInicio.AddDays(14) < DateTime.Now)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = fechaInicio.AddDays(14);
-                        g.Fin = fechaInicio;
+                        g.Inicio = fechaInicio;
+                        g.Fin = fechaInicio.AddDays(14);
                         g.ResultadoCodigo = -1;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
@@ -346,8 +346,8 @@ namespace DXApp.Forms.GestionCampanias
                     if (fechaInicio.AddDays(14) > parseFechaFinal  )
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = parseFechaFinal;
-                        g.Fin = fechaInicio;
+                        g.Inicio = fechaInicio;
+                        g.Fin = parseFechaFinal;
                         g.ResultadoCodigo = -1;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
@@ -400,9 +400,9 @@ namespace DXApp.Forms.GestionCampanias
                     if(FechaComparar > DateTime.Now && fechaInicio <= parseFechaFinal)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = DateTime.Now;
+                        g.Inicio = DateTime.Parse("01" + "/" + DateTime.Now.Month + "/" + DateTime.Now.Year);
                         g.ResultadoCodigo = -1;
-                        g.Fin = DateTime.Parse("01" + "/" + DateTime.Now.Month + "/" + DateTime.Now.Year);
+                        g.Fin = DateTime.Now;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
@@ -433,9 +433,9 @@ namespace DXApp.Forms.GestionCampanias
                     if (FechaComparar > DateTime.Now && fechaInicio <= parseFechaFinal)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = DateTime.Now;
+                        g.Inicio = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.ResultadoCodigo = -1;
-                        g.Fin = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
+                        g.Fin = DateTime.Now;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
@@ -466,9 +466,9 @@ namespace DXApp.Forms.GestionCampanias
                     if (FechaComparar > DateTime.Now && fechaInicio <= parseFechaFinal)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = DateTime.Now;
+                        g.Inicio = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.ResultadoCodigo = -1;
-                        g.Fin = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
+                        g.Fin = DateTime.Now;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
@@ -499,9 +499,9 @@ namespace DXApp.Forms.GestionCampanias
                     if (FechaComparar > DateTime.Now && fechaInicio <= parseFechaFinal)
                     {
                         VMGrupo g = new VMGrupo();
-                        g.Inicio = DateTime.Now;
+                        g.Inicio = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
                         g.ResultadoCodigo = -1;
-                        g.Fin = DateTime.Parse("01" + "/" + fechaInicio.Month + "/" + fechaInicio.Year);
+                        g.Fin = DateTime.Now;
                         g.Objetivo = (int)Negocio.Clases.RepositorioParametros.ParametrosEstablecimiento.First(p => p.Referencia == (int)RepositorioParametro.ObjetivoPorDefectoEnGrupo).Valor;
                         grupos.Add(g);
                     }
