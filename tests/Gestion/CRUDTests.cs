@@ -247,6 +247,12 @@ namespace Tests.Gestion
 
                 dias.EditValue = 9;
                 Assert.True(Pantalla.Requeridos(frm));
+
+                // A code beyond the int range is a change: leaving asks, and Yes leaves.
+                Pantalla.Texto(frm, "teCodigo", "99999999999");
+                bool puedeSalir = false;
+                Pantalla.ContestarSi(() => puedeSalir = frm.LogicaBotonCerrar(false));
+                Assert.True(puedeSalir);
             }
         }
 

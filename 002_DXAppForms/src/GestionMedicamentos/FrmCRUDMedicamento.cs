@@ -522,7 +522,17 @@ namespace DXApp.Forms.GestionMedicamentos
         private bool HayCambios()
         {
             bool hayCambios = false;
-            var vm = ObtenerVM();
+            VMUnico vm;
+            try
+            {
+                vm = ObtenerVM();
+            }
+            catch (Exception)
+            {
+                // A code beyond the int range makes ObtenerVM throw. That text can't be saved, so
+                // it counts as a change, and closing asks before dropping it.
+                return true;
+            }
 
             switch (VerboActualDelFormulario)
             {
