@@ -389,10 +389,8 @@ namespace DXApp.Forms.GestionCargas
                 ucCargaServicio.sleResponsable.EditValue = entidadPrincipal_Servicio.ResponsableId.Value;
             if (entidadPrincipal_Servicio.MedicamentoId.HasValue)
                 ucCargaServicio.sleMedicamento.EditValue = entidadPrincipal_Servicio.MedicamentoId.Value;
-            // The bull lookup is set when Toro is present, but its value is taken from
-            // CambioLote.LoteDestinoId. This throws when CambioLote is null or has no value.
             if (entidadPrincipal_Servicio.Toro != null)
-                ucCargaServicio.sleToro.EditValue = entidadPrincipal_Servicio.CambioLote.LoteDestinoId.Value;
+                ucCargaServicio.sleToro.EditValue = entidadPrincipal_Servicio.ToroId.Value;
             if (entidadPrincipal_Servicio.AccionASeguir != null && entidadPrincipal_Servicio.AccionASeguir.Accion != null)
                 ucCargaServicio.sleAccion.EditValue = entidadPrincipal_Servicio.AccionASeguir.Accion.AccionId;
             if (entidadPrincipal_Servicio.AccionRechazo != null && entidadPrincipal_Servicio.AccionRechazo.Rechazo != null)
