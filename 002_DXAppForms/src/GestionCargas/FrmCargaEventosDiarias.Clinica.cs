@@ -264,10 +264,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.MedicamentoId > 0)
                     {
                         Medicamento medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                        // If the id is missing from the cached list, medicamento is null. The
-                        // resulting exception is swallowed, and the columns after this one are
-                        // left unfilled.
-                        vm.Medicamento = medicamento.Descripcion;
+                        vm.Medicamento = medicamento?.Descripcion;
                     }
                 }
                 if (columnasACargar.Contains("DiagnosticoId"))
@@ -275,7 +272,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.DiagnosticoId > 0)
                     {
                         Diagnostico diagnostico = RepositorioParametros.Diagnosticos.FirstOrDefault(e => e.DiagnosticoId == entidadOrigen.DiagnosticoId);
-                        vm.Diagnostico = diagnostico.Descripcion;
+                        vm.Diagnostico = diagnostico?.Descripcion;
                     }
                 }
                 if (columnasACargar.Contains("Observaciones"))
@@ -295,9 +292,8 @@ namespace DXApp.Forms.GestionCargas
 
                 if (columnasACargar.Contains("CodigoValidacion"))
                 {
-                    // The cast throws if CodigoValidacion is null. The catch below then stops
-                    // filling the remaining columns.
-                    vm.CodigoValidacion = (int)entidadOrigen.CodigoValidacion;
+                    if (entidadOrigen.CodigoValidacion.HasValue)
+                        vm.CodigoValidacion = (int)entidadOrigen.CodigoValidacion;
                 }
 
                 if (columnasACargar.Contains("ErrorValidacion"))
@@ -309,7 +305,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.ResponsableId > 0)
                     {
                         Responsable responsable = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
-                        vm.Responsable = responsable.Nombre;
+                        vm.Responsable = responsable?.Nombre;
                     }
                 }
                 if (vm.EntidadOrigen == null)
