@@ -71,10 +71,8 @@ namespace DXApp.Forms.GestionCargas
                 {
                     if (entidadOrigen.MedicamentoId != null && entidadOrigen.MedicamentoId > 0)
                     {
-                        // FirstOrDefault returns null when the id is not in the cached list. The
-                        // next line then throws, and the catch ends the fill for this row.
                         CDatos.DataModel.Medicamento producto = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                        vm.Medicamento = producto.Descripcion;
+                        vm.Medicamento = producto?.Descripcion;
                     }
                 }
 
@@ -93,7 +91,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.AtributoId != null && entidadOrigen.AtributoId > 0)
                     {
                         CDatos.DataModel.AtributoServicio atributo = RepositorioParametros.AtributosServicio.FirstOrDefault(e => e.AtributoId == entidadOrigen.AtributoId);
-                        vm.Atributo = atributo.Descripcion;
+                        vm.Atributo = atributo?.Descripcion;
                     }
                 }
                 if (columnasACargar.Contains("ToroId"))
@@ -129,9 +127,8 @@ namespace DXApp.Forms.GestionCargas
                 }
                 if (columnasACargar.Contains("CodigoValidacion"))
                 {
-                    // .Value throws when CodigoValidacion is null. The swallowed exception then
-                    // skips ErrorValidacion, ResponsableId and the EntidadOrigen assignment.
-                    vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
+                    if (entidadOrigen.CodigoValidacion.HasValue)
+                        vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
                 }
                 if (columnasACargar.Contains("ErrorValidacion"))
                 {
@@ -142,7 +139,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.ResponsableId != null && entidadOrigen.ResponsableId > 0)
                     {
                         CDatos.DataModel.Responsable responsable = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
-                        vm.Responsable = responsable.Nombre;
+                        vm.Responsable = responsable?.Nombre;
                     }
                 }
                 // An EntidadOrigen that is already set is kept, so refilling a row never replaces
