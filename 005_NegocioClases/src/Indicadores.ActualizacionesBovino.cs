@@ -343,12 +343,13 @@ namespace Negocio.Clases
                                 if (animal != null)
                                 {
                                    
-                                        // If an animal has no lactations, le is null here. The
-                                        // line after it then throws, and the whole batch rolls
-                                        // back.
+                                        // An animal with no lactations has none to reopen.
                                         Lactancia le = animal.Lactancias.LastOrDefault();
-                                        le.FechaCierre = null;                                   
-                                        listaConActualizacion.Add(le);                                   
+                                        if (le != null)
+                                        {
+                                            le.FechaCierre = null;
+                                            listaConActualizacion.Add(le);
+                                        }
 
                                 }
                             }
