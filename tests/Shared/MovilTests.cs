@@ -117,6 +117,21 @@ namespace Tests.Shared
                 Editor(frm, "teNumero").Text = "7";
                 Assert.True((bool)Llamar(frm, "HayColision"));
             }
+
+            // Groups read without a code all share number 0 (the editor shows it blank): saving
+            // one keeps the other.
+            var oeste = new GrupoMovil { GrupoId = 0, Codigo = 0, Nombre = "Oeste", emails = new List<EmailGrupo>() };
+            var este = new GrupoMovil { GrupoId = 0, Codigo = 0, Nombre = "Este", emails = new List<EmailGrupo>() };
+            RutinasMovil.gruposMovil.Clear();
+            RutinasMovil.gruposMovil.AddRange(new[] { oeste, este });
+            using (var frm = new FrmGrupoMovil())
+            {
+                frm.PrepararFormulario(FrmGrupoMovil.Verbo.Modificar, ref este);
+                Editor(frm, "teNombre").Text = "Levante";
+                Editor(frm, "teNumero").Text = "0";
+                Llamar(frm, "LogicaBotonCrearYModificarEntidad");
+            }
+            Assert.Equal(new[] { "Oeste", "Levante" }, RutinasMovil.gruposMovil.Select(g => g.Nombre));
         }
     }
 }

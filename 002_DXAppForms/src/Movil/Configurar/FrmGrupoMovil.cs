@@ -963,11 +963,11 @@ namespace DXApp.Forms.Movil.Configurar
 
                 TransferirDatosDeVMAEntidad();
 
-                // The group is found by its new Codigo, taken out and added back, so an edited
-                // group moves to the end of RutinasMovil.gruposMovil. Its email list is then
-                // rebuilt from the working copy in emailGrupos. If no group has that number, the
-                // list is left as it was and the method still returns true.
-                var mr = RutinasMovil.gruposMovil.FirstOrDefault(x => x.Codigo == entidadPrincipal.Codigo);
+                // The group itself is taken out and added back, so an edited group moves to the
+                // end of RutinasMovil.gruposMovil. Its email list is then rebuilt from the working
+                // copy in emailGrupos. If the group is no longer in the list, the list is left as
+                // it was and the method still returns true.
+                var mr = RutinasMovil.gruposMovil.FirstOrDefault(x => x == entidadPrincipal);
                 if (mr != null)
                 {
                     RutinasMovil.gruposMovil.Remove(mr);
