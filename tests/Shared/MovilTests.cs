@@ -119,7 +119,7 @@ namespace Tests.Shared
             }
 
             // Groups read without a code all share number 0 (the editor shows it blank): saving
-            // one keeps the other.
+            // or deleting one keeps the other.
             var oeste = new GrupoMovil { GrupoId = 0, Codigo = 0, Nombre = "Oeste", emails = new List<EmailGrupo>() };
             var este = new GrupoMovil { GrupoId = 0, Codigo = 0, Nombre = "Este", emails = new List<EmailGrupo>() };
             RutinasMovil.gruposMovil.Clear();
@@ -130,8 +130,13 @@ namespace Tests.Shared
                 Editor(frm, "teNombre").Text = "Levante";
                 Editor(frm, "teNumero").Text = "0";
                 Llamar(frm, "LogicaBotonCrearYModificarEntidad");
+                Assert.Equal(new[] { "Oeste", "Levante" }, RutinasMovil.gruposMovil.Select(g => g.Nombre));
+
+                // Deleting one of them deletes that one.
+                frm.PrepararFormulario(FrmGrupoMovil.Verbo.Consultar, ref este);
+                Assert.True((bool)Llamar(frm, "EliminarEntidad"));
             }
-            Assert.Equal(new[] { "Oeste", "Levante" }, RutinasMovil.gruposMovil.Select(g => g.Nombre));
+            Assert.Equal(new[] { "Oeste" }, RutinasMovil.gruposMovil.Select(g => g.Nombre));
         }
     }
 }

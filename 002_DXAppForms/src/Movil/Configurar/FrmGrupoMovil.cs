@@ -764,9 +764,9 @@ namespace DXApp.Forms.Movil.Configurar
             try
             {
                 bool resultado = true;
-                // Matched by GrupoId. If no group has that id, nothing is removed and the method
-                // still reports success.
-                var mr = RutinasMovil.gruposMovil.FirstOrDefault(x => x.GrupoId == entidadPrincipal.GrupoId);
+                // The group itself is removed. If it is no longer in the list, nothing is removed
+                // and the method still reports success.
+                var mr = RutinasMovil.gruposMovil.FirstOrDefault(x => x == entidadPrincipal);
                 if (mr != null)
                 {
                     entidadPrincipal = null;
