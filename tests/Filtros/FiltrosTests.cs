@@ -184,6 +184,41 @@ namespace Tests.Filtros
         }
 
         [Fact]
+        public void Panel_GuardarFiltroSoloConElNombreAceptado()
+        {
+            var panel = Nuevo<UCPanelFiltrosDeBusqueda>();
+            panel.TipoDeEntidad = typeof(Lote);
+            // As CargarFiltros leaves the lookup, on the entity's saved filter "Inicial".
+            var filtros = Editor<LookUpEdit>(panel, "sleFiltros");
+            filtros.Properties.DisplayMember = "Nombre";
+            filtros.Properties.ValueMember = "FiltroId";
+            filtros.Properties.DataSource = new List<FiltroDeBusqueda> { new FiltroDeBusqueda { FiltroId = 1, Nombre = "Inicial" } };
+            filtros.EditValue = 1;
+            var clic = new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton { Tag = "btnGuardarFiltros" });
+            // The name dialog is answered as a user does: closed from its title bar, or accepted.
+            List<string> Guardar(bool aceptar)
+            {
+                var reloj = new Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    foreach (FrmNombreFiltro f in Application.OpenForms.OfType<FrmNombreFiltro>().ToArray())
+                        if (aceptar) Editor<SimpleButton>(f, "sbAceptar").PerformClick(); else f.Close();
+                };
+                reloj.Start();
+                try
+                {
+                    return Tests.Cargas.CargasEventosTests.Consultas(() => typeof(UCPanelFiltrosDeBusqueda)
+                        .GetMethod("gcFiltrosDeBusqueda_CustomButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(panel, new object[] { panel, clic }));
+                }
+                finally { reloj.Stop(); reloj.Dispose(); }
+            }
+
+            Assert.Empty(Guardar(false));
+            Assert.Contains("FiltroDeBusqueda", Assert.Single(Guardar(true)));
+        }
+
+        [Fact]
         public void MotivosDeDescarte_ConAmbasVisualizacionesMarcadasNoFiltra()
         {
             var motivos = new List<MotivoDescarte>

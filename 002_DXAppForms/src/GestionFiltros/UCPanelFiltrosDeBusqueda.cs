@@ -578,7 +578,7 @@ namespace DXApp.Forms.GestionFiltros
                 // The dialog is prefilled with the current name. Keeping it unchanged makes
                 // Respuesta equal the lookup text in CrearSnapshot.
                 F.teNombre.Text = sleFiltros.Text;
-                F.ShowDialog();
+                if (F.ShowDialog() != DialogResult.OK) return;
                 Respuesta = FrmNombreFiltro.Respuesta;
                 CrearSnapshot();
             }

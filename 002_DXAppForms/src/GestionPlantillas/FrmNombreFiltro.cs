@@ -5,7 +5,7 @@ namespace DXApp.Forms.GestionFiltros
 {
     /// <summary>
     /// Asks for the name a filter is saved under. The caller prefills teNombre and reads
-    /// Respuesta after the dialog closes; closing without Aceptar keeps the prefilled name.
+    /// Respuesta after the dialog closes with OK; closing it any other way answers Cancel.
     /// </summary>
     public partial class FrmNombreFiltro : XtraForm
     {
@@ -29,7 +29,7 @@ namespace DXApp.Forms.GestionFiltros
                 return;
             }
             Respuesta = teNombre.Text.Trim();
-            Close();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
     }
 }
