@@ -48,6 +48,10 @@ namespace DXApp.Forms.GestionPlantillas
                 NombreDePlantilla = nombre,
                 EntidadAsociada = VMEntidad.EntidadAsociada
             };
+            // The list screens search through the template's filter, so it gets the "Generico"
+            // one that each start gives a template without a filter.
+            int filtroId = new DXApp.TareasDeIncio.CrearPlantillasdeVM().CrearFiltroParaPlantilla("Generico", VMEntidad.VMId);
+            if (filtroId > 0) plantilla.FiltroId = filtroId;
             Listado_CampoDeVM[] campos = new NListado_CampoDeVM().ListarCamposVM(VMEntidad.VMId);
             Respuesta = nListado_NombreDePlantilla.GuardarPlantilla(plantilla, campos);
             if (Respuesta == null)

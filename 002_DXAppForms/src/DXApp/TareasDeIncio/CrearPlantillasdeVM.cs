@@ -215,7 +215,7 @@ namespace DXApp.TareasDeIncio
         /// FiltroId. That id is read back as the highest key in the table, not taken from the added
         /// row.
         /// </summary>
-        private int CrearFiltroParaPlantilla(string nombre, int VMId)
+        internal int CrearFiltroParaPlantilla(string nombre, int VMId)
         {
             List<FiltroDeBusqueda> AgregarFiltros = new List<FiltroDeBusqueda>();
 
