@@ -527,6 +527,29 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void CargasNEW_CerrarConFilasSinGuardarPreguntaYCancelarLaDejaAbierta()
+        {
+            ListasVacias();
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            // The window's close button, with a row entered and not saved: the question opens and,
+            // closed unanswered, keeps the screen open.
+            void Cerrar(Func<System.Windows.Forms.Form> pantalla, object fila)
+            {
+                Consultas(() =>
+                {
+                    using (var frm = pantalla())
+                    {
+                        Pantalla.Campo<IList>(frm, "listaEntidades").Add(fila);
+                        frm.Show();
+                        Assert.NotNull(Pantalla.ElegirArchivo(null, frm.Close));
+                        Assert.True(frm.Visible);
+                    }
+                });
+            }
+            Cerrar(() => new FrmCargaEventoSuplementoNEW(), new VM_CargasSuplemento { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
+        }
+
+        [Fact]
         public void Identificadores_UnLibroQueNoSePuedeLeerCierraLaEspera()
         {
             global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };

@@ -2675,6 +2675,7 @@ namespace DXApp.Forms.GestionCargas
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
             
             Load += FrmCargaEventoSuplementoNEW_Load;
+            FormClosing += FrmCargaEventoSuplementoNEW_FormClosing;
             tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)tileNavPane1).EndInit();
             ((System.ComponentModel.ISupportInitialize)tabPane1).EndInit();
