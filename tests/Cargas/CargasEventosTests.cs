@@ -547,6 +547,11 @@ namespace Tests.Cargas
                 });
             }
             Cerrar(() => new FrmCargaEventoSuplementoNEW(), new VM_CargasSuplemento { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
+            Cerrar(() => new FrmCargaEventoDesparacitadoNEW(), new VM_CargasDesparacitado { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
+            Cerrar(() => new FrmCargaEventoDesteteNEW(), new VM_CargasDestete { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
+            Cerrar(() => new FrmCargaEventoPodalNEW(), new VM_CargasPodal { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
+            Cerrar(() => new FrmCargaEventoProfilaxisNEW(), new VM_CargasProfilaxis { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
+            Cerrar(() => new FrmCargaEventoUbreNEW(), new VM_CargasUbre { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 0 });
         }
 
         [Fact]

@@ -2740,6 +2740,7 @@ namespace DXApp.Forms.GestionCargas
             this.Padding = new System.Windows.Forms.Padding(5);
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Desparacitado";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoDesparacitadoNEW_FormClosing);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

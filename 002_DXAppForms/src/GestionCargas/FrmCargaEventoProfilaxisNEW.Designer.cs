@@ -899,6 +899,7 @@ namespace DXApp.Forms.GestionCargas {
             this.TabFormControl = this.tabFormControl1;
             this.Text = "Carga de Profilaxis";
             this.Load += new System.EventHandler(this.FrmCargaEventoProfilaxisNEW_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoProfilaxisNEW_FormClosing);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();

@@ -878,6 +878,7 @@ namespace DXApp.Forms.GestionCargas
             this.Text = "Carga de Patologías de Ubre";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmCargaEventoUbreNEW_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCargaEventoUbreNEW_FormClosing);
             this.tlpContenido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();
