@@ -660,6 +660,19 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Suplementarios_SiguienteSinAgregarRangoConservaLasDesparasitacionesDeLaCarga()
+        {
+            using (var frm = Suplementarios())
+            {
+                Pantalla.Campo<System.Windows.Forms.RadioButton>(frm, "rbIndividual").Checked = true;
+                var cargadas = Pantalla.Campo<IList>(frm, "listaEntidades_Desparacitado");
+                cargadas.Add(new VM_CargasDesparacitado { AnimalId = 7, RP = "T7", Fecha = Fecha, Estado = 1 });
+                Invocar(frm, typeof(FrmCargaEventosSuplementarios), "sbSiguiente_Click", null, EventArgs.Empty);
+                Assert.Equal(1, cargadas.Count);
+            }
+        }
+
+        [Fact]
         public void Suplementarios_UnClicEnLaGrillaDePendientesVaciaNoFalla()
         {
             using (var frm = Suplementarios())

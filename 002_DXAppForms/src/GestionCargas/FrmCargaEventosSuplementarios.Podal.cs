@@ -606,7 +606,7 @@ namespace DXApp.Forms.GestionCargas
                 // append to an existing range.
                 if (agregaRango == false)
                 {
-                    listaEntidades_Desparacitado.Clear();
+                    listaEntidadesParciales_Desparacitado.Clear();
                     listaEntidadesParciales_Suplemento.Clear();
                     listaEntidadesParciales_Profilaxis.Clear();
                     listaEntidadesParciales_Ubre.Clear();
