@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using CDatos.DataModel;
@@ -16,12 +17,13 @@ namespace Tests.Eventos
     /// <summary>
     /// Las pantallas de eventos que abren sin la base: el editor de una fila de carga devuelve la
     /// fila editada, y los controles de carga aplican sus propias reglas de fecha y de datos
-    /// requeridos con sus mensajes; el de clínica arma el evento aun sin establecimiento de trabajo.
+    /// requeridos con sus mensajes; el de clínica arma el evento aun sin establecimiento de trabajo;
+    /// el de tacto, validado una y otra vez con advertencias, deja un solo manejador del icono.
     /// Sin prueba propia: los editores de cambio de caravana, identificador y cambio de
     /// establecimiento, que siguen el mismo camino que el de descarte; los editores que al abrirse
     /// leen medicamentos, lotes o diagnósticos en SQL Server (Castración, Clínica, Desparasitado,
     /// Destete, Pesada, Podal, Profilaxis, Suplemento, Ubre, Cambio de lote, Aborto, Tacto, Parto,
-    /// Servicio); los controles cuya validación consulta la base (Aborto, Parto, Tacto, Servicio,
+    /// Servicio); los demás controles cuya validación consulta la base (Aborto, Parto, Servicio,
     /// Suplementos, Desparasitado, Pesadas, Castración, Destete, Sanitario, Profilaxis, Podal, Ubre,
     /// Cambio de caravana); guardar, modificar y eliminar escriben en SQL Server.
     /// </summary>
@@ -241,6 +243,38 @@ namespace Tests.Eventos
                 uc.seDG.EditValue = 120;
                 Assert.True(Pantalla.Requeridos(uc));
             }
+        }
+
+        [Fact]
+        public void CargaDeTacto_ValidarConAdvertenciaUnaYOtraVezDejaUnSoloManejadorDelIcono()
+        {
+            RepositorioParametros.ParametrosEstablecimiento = new List<Parametro>
+            {
+                new Parametro { Referencia = global::Negocio.Parametros.pesoMinimo, Valor = 50 },
+                new Parametro { Referencia = global::Negocio.Parametros.pesoMaximo, Valor = 900 },
+                new Parametro { Referencia = 1, Valor = 30 },
+                new Parametro { Referencia = 20, Valor = 60 },
+                new Parametro { Referencia = 8, Valor = 1 },
+            };
+            // Cada consulta contesta una fila completa y el peso está bajo el mínimo: cada validación
+            // da advertencias, cuyo icono elige un manejador puesto en un evento estático.
+            var evento = typeof(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider).GetField("GetErrorIcon", BindingFlags.Static | BindingFlags.NonPublic);
+            var uc = new UCCargaTacto { EsCarga = true };
+            int Manejadores() => ((Delegate)evento.GetValue(null))?.GetInvocationList().Count(d => d.Target == uc) ?? 0;
+            uc.EntidadPrincipal = new EventoTacto();
+            uc.Bovino = new Animal { AnimalId = 9, FechaNacimiento = Nacimiento, EstadoAnimalId = 1, Abortos = new List<EventoAborto>(), Partos = new List<EventoParto>() };
+            uc.deFecha.EditValue = new DateTime(2024, 3, 10);
+            uc.sePeso.EditValue = 10;
+            var filaCompleta = new Tests.Cargas.TactoTests.ConFilaCompleta();
+            Tests.Cargas.CargasEventosTests.Consultas(() =>
+            {
+                System.Data.Entity.Infrastructure.Interception.DbInterception.Add(filaCompleta);
+                try { Validos(uc); Validos(uc); }
+                finally { System.Data.Entity.Infrastructure.Interception.DbInterception.Remove(filaCompleta); }
+            });
+            Assert.Equal(1, Manejadores());
+            uc.Dispose();
+            Assert.Equal(0, Manejadores());
         }
 
         [Fact]

@@ -87,8 +87,9 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Negocio.Clases.Validaciones.ValidaColisiondeFechaEnLoteo(this.bovino, (DateTime)vm.Fecha, idLoteoActual))
                 {
-                    // This handler is added on every warning and never removed, so repeat runs add
-                    // the same handler more than once; each run still gives the same icon.
+                    // The handler is removed before it is added, so it stands once on the static
+                    // event however many warnings the runs give.
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleLote, this.resxOwnL.GetString("ColisionFecha"), ErrorType.Warning);
                     this.validaLoteo = false;
@@ -98,6 +99,7 @@ namespace DXApp.Forms.Eventos.UC
                 // its message.
                 if (!Negocio.Clases.Validaciones.ValidaLoteosPosteriores(this.bovino, (DateTime)vm.Fecha, idLoteoActual))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleLote, this.resxOwnL.GetString("LoteosPosteriores"), ErrorType.Warning);
                     this.validaLoteo = false;
@@ -105,6 +107,7 @@ namespace DXApp.Forms.Eventos.UC
                 }
                 if (!Negocio.Clases.Validaciones.ValidaLoteDestino(this.bovino, int.Parse(this.sleLote.EditValue.ToString()), idLoteoActual, (DateTime)vm.Fecha))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleLote, this.resxOwnL.GetString("AnimalEnLoteDestino"), ErrorType.Warning);
                     this.errorLoteo = this.resxOwnL.GetString("AnimalEnLoteDestino");
@@ -126,6 +129,7 @@ namespace DXApp.Forms.Eventos.UC
 
                         if (LoteosDelAnimal != null && EntidadPrincipal.CambioLoteId != LoteosDelAnimal.CambioLoteId)
                         {
+                            DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                             DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                             this.dxErrorProvider.SetError(this.sleLote, "El cambio de lote no puede modificarse porque no es el último", ErrorType.Warning);
                             this.validaLoteo = false;
@@ -165,6 +169,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Negocio.Clases.Validaciones.ValidaColisiondeFechaEnAccionASeguir(this.bovino, (DateTime)vm.Fecha, idAccionActual))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleAccion, this.resxOwnD.GetString("EventoEnFecha"), ErrorType.Warning);
                     this.validaAccion = false;
@@ -172,6 +177,7 @@ namespace DXApp.Forms.Eventos.UC
                 }
                 if (!Negocio.Clases.Validaciones.ValidaAccionesPosteriores(this.bovino, (DateTime)vm.Fecha, idAccionActual))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleAccion, this.resxOwnD.GetString("AccionASeguirPosterior"), ErrorType.Warning);
                     this.validaAccion = false;
@@ -191,6 +197,7 @@ namespace DXApp.Forms.Eventos.UC
                 // Clearing the field of an executed action counts as changing it.
                 if (accion != null && accion.Estado == 1 && (this.sleAccion.EditValue == null || accion.AccionId != int.Parse(this.sleAccion.EditValue.ToString())))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleAccion, "La acción no se puede modificar porque su estado es ejecutada", ErrorType.Warning);
                     this.validaAccion = false;
@@ -213,6 +220,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Negocio.Clases.Validaciones.ValidarPesoMinimoEnPesada((double)vm.Peso))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sePeso, this.resxOwnP.GetString("ValidaValorPesoMinimo"), ErrorType.Warning);
                     this.validaPesada = false; 
@@ -220,6 +228,7 @@ namespace DXApp.Forms.Eventos.UC
                 }
                 if (!Negocio.Clases.Validaciones.ValidarPesoMaximoEnPesada((double)vm.Peso))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sePeso, this.resxOwnP.GetString("ValidaValorPesoMaximo"), ErrorType.Warning);
                     this.validaPesada = false;
@@ -229,6 +238,7 @@ namespace DXApp.Forms.Eventos.UC
                 {
                     if (!Negocio.Clases.Validaciones.ValidaColisiondeFechaEnPesada(this.bovino, (DateTime)vm.Fecha, idPesadaActual))
                     {
+                        DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                         DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                         this.dxErrorProvider.SetError(this.sePeso, this.resxOwnP.GetString("ColisionFecha"), ErrorType.Warning);
                         this.validaPesada = false;
@@ -248,6 +258,7 @@ namespace DXApp.Forms.Eventos.UC
 
                 if (!Negocio.Clases.Validaciones.ValidaColisiondeFechaEnAccionRechazo(this.bovino, (DateTime)vm.Fecha, idAccionRechazoActual))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleRechazo, this.resxOwnD.GetString("EventoEnFecha"), ErrorType.Warning);
                     this.validaRechazo = false;
@@ -255,6 +266,7 @@ namespace DXApp.Forms.Eventos.UC
                 }
                 if (!Negocio.Clases.Validaciones.ValidaAccionesRechazoPosteriores(this.bovino, (DateTime)vm.Fecha, idAccionRechazoActual))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     this.dxErrorProvider.SetError(this.sleRechazo, this.resxOwnD.GetString("RechazoPosterior"), ErrorType.Warning);
                     this.validaRechazo = false;
@@ -272,6 +284,7 @@ namespace DXApp.Forms.Eventos.UC
                 // be changed once executed.
                 if (rechazo != null && rechazo.Estado == 1 && (this.sleRechazo.EditValue == null || rechazo.RechazoId != int.Parse(this.sleRechazo.EditValue.ToString())))
                 {
+                    DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
                     DXErrorProvider.GetErrorIcon += DXErrorProvider_GetErrorIcon;
                     if (bovino != null)
                     {

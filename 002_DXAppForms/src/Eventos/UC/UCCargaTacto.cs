@@ -294,6 +294,8 @@ namespace DXApp.Forms.Eventos.UC
             deFecha.Properties.Mask.EditMask = "dd/MM/yyyy";
             deFecha.Properties.Mask.UseMaskAsDisplayFormat=true;
             deFecha.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            // The warning icon handler that the validation adds to the static event goes with the control.
+            Disposed += (s, e) => DXErrorProvider.GetErrorIcon -= DXErrorProvider_GetErrorIcon;
         }
 
         /// <summary>
