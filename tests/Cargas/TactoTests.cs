@@ -6,6 +6,7 @@ using System.Data.Common;
 using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CDatos.DataModel;
 using DXApp.Forms.GestionCargas;
@@ -16,8 +17,9 @@ namespace Tests.Cargas
 {
     /// <summary>
     /// La carga de tactos (FrmCargaEventoTactoNEW) con los repositorios en memoria: los filtros
-    /// del resultado de la validación, como los aplican sus botones de opción; y la línea con que
-    /// se registra el tacto que se borra.
+    /// del resultado de la validación, como los aplican sus botones de opción; la línea con que
+    /// se registra el tacto que se borra; y la consulta de una carga guardada cuyo servicio no
+    /// tiene toro.
     /// </summary>
     public class TactoTests
     {
@@ -82,8 +84,9 @@ namespace Tests.Cargas
         private sealed class FilaCompleta : DbDataReader
         {
             private bool leida;
+            public readonly HashSet<int> Nulas = new HashSet<int>();
             public override bool Read() => !leida && (leida = true);
-            public override bool IsDBNull(int i) => false;
+            public override bool IsDBNull(int i) => Nulas.Contains(i);
             public override string GetString(int i) => "x";
             public override int GetInt32(int i) => 1;
             public override double GetDouble(int i) => 3;
@@ -120,6 +123,44 @@ namespace Tests.Cargas
         internal sealed class ConFilaCompleta : DbCommandInterceptor
         {
             public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { i.Result = new FilaCompleta(); }
+        }
+
+        /// <summary>
+        /// Como ConFilaCompleta, pero el servicio no tiene toro: su ToroId y las columnas del toro
+        /// que se une por él vienen nulos.
+        /// </summary>
+        private sealed class SinToroDelServicio : DbCommandInterceptor
+        {
+            public override void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i)
+            {
+                var union = Regex.Match(c.CommandText, @"(\[Extent\d+\]\.\[ToroId\]) = (\[Extent\d+\])\.");
+                var columnas = Regex.Matches(c.CommandText, @"^\s*(\S+) AS \[", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                var fila = new FilaCompleta();
+                for (int n = 0; n < columnas.Count; n++)
+                    if (columnas[n] == union.Groups[1].Value || columnas[n].StartsWith(union.Groups[2].Value + ".")) fila.Nulas.Add(n);
+                i.Result = fila;
+            }
+        }
+
+        [Fact]
+        public void Consulta_UnTactoCuyoServicioNoTieneToroSeMuestraConSuCarga()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            var sinToro = new SinToroDelServicio();
+            using (var frm = new FrmCargaEventoTactoNEW())
+            {
+                string error = null;
+                CargasEventosTests.Consultas(() =>
+                {
+                    DbInterception.Add(sinToro);
+                    try { error = Tests.Gestion.Pantalla.ElegirArchivo(null, () => frm.EjecutarBusquedaConsulta(new Carga { CargaId = 1 })); }
+                    finally { DbInterception.Remove(sinToro); }
+                });
+                Assert.Null(error);
+                var fila = Campo<IEnumerable<VM_CargasTacto>>(frm, "listaEntidades").Single();
+                Assert.Equal(new DateTime(2024, 5, 2).ToShortDateString() + " - ", fila.Servicio);
+                Assert.Null(fila.Toro);
+            }
         }
 
         [Fact]

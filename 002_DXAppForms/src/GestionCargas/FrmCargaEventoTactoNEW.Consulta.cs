@@ -432,20 +432,20 @@ namespace DXApp.Forms.GestionCargas
                                     entit.DG = dias;
                                     entit.FechaServicio = item.Servicio.Fecha;
                                     if(item.FechaProbableParto.HasValue) entit.FechaProbableParto = item.FechaProbableParto.Value;
-                                    // Toro is not null-checked, so a service without a bull throws
-                                    // here, and the catch aborts the rest of the load.
-                                    entit.Servicio = item.Servicio.Fecha.ToShortDateString() + " - " + item.Servicio.Toro.Apodo;
+                                    // A service without a bull (ToroId is optional) shows its date
+                                    // alone and leaves the bull's description empty.
+                                    entit.Servicio = item.Servicio.Fecha.ToShortDateString() + " - " + item.Servicio.Toro?.Apodo;
                                     entit.ToroId = item.Servicio.ToroId;
                                     // The bull's description joins only the fields that are
                                     // present. If Apodo is null, the text starts with "/ ".
                                     string text = null;
-                                    if (item.Servicio.Toro.Apodo != null) text = "Apodo: " + item.Servicio.Toro.Apodo;
-                                    if(item.Servicio.Toro.HBA != null) text += "/ HBA: " + item.Servicio.Toro.HBA;
-                                    if (item.Servicio.Toro.RP != null) text += "/ RP: " + item.Servicio.Toro.RP;
-                                    if (item.Servicio.Toro.Nombre != null) text += "/ Nombre: " + item.Servicio.Toro.Nombre;
-                                    if (item.Servicio.Toro.Trazabilidad != null) text += "/ Trazab.: " + item.Servicio.Toro.Trazabilidad;
-                                    if (item.Servicio.Toro.NumeroHerdBook != null) text += "/ NAAB: " + item.Servicio.Toro.NumeroHerdBook;
-                                    if (item.Servicio.Toro.IdentificadorElectronico != null) text += "/ ID Elec.: " + item.Servicio.Toro.IdentificadorElectronico;
+                                    if (item.Servicio.Toro?.Apodo != null) text = "Apodo: " + item.Servicio.Toro.Apodo;
+                                    if(item.Servicio.Toro?.HBA != null) text += "/ HBA: " + item.Servicio.Toro.HBA;
+                                    if (item.Servicio.Toro?.RP != null) text += "/ RP: " + item.Servicio.Toro.RP;
+                                    if (item.Servicio.Toro?.Nombre != null) text += "/ Nombre: " + item.Servicio.Toro.Nombre;
+                                    if (item.Servicio.Toro?.Trazabilidad != null) text += "/ Trazab.: " + item.Servicio.Toro.Trazabilidad;
+                                    if (item.Servicio.Toro?.NumeroHerdBook != null) text += "/ NAAB: " + item.Servicio.Toro.NumeroHerdBook;
+                                    if (item.Servicio.Toro?.IdentificadorElectronico != null) text += "/ ID Elec.: " + item.Servicio.Toro.IdentificadorElectronico;
                                     entit.Toro = text;
                                 }
 
