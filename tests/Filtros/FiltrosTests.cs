@@ -196,26 +196,17 @@ namespace Tests.Filtros
             filtros.EditValue = 1;
             var clic = new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton { Tag = "btnGuardarFiltros" });
             // The name dialog is answered as a user does: closed from its title bar, or accepted.
-            List<string> Guardar(bool aceptar)
+            List<string> Guardar(Action<Action> responder)
             {
-                var reloj = new Timer { Interval = 200 };
-                reloj.Tick += (s, e) =>
-                {
-                    foreach (FrmNombreFiltro f in Application.OpenForms.OfType<FrmNombreFiltro>().ToArray())
-                        if (aceptar) Editor<SimpleButton>(f, "sbAceptar").PerformClick(); else f.Close();
-                };
-                reloj.Start();
-                try
-                {
-                    return Tests.Cargas.CargasEventosTests.Consultas(() => typeof(UCPanelFiltrosDeBusqueda)
-                        .GetMethod("gcFiltrosDeBusqueda_CustomButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(panel, new object[] { panel, clic }));
-                }
-                finally { reloj.Stop(); reloj.Dispose(); }
+                List<string> consultas = null;
+                responder(() => consultas = Tests.Cargas.CargasEventosTests.Consultas(() => typeof(UCPanelFiltrosDeBusqueda)
+                    .GetMethod("gcFiltrosDeBusqueda_CustomButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(panel, new object[] { panel, clic })));
+                return consultas;
             }
 
-            Assert.Empty(Guardar(false));
-            Assert.Contains("FiltroDeBusqueda", Assert.Single(Guardar(true)));
+            Assert.Empty(Guardar(cerrar => Tests.Gestion.Pantalla.ElegirArchivo(null, cerrar)));
+            Assert.Contains("FiltroDeBusqueda", Assert.Single(Guardar(Tests.Gestion.Pantalla.ContestarSi)));
         }
 
         [Fact]
