@@ -256,7 +256,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.MedicamentoId > 0 && entidadOrigen.MedicamentoId != null)
                     {
                         Medicamento medicamento = RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == entidadOrigen.MedicamentoId);
-                        vm.Medicamento = medicamento.Descripcion;
+                        vm.Medicamento = medicamento?.Descripcion;
                     }
                 }
 
@@ -267,9 +267,8 @@ namespace DXApp.Forms.GestionCargas
 
                 if (columnasACargar.Contains("CodigoValidacion"))
                 {
-                    // .Value throws when CodigoValidacion is null, so every column after this one
-                    // is skipped for that row.
-                    vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
+                    if (entidadOrigen.CodigoValidacion.HasValue)
+                        vm.CodigoValidacion = entidadOrigen.CodigoValidacion.Value;
                 }
 
                 if (columnasACargar.Contains("ErrorValidacion"))
@@ -282,7 +281,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.ResponsableId > 0 && entidadOrigen.ResponsableId != null)
                     {
                         Responsable responsableX = RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == entidadOrigen.ResponsableId);
-                        vm.Responsable = responsableX.Nombre;
+                        vm.Responsable = responsableX?.Nombre;
                     }
                 }
 
