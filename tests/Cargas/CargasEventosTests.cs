@@ -490,6 +490,28 @@ namespace Tests.Cargas
         }
 
         [Fact]
+        public void Abortos_PasarLosPendientesSinPoderValidarlosLoAvisa()
+        {
+            global::Negocio.Clases.RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+            // The pending abortion of T7, as Siguiente hands it to the batch; no server answers its validation.
+            Consultas(() =>
+            {
+                using (var frm = SinConstructor(typeof(FrmCargaEventosAbortos)))
+                {
+                    Invocar(frm, typeof(FrmCargaEventosAbortos), "InicializarListaDeEntidades");
+                    var pendiente = new VM_CargasAborto { RP = "T7", Fecha = Fecha };
+                    pendiente.EntidadOrigen = pendiente;
+                    Pantalla.Campo<DevExpress.XtraGrid.GridControl>(frm, "gridControlParcial_Aborto").DataSource = new List<VM_CargasAborto> { pendiente };
+                    Assert.NotNull(Pantalla.ElegirArchivo(null, () =>
+                    {
+                        var paso = (System.Threading.Tasks.Task)Invocar(frm, typeof(FrmCargaEventosAbortos), "AgregarPendientesAPrincipal_Aborto", Pantalla.Campo<IBindingList>(frm, "listaEntidades_Aborto"));
+                        while (!paso.IsCompleted) System.Windows.Forms.Application.DoEvents();
+                    }));
+                }
+            });
+        }
+
+        [Fact]
         public void ServiciosYUbres_LaLineaSinIdentificadorDelArchivoNoTomaElAnimalNiElToroDeLaAnterior()
         {
             ListasVacias();

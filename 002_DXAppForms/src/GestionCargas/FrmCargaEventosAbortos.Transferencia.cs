@@ -9,7 +9,7 @@ namespace DXApp.Forms.GestionCargas
         /// This copies each pending row of gvParcial_Aborto into a new view model, drops
         /// duplicates, validates the batch and appends the result to the bound list passed in. The
         /// argument must really be a BindingList&lt;VM_CargasAborto&gt;, or the cast throws. Any
-        /// exception, including that cast, is swallowed and the grid is left as it was.
+        /// exception, including that cast, is shown and the grid is left as it was.
         /// </summary>
         private async System.Threading.Tasks.Task AgregarPendientesAPrincipal_Aborto(System.ComponentModel.IBindingList listaDeEntidadesGenerica)
         {
@@ -83,8 +83,9 @@ namespace DXApp.Forms.GestionCargas
                 this.gcResultadosDeBusqueda_Aborto.DataSource = listVM;
                 this.gvResultadosDeBusqueda_Aborto.RefreshData();
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Abortos", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             return;
         }
