@@ -65,6 +65,21 @@ namespace Tests.Cargas
             }
         }
 
+        [Fact]
+        public void Partos_EliminarODobleClicSinFilaEnfocadaNoFalla()
+        {
+            // Nothing searched nor pending yet, or the last pending birth already removed.
+            Consultas(() =>
+            {
+                using (var frm = SinConstructor(typeof(FrmCargaEventosPartos)))
+                {
+                    Invocar(frm, typeof(FrmCargaEventosPartos), "sbEliminar_Click", null, EventArgs.Empty);
+                    Invocar(frm, typeof(FrmCargaEventosPartos), "sbEliminarParcial_Click", null, EventArgs.Empty);
+                    Invocar(frm, typeof(FrmCargaEventosPartos), "gridControl_DoubleClick", null, EventArgs.Empty);
+                }
+            });
+        }
+
         [Theory]
         [InlineData(typeof(FrmCargaEventosDiarias))]
         [InlineData(typeof(FrmCargaEventosMovimientos))]

@@ -299,9 +299,9 @@ namespace DXApp.Forms.GestionCargas
         {
             Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             Object FilaEntidad = null;
-            // The cast throws if no row is focused, because GetFocusedRow returns null. Only rows
+            // With no focused row GetFocusedRow returns null and nothing is deleted. Only rows
             // with an EntidadOrigen get deleted.
-            FilaEntidad = ((VM_CargasParto)this.gvResultadosDeBusqueda_Parto.GetFocusedRow()).EntidadOrigen;
+            FilaEntidad = ((VM_CargasParto)this.gvResultadosDeBusqueda_Parto.GetFocusedRow())?.EntidadOrigen;
             if (FilaEntidad != null) Borrar_Parto(FilaEntidad);
             Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
@@ -497,7 +497,7 @@ namespace DXApp.Forms.GestionCargas
         {
 
             Object FilaEntidad = null;
-            FilaEntidad = ((VM_CargasParto)this.gvParcial_Parto.GetFocusedRow()).EntidadOrigen;
+            FilaEntidad = ((VM_CargasParto)this.gvParcial_Parto.GetFocusedRow())?.EntidadOrigen;
             if (FilaEntidad != null) BorrarParcial_Parto(FilaEntidad);
         }
         private void sbCancelarSeleccionados_Click(object sender, EventArgs e)
@@ -592,7 +592,7 @@ namespace DXApp.Forms.GestionCargas
 
 
             Object FilaEntidad = null;
-            FilaEntidad = ((GestionAnimales.VM_Animal)this.gridView1.GetFocusedRow()).EntidadOrigen;
+            FilaEntidad = ((GestionAnimales.VM_Animal)this.gridView1.GetFocusedRow())?.EntidadOrigen;
             if (FilaEntidad != null)
             {
                 // A female Animal opens the female query form; any other Animal, the male one.
