@@ -286,8 +286,8 @@ namespace DXApp.Forms.GestionCargas
 
         /// <summary>
         /// Only the columns named in columnasACargar are filled, so omitted columns keep their old
-        /// values. Any failure, for example a lookup Id missing from the cached lists, is
-        /// swallowed, and EntidadOrigen is then left unset.
+        /// values. A lookup Id missing from the cached lists leaves its text empty. Any other
+        /// failure is swallowed, and EntidadOrigen is then left unset.
         /// </summary>
         private void LlenarVM_Aborto(DXApp.Forms.GestionCargas.VM_CargasAborto vm, CDatos.DataModel.EventoAborto entidadOrigen, string[] columnasACargar)
         {
@@ -322,9 +322,8 @@ namespace DXApp.Forms.GestionCargas
                 }
                 if (columnasACargar.Contains("CodigoValidacion"))
                 {
-                    // A null validation code throws on this cast, and the swallowed exception
-                    // stops the rest of the columns from loading.
-                    vm.CodigoValidacion = (int)entidadOrigen.CodigoValidacion;
+                    if (entidadOrigen.CodigoValidacion.HasValue)
+                        vm.CodigoValidacion = (int)entidadOrigen.CodigoValidacion;
                 }
                 if (columnasACargar.Contains("ErrorValidacion"))
                 {
@@ -335,7 +334,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.ResponsableId > 0)
                     {
                         var resp = Negocio.Clases.RepositorioParametros.Responsables.FirstOrDefault(e => e.ResponsableId == (int)entidadOrigen.ResponsableId);
-                        vm.Responsable = resp.Nombre;
+                        vm.Responsable = resp?.Nombre;
                     }
                 }
                 if (columnasACargar.Contains("MedicamentoId"))
@@ -343,7 +342,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.MedicamentoId > 0)
                     {
                         var med = Negocio.Clases.RepositorioParametros.Medicamentos.FirstOrDefault(e => e.MedicamentoId == (int)entidadOrigen.MedicamentoId);
-                        vm.Medicamento = med.Descripcion;
+                        vm.Medicamento = med?.Descripcion;
                     }
                 }
                 if (columnasACargar.Contains("TipoId"))
@@ -352,7 +351,7 @@ namespace DXApp.Forms.GestionCargas
                     if (entidadOrigen.TipoAbortoId > 0)
                     {
                         var dg = Negocio.Clases.RepositorioParametros.TiposAborto.FirstOrDefault(e => e.TipoAbortoId == (int)entidadOrigen.TipoAbortoId);
-                        vm.Tipo = dg.Descripcion;
+                        vm.Tipo = dg?.Descripcion;
                     }
                 }
                 if (columnasACargar.Contains("ServicioId"))
@@ -363,9 +362,10 @@ namespace DXApp.Forms.GestionCargas
                         using (var context = new CDatos.Model { })
                         {
                             // The bull is included because the service text is the service date
-                            // followed by the bull's Apodo. A service with no bull throws here.
+                            // followed by the bull's Apodo. A service with no bull (ToroId is
+                            // optional) shows its date alone.
                             var serv = context.Servicios.Include(x => x.Toro).FirstOrDefault(e => e.ServicioId == entidadOrigen.ServicioId);
-                            vm.Servicio = serv.Fecha.ToShortDateString() + " - " + serv.Toro.Apodo;
+                            vm.Servicio = serv.Fecha.ToShortDateString() + " - " + serv.Toro?.Apodo;
                         }
                     }
                 }
