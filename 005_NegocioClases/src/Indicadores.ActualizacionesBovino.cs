@@ -300,16 +300,25 @@ namespace Negocio.Clases
                         }
                         catch (Exception)
                         {
-                            // Any failure rolls back every closing date in this batch. The
-                            // exception is swallowed here, so the caller gets no sign that it
-                            // failed.
+                            // Any failure rolls back every closing date in this batch, and the
+                            // outer catch shows it.
                             transaction.Rollback();
+                            throw;
                         }
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (ex.InnerException != null)
+                {
+                    MessageBox.Show(ex.InnerException.Message);
+                    MessageBox.Show(ex.InnerException.StackTrace);
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
 
 

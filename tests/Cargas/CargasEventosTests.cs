@@ -80,6 +80,17 @@ namespace Tests.Cargas
             });
         }
 
+        [Fact]
+        public void Partos_BorrarLaCargaMuestraLaFallaAlRecalcularLasLactancias()
+        {
+            // After the load is deleted, the animals' lactations are closed again and reopened; a
+            // database answer that can't be read stands for a failure there, which must be shown.
+            var filas = new DataTable();
+            filas.Columns.Add("Otra");
+            filas.Rows.Add("x");
+            Assert.NotNull(Pantalla.ElegirArchivo(null, () => Consultas(() => global::Negocio.Clases.Indicadores.ActualizarLactanciasParto(new List<Lactancia> { new Lactancia { LactanciaId = 3 } }), filas)));
+        }
+
         [Theory]
         [InlineData(typeof(FrmCargaEventosDiarias))]
         [InlineData(typeof(FrmCargaEventosMovimientos))]
