@@ -380,9 +380,9 @@ namespace Negocio.Clases
                         }
                         catch (Exception)
                         {
-                            // Failures roll back silently. The outer catch only sees exceptions
-                            // raised outside this block.
+                            // Failures roll back, and the outer catch shows them.
                             transaction.Rollback();
+                            throw;
                         }
                     }
                 }
@@ -393,6 +393,10 @@ namespace Negocio.Clases
                 {
                     MessageBox.Show(ex.InnerException.Message);
                     MessageBox.Show(ex.InnerException.StackTrace);
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
             }
 

@@ -89,6 +89,7 @@ namespace Tests.Cargas
             filas.Columns.Add("Otra");
             filas.Rows.Add("x");
             Assert.NotNull(Pantalla.ElegirArchivo(null, () => Consultas(() => global::Negocio.Clases.Indicadores.ActualizarLactanciasParto(new List<Lactancia> { new Lactancia { LactanciaId = 3 } }), filas)));
+            Assert.NotNull(Pantalla.ElegirArchivo(null, () => Consultas(() => global::Negocio.Clases.Indicadores.AbrirUltimaLactanciaAnimal(new List<Animal> { new Animal { AnimalId = 3 } }), filas)));
         }
 
         [Theory]
