@@ -212,9 +212,7 @@ namespace Negocio.Clases
         /// <returns></returns>
         public static EventoTacto EstaPreniada(Animal bovino, DateTime fecha, ref DateTime fechaUEvReproductivo, Model db = null)
         {
-            // Any exception ends in null, the same value as "not pregnant". Only the inner
-            // exception's message and stack trace are shown, so an exception without an inner one
-            // gives no message at all.
+            // Any exception is shown and ends in null, the same value as "not pregnant".
             try
             {
                 // Starts as an empty tacto, not null. If no animal with that id exists, the block
@@ -417,6 +415,10 @@ namespace Negocio.Clases
                 {
                     MessageBox.Show(ex.InnerException.Message);
                     MessageBox.Show(ex.InnerException.StackTrace);
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
                 return null;
             }

@@ -137,5 +137,16 @@ namespace Tests.Negocio
             Assert.Null(Operatoria.EstaPreniada(hembra, new DateTime(2023, 6, 1), ref fechaUEvReproductivo, modelo));
             Assert.Equal(new DateTime(2023, 1, 10), fechaUEvReproductivo);
         }
+
+        [Fact]
+        public void EstaPreniada_MuestraLaFallaDeLaBase()
+        {
+            // A database answer that can't be read as the animal stands for a failed query.
+            var filas = new DataTable();
+            filas.Columns.Add("Otra");
+            filas.Rows.Add("x");
+            DateTime fechaUEvReproductivo = DateTime.Today;
+            Assert.NotNull(Tests.Gestion.Pantalla.ElegirArchivo(null, () => Tests.Cargas.CargasEventosTests.Consultas(() => Operatoria.EstaPreniada(new Animal { AnimalId = 5 }, DateTime.Today, ref fechaUEvReproductivo), filas)));
+        }
     }
 }
