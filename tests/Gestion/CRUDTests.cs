@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.Serialization;
 using CDatos.DataModel;
 using DXApp.Forms.GestionAcciones;
 using DXApp.Forms.GestionEstablecimientos;
@@ -275,6 +276,29 @@ namespace Tests.Gestion
                 Pantalla.Texto(frm, "teLogin", "jperez");
                 typeof(FrmCRUDUsuarios).GetMethod("TransferirDatosDeVMAEntidad", privado).Invoke(frm, null);
                 Assert.Equal(0, Pantalla.Campo<Usuario>(frm, "entidadPrincipal").UsuarioId);
+            }
+        }
+
+        [Fact]
+        public void Propietario_ConProvincia_LaMuestraYLaGuardaSinTomarlaPorFax()
+        {
+            RepositorioParametros.Provincias = new List<Provincia> { new Provincia { ProvinciaId = 2, Descripcion = "Córdoba" } };
+            RepositorioParametros.Ciudades = new List<Ciudad>();
+            const BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+            void Invocar(object frm, string metodo) => typeof(FrmCRUDPropietario).GetMethod(metodo, privado).Invoke(frm, null);
+            // The screen's constructor reads the owners in SQL Server; its editors are built by
+            // InitializeComponent alone.
+            var pantalla = (FrmCRUDPropietario)FormatterServices.GetUninitializedObject(typeof(FrmCRUDPropietario));
+            typeof(DevExpress.XtraBars.TabForm).GetConstructor(System.Type.EmptyTypes).Invoke(pantalla, null);
+            Invocar(pantalla, "InitializeComponent");
+            using (pantalla)
+            {
+                Invocar(pantalla, "BuscarProvincia");
+                var propietario = new Propietario { PropietarioId = 5, Nombre = "Los Álamos", ProvinciaId = 2, Fax = "4555-1234" };
+                typeof(FrmCRUDPropietario).GetField("entidadPrincipal", privado).SetValue(pantalla, propietario);
+                // The owner's contacts are read in SQL Server once the controls are filled.
+                Assert.ThrowsAny<TargetInvocationException>(() => Invocar(pantalla, "CargarEntidadEnControles"));
+                Assert.Equal(2, Pantalla.Campo<DevExpress.XtraEditors.LookUpEdit>(pantalla, "sleProvincia").EditValue);
             }
         }
     }

@@ -426,7 +426,6 @@ namespace DXApp.Forms.GestionPropietarios
             if (entidadPrincipal.Codigo > 0)
                 this.teCodigo.Text = string.IsNullOrEmpty(entidadPrincipal.Codigo.ToString()) ? string.Empty : entidadPrincipal.Codigo.ToString();
 
-            this.sleProvincia.Text = string.IsNullOrEmpty(entidadPrincipal.Fax) ? string.Empty : entidadPrincipal.Fax;
             this.cheActivo.IsOn = entidadPrincipal.Activo;
 
 
