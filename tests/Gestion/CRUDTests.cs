@@ -299,6 +299,10 @@ namespace Tests.Gestion
                 // The owner's contacts are read in SQL Server once the controls are filled.
                 Assert.ThrowsAny<TargetInvocationException>(() => Invocar(pantalla, "CargarEntidadEnControles"));
                 Assert.Equal(2, Pantalla.Campo<DevExpress.XtraEditors.LookUpEdit>(pantalla, "sleProvincia").EditValue);
+
+                Invocar(pantalla, "TransferirDatosDeVMAEntidad");
+                Assert.Equal(2, propietario.ProvinciaId);
+                Assert.Equal("4555-1234", propietario.Fax);
             }
         }
     }

@@ -1102,7 +1102,7 @@ namespace DXApp.Forms.GestionPropietarios
             vm.Direccion = string.IsNullOrEmpty(this.teDireccion.Text.Trim()) ? null : this.teDireccion.Text.Trim();
             vm.Telefono = string.IsNullOrEmpty(this.teTelefono.Text.Trim()) ? null : this.teTelefono.Text.Trim();
             vm.Email = string.IsNullOrEmpty(this.teEmail.Text.Trim()) ? null : this.teEmail.Text.Trim();
-            vm.Fax = string.IsNullOrEmpty(this.sleProvincia.Text.Trim()) ? null : this.sleProvincia.Text.Trim();
+            vm.Fax = entidadPrincipal?.Fax;
             vm.Notas = string.IsNullOrEmpty(this.meNotas.Text.Trim()) ? null : this.meNotas.Text.Trim();
             vm.CP = string.IsNullOrEmpty(this.teCP.Text.Trim()) ? null : this.teCP.Text.Trim();
             vm.Activo = this.cheActivo.IsOn;
