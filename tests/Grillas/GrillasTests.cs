@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Forms.GestionAnimalesToros;
 using DXApp.Forms.GestionFiltros;
 using DXApp.Forms.GestionLotes;
+using DXApp.Forms.GestionResponsables;
 using DXApp.Forms.Plantillas;
 using DXApp.Forms.Reportes.ListadosPredefinidos;
 using Negocio.Clases;
@@ -314,6 +315,20 @@ namespace Tests.Grillas
                 Invocar(frm, "CambiarTipoDeBusqueda", FrmGestionLotes.TipoDeBusqueda.ParaABMC);
                 Assert.Equal(izquierda, botones[0].Left);
                 cadaBotonSeVe();
+            }
+        }
+
+        [Fact]
+        public void GestionDeResponsables_SinSusPlantillas_AvisaElErrorYAbreConLaGrillaVacia()
+        {
+            // As the main window opens it; no database answers for its templates.
+            using (var frm = new FrmGestionResponsables())
+            {
+                string aviso = Pantalla.ElegirArchivo(null, () => frm.PrepararFormulario(FrmGestionResponsables.TipoDeBusqueda.ParaABMC));
+                Assert.NotNull(aviso);
+                frm.Show();
+                Esperar();
+                Assert.Empty(Pantalla.Campo<IBindingList>(frm, "listaEntidades"));
             }
         }
 

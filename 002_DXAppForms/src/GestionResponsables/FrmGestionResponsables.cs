@@ -429,6 +429,12 @@ namespace DXApp.Forms.GestionResponsables
             }
             catch (Exception err)
             {
+                if (this.listaEntidades == null)
+                {
+                    this.InicializarListaDeEntidades();
+                }
+                XtraMessageBox.SmartTextWrap = true;
+                XtraMessageBox.Show(err.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
