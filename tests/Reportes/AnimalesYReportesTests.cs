@@ -237,6 +237,12 @@ namespace Tests.Reportes
                 Assert.Equal(new[] { 1, 2 }, buscados.Select(a => a.AnimalId));
                 Assert.Equal("Entre Fechas: (01/03/2025 y: 31/03/2025) ", panel.FiltrosAplicados.First());
                 Assert.Equal(new[] { new DateTime(2025, 3, 1), new DateTime(2025, 3, 31) }, new[] { panel.FechaDesde, panel.FechaHasta });
+
+                // A search that finds no database closes its wait form.
+                RepositorioParametros.EstablecimientoActual = new Establecimiento { EstablecimientoId = 1, Nombre = "Norte" };
+                frm.GetType().GetMethod("InicializarListaDeEntidades", Privado).Invoke(frm, null);
+                frm.GetType().GetMethod("EjecutarBusqueda", Privado).Invoke(frm, null);
+                Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
             }
         }
 

@@ -254,6 +254,7 @@ namespace DXApp.Forms.Reportes.ListadosPredefinidos
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 this.CambiarEstado(EstadoBusqueda.SinResultados);
             }
         }
