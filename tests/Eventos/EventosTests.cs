@@ -18,7 +18,8 @@ namespace Tests.Eventos
     /// Las pantallas de eventos que abren sin la base: el editor de una fila de carga devuelve la
     /// fila editada, y los controles de carga aplican sus propias reglas de fecha y de datos
     /// requeridos con sus mensajes; el de clínica arma el evento aun sin establecimiento de trabajo;
-    /// el de tacto, validado una y otra vez con advertencias, deja un solo manejador del icono.
+    /// el de tacto, validado una y otra vez con advertencias, deja un solo manejador del icono;
+    /// el de cambio de caravana, al eliminar, busca las filas de errores de su propio evento.
     /// Sin prueba propia: los editores de cambio de caravana, identificador y cambio de
     /// establecimiento, que siguen el mismo camino que el de descarte; los editores que al abrirse
     /// leen medicamentos, lotes o diagnósticos en SQL Server (Castración, Clínica, Desparasitado,
@@ -177,6 +178,28 @@ namespace Tests.Eventos
                 uc.deFecha.EditValue = new DateTime(2024, 3, 10);
                 Assert.True(Pantalla.Requeridos(uc));
             }
+        }
+
+        [Fact]
+        public void CargaDeCambioDeCaravana_EliminarBuscaLosErroresDelPropioEvento()
+        {
+            // Cada consulta contesta una fila completa: el cambio de caravana 5 está, y se buscan
+            // sus filas del registro de errores para quitarlas con él.
+            Catalogos();
+            var filaCompleta = new Tests.Cargas.TactoTests.ConFilaCompleta();
+            List<string> consultas;
+            using (var uc = new UCCargaCambioRP())
+            {
+                uc.EntidadPrincipal = new EventoCambioRP { CambioRPId = 5, AnimalId = 9 };
+                consultas = Tests.Cargas.CargasEventosTests.Consultas(() =>
+                {
+                    System.Data.Entity.Infrastructure.Interception.DbInterception.Add(filaCompleta);
+                    try { uc.EliminarEntidad(); }
+                    finally { System.Data.Entity.Infrastructure.Interception.DbInterception.Remove(filaCompleta); }
+                });
+            }
+            Assert.Equal("N'CambioRP'", consultas.Where(c => c.Contains("[Br_LogErroresEventos]"))
+                .Select(c => System.Text.RegularExpressions.Regex.Match(c, "(N'\\w+') = \\[Extent1\\]\\.\\[NombreEventoPrincipal\\]").Groups[1].Value).Single());
         }
 
         [Fact]

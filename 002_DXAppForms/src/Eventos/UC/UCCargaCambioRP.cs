@@ -541,7 +541,7 @@ namespace DXApp.Forms.Eventos.UC
                                 conexion.SaveChanges();
 
                                 // Related error-log rows are removed before the record itself.
-                                var lstLogErroresEventos = conexion.LogErroresEventos.Where(c => c.EventoPrincipalId == entidadPrincipal.CambioRPId && c.NombreEventoPrincipal == "CambioLote").ToList();
+                                var lstLogErroresEventos = conexion.LogErroresEventos.Where(c => c.EventoPrincipalId == entidadPrincipal.CambioRPId && c.NombreEventoPrincipal == "CambioRP").ToList();
                                 if (lstLogErroresEventos != null)
                                 {
                                     conexion.LogErroresEventos.RemoveRange(lstLogErroresEventos);
@@ -739,7 +739,7 @@ namespace DXApp.Forms.Eventos.UC
                                     conexion.LogBorradoEventos.Add(log);
                                     conexion.SaveChanges();
                                     
-                                    var lstLogErroresEventos = conexion.LogErroresEventos.Where(c => c.EventoPrincipalId == entidadPrincipal.CambioRPId && c.NombreEventoPrincipal == "CambioLote").ToList();
+                                    var lstLogErroresEventos = conexion.LogErroresEventos.Where(c => c.EventoPrincipalId == entidadPrincipal.CambioRPId && c.NombreEventoPrincipal == "CambioRP").ToList();
                                     if (lstLogErroresEventos != null)
                                     {
                                         conexion.LogErroresEventos.RemoveRange(lstLogErroresEventos);
