@@ -207,10 +207,9 @@ namespace DXApp.Forms.GestionCargas
                                 // back from the check date. With DG 45, the service date is 45
                                 // days before the check date.
                                 entidad.FechaServicio = entidad.Fecha.AddDays(-entidad.DG.Value);
-                                // The probable calving date is counted forward from the check date
-                                // by the fixed RutinasCargas.DGParto offset. It does not use the
-                                // DG just entered.
-                                entidad.FechaProbableParto = entidad.Fecha.AddDays(RutinasCargas.DGParto);
+                                // The probable calving date is counted forward from that service
+                                // date by the RutinasCargas.DGParto offset.
+                                entidad.FechaProbableParto = entidad.FechaServicio.Value.AddDays(RutinasCargas.DGParto);
                             }
 
                             entidad.Observaciones = ucCargaTactoMasivo.meNotas.Text;
