@@ -909,6 +909,7 @@ namespace Tests.Cargas
             Guardar(() => SinConstructor(typeof(FrmAltaMasivaAnimales)), "listaEntidades", new VM_AltaMasiva { RP = "N1", Sexo = "H", FechaNacimiento = Fecha, FechaIngreso = Fecha });
             Guardar(() => SinConstructor(typeof(FrmCargaEventosPartos)), "listaEntidades_Parto", new VM_CargasParto { AnimalId = 7, RP = "T7", Fecha = Fecha });
             Guardar(() => SinConstructor(typeof(FrmCargaEventosAbortos)), "listaEntidades_Aborto", new VM_CargasAborto { AnimalId = 7, RP = "T7", Fecha = Fecha });
+            Guardar(() => new FrmCargaEventoPodalNEW(), "listaEntidades", new VM_CargasPodal { AnimalId = 7, RP = "T7", Fecha = Fecha });
         }
 
         [Fact]
