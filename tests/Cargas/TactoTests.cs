@@ -18,8 +18,8 @@ namespace Tests.Cargas
     /// <summary>
     /// La carga de tactos (FrmCargaEventoTactoNEW) con los repositorios en memoria: los filtros
     /// del resultado de la validación, como los aplican sus botones de opción; la línea con que
-    /// se registra el tacto que se borra; y la consulta de una carga guardada cuyo servicio no
-    /// tiene toro.
+    /// se registra el tacto que se borra; la consulta de una carga guardada cuyo servicio no
+    /// tiene toro; y el archivo del lector con una línea corta, que no deja la espera abierta.
     /// </summary>
     public class TactoTests
     {
@@ -61,6 +61,26 @@ namespace Tests.Cargas
                 frm.GetType().GetMethod("rbCorrectos_Click", Miembro).Invoke(frm, new object[] { null, EventArgs.Empty });
                 Assert.Equal(new[] { "OK" }, Filas(frm));
             }
+        }
+
+        [Fact]
+        public void Importar_UnaLineaCortaDelLectorCierraLaEspera()
+        {
+            RepositorioParametros.Responsables = new List<Responsable>();
+            // Un archivo del lector cuya línea de tacto termina antes de sus campos: la importación
+            // se corta con su mensaje.
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Tac" + Guid.NewGuid().ToString("N") + ".sw");
+            System.IO.File.WriteAllText(ruta, "6;T7;;;02/05/2024\r\n");
+            using (var frm = new FrmCargaEventoTactoNEW())
+            {
+                Assert.NotNull(Tests.Gestion.Pantalla.ElegirArchivo(ruta, () =>
+                {
+                    var importacion = frm.ImportarSW();
+                    while (!importacion.IsCompleted) Application.DoEvents();
+                }));
+                Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+            }
+            System.IO.File.Delete(ruta);
         }
 
         [Fact]
